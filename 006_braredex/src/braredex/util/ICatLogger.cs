@@ -1,0 +1,10 @@
+namespace braredex.util
+{
+    /// <summary>
+    /// Lets a type hand out its CatLogger.
+    /// </summary>
+    interface ICatLogger
+    {
+        CatLogger Logger();
+    }
+}

@@ -1,0 +1,244 @@
+using System;
+using System.ComponentModel;
+
+namespace braredex.web_connectivity
+{
+    internal class LorveBex
+    {
+        private static ServiceEnvironment serviceEnv_ = ServiceEnvironment.NotSet;
+        private static string envStr_ = "";
+        private static string baseUrlStr_ = "";
+        private static string baseEnvStr_ = "";
+
+        private static string GetDescription(ServiceEnvironment value)
+        {
+            // Every ServiceEnvironment member used here needs a Description attribute; without
+            // one, indexing [0] throws.
+            var attribute = typeof(ServiceEnvironment).GetMember(value.ToString())[0].GetCustomAttributes(typeof(DescriptionAttribute), false);
+            var description = ((DescriptionAttribute)attribute[0]).Description;
+            return description;
+        }
+
+        public static void SetEnvironment(ServiceEnvironment environment)
+        {
+            serviceEnv_ = environment;
+            envStr_ = GetDescription(environment);
+            // URL host parts use '-' where the description has '_'; for example "ext_prod_live"
+            // gives "ext-prod-live".
+            baseUrlStr_ = envStr_.Replace('_', '-');
+            switch (serviceEnv_)
+            {
+                case ServiceEnvironment.ProdLive:
+                case ServiceEnvironment.ProdSim:
+                case ServiceEnvironment.ProdDelayed:
+                    baseEnvStr_ = "prod";
+                    break;
+                case ServiceEnvironment.StageSim:
+                case ServiceEnvironment.StageCert:
+                    baseEnvStr_ = "stage";
+                    break;
+                case ServiceEnvironment.UatCert:
+                    baseEnvStr_ = "uat";
+                    break;
+                case ServiceEnvironment.DevCert:
+                case ServiceEnvironment.DevSim:
+                case ServiceEnvironment.DevPerf:
+                    baseEnvStr_ = "dev";
+                    break;
+                // Unlisted environments leave baseEnvStr_ at its previous value, so a switch from
+                // a known environment keeps the old base.
+                default:
+                    break;
+            }
+        }
+
+        public static string GetEnvirontmentName()
+        {
+            return serviceEnv_.ToString();
+        }
+
+        public static string EnvirontmentUrlBaseName
+        {
+            get { return baseUrlStr_; }
+        }
+
+        public static string EnvirontmentName
+        {
+            get { return envStr_; }
+        }
+
+        public static string LoginUrl()
+        {
+            var baseURL = LoginUrlBase();
+            return "https://" + baseURL + "/oauth/token";
+        }
+
+        public static string ValidationUrl()
+        {
+            switch (serviceEnv_)
+            {
+                case ServiceEnvironment.ProdLive:
+                case ServiceEnvironment.ProdSim:
+                case ServiceEnvironment.ProdDelayed:
+                case ServiceEnvironment.StageSim:
+                    // Stage sim uses the production gateway host, with "stage" as the path part.
+                    return "https://apigateway.platform.example/dotnetclient/" + baseEnvStr_ + "/";
+                default:
+                    return "https://apigateway.devplatform.example/dotnetclient/dev/";
+            }
+        }
+        
+        public static string SOLMEDEXValidationUrl()
+        {
+            // Built from baseEnvStr_, so before SetEnvironment the path part is empty.
+            return "https://apigateway.platform.example/TTUSnetapi/" + baseEnvStr_ + "/";
+        }
+        
+        public static string LoginUrlBase()
+        {
+            switch (serviceEnv_)
+            {
+                case ServiceEnvironment.ProdLive:
+                case ServiceEnvironment.ProdSim:
+                case ServiceEnvironment.ProdDelayed:
+                    return "id.vendor.example";
+                case ServiceEnvironment.UatCert:
+                    return "id-uat.vendor.example";
+                default:
+                    return "id.vendorstage.example";
+            }
+        }
+
+        public static string RawOrderDownloadUrl()
+        {
+            return "https://ledgerweb-" + baseUrlStr_ + ".platform.example/ledgerweb/1/";
+        }
+
+        public static string RawFillDownloadUrl()
+        {
+            return "https://ledgerweb-" + baseUrlStr_ + ".platform.example/ledgerweb/1/";
+        }
+
+        public static string AccountUrl(string account)
+        {
+            return "https://trade-" + baseEnvStr_ + ".platform.example/api/users/" + account + "?include=riskLimits,accounts";
+        }
+
+        public static string GetRawUrl(GatewayRestService service)
+        {
+            // Risk repeats the environment name in the path after the API version; other services
+            // do not.
+            if (service == GatewayRestService.Risk)
+                return "https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/api/1/" + baseUrlStr_ + "/";
+            if (service == GatewayRestService.Admin)
+                return "https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/api/1/";
+            if (service == GatewayRestService.Roe)
+                return "https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/roe/1/";
+
+            // Delayed production reads schedules from the live production host.
+            if (service == GatewayRestService.Schedules && serviceEnv_ == ServiceEnvironment.ProdDelayed)
+                return "https://" + service.ToString().ToLower() + "-ext-prod-live.platform.example/api/1/";
+            return "https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/api/1/";
+        }
+
+        public static string GetRestUrl(GatewayRestService service)
+        {
+            switch (serviceEnv_)
+            {
+                case ServiceEnvironment.ProdLive:
+                case ServiceEnvironment.ProdSim:
+                case ServiceEnvironment.ProdDelayed:
+                case ServiceEnvironment.StageSim:
+                    // The path uses the raw description with underscores, unlike the host names,
+                    // which use dashes.
+                    return "https://apigateway.platform.example/" + service.ToString().ToLower() + "/" + envStr_ + "/";
+                default:
+                    return "https://apigateway.devplatform.example/" + service.ToString().ToLower() + "/" + envStr_ + "/";
+            }
+        }
+
+        public static string GatewayRestBaseUrl()
+        {
+            switch (serviceEnv_)
+            {
+                case ServiceEnvironment.ProdLive:
+                case ServiceEnvironment.ProdSim:
+                case ServiceEnvironment.ProdDelayed:
+                case ServiceEnvironment.StageSim:
+                    return "https://apigateway.platform.example";
+                default:
+                    return "https://apigateway.devplatform.example";
+            }
+        }
+
+        public static string SOLMEDEXWebSocketUrl()
+        {
+            return "wss://riskws-" + baseUrlStr_ + ".platform.example" ;
+        }
+        
+        public static string OptionsWebSocketUrl()
+        {
+            switch (serviceEnv_)
+            {
+                case ServiceEnvironment.ProdLive:
+                case ServiceEnvironment.ProdSim:
+                case ServiceEnvironment.ProdDelayed:
+                    return "wss://options-ext-prod-live.platform.example/options-websocket";
+                case ServiceEnvironment.StageCert:
+                case ServiceEnvironment.StageSim:
+                    return "wss://options-int-stage-sim.devplatform.example/options-websocket";
+                case ServiceEnvironment.UatCert:
+                    return "wss://options-ext-uat-cert.platform.example/options-websocket";
+                case ServiceEnvironment.DevCert:
+                case ServiceEnvironment.DevSim:
+                case ServiceEnvironment.DevPerf:
+                    return "wss://options-int-dev-sim.devplatform.example/options-websocket";
+                // An empty string means no options socket is defined, for example when the
+                // environment is NotSet.
+                default:
+                    return "";
+            }
+        }
+
+        public static string OptionsUrl()
+        {
+            switch (serviceEnv_)
+            {
+                case ServiceEnvironment.ProdLive:
+                case ServiceEnvironment.ProdSim:
+                case ServiceEnvironment.ProdDelayed:
+                    return "https://options-ext-prod-live.platform.example/options-analytics/options-calculator/graphql";
+                case ServiceEnvironment.StageCert:
+                case ServiceEnvironment.StageSim:
+                    return "https://options-int-stage-sim.devplatform.example/options-analytics/options-calculator/graphql";
+                case ServiceEnvironment.UatCert:
+                    return "https://options-ext-uat-cert.platform.example/options-analytics/options-calculator/graphql";
+                case ServiceEnvironment.DevCert:
+                case ServiceEnvironment.DevSim:
+                case ServiceEnvironment.DevPerf:
+                    return "https://options-int-dev-sim.devplatform.example/options-analytics/options-calculator/graphql";
+                default:
+                    return "";
+            }
+        }
+
+        public static bool IsSim()
+        {
+            switch (serviceEnv_)
+            {
+                case ServiceEnvironment.ProdSim:
+                case ServiceEnvironment.StageSim:
+                case ServiceEnvironment.DevSim:
+                    return true;
+            }
+            return false;
+        }
+
+        public static bool IsDelayed()
+        {
+            if (serviceEnv_ == ServiceEnvironment.ProdDelayed)
+                return true;
+            return false;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Google.ProtocolBuffers;
+using Google.ProtocolBuffers.Descriptors;
+
+namespace galrotor.order.enums {
+  /// <summary>
+  /// The members start at 1, so zero is an unnamed value. It is what an unset or default value
+  /// holds, and callers should not assume it matches any member.
+  /// </summary>
+  public enum CustOrderHandlingInst {
+CUST_ORDER_HANDLING_INST_PHONE_SIMPLE = 1,
+CUST_ORDER_HANDLING_INST_PHONE_COMPLEX = 2,
+CUST_ORDER_HANDLING_INST_FCM_PROVIDED_SCREEN = 3,
+CUST_ORDER_HANDLING_INST_OTHER_PROVIDED_SCREEN = 4,
+CUST_ORDER_HANDLING_INST_CLIENT_PROVIDED_CONTROLLED_BY_FCM = 5,
+CUST_ORDER_HANDLING_INST_CLIENT_PROVIDED_DIRECT = 6,
+CUST_ORDER_HANDLING_INST_FCM_API_OR_FIX = 7,
+CUST_ORDER_HANDLING_INST_ALGO_ENGINE = 8,
+CUST_ORDER_HANDLING_INST_PRICE_AT_EXECUTION = 9,
+CUST_ORDER_HANDLING_INST_DESK_ELECTRONIC = 10,
+CUST_ORDER_HANDLING_INST_DESK_PIT = 11,
+CUST_ORDER_HANDLING_INST_CLIENT_ELECTRONIC = 12,
+CUST_ORDER_HANDLING_INST_CLIENT_PIT = 13
+  }
+  
+}

@@ -1,0 +1,14 @@
+using Google.ProtocolBuffers;
+using System;
+
+namespace pridalin.messaging.order.enums {
+/// <summary>
+/// There is no zero member, so the default value has no name.
+/// </summary>
+[global::System.Serializable]
+public enum RateSourceType {
+  RATE_SOURCE_TYPE_PRIMARY = 1,
+  RATE_SOURCE_TYPE_SECONDARY = 2,
+}
+
+}
