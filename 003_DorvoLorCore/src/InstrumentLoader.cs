@@ -87,7 +87,7 @@ namespace DorvoLor.Core
             try
             {
                 var settings = ObjectFactory.GetInstance<SettingsBag>();
-                var connectionSettings = settings.GetObject(SettingsKeys.ConnectionSetting) as ConnectionSetting;
+                var connectionSettings = settings.GetObject(SettingsKeys.Connection) as ConnectionSetting;
                 if (connectionSettings != null)
                 {
                     // If no ConnectionSetting is stored, _connection stays null and later lookups

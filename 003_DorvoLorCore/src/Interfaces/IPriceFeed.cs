@@ -1,0 +1,9 @@
+namespace DorvoLor.Core.Interfaces
+{
+    /// <summary>
+    /// A source of prices for the trade bus.
+    /// </summary>
+    public interface IPriceFeed
+    {
+    }
+}
