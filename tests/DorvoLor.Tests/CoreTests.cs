@@ -132,7 +132,7 @@ namespace DorvoLor.Tests
             StartRelay(() => new RouterDealer(name, _bag.GetString(inKey), _bag.GetString(outKey)));
 
             // The worker as the adapter's price feed runs it: REP connected to the DEALER end,
-            // answering each request with the contract.
+            // answering each request with the contract until the context ends.
             StartRelay(() =>
             {
                 try
@@ -140,8 +140,11 @@ namespace DorvoLor.Tests
                     using (var worker = new ZSocket(_context, ZSocketType.REP))
                     {
                         worker.Connect(_bag.GetString(outKey));
-                        var request = worker.ReceiveFrame().ReadString().ToMessageDictionary();
-                        worker.Send(new ZFrame("2=" + request["genericSymbol"] + "Mar27|27=" + request["expiryDate"], Encoding.UTF8));
+                        while (true)
+                        {
+                            var request = worker.ReceiveFrame().ReadString().ToMessageDictionary();
+                            worker.Send(new ZFrame("2=" + request["genericSymbol"] + "Mar27|27=" + request["expiryDate"], Encoding.UTF8));
+                        }
                     }
                 }
                 catch (ZException)
