@@ -44,17 +44,23 @@ namespace ZeroMQ
                     }
                 };
                 poller.Add(timer);
-                frontend.Socket.ReceiveReady += (s, e) => Forward(frontend.Socket, backend.Socket);
-                backend.Socket.ReceiveReady += (s, e) => Forward(backend.Socket, frontend.Socket);
+                frontend.Socket.ReceiveReady += (s, e) => Forward(frontend.Socket, backend.Socket, context);
+                backend.Socket.ReceiveReady += (s, e) => Forward(backend.Socket, frontend.Socket, context);
                 poller.Run();
             }
             throw new ZException("ETERM");
         }
 
-        private static void Forward(NetMQSocket from, NetMQSocket to)
+        /// <summary>
+        /// A socket with no peer to send to (a DEALER before its first worker) waits, as in
+        /// ZeroMQ, until one connects or the context is terminated.
+        /// </summary>
+        private static void Forward(NetMQSocket from, NetMQSocket to, ZContext context)
         {
             var message = from.ReceiveMultipartMessage();
-            to.SendMultipartMessage(message);
+            while (!to.TrySendMultipartMessage(PollInterval, message) && !context.IsTerminated)
+            {
+            }
         }
     }
 }
