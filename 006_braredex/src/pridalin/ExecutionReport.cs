@@ -4,8 +4,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin {
-  namespace messaging {
+namespace galrotor {
     namespace order {
       public sealed partial class ExecutionReport : pb::ExtendableMessage<ExecutionReport, ExecutionReport.Builder> {
         public sealed partial class Builder : pb::ExtendableBuilder<ExecutionReport, Builder> {
@@ -45,11 +44,11 @@ namespace pridalin {
           public bool HasOrderId {
             get { return result.hasOrderId; }
           }
-          public pridalin.messaging.order.Uuid OrderId {
+          public galrotor.order.Uuid OrderId {
             get { return result.OrderId; }
             set { SetOrderId(value); }
           }
-          public Builder SetOrderId(pridalin.messaging.order.Uuid value) {
+          public Builder SetOrderId(galrotor.order.Uuid value) {
             pb::ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             result.hasOrderId = true;
@@ -60,25 +59,25 @@ namespace pridalin {
           /// The builder is built at call time, so edits made to builderForValue afterwards do not
           /// reach this report.
           /// </summary>
-          public Builder SetOrderId(pridalin.messaging.order.Uuid.Builder builderForValue) {
+          public Builder SetOrderId(galrotor.order.Uuid.Builder builderForValue) {
             pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
             PrepareBuilder();
             result.hasOrderId = true;
             result.orderId_ = builderForValue.Build();
             return this;
           }
-          public Builder MergeOrderId(pridalin.messaging.order.Uuid value) {
+          public Builder MergeOrderId(galrotor.order.Uuid value) {
             pb::ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             // A stored id that is the shared default instance counts as no id at all, so value
             // replaces it instead of being merged into it. Only a real, non-default existing id is
             // copied into a fresh builder and combined field by field with value.
             if (result.hasOrderId &&
-                result.orderId_ != global::pridalin.messaging.order.Uuid.DefaultInstance) {
+                result.orderId_ != global::galrotor.order.Uuid.DefaultInstance) {
               // BuildPartial does not check that required fields are set, so merging two partial
               // ids does not fail on that account. The merged id is a new instance, and the
               // previously stored one is not changed.
-              result.orderId_ = pridalin.messaging.order.Uuid.CreateBuilder(result.orderId_).MergeFrom(value).BuildPartial();
+              result.orderId_ = galrotor.order.Uuid.CreateBuilder(result.orderId_).MergeFrom(value).BuildPartial();
             } else {
               result.orderId_ = value;
             }
@@ -99,32 +98,32 @@ namespace pridalin {
           public bool HasParentOrderId {
             get { return result.hasParentOrderId; }
           }
-          public pridalin.messaging.order.Uuid ParentOrderId {
+          public galrotor.order.Uuid ParentOrderId {
             get { return result.ParentOrderId; }
             set { SetParentOrderId(value); }
           }
-          public Builder SetParentOrderId(pridalin.messaging.order.Uuid value) {
+          public Builder SetParentOrderId(galrotor.order.Uuid value) {
             pb::ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             result.hasParentOrderId = true;
             result.parentOrderId_ = value;
             return this;
           }
-          public Builder SetParentOrderId(pridalin.messaging.order.Uuid.Builder builderForValue) {
+          public Builder SetParentOrderId(galrotor.order.Uuid.Builder builderForValue) {
             pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
             PrepareBuilder();
             result.hasParentOrderId = true;
             result.parentOrderId_ = builderForValue.Build();
             return this;
           }
-          public Builder MergeParentOrderId(pridalin.messaging.order.Uuid value) {
+          public Builder MergeParentOrderId(galrotor.order.Uuid value) {
             pb::ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             // This follows the same rule as MergeOrderId: a missing or default parent id is
             // replaced, and any other one is merged with value.
             if (result.hasParentOrderId &&
-                result.parentOrderId_ != global::pridalin.messaging.order.Uuid.DefaultInstance) {
-              result.parentOrderId_ = pridalin.messaging.order.Uuid.CreateBuilder(result.parentOrderId_).MergeFrom(value).BuildPartial();
+                result.parentOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
+              result.parentOrderId_ = galrotor.order.Uuid.CreateBuilder(result.parentOrderId_).MergeFrom(value).BuildPartial();
             } else {
               result.parentOrderId_ = value;
             }
@@ -141,32 +140,32 @@ namespace pridalin {
           public bool HasApplId {
             get { return result.hasApplId; }
           }
-          public pridalin.messaging.order.Uuid ApplId {
+          public galrotor.order.Uuid ApplId {
             get { return result.ApplId; }
             set { SetApplId(value); }
           }
-          public Builder SetApplId(pridalin.messaging.order.Uuid value) {
+          public Builder SetApplId(galrotor.order.Uuid value) {
             pb::ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             result.hasApplId = true;
             result.applId_ = value;
             return this;
           }
-          public Builder SetApplId(pridalin.messaging.order.Uuid.Builder builderForValue) {
+          public Builder SetApplId(galrotor.order.Uuid.Builder builderForValue) {
             pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
             PrepareBuilder();
             result.hasApplId = true;
             result.applId_ = builderForValue.Build();
             return this;
           }
-          public Builder MergeApplId(pridalin.messaging.order.Uuid value) {
+          public Builder MergeApplId(galrotor.order.Uuid value) {
             pb::ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             // This follows the same rule as MergeOrderId: a missing or default ApplId is replaced,
             // and any other one is merged with value.
             if (result.hasApplId &&
-                result.applId_ != global::pridalin.messaging.order.Uuid.DefaultInstance) {
-              result.applId_ = pridalin.messaging.order.Uuid.CreateBuilder(result.applId_).MergeFrom(value).BuildPartial();
+                result.applId_ != global::galrotor.order.Uuid.DefaultInstance) {
+              result.applId_ = galrotor.order.Uuid.CreateBuilder(result.applId_).MergeFrom(value).BuildPartial();
             } else {
               result.applId_ = value;
             }
@@ -234,11 +233,11 @@ namespace pridalin {
           public bool HasOrdType {
             get { return result.hasOrdType; }
           }
-          public pridalin.messaging.order.enums.OrdType OrdType {
+          public galrotor.order.enums.OrdType OrdType {
             get { return result.OrdType; }
             set { SetOrdType(value); }
           }
-          public Builder SetOrdType(pridalin.messaging.order.enums.OrdType value) {
+          public Builder SetOrdType(galrotor.order.enums.OrdType value) {
             // Enum values are not range-checked here, so an integer cast to OrdType outside the
             // declared members is stored as is.
             PrepareBuilder();
@@ -251,7 +250,7 @@ namespace pridalin {
             result.hasOrdType = false;
             // After a clear the field holds ORD_TYPE_MARKET, so only HasOrdType tells an absent
             // order type from an explicit market order.
-            result.ordType_ = pridalin.messaging.order.enums.OrdType.ORD_TYPE_MARKET;
+            result.ordType_ = galrotor.order.enums.OrdType.ORD_TYPE_MARKET;
             return this;
           }
           
@@ -364,11 +363,11 @@ namespace pridalin {
           public bool HasTimeInForce {
             get { return result.hasTimeInForce; }
           }
-          public pridalin.messaging.order.enums.TimeInForce TimeInForce {
+          public galrotor.order.enums.TimeInForce TimeInForce {
             get { return result.TimeInForce; }
             set { SetTimeInForce(value); }
           }
-          public Builder SetTimeInForce(pridalin.messaging.order.enums.TimeInForce value) {
+          public Builder SetTimeInForce(galrotor.order.enums.TimeInForce value) {
             PrepareBuilder();
             result.hasTimeInForce = true;
             result.timeInForce_ = value;
@@ -379,7 +378,7 @@ namespace pridalin {
             result.hasTimeInForce = false;
             // A cleared time in force holds TIME_IN_FORCE_DAY, so check HasTimeInForce before
             // treating the report as a day order.
-            result.timeInForce_ = pridalin.messaging.order.enums.TimeInForce.TIME_IN_FORCE_DAY;
+            result.timeInForce_ = galrotor.order.enums.TimeInForce.TIME_IN_FORCE_DAY;
             return this;
           }
           
@@ -446,11 +445,11 @@ namespace pridalin {
           public bool HasPositionEffect {
             get { return result.hasPositionEffect; }
           }
-          public pridalin.messaging.order.enums.PositionEffect PositionEffect {
+          public galrotor.order.enums.PositionEffect PositionEffect {
             get { return result.PositionEffect; }
             set { SetPositionEffect(value); }
           }
-          public Builder SetPositionEffect(pridalin.messaging.order.enums.PositionEffect value) {
+          public Builder SetPositionEffect(galrotor.order.enums.PositionEffect value) {
             PrepareBuilder();
             result.hasPositionEffect = true;
             result.positionEffect_ = value;
@@ -461,7 +460,7 @@ namespace pridalin {
             result.hasPositionEffect = false;
             // A cleared position effect holds POSITION_EFFECT_CLOSE, which cannot be told from an
             // explicit close without HasPositionEffect.
-            result.positionEffect_ = pridalin.messaging.order.enums.PositionEffect.POSITION_EFFECT_CLOSE;
+            result.positionEffect_ = galrotor.order.enums.PositionEffect.POSITION_EFFECT_CLOSE;
             return this;
           }
           
@@ -513,11 +512,11 @@ namespace pridalin {
           public bool HasCustOrderCapacity {
             get { return result.hasCustOrderCapacity; }
           }
-          public pridalin.messaging.order.enums.CustOrderCapacity CustOrderCapacity {
+          public galrotor.order.enums.CustOrderCapacity CustOrderCapacity {
             get { return result.CustOrderCapacity; }
             set { SetCustOrderCapacity(value); }
           }
-          public Builder SetCustOrderCapacity(pridalin.messaging.order.enums.CustOrderCapacity value) {
+          public Builder SetCustOrderCapacity(galrotor.order.enums.CustOrderCapacity value) {
             PrepareBuilder();
             result.hasCustOrderCapacity = true;
             result.custOrderCapacity_ = value;
@@ -529,18 +528,18 @@ namespace pridalin {
             // A cleared customer capacity holds
             // CUST_ORDER_CAPACITY_MEMBER_TRADING_FOR_THEIR_OWN_ACCOUNT, and only
             // HasCustOrderCapacity marks it as absent.
-            result.custOrderCapacity_ = pridalin.messaging.order.enums.CustOrderCapacity.CUST_ORDER_CAPACITY_MEMBER_TRADING_FOR_THEIR_OWN_ACCOUNT;
+            result.custOrderCapacity_ = galrotor.order.enums.CustOrderCapacity.CUST_ORDER_CAPACITY_MEMBER_TRADING_FOR_THEIR_OWN_ACCOUNT;
             return this;
           }
           
           public bool HasOrderCapacity {
             get { return result.hasOrderCapacity; }
           }
-          public pridalin.messaging.order.enums.OrderCapacity OrderCapacity {
+          public galrotor.order.enums.OrderCapacity OrderCapacity {
             get { return result.OrderCapacity; }
             set { SetOrderCapacity(value); }
           }
-          public Builder SetOrderCapacity(pridalin.messaging.order.enums.OrderCapacity value) {
+          public Builder SetOrderCapacity(galrotor.order.enums.OrderCapacity value) {
             PrepareBuilder();
             result.hasOrderCapacity = true;
             result.orderCapacity_ = value;
@@ -551,18 +550,18 @@ namespace pridalin {
             result.hasOrderCapacity = false;
             // A cleared order capacity holds ORDER_CAPACITY_AGENCY, and only HasOrderCapacity
             // marks it as absent.
-            result.orderCapacity_ = pridalin.messaging.order.enums.OrderCapacity.ORDER_CAPACITY_AGENCY;
+            result.orderCapacity_ = galrotor.order.enums.OrderCapacity.ORDER_CAPACITY_AGENCY;
             return this;
           }
           
           public bool HasSide {
             get { return result.hasSide; }
           }
-          public pridalin.messaging.order.enums.Side Side {
+          public galrotor.order.enums.Side Side {
             get { return result.Side; }
             set { SetSide(value); }
           }
-          public Builder SetSide(pridalin.messaging.order.enums.Side value) {
+          public Builder SetSide(galrotor.order.enums.Side value) {
             PrepareBuilder();
             result.hasSide = true;
             result.side_ = value;
@@ -573,18 +572,18 @@ namespace pridalin {
             result.hasSide = false;
             // A cleared side holds SIDE_BUY, so reading Side without checking HasSide cannot tell
             // a missing side from a buy.
-            result.side_ = pridalin.messaging.order.enums.Side.SIDE_BUY;
+            result.side_ = galrotor.order.enums.Side.SIDE_BUY;
             return this;
           }
           
           public bool HasMultiLegReportingType {
             get { return result.hasMultiLegReportingType; }
           }
-          public pridalin.messaging.order.enums.MultiLegReportingType MultiLegReportingType {
+          public galrotor.order.enums.MultiLegReportingType MultiLegReportingType {
             get { return result.MultiLegReportingType; }
             set { SetMultiLegReportingType(value); }
           }
-          public Builder SetMultiLegReportingType(pridalin.messaging.order.enums.MultiLegReportingType value) {
+          public Builder SetMultiLegReportingType(galrotor.order.enums.MultiLegReportingType value) {
             PrepareBuilder();
             result.hasMultiLegReportingType = true;
             result.multiLegReportingType_ = value;
@@ -595,7 +594,7 @@ namespace pridalin {
             result.hasMultiLegReportingType = false;
             // A cleared reporting type holds MULTI_LEG_REPORTING_TYPE_SINGLE_SECURITY, and only
             // HasMultiLegReportingType marks it as absent.
-            result.multiLegReportingType_ = pridalin.messaging.order.enums.MultiLegReportingType.MULTI_LEG_REPORTING_TYPE_SINGLE_SECURITY;
+            result.multiLegReportingType_ = galrotor.order.enums.MultiLegReportingType.MULTI_LEG_REPORTING_TYPE_SINGLE_SECURITY;
             return this;
           }
           
@@ -623,11 +622,11 @@ namespace pridalin {
           public bool HasExecType {
             get { return result.hasExecType; }
           }
-          public pridalin.messaging.order.enums.ExecType ExecType {
+          public galrotor.order.enums.ExecType ExecType {
             get { return result.ExecType; }
             set { SetExecType(value); }
           }
-          public Builder SetExecType(pridalin.messaging.order.enums.ExecType value) {
+          public Builder SetExecType(galrotor.order.enums.ExecType value) {
             PrepareBuilder();
             result.hasExecType = true;
             result.execType_ = value;
@@ -638,18 +637,18 @@ namespace pridalin {
             result.hasExecType = false;
             // A cleared exec type holds EXEC_TYPE_NEW, so check HasExecType before treating a
             // report as new.
-            result.execType_ = pridalin.messaging.order.enums.ExecType.EXEC_TYPE_NEW;
+            result.execType_ = galrotor.order.enums.ExecType.EXEC_TYPE_NEW;
             return this;
           }
           
           public bool HasOrdStatus {
             get { return result.hasOrdStatus; }
           }
-          public pridalin.messaging.order.enums.OrdStatus OrdStatus {
+          public galrotor.order.enums.OrdStatus OrdStatus {
             get { return result.OrdStatus; }
             set { SetOrdStatus(value); }
           }
-          public Builder SetOrdStatus(pridalin.messaging.order.enums.OrdStatus value) {
+          public Builder SetOrdStatus(galrotor.order.enums.OrdStatus value) {
             PrepareBuilder();
             result.hasOrdStatus = true;
             result.ordStatus_ = value;
@@ -660,18 +659,18 @@ namespace pridalin {
             result.hasOrdStatus = false;
             // A cleared order status holds ORD_STATUS_NEW, so check HasOrdStatus before treating a
             // report as new.
-            result.ordStatus_ = pridalin.messaging.order.enums.OrdStatus.ORD_STATUS_NEW;
+            result.ordStatus_ = galrotor.order.enums.OrdStatus.ORD_STATUS_NEW;
             return this;
           }
           
           public bool HasOrdRejReason {
             get { return result.hasOrdRejReason; }
           }
-          public pridalin.messaging.order.enums.OrdRejReason OrdRejReason {
+          public galrotor.order.enums.OrdRejReason OrdRejReason {
             get { return result.OrdRejReason; }
             set { SetOrdRejReason(value); }
           }
-          public Builder SetOrdRejReason(pridalin.messaging.order.enums.OrdRejReason value) {
+          public Builder SetOrdRejReason(galrotor.order.enums.OrdRejReason value) {
             PrepareBuilder();
             result.hasOrdRejReason = true;
             result.ordRejReason_ = value;
@@ -682,7 +681,7 @@ namespace pridalin {
             result.hasOrdRejReason = false;
             // A cleared reject reason holds ORD_REJ_REASON_BROKER, so check HasOrdRejReason before
             // reading a reason into the report.
-            result.ordRejReason_ = pridalin.messaging.order.enums.OrdRejReason.ORD_REJ_REASON_BROKER;
+            result.ordRejReason_ = galrotor.order.enums.OrdRejReason.ORD_REJ_REASON_BROKER;
             return this;
           }
           
@@ -712,11 +711,11 @@ namespace pridalin {
           public bool HasExecRestatementReason {
             get { return result.hasExecRestatementReason; }
           }
-          public pridalin.messaging.order.enums.ExecRestatementReason ExecRestatementReason {
+          public galrotor.order.enums.ExecRestatementReason ExecRestatementReason {
             get { return result.ExecRestatementReason; }
             set { SetExecRestatementReason(value); }
           }
-          public Builder SetExecRestatementReason(pridalin.messaging.order.enums.ExecRestatementReason value) {
+          public Builder SetExecRestatementReason(galrotor.order.enums.ExecRestatementReason value) {
             PrepareBuilder();
             result.hasExecRestatementReason = true;
             result.execRestatementReason_ = value;
@@ -727,7 +726,7 @@ namespace pridalin {
             result.hasExecRestatementReason = false;
             // A cleared restatement reason holds EXEC_RESTATEMENT_REASON_GT_CORPORATE_ACTION, and
             // only HasExecRestatementReason marks it as absent.
-            result.execRestatementReason_ = pridalin.messaging.order.enums.ExecRestatementReason.EXEC_RESTATEMENT_REASON_GT_CORPORATE_ACTION;
+            result.execRestatementReason_ = galrotor.order.enums.ExecRestatementReason.EXEC_RESTATEMENT_REASON_GT_CORPORATE_ACTION;
             return this;
           }
           
@@ -887,7 +886,7 @@ namespace pridalin {
           /// removed through it change the report directly, without going through the Add and Set
           /// methods below.
           /// </summary>
-          public pbc::IPopsicleList<global::pridalin.messaging.order.TrdRegTimestamps> OBSOLETETrdRegTimestampsList {
+          public pbc::IPopsicleList<global::galrotor.order.TrdRegTimestamps> OBSOLETETrdRegTimestampsList {
             get { return PrepareBuilder().oBSOLETETrdRegTimestamps_; }
           }
           /// <summary>
@@ -897,20 +896,20 @@ namespace pridalin {
           public int OBSOLETETrdRegTimestampsCount {
             get { return result.OBSOLETETrdRegTimestampsCount; }
           }
-          public global::pridalin.messaging.order.TrdRegTimestamps GetOBSOLETETrdRegTimestamps(int index) {
+          public global::galrotor.order.TrdRegTimestamps GetOBSOLETETrdRegTimestamps(int index) {
             return result.GetOBSOLETETrdRegTimestamps(index);
           }
           /// <summary>
           /// This replaces an entry that already exists and never grows the list; use
           /// AddOBSOLETETrdRegTimestamps to append.
           /// </summary>
-          public Builder SetOBSOLETETrdRegTimestamps(int index, global::pridalin.messaging.order.TrdRegTimestamps value) {
+          public Builder SetOBSOLETETrdRegTimestamps(int index, global::galrotor.order.TrdRegTimestamps value) {
             pb::ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             result.oBSOLETETrdRegTimestamps_[index] = value;
             return this;
           }
-          public Builder SetOBSOLETETrdRegTimestamps(int index, global::pridalin.messaging.order.TrdRegTimestamps.Builder builderForValue) {
+          public Builder SetOBSOLETETrdRegTimestamps(int index, global::galrotor.order.TrdRegTimestamps.Builder builderForValue) {
             pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
             PrepareBuilder();
             result.oBSOLETETrdRegTimestamps_[index] = builderForValue.Build();
@@ -919,13 +918,13 @@ namespace pridalin {
           /// <summary>
           /// This appends to the end, so the order of the calls is the order of the entries.
           /// </summary>
-          public Builder AddOBSOLETETrdRegTimestamps(global::pridalin.messaging.order.TrdRegTimestamps value) {
+          public Builder AddOBSOLETETrdRegTimestamps(global::galrotor.order.TrdRegTimestamps value) {
             pb::ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             result.oBSOLETETrdRegTimestamps_.Add(value);
             return this;
           }
-          public Builder AddOBSOLETETrdRegTimestamps(global::pridalin.messaging.order.TrdRegTimestamps.Builder builderForValue) {
+          public Builder AddOBSOLETETrdRegTimestamps(global::galrotor.order.TrdRegTimestamps.Builder builderForValue) {
             pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
             PrepareBuilder();
             result.oBSOLETETrdRegTimestamps_.Add(builderForValue.Build());
@@ -934,7 +933,7 @@ namespace pridalin {
           /// <summary>
           /// This appends after the existing entries; the list is not cleared first.
           /// </summary>
-          public Builder AddRangeOBSOLETETrdRegTimestamps(scg::IEnumerable<global::pridalin.messaging.order.TrdRegTimestamps> values) {
+          public Builder AddRangeOBSOLETETrdRegTimestamps(scg::IEnumerable<global::galrotor.order.TrdRegTimestamps> values) {
             PrepareBuilder();
             result.oBSOLETETrdRegTimestamps_.Add(values);
             return this;
@@ -1007,4 +1006,3 @@ namespace pridalin {
 
     }
   }
-}

@@ -141,7 +141,7 @@ namespace galrotor.order {
       /// <summary>
       /// Id that identifies the match for a cross execution
       /// </summary>
-      public global::galrotor.Uuid CrossId {
+      public global::galrotor.order.Uuid CrossId {
         get { return result.CrossId; }
         // Assigning null through the property throws, because it goes through SetCrossId and its
         // null check.
@@ -151,7 +151,7 @@ namespace galrotor.order {
       /// Id that identifies the match for a cross execution
       /// Field 100140
       /// </summary>
-      public Builder SetCrossId(global::galrotor.Uuid value) {
+      public Builder SetCrossId(global::galrotor.order.Uuid value) {
         // Null is checked first, before any state changes. A present field always holds a non-null
         // id set through this path.
         pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -164,7 +164,7 @@ namespace galrotor.order {
       /// Id that identifies the match for a cross execution
       /// Field 100140
       /// </summary>
-      public Builder SetCrossId(global::galrotor.Uuid.Builder builderForValue) {
+      public Builder SetCrossId(global::galrotor.order.Uuid.Builder builderForValue) {
         // Null is rejected before PrepareBuilder runs, so a null argument throws and leaves the
         // builder as it was.
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
@@ -178,18 +178,18 @@ namespace galrotor.order {
       /// Id that identifies the match for a cross execution
       /// Field 100140
       /// </summary>
-      public Builder MergeCrossId(global::galrotor.Uuid value) {
+      public Builder MergeCrossId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // A merge happens only when a value is already present and it is not the DefaultInstance.
         // Otherwise value replaces the stored id outright. In both branches HasCrossId is true
         // afterwards.
         if (result.hasCrossId &&
-            result.crossId_ != global::galrotor.Uuid.DefaultInstance) {
+            result.crossId_ != global::galrotor.order.Uuid.DefaultInstance) {
             // Protobuf merge semantics apply: fields that value sets overwrite the stored id, and
             // fields it leaves unset keep their current contents. BuildPartial is used, so the
             // merged id is stored without the initialization check that Build applies.
-            result.crossId_ = global::galrotor.Uuid.CreateBuilder(result.crossId_).MergeFrom(value).BuildPartial();
+            result.crossId_ = global::galrotor.order.Uuid.CreateBuilder(result.crossId_).MergeFrom(value).BuildPartial();
         } else {
           // With nothing stored, or only the DefaultInstance, the incoming id is kept as given
           // rather than merged into an empty one.
@@ -349,7 +349,7 @@ namespace galrotor.order {
       /// <summary>
       /// The trade report id (execution id, Universal ID)
       /// </summary>
-      public global::galrotor.Uuid TradeReportId {
+      public global::galrotor.order.Uuid TradeReportId {
         get { return result.TradeReportId; }
         set { SetTradeReportId(value); }
       }
@@ -357,7 +357,7 @@ namespace galrotor.order {
       /// Has field trade report id (execution id, Universal ID)
       /// Field 100172
       /// </summary>
-      public Builder SetTradeReportId(global::galrotor.Uuid value) {
+      public Builder SetTradeReportId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasTradeReportId = true;
@@ -368,7 +368,7 @@ namespace galrotor.order {
       /// Has field trade report id (execution id, Universal ID)
       /// Field 100172
       /// </summary>
-      public Builder SetTradeReportId(global::galrotor.Uuid.Builder builderForValue) {
+      public Builder SetTradeReportId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasTradeReportId = true;
@@ -379,14 +379,14 @@ namespace galrotor.order {
       /// Has field trade report id (execution id, Universal ID)
       /// Field 100172
       /// </summary>
-      public Builder MergeTradeReportId(global::galrotor.Uuid value) {
+      public Builder MergeTradeReportId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasTradeReportId &&
-            result.tradeReportId_ != global::galrotor.Uuid.DefaultInstance) {
+            result.tradeReportId_ != global::galrotor.order.Uuid.DefaultInstance) {
             // The merge follows the same rule as MergeCrossId: a stored non-default id is merged
             // field by field, and anything else is replaced.
-            result.tradeReportId_ = global::galrotor.Uuid.CreateBuilder(result.tradeReportId_).MergeFrom(value).BuildPartial();
+            result.tradeReportId_ = global::galrotor.order.Uuid.CreateBuilder(result.tradeReportId_).MergeFrom(value).BuildPartial();
         } else {
           result.tradeReportId_ = value;
         }
@@ -1098,7 +1098,7 @@ namespace galrotor.order {
       /// <summary>
       /// The parent order ID
       /// </summary>
-      public global::galrotor.Uuid OmaParentOrderId {
+      public global::galrotor.order.Uuid OmaParentOrderId {
         get { return result.OmaParentOrderId; }
         set { SetOmaParentOrderId(value); }
       }
@@ -1106,7 +1106,7 @@ namespace galrotor.order {
       /// Has the parent order ID field
       /// Field 100535
       /// </summary>
-      public Builder SetOmaParentOrderId(global::galrotor.Uuid value) {
+      public Builder SetOmaParentOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasOmaParentOrderId = true;
@@ -1117,7 +1117,7 @@ namespace galrotor.order {
       /// Has the parent order ID field
       /// Field 100535
       /// </summary>
-      public Builder SetOmaParentOrderId(global::galrotor.Uuid.Builder builderForValue) {
+      public Builder SetOmaParentOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasOmaParentOrderId = true;
@@ -1129,14 +1129,14 @@ namespace galrotor.order {
       /// Has the parent order ID field
       /// Field 100535
       /// </summary>
-      public Builder MergeOmaParentOrderId(global::galrotor.Uuid value) {
+      public Builder MergeOmaParentOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasOmaParentOrderId &&
-            result.omaParentOrderId_ != global::galrotor.Uuid.DefaultInstance) {
+            result.omaParentOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
             // The merge works as for the cross id. Fields unset in value keep the stored parent
             // id's contents, and BuildPartial skips the initialization check.
-            result.omaParentOrderId_ = global::galrotor.Uuid.CreateBuilder(result.omaParentOrderId_).MergeFrom(value).BuildPartial();
+            result.omaParentOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.omaParentOrderId_).MergeFrom(value).BuildPartial();
         } else {
           result.omaParentOrderId_ = value;
         }
@@ -1474,14 +1474,14 @@ namespace galrotor.order {
       /// <summary>
       /// Staged Order ID
       /// </summary>
-      public global::galrotor.Uuid StagedOrderId {
+      public global::galrotor.order.Uuid StagedOrderId {
         get { return result.StagedOrderId; }
         set { SetStagedOrderId(value); }
       }
       /// <summary>
       /// Staged Order ID
       /// </summary>
-      public Builder SetStagedOrderId(global::galrotor.Uuid value) {
+      public Builder SetStagedOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasStagedOrderId = true;
@@ -1491,7 +1491,7 @@ namespace galrotor.order {
       /// <summary>
       /// Staged Order ID
       /// </summary>
-      public Builder SetStagedOrderId(global::galrotor.Uuid.Builder builderForValue) {
+      public Builder SetStagedOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasStagedOrderId = true;
@@ -1501,14 +1501,14 @@ namespace galrotor.order {
       /// <summary>
       /// Staged Order ID
       /// </summary>
-      public Builder MergeStagedOrderId(global::galrotor.Uuid value) {
+      public Builder MergeStagedOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasStagedOrderId &&
-            result.stagedOrderId_ != global::galrotor.Uuid.DefaultInstance) {
+            result.stagedOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
             // The rules are the same as the other id merges: a stored non-default id is merged,
             // and otherwise value is taken as is.
-            result.stagedOrderId_ = global::galrotor.Uuid.CreateBuilder(result.stagedOrderId_).MergeFrom(value).BuildPartial();
+            result.stagedOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.stagedOrderId_).MergeFrom(value).BuildPartial();
         } else {
           result.stagedOrderId_ = value;
         }

@@ -118,30 +118,30 @@ namespace galrotor.order {
       public bool HasFillUpdateRequestId {
         get { return result.hasFillUpdateRequestId; }
       }
-      public global::galrotor.Uuid FillUpdateRequestId {
+      public global::galrotor.order.Uuid FillUpdateRequestId {
         get { return result.FillUpdateRequestId; }
         set { SetFillUpdateRequestId(value); }
       }
-      public Builder SetFillUpdateRequestId(global::galrotor.Uuid value) {
+      public Builder SetFillUpdateRequestId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasFillUpdateRequestId = true;
         result.fillUpdateRequestId_ = value;
         return this;
       }
-      public Builder SetFillUpdateRequestId(global::galrotor.Uuid.Builder builderForValue) {
+      public Builder SetFillUpdateRequestId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasFillUpdateRequestId = true;
         result.fillUpdateRequestId_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeFillUpdateRequestId(global::galrotor.Uuid value) {
+      public Builder MergeFillUpdateRequestId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasFillUpdateRequestId &&
-            result.fillUpdateRequestId_ != global::galrotor.Uuid.DefaultInstance) {
-          result.fillUpdateRequestId_ = global::galrotor.Uuid.CreateBuilder(result.fillUpdateRequestId_).MergeFrom(value).BuildPartial();
+            result.fillUpdateRequestId_ != global::galrotor.order.Uuid.DefaultInstance) {
+          result.fillUpdateRequestId_ = global::galrotor.order.Uuid.CreateBuilder(result.fillUpdateRequestId_).MergeFrom(value).BuildPartial();
         } else {
           result.fillUpdateRequestId_ = value;
         }
@@ -740,30 +740,30 @@ namespace galrotor.order {
       public bool HasCancelReplacePrevOrderId {
         get { return result.hasCancelReplacePrevOrderId; }
       }
-      public global::galrotor.Uuid CancelReplacePrevOrderId {
+      public global::galrotor.order.Uuid CancelReplacePrevOrderId {
         get { return result.CancelReplacePrevOrderId; }
         set { SetCancelReplacePrevOrderId(value); }
       }
-      public Builder SetCancelReplacePrevOrderId(global::galrotor.Uuid value) {
+      public Builder SetCancelReplacePrevOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasCancelReplacePrevOrderId = true;
         result.cancelReplacePrevOrderId_ = value;
         return this;
       }
-      public Builder SetCancelReplacePrevOrderId(global::galrotor.Uuid.Builder builderForValue) {
+      public Builder SetCancelReplacePrevOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasCancelReplacePrevOrderId = true;
         result.cancelReplacePrevOrderId_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeCancelReplacePrevOrderId(global::galrotor.Uuid value) {
+      public Builder MergeCancelReplacePrevOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasCancelReplacePrevOrderId &&
-            result.cancelReplacePrevOrderId_ != global::galrotor.Uuid.DefaultInstance) {
-          result.cancelReplacePrevOrderId_ = global::galrotor.Uuid.CreateBuilder(result.cancelReplacePrevOrderId_).MergeFrom(value).BuildPartial();
+            result.cancelReplacePrevOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
+          result.cancelReplacePrevOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.cancelReplacePrevOrderId_).MergeFrom(value).BuildPartial();
         } else {
           result.cancelReplacePrevOrderId_ = value;
         }

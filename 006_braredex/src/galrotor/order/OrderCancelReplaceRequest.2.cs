@@ -17,13 +17,13 @@ namespace galrotor.order {
       public bool HasApplId {
         get { return result.hasApplId; }
       }
-      public global::pridalin.Uuid ApplId {
+      public global::galrotor.order.Uuid ApplId {
         get { return result.ApplId; }
         // The property setter routes through SetApplId, so assigning null throws exactly as the
         // method does.
         set { SetApplId(value); }
       }
-      public Builder SetApplId(global::pridalin.Uuid value) {
+      public Builder SetApplId(global::galrotor.order.Uuid value) {
         // The null check runs before PrepareBuilder, so a rejected argument leaves the builder's
         // state untouched.
         pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -39,7 +39,7 @@ namespace galrotor.order {
       /// throws if the nested message lacks required fields, whereas MergeApplId would accept it
       /// partially.
       /// </summary>
-      public Builder SetApplId(pridalin.Uuid.Builder builderForValue) {
+      public Builder SetApplId(galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasApplId = true;
@@ -50,18 +50,18 @@ namespace galrotor.order {
       /// Combines value with the ApplId already held instead of replacing it. Use SetApplId to
       /// overwrite outright.
       /// </summary>
-      public Builder MergeApplId(global::pridalin.Uuid value) {
+      public Builder MergeApplId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // A real merge happens only when a non-default ApplId is already held. When nothing is
         // set, or only the shared DefaultInstance is held, there is nothing to combine, so the
         // incoming message is taken as it is.
         if (result.hasApplId &&
-            result.applId_ != global::pridalin.Uuid.DefaultInstance) {
+            result.applId_ != global::galrotor.order.Uuid.DefaultInstance) {
           // The merge goes through a fresh builder seeded from the held value, so the held message
           // itself is never altered. BuildPartial skips the required-field check that Build
           // applies, so a partly filled result is accepted here.
-          result.applId_ = global::pridalin.Uuid.CreateBuilder(result.applId_).MergeFrom(value).BuildPartial();
+          result.applId_ = global::galrotor.order.Uuid.CreateBuilder(result.applId_).MergeFrom(value).BuildPartial();
         } else {
           // Stores the caller's message object itself. Protobuf messages are immutable, so sharing
           // the reference cannot change this request later.

@@ -75,11 +75,11 @@ namespace galrotor.order {
       public bool HasOmaParentOrderId {
         get { return result.hasOmaParentOrderId; }
       }
-      public global::galrotor.Uuid OmaParentOrderId {
+      public global::galrotor.order.Uuid OmaParentOrderId {
         get { return result.OmaParentOrderId; }
         set { SetOmaParentOrderId(value); }
       }
-      public Builder SetOmaParentOrderId(global::galrotor.Uuid value) {
+      public Builder SetOmaParentOrderId(global::galrotor.order.Uuid value) {
         // Null is refused before PrepareBuilder runs, so a rejected call leaves the builder
         // unchanged.
         pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -88,7 +88,7 @@ namespace galrotor.order {
         result.omaParentOrderId_ = value;
         return this;
       }
-      public Builder SetOmaParentOrderId(global::galrotor.Uuid.Builder builderForValue) {
+      public Builder SetOmaParentOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
         // The builder argument is null-checked first, and then built.
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
@@ -98,15 +98,15 @@ namespace galrotor.order {
         result.omaParentOrderId_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeOmaParentOrderId(global::galrotor.Uuid value) {
+      public Builder MergeOmaParentOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasOmaParentOrderId &&
-            result.omaParentOrderId_ != global::galrotor.Uuid.DefaultInstance) {
+            result.omaParentOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
           // Both the stored and the incoming id are real, so they are combined field by field. The
           // incoming fields that are set override the stored ones, and the rest are kept.
           // BuildPartial skips the required-field check, so a partly filled id is accepted here.
-          result.omaParentOrderId_ = global::galrotor.Uuid.CreateBuilder(result.omaParentOrderId_).MergeFrom(value).BuildPartial();
+          result.omaParentOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.omaParentOrderId_).MergeFrom(value).BuildPartial();
         } else {
           // Nothing usable is stored (the field is unset or holds the default instance), so the
           // incoming id replaces it outright instead of being merged.
@@ -218,11 +218,11 @@ namespace galrotor.order {
       public bool HasStagedOrderId {
         get { return result.hasStagedOrderId; }
       }
-      public global::galrotor.Uuid StagedOrderId {
+      public global::galrotor.order.Uuid StagedOrderId {
         get { return result.StagedOrderId; }
         set { SetStagedOrderId(value); }
       }
-      public Builder SetStagedOrderId(global::galrotor.Uuid value) {
+      public Builder SetStagedOrderId(global::galrotor.order.Uuid value) {
         // Null is refused before the builder is prepared.
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
@@ -230,21 +230,21 @@ namespace galrotor.order {
         result.stagedOrderId_ = value;
         return this;
       }
-      public Builder SetStagedOrderId(global::galrotor.Uuid.Builder builderForValue) {
+      public Builder SetStagedOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasStagedOrderId = true;
         result.stagedOrderId_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeStagedOrderId(global::galrotor.Uuid value) {
+      public Builder MergeStagedOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasStagedOrderId &&
-            result.stagedOrderId_ != global::galrotor.Uuid.DefaultInstance) {
+            result.stagedOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
           // The same merge rule as MergeOmaParentOrderId. Fields set in value win, and unset ones
           // keep the stored staged id's values.
-          result.stagedOrderId_ = global::galrotor.Uuid.CreateBuilder(result.stagedOrderId_).MergeFrom(value).BuildPartial();
+          result.stagedOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.stagedOrderId_).MergeFrom(value).BuildPartial();
         } else {
           // The field is unset or holds the default instance, so value is stored directly.
           result.stagedOrderId_ = value;

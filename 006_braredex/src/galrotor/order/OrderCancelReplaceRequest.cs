@@ -107,32 +107,32 @@ namespace galrotor.order {
     /// This field may hold null. The getter hides that by returning Uuid.DefaultInstance, so
     /// callers never see null. Use HasOrderId to tell an absent id from a default one.
     /// </summary>
-    private global::galrotor.Uuid orderId_;
+    private global::galrotor.order.Uuid orderId_;
     public bool HasOrderId {
       get { return hasOrderId; }
     }
-    public global::galrotor.Uuid OrderId {
-      get { return orderId_ ?? global::galrotor.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid OrderId {
+      get { return orderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public const int ParentOrderIdFieldNumber = 4;
     private bool hasParentOrderId;
-    private global::galrotor.Uuid parentOrderId_;
+    private global::galrotor.order.Uuid parentOrderId_;
     public bool HasParentOrderId {
       get { return hasParentOrderId; }
     }
-    public global::galrotor.Uuid ParentOrderId {
-      get { return parentOrderId_ ?? global::galrotor.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid ParentOrderId {
+      get { return parentOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public const int ApplIdFieldNumber = 5;
     private bool hasApplId;
-    private global::galrotor.Uuid applId_;
+    private global::galrotor.order.Uuid applId_;
     public bool HasApplId {
       get { return hasApplId; }
     }
-    public global::galrotor.Uuid ApplId {
-      get { return applId_ ?? global::galrotor.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid ApplId {
+      get { return applId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public const int ClOrdIdFieldNumber = 6;
@@ -597,12 +597,12 @@ namespace galrotor.order {
 
     public const int OmaParentOrderIdFieldNumber = 82;
     private bool hasOmaParentOrderId;
-    private global::galrotor.Uuid omaParentOrderId_;
+    private global::galrotor.order.Uuid omaParentOrderId_;
     public bool HasOmaParentOrderId {
       get { return hasOmaParentOrderId; }
     }
-    public global::galrotor.Uuid OmaParentOrderId {
-      get { return omaParentOrderId_ ?? global::galrotor.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid OmaParentOrderId {
+      get { return omaParentOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public const int MdrcRecvTimeFieldNumber = 83;
@@ -641,12 +641,12 @@ namespace galrotor.order {
 
     public const int StagedOrderIdFieldNumber = 85;
     private bool hasStagedOrderId;
-    private global::galrotor.Uuid stagedOrderId_;
+    private global::galrotor.order.Uuid stagedOrderId_;
     public bool HasStagedOrderId {
       get { return hasStagedOrderId; }
     }
-    public global::galrotor.Uuid StagedOrderId {
-      get { return stagedOrderId_ ?? global::galrotor.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid StagedOrderId {
+      get { return stagedOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public const int PartiesFieldNumber = 86;

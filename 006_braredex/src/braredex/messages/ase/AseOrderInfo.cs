@@ -203,7 +203,7 @@ namespace braredex.messages.ase
             {
                 foreach (var item in leave_child_order_id)
                 {
-                    var subBuilder = galrotor.Uuid.CreateBuilder();
+                    var subBuilder = galrotor.order.Uuid.CreateBuilder();
                     UInt64 hi = 0;
                     UInt64 lo = 0;
                     // Every string must be a parsable GUID, or the conversion is left to whatever

@@ -300,7 +300,7 @@ namespace braredex.messages.autotools
 
             if (leave_child_order_id != null && leave_child_order_id.HasValue)
             {
-                var subBuilder = galrotor.Uuid.CreateBuilder();
+                var subBuilder = galrotor.order.Uuid.CreateBuilder();
                 UInt64 hi = 0;
                 UInt64 lo = 0;
                 util.ApiUtils.GetGuidHiLo((string)leave_child_order_id, ref hi, ref lo);

@@ -456,7 +456,7 @@ namespace braredex.messages.autotools
         /// Load this object from a NativeAseOrderLeg
         /// </summary>
         /// <param name="protoMsg">The Protocol Buffers object to copy from</param>
-        public void LoadFromProtobuf(pridalin.messaging.autotools.NativeAseOrderLeg protoMsg)
+        public void LoadFromProtobuf(galrotor.autotools.NativeAseOrderLeg protoMsg)
         {
             // Scalar fields are always reassigned here. When a field is absent from the message,
             // it becomes an empty wrapper rather than a null reference.
@@ -531,7 +531,7 @@ namespace braredex.messages.autotools
             if (protoMsg.OrderAttributesCount > 0)
             {
                 var order_attributesList = new List<braredex.messages.order.OrderAttributes>();
-                foreach (pridalin.messaging.order.OrderAttributes item in protoMsg.OrderAttributesList)
+                foreach (galrotor.order.OrderAttributes item in protoMsg.OrderAttributesList)
                 {
                     var order_attributesObj = new braredex.messages.order.OrderAttributes();
                     order_attributesObj.LoadFromProtobuf(item);
@@ -544,7 +544,7 @@ namespace braredex.messages.autotools
             if (protoMsg.PartiesCount > 0)
             {
                 var partiesList = new List<braredex.messages.order.Parties>();
-                foreach (pridalin.messaging.order.Parties item in protoMsg.PartiesList)
+                foreach (galrotor.order.Parties item in protoMsg.PartiesList)
                 {
                     var partiesObj = new braredex.messages.order.Parties();
                     partiesObj.LoadFromProtobuf(item);
@@ -620,7 +620,7 @@ namespace braredex.messages.autotools
         /// Populate a Protocol Buffers NativeAseOrderLeg from this SDK object
         /// </summary>
         /// <param name="builder">The Protocol Buffers builder to populate</param>
-        public pridalin.messaging.autotools.NativeAseOrderLeg LoadToProtobuf(pridalin.messaging.autotools.NativeAseOrderLeg.Builder builder)
+        public galrotor.autotools.NativeAseOrderLeg LoadToProtobuf(galrotor.autotools.NativeAseOrderLeg.Builder builder)
         {
             // Only fields that are non-null and hold a value are copied, so unset fields stay
             // unset on the builder rather than being sent as defaults.
@@ -661,7 +661,7 @@ namespace braredex.messages.autotools
                 {
                     // This is a direct numeric cast between the SDK enum and the protobuf enum, so
                     // the two must keep the same numeric values.
-                    builder.OrderOrigination = (pridalin.messaging.order.enums.OrderOrigination)this.order_origination;
+                    builder.OrderOrigination = (galrotor.order.enums.OrderOrigination)this.order_origination;
                 }
             }
 
@@ -669,7 +669,7 @@ namespace braredex.messages.autotools
             {
                 if (this.order_capacity.HasValue)
                 {
-                    builder.OrderCapacity = (pridalin.messaging.order.enums.OrderCapacity)this.order_capacity;
+                    builder.OrderCapacity = (galrotor.order.enums.OrderCapacity)this.order_capacity;
                 }
             }
 
@@ -679,7 +679,7 @@ namespace braredex.messages.autotools
                 // gets these appended after them.
                 foreach (var item in this.order_attributes)
                 {
-                    pridalin.messaging.order.OrderAttributes.Builder order_attributesBuilder = pridalin.messaging.order.OrderAttributes.CreateBuilder();
+                    galrotor.order.OrderAttributes.Builder order_attributesBuilder = galrotor.order.OrderAttributes.CreateBuilder();
                     item.LoadToProtobuf(order_attributesBuilder);
                     builder.AddOrderAttributes(order_attributesBuilder.Build());
                 }
@@ -689,7 +689,7 @@ namespace braredex.messages.autotools
             {
                 foreach (var item in this.parties)
                 {
-                    pridalin.messaging.order.Parties.Builder partiesBuilder = pridalin.messaging.order.Parties.CreateBuilder();
+                    galrotor.order.Parties.Builder partiesBuilder = galrotor.order.Parties.CreateBuilder();
                     item.LoadToProtobuf(partiesBuilder);
                     builder.AddParties(partiesBuilder.Build());
                 }
@@ -719,7 +719,7 @@ namespace braredex.messages.autotools
                 if (this.ord_type.HasValue)
                 {
                     // Both ord_type and hedge_ord_type map to the protobuf OrdType enum.
-                    builder.OrdType = (pridalin.messaging.order.enums.OrdType)this.ord_type;
+                    builder.OrdType = (galrotor.order.enums.OrdType)this.ord_type;
                 }
             }
 
@@ -727,7 +727,7 @@ namespace braredex.messages.autotools
             {
                 if (this.cust_order_capacity.HasValue)
                 {
-                    builder.CustOrderCapacity = (pridalin.messaging.order.enums.CustOrderCapacity)this.cust_order_capacity;
+                    builder.CustOrderCapacity = (galrotor.order.enums.CustOrderCapacity)this.cust_order_capacity;
                 }
             }
 
@@ -735,7 +735,7 @@ namespace braredex.messages.autotools
             {
                 if (this.position_effect.HasValue)
                 {
-                    builder.PositionEffect = (pridalin.messaging.order.enums.PositionEffect)this.position_effect;
+                    builder.PositionEffect = (galrotor.order.enums.PositionEffect)this.position_effect;
                 }
             }
 
@@ -743,14 +743,14 @@ namespace braredex.messages.autotools
             {
                 if (this.trading_strategy.HasValue)
                 {
-                    builder.TradingStrategy = (pridalin.messaging.order.enums.TradingStrategy)this.trading_strategy;
+                    builder.TradingStrategy = (galrotor.order.enums.TradingStrategy)this.trading_strategy;
                 }
             }
             if ((object)this.hedge_ord_type != null)
             {
                 if (this.hedge_ord_type.HasValue)
                 {
-                    builder.HedgeOrdType = (pridalin.messaging.order.enums.OrdType)this.hedge_ord_type;
+                    builder.HedgeOrdType = (galrotor.order.enums.OrdType)this.hedge_ord_type;
                 }
             }
 

@@ -132,7 +132,7 @@ namespace braredex.messages.autotools
         /// Load this object from a NativeOrder
         /// </summary>
         /// <param name="protoMsg">The Protocol Buffers object to copy from</param>
-        public void LoadFromProtobuf(pridalin.messaging.autotools.NativeOrder protoMsg)
+        public void LoadFromProtobuf(galrotor.autotools.NativeOrder protoMsg)
         {
             // Both fields are always reassigned, and an absent field becomes an empty wrapper
             // rather than a null reference.
@@ -160,7 +160,7 @@ namespace braredex.messages.autotools
         /// Populate a Protocol Buffers NativeOrder from this SDK object
         /// </summary>
         /// <param name="builder">The Protocol Buffers builder to populate</param>
-        public pridalin.messaging.autotools.NativeOrder LoadToProtobuf(pridalin.messaging.autotools.NativeOrder.Builder builder)
+        public galrotor.autotools.NativeOrder LoadToProtobuf(galrotor.autotools.NativeOrder.Builder builder)
         {
             // Only fields that hold a value are copied, so unset fields stay unset on the builder.
             if (this.account_id != null && this.account_id.HasValue)

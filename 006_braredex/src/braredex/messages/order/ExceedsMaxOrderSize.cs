@@ -204,7 +204,7 @@ namespace braredex.messages.order
         /// Assigns every field, so no value from an earlier load survives. A field the message does
         /// not carry becomes an empty NullableDecimal, not zero.
         /// </summary>
-        public void LoadFromProtobuf(pridalin.messaging.order.ExceedsMaxOrderSize protoMsg)
+        public void LoadFromProtobuf(galrotor.order.ExceedsMaxOrderSize protoMsg)
         {
 
             if (protoMsg.HasSize)

@@ -201,7 +201,7 @@ namespace braredex.messages.order
         /// Every branch assigns, so all four fields end up non-null. A missing protobuf value is
         /// stored as an empty NullableDecimal, not the wire default of zero.
         /// </summary>
-        public void LoadFromProtobuf(pridalin.messaging.order.ExceedsMaxProductPosition protoMsg)
+        public void LoadFromProtobuf(galrotor.order.ExceedsMaxProductPosition protoMsg)
         {
 
             if (protoMsg.HasPosition)

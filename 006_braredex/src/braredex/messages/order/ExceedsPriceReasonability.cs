@@ -201,7 +201,7 @@ namespace braredex.messages.order
         /// Sets all four fields on every call, so a reused instance keeps nothing from before. An
         /// absent protobuf value becomes an empty NullableDecimal rather than zero.
         /// </summary>
-        public void LoadFromProtobuf(pridalin.messaging.order.ExceedsPriceReasonability protoMsg)
+        public void LoadFromProtobuf(galrotor.order.ExceedsPriceReasonability protoMsg)
         {
 
             if (protoMsg.HasDeviation)

@@ -2508,7 +2508,7 @@ namespace braredex.messages.order
 			if ((order_id != null) && (order_id.HasValue)) {
 				// The id string is split into two 64-bit halves for the Uuid message. GetGuidHiLo
 				// sets the hi and lo values, which start at zero.
-				var order_id_builder = galrotor.Uuid.CreateBuilder();
+				var order_id_builder = galrotor.order.Uuid.CreateBuilder();
 				ulong order_id_currenttest4 = 0;
 				ulong order_id_currenttest5 = 0;
 				ApiUtils.GetGuidHiLo((string)order_id, ref order_id_currenttest4, ref order_id_currenttest5);
@@ -2518,7 +2518,7 @@ namespace braredex.messages.order
 			}
 
 			if ((parent_order_id != null) && (parent_order_id.HasValue)) {
-				var parent_order_id_builder = galrotor.Uuid.CreateBuilder();
+				var parent_order_id_builder = galrotor.order.Uuid.CreateBuilder();
 				ulong parent_order_id_currenttest4 = 0;
 				ulong parent_order_id_currenttest5 = 0;
 				ApiUtils.GetGuidHiLo((string)parent_order_id, ref parent_order_id_currenttest4, ref parent_order_id_currenttest5);
@@ -2528,7 +2528,7 @@ namespace braredex.messages.order
 			}
 
 			if ((appl_id != null) && (appl_id.HasValue)) {
-				var appl_id_builder = galrotor.Uuid.CreateBuilder();
+				var appl_id_builder = galrotor.order.Uuid.CreateBuilder();
 				ulong appl_id_currenttest4 = 0;
 				ulong appl_id_currenttest5 = 0;
 				ApiUtils.GetGuidHiLo((string)appl_id, ref appl_id_currenttest4, ref appl_id_currenttest5);
@@ -2714,7 +2714,7 @@ namespace braredex.messages.order
 			}
 
 			if ((cross_id != null) && (cross_id.HasValue)) {
-				var cross_id_builder = galrotor.Uuid.CreateBuilder();
+				var cross_id_builder = galrotor.order.Uuid.CreateBuilder();
 				ulong cross_id_currenttest4 = 0;
 				ulong cross_id_currenttest5 = 0;
 				ApiUtils.GetGuidHiLo((string)cross_id, ref cross_id_currenttest4, ref cross_id_currenttest5);
@@ -2789,7 +2789,7 @@ namespace braredex.messages.order
 			}
 
 			if ((staged_order_id != null) && (staged_order_id.HasValue)) {
-				var staged_order_id_builder = galrotor.Uuid.CreateBuilder();
+				var staged_order_id_builder = galrotor.order.Uuid.CreateBuilder();
 				ulong staged_order_id_currenttest4 = 0;
 				ulong staged_order_id_currenttest5 = 0;
 				ApiUtils.GetGuidHiLo((string)staged_order_id, ref staged_order_id_currenttest4, ref staged_order_id_currenttest5);
@@ -2851,7 +2851,7 @@ namespace braredex.messages.order
 			}
 
 			if ((cancel_replace_prev_order_id != null) && (cancel_replace_prev_order_id.HasValue)) {
-				var cancel_replace_prev_order_id_builder = galrotor.Uuid.CreateBuilder();
+				var cancel_replace_prev_order_id_builder = galrotor.order.Uuid.CreateBuilder();
 				ulong cancel_replace_prev_order_id_currenttest4 = 0;
 				ulong cancel_replace_prev_order_id_currenttest5 = 0;
 				ApiUtils.GetGuidHiLo((string)cancel_replace_prev_order_id, ref cancel_replace_prev_order_id_currenttest4, ref cancel_replace_prev_order_id_currenttest5);
@@ -2973,7 +2973,7 @@ namespace braredex.messages.order
 			}
 
 			if ((linked_order_id != null) && (linked_order_id.HasValue)) {
-				var linked_order_id_builder = galrotor.Uuid.CreateBuilder();
+				var linked_order_id_builder = galrotor.order.Uuid.CreateBuilder();
 				ulong linked_order_id_currenttest4 = 0;
 				ulong linked_order_id_currenttest5 = 0;
 				ApiUtils.GetGuidHiLo((string)linked_order_id, ref linked_order_id_currenttest4, ref linked_order_id_currenttest5);

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using Newtonsoft.Json;
-using TTMessageType = pridalin.messaging.TTMessage.Types.TTMessageType;
+using TTMessageType = galrotor.TTMessage.Types.TTMessageType;
 
 namespace braredex.messages.order
 {
@@ -132,7 +132,7 @@ namespace braredex.messages.order
             return stringWriter.ToString();
         }
 
-        public void LoadFromProtobuf(pridalin.messaging.order.NoConnection protoMsg)
+        public void LoadFromProtobuf(galrotor.order.NoConnection protoMsg)
         {
             // Without HasReasonCode, reason_code keeps whatever it held before this call.
             if (protoMsg.HasReasonCode)

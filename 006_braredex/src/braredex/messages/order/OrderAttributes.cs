@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using Newtonsoft.Json;
-using TTMessageType = pridalin.messaging.TTMessage.Types.TTMessageType;
+using TTMessageType = galrotor.TTMessage.Types.TTMessageType;
 
 namespace braredex.messages.order
 {
@@ -113,7 +113,7 @@ namespace braredex.messages.order
             return stringWriter.ToString();
         }
 
-        public void LoadFromProtobuf(pridalin.messaging.order.OrderAttributes protoMsg)
+        public void LoadFromProtobuf(galrotor.order.OrderAttributes protoMsg)
         {
             if (protoMsg.HasOrderAttributeType)
             {
@@ -138,13 +138,13 @@ namespace braredex.messages.order
         /// Copies only set fields into the builder and returns the built message; the builder is
         /// filled in place.
         /// </summary>
-        public pridalin.messaging.order.OrderAttributes LoadToProtobuf(pridalin.messaging.order.OrderAttributes.Builder builder)
+        public galrotor.order.OrderAttributes LoadToProtobuf(galrotor.order.OrderAttributes.Builder builder)
         {
             if (order_attribute_type != null)
             {
                 if (order_attribute_type != null)
                 {
-                    builder.OrderAttributeType = (pridalin.messaging.order.enums.OrderAttributeType)order_attribute_type;
+                    builder.OrderAttributeType = (galrotor.order.enums.OrderAttributeType)order_attribute_type;
                 }
             }
 

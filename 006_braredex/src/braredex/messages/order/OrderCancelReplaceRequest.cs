@@ -3211,7 +3211,7 @@ namespace braredex.messages.order
                 // Identifier strings are sent as a Uuid message made of two 64-bit halves. hi_val
                 // and lo_val start at zero, and the Uuid is built from whatever the helper leaves
                 // in them.
-                var message_builder = galrotor.Uuid.CreateBuilder();
+                var message_builder = galrotor.order.Uuid.CreateBuilder();
                 ulong hi_val = 0;
                 ulong lo_val = 0;
                 braredex.util.ApiUtils.GetGuidHiLo((string)this.order_id, ref hi_val, ref lo_val);
@@ -3221,7 +3221,7 @@ namespace braredex.messages.order
             }
             if ((this.parent_order_id != null) && (this.parent_order_id.HasValue))
             {
-                var message_builder = galrotor.Uuid.CreateBuilder();
+                var message_builder = galrotor.order.Uuid.CreateBuilder();
                 ulong hi_val = 0;
                 ulong lo_val = 0;
                 braredex.util.ApiUtils.GetGuidHiLo((string)this.parent_order_id, ref hi_val, ref lo_val);
@@ -3231,7 +3231,7 @@ namespace braredex.messages.order
             }
             if ((this.appl_id != null) && (this.appl_id.HasValue))
             {
-                var message_builder = galrotor.Uuid.CreateBuilder();
+                var message_builder = galrotor.order.Uuid.CreateBuilder();
                 ulong hi_val = 0;
                 ulong lo_val = 0;
                 braredex.util.ApiUtils.GetGuidHiLo((string)this.appl_id, ref hi_val, ref lo_val);
@@ -3453,7 +3453,7 @@ namespace braredex.messages.order
             }
             if ((this.oma_parent_order_id != null) && (this.oma_parent_order_id.HasValue))
             {
-                var message_builder = galrotor.Uuid.CreateBuilder();
+                var message_builder = galrotor.order.Uuid.CreateBuilder();
                 ulong hi_val = 0;
                 ulong lo_val = 0;
                 braredex.util.ApiUtils.GetGuidHiLo((string)this.oma_parent_order_id, ref hi_val, ref lo_val);
@@ -3481,7 +3481,7 @@ namespace braredex.messages.order
             }
             if ((this.staged_order_id != null) && (this.staged_order_id.HasValue))
             {
-                var message_builder = galrotor.Uuid.CreateBuilder();
+                var message_builder = galrotor.order.Uuid.CreateBuilder();
                 ulong hi_val = 0;
                 ulong lo_val = 0;
                 braredex.util.ApiUtils.GetGuidHiLo((string)this.staged_order_id, ref hi_val, ref lo_val);

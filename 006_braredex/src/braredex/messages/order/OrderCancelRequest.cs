@@ -1692,7 +1692,7 @@ namespace braredex.messages.order
         /// empty value. Nullable booleans and enums are sent whenever they are non-null. Order of
         /// the Set calls does not matter, because each one targets its own field.
         /// </summary>
-        public pridalin.messaging.order.OrderCancelRequest LoadToProtobuf(pridalin.messaging.order.OrderCancelRequest.Builder builder)
+        public galrotor.order.OrderCancelRequest LoadToProtobuf(galrotor.order.OrderCancelRequest.Builder builder)
         {
         if (sender_sub_id != null && sender_sub_id.HasValue)
         {
@@ -1708,7 +1708,7 @@ namespace braredex.messages.order
 		// defined before the call fills them.
 		if (order_id != null && order_id.HasValue)
 		{
-			pridalin.messaging.Uuid.Builder uuidB = pridalin.messaging.Uuid.CreateBuilder();
+			galrotor.order.Uuid.Builder uuidB = galrotor.order.Uuid.CreateBuilder();
 			UInt64 hi=0;UInt64 lo=0;
 			// The explicit string cast unwraps the NullableString. The HasValue guard above is
 			// what keeps a valueless wrapper from reaching the GUID parser.
@@ -1726,7 +1726,7 @@ namespace braredex.messages.order
 		// parent_order_id.
 		if (appl_id != null && appl_id.HasValue)
 		{
-			pridalin.messaging.Uuid.Builder uuidB = pridalin.messaging.Uuid.CreateBuilder();
+			galrotor.order.Uuid.Builder uuidB = galrotor.order.Uuid.CreateBuilder();
 			UInt64 hi=0;UInt64 lo=0;
 			ApiUtils.GetGuidHiLo((string)appl_id, ref hi, ref lo);
 
@@ -1778,7 +1778,7 @@ namespace braredex.messages.order
                 // The enum is converted by its numeric value. The SDK OrderSide numbers must match
                 // the protobuf Side numbers one for one, or the server will receive a different
                 // side.
-                builder.SetSide((pridalin.messaging.order.enums.Side)side.Value);
+                builder.SetSide((galrotor.order.enums.Side)side.Value);
             }
         }
         if (instrument_id != null && instrument_id.HasValue)
@@ -1799,7 +1799,7 @@ namespace braredex.messages.order
             {
                 // Numeric cast as with side: OrderSource values must share their numbers with the
                 // protobuf Source enum.
-                builder.SetSource((pridalin.messaging.order.enums.Source)source.Value);
+                builder.SetSource((galrotor.order.enums.Source)source.Value);
             }
         }
         if (security_desc != null && security_desc.HasValue)
@@ -1815,7 +1815,7 @@ namespace braredex.messages.order
             if (market_id != null && market_id.HasValue)
             {
                 // MarketId is mapped to the protobuf TTMarketID purely by number.
-                builder.SetMarketId((pridalin.messaging.order.enums.TTMarketID)market_id.Value);
+                builder.SetMarketId((galrotor.order.enums.TTMarketID)market_id.Value);
             }
         }
         if (text != null && text.HasValue)
@@ -1832,7 +1832,7 @@ namespace braredex.messages.order
             {
                 // Numeric enum mapping; the SDK and protobuf values for this instruction must stay
                 // aligned.
-                builder.SetCrossingOrderPreventionActionType((pridalin.messaging.order.enums.CrossingOrderPreventionActionType)crossing_order_prevention_action_type.Value);
+                builder.SetCrossingOrderPreventionActionType((galrotor.order.enums.CrossingOrderPreventionActionType)crossing_order_prevention_action_type.Value);
             }
         }
         if (price != null && price.HasValue)
@@ -1865,7 +1865,7 @@ namespace braredex.messages.order
 		// staged_order_id is encoded as a two-half Uuid in the same way as order_id.
 		if (staged_order_id != null && staged_order_id.HasValue)
 		{
-			pridalin.messaging.Uuid.Builder uuidB = pridalin.messaging.Uuid.CreateBuilder();
+			galrotor.order.Uuid.Builder uuidB = galrotor.order.Uuid.CreateBuilder();
 			UInt64 hi=0;UInt64 lo=0;
 			ApiUtils.GetGuidHiLo((string)staged_order_id, ref hi, ref lo);
 
@@ -1879,7 +1879,7 @@ namespace braredex.messages.order
         {
             foreach(var element in parties)
             {
-                var parties_x=pridalin.messaging.order.Parties.CreateBuilder();
+                var parties_x=galrotor.order.Parties.CreateBuilder();
                 element.LoadToProtobuf(parties_x);
                 builder.AddParties(parties_x.Build());
             }
@@ -1922,7 +1922,7 @@ namespace braredex.messages.order
             {
                 // order_origination is still copied when it is set, even though its own comment
                 // says clients should leave it alone.
-                builder.SetOrderOrigination((pridalin.messaging.order.enums.OrderOrigination)order_origination.Value);
+                builder.SetOrderOrigination((galrotor.order.enums.OrderOrigination)order_origination.Value);
             }
         }
         // Attributes are appended one built message per element, in array order.
@@ -1930,7 +1930,7 @@ namespace braredex.messages.order
         {
             foreach(var element in order_attributes)
             {
-                var order_attributes_x=pridalin.messaging.order.OrderAttributes.CreateBuilder();
+                var order_attributes_x=galrotor.order.OrderAttributes.CreateBuilder();
                 element.LoadToProtobuf(order_attributes_x);
                 builder.AddOrderAttributes(order_attributes_x.Build());
             }
@@ -1940,7 +1940,7 @@ namespace braredex.messages.order
             if (algo_type != null && algo_type.HasValue)
             {
                 // AlgoType is mapped to the protobuf enum by number.
-                builder.SetAlgoType((pridalin.messaging.order.enums.AlgoType)algo_type.Value);
+                builder.SetAlgoType((galrotor.order.enums.AlgoType)algo_type.Value);
             }
         }
         if (ase_order_cancel_info != null)
@@ -2014,7 +2014,7 @@ namespace braredex.messages.order
             if (exec_inst != null && exec_inst.HasValue)
             {
                 // ExecInst is mapped by numeric value.
-                builder.SetExecInst((pridalin.messaging.order.enums.ExecInst)exec_inst.Value);
+                builder.SetExecInst((galrotor.order.enums.ExecInst)exec_inst.Value);
             }
         }
         if (fast_cross_id != null && fast_cross_id.HasValue)
@@ -2024,7 +2024,7 @@ namespace braredex.messages.order
 		// parent_order_id is also sent as a two-half Uuid, split from its GUID text.
 		if (parent_order_id != null && parent_order_id.HasValue)
 		{
-			pridalin.messaging.Uuid.Builder uuidB = pridalin.messaging.Uuid.CreateBuilder();
+			galrotor.order.Uuid.Builder uuidB = galrotor.order.Uuid.CreateBuilder();
 			UInt64 hi=0;UInt64 lo=0;
 			ApiUtils.GetGuidHiLo((string)parent_order_id, ref hi, ref lo);
 
@@ -2047,7 +2047,7 @@ namespace braredex.messages.order
         {
             foreach(var element in autotool_order_infos)
             {
-                var autotool_order_infos_x=pridalin.messaging.autotools.AutotoolOrder.CreateBuilder();
+                var autotool_order_infos_x=galrotor.autotools.AutotoolOrder.CreateBuilder();
                 element.LoadToProtobuf(autotool_order_infos_x);
                 builder.AddAutotoolOrderInfos(autotool_order_infos_x.Build());
             }
@@ -2057,7 +2057,7 @@ namespace braredex.messages.order
             if (synthetic_type != null && synthetic_type.HasValue)
             {
                 // SyntheticOrderType is mapped to the protobuf enum by number.
-                builder.SetSyntheticType((pridalin.messaging.order.enums.SyntheticOrderType)synthetic_type.Value);
+                builder.SetSyntheticType((galrotor.order.enums.SyntheticOrderType)synthetic_type.Value);
             }
         }
         if (cust_order_handling_inst != null)
@@ -2065,7 +2065,7 @@ namespace braredex.messages.order
             if (cust_order_handling_inst != null && cust_order_handling_inst.HasValue)
             {
                 // CustOrderHandlingInst is mapped by number.
-                builder.SetCustOrderHandlingInst((pridalin.messaging.order.enums.CustOrderHandlingInst)cust_order_handling_inst.Value);
+                builder.SetCustOrderHandlingInst((galrotor.order.enums.CustOrderHandlingInst)cust_order_handling_inst.Value);
             }
         }
         if (vendor_defined_field_1 != null && vendor_defined_field_1.HasValue)
@@ -2146,7 +2146,7 @@ namespace braredex.messages.order
             {
                 // The SDK type is named OrderRestrictionType and the protobuf enum
                 // OrderRestriction; the link between them is only their shared numeric values.
-                builder.SetOrderRestriction((pridalin.messaging.order.enums.OrderRestriction)order_restriction.Value);
+                builder.SetOrderRestriction((galrotor.order.enums.OrderRestriction)order_restriction.Value);
             }
         }
         if (compliance_text != null && compliance_text.HasValue)

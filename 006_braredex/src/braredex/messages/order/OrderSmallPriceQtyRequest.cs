@@ -456,12 +456,12 @@ namespace braredex.messages.order
         /// Copies only the fields that hold a value into the builder and builds the message. Unset
         /// fields stay unset in the protobuf.
         /// </summary>
-        public pridalin.messaging.order.OrderSmallPriceQtyRequest LoadToProtobuf(pridalin.messaging.order.OrderSmallPriceQtyRequest.Builder builder)
+        public galrotor.order.OrderSmallPriceQtyRequest LoadToProtobuf(galrotor.order.OrderSmallPriceQtyRequest.Builder builder)
         {
 			// order_id is text here but travels as a Uuid made of two 64-bit halves.
 			if (order_id != null && order_id.HasValue)
 			{
-				pridalin.messaging.Uuid.Builder order_idBuilder = pridalin.messaging.Uuid.CreateBuilder();
+				galrotor.order.Uuid.Builder order_idBuilder = galrotor.order.Uuid.CreateBuilder();
 				UInt64 order_id_hi_id = 0;
 				UInt64 order_id_lo_id = 0;
 
@@ -537,7 +537,7 @@ namespace braredex.messages.order
 			// appl_id goes through the same string-to-Uuid split as order_id.
 			if (appl_id != null && appl_id.HasValue)
 			{
-				pridalin.messaging.Uuid.Builder appl_idBuilder = pridalin.messaging.Uuid.CreateBuilder();
+				galrotor.order.Uuid.Builder appl_idBuilder = galrotor.order.Uuid.CreateBuilder();
 				UInt64 appl_id_hi_id = 0;
 				UInt64 appl_id_lo_id = 0;
 
@@ -566,7 +566,7 @@ namespace braredex.messages.order
 			{
 				if (synthetic_type != null && synthetic_type.HasValue)
 				{
-					builder.SyntheticType = (pridalin.messaging.order.enums.SyntheticOrderType)synthetic_type.Value;
+					builder.SyntheticType = (galrotor.order.enums.SyntheticOrderType)synthetic_type.Value;
 				}
 			}
 

@@ -197,7 +197,7 @@ namespace braredex.messages.order
         /// holding no value when the message lacks them. Enum fields and sub-groups keep their
         /// previous values when absent.
         /// </summary>
-        public void LoadFromProtobuf(pridalin.messaging.order.Parties protoMsg)
+        public void LoadFromProtobuf(galrotor.order.Parties protoMsg)
         {
 			if (protoMsg.HasPartyId)
 			{
@@ -223,7 +223,7 @@ namespace braredex.messages.order
 			if (protoMsg.PtysSubGrpCount > 0) 
 			{
 				List<PtysSubGrp> list_of_ptys_sub_grp = new List<PtysSubGrp>();
-				foreach(pridalin.messaging.order.PtysSubGrp value in protoMsg.PtysSubGrpList)
+				foreach(galrotor.order.PtysSubGrp value in protoMsg.PtysSubGrpList)
 				{
 					PtysSubGrp decodedvalue_of_ptys_sub_grp = new PtysSubGrp();
 					decodedvalue_of_ptys_sub_grp.LoadFromProtobuf(value);
@@ -245,7 +245,7 @@ namespace braredex.messages.order
         /// Copies set fields into the builder and builds the message. Sub-groups are appended in
         /// array order.
         /// </summary>
-        public pridalin.messaging.order.Parties LoadToProtobuf(pridalin.messaging.order.Parties.Builder builder)
+        public galrotor.order.Parties LoadToProtobuf(galrotor.order.Parties.Builder builder)
         {
 
 			if (party_id != null && party_id.HasValue)
@@ -257,7 +257,7 @@ namespace braredex.messages.order
 			{
 				if (party_id_source != null && party_id_source.HasValue)
 				{
-					builder.PartyIdSource = (pridalin.messaging.order.enums.PartyIDSource)party_id_source.Value;
+					builder.PartyIdSource = (galrotor.order.enums.PartyIDSource)party_id_source.Value;
 				}
 			}
 
@@ -265,7 +265,7 @@ namespace braredex.messages.order
 			{
 				if (party_role != null && party_role.HasValue)
 				{
-					builder.PartyRole = (pridalin.messaging.order.enums.PartyRole)party_role.Value;
+					builder.PartyRole = (galrotor.order.enums.PartyRole)party_role.Value;
 				}
 			}
 
@@ -273,7 +273,7 @@ namespace braredex.messages.order
 			{
 				if (party_role_qualifier != null && party_role_qualifier.HasValue)
 				{
-					builder.PartyRoleQualifier = (pridalin.messaging.order.enums.PartyRoleQualifier)party_role_qualifier.Value;
+					builder.PartyRoleQualifier = (galrotor.order.enums.PartyRoleQualifier)party_role_qualifier.Value;
 				}
 			}
 
@@ -281,7 +281,7 @@ namespace braredex.messages.order
 			{
 				foreach (PtysSubGrp value in ptys_sub_grp)
 				{
-					pridalin.messaging.order.PtysSubGrp.Builder ptys_sub_grpBuilder = pridalin.messaging.order.PtysSubGrp.CreateBuilder();
+					galrotor.order.PtysSubGrp.Builder ptys_sub_grpBuilder = galrotor.order.PtysSubGrp.CreateBuilder();
 					value.LoadToProtobuf(ptys_sub_grpBuilder);
 
 					// AddPtysSubGrp appends, so a builder that already holds sub-groups keeps them

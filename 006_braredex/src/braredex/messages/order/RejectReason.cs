@@ -337,7 +337,7 @@ namespace braredex.messages.order
       /// earlier values. The id fields are always reassigned, becoming an empty wrapper when
       /// absent.
       /// </summary>
-      public void LoadFromProtobuf(pridalin.messaging.order.RejectReason protoMsg)
+      public void LoadFromProtobuf(galrotor.order.RejectReason protoMsg)
       {
          if (protoMsg.HasCode)
          {

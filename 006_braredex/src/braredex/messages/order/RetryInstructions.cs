@@ -163,7 +163,7 @@ namespace braredex.messages.order
       /// Every field is reassigned, either with the protobuf value or with an empty wrapper, so
       /// nothing from an earlier load carries over.
       /// </summary>
-      public void LoadFromProtobuf(pridalin.messaging.order.RetryInstructions protoMsg)
+      public void LoadFromProtobuf(galrotor.order.RetryInstructions protoMsg)
       {
          if(protoMsg.HasRetryCount)
          {
@@ -211,7 +211,7 @@ namespace braredex.messages.order
       /// A field is copied into the builder only when the wrapper exists and holds a value. Fields
       /// left unset keep whatever the caller's builder already contains.
       /// </summary>
-      public pridalin.messaging.order.RetryInstructions LoadToProtobuf(pridalin.messaging.order.RetryInstructions.Builder builder)
+      public galrotor.order.RetryInstructions LoadToProtobuf(galrotor.order.RetryInstructions.Builder builder)
       {
          if (retry_count != null && retry_count.HasValue)
          {

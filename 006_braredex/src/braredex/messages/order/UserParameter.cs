@@ -495,7 +495,7 @@ namespace braredex.messages.order
         /// and a_string are the exceptions: they are only assigned when present, so values from a
         /// previous load can remain.
         /// </summary>
-        public void LoadFromProtobuf(pridalin.messaging.order.UserParameter protoMsg)
+        public void LoadFromProtobuf(galrotor.order.UserParameter protoMsg)
         {
             if (protoMsg.HasName)
             {
@@ -696,7 +696,7 @@ namespace braredex.messages.order
         /// Fills the given builder from the non-null fields and builds the message. Fields already
         /// set on the builder and not overwritten here carry through into the result.
         /// </summary>
-        public pridalin.messaging.order.UserParameter LoadToProtobuf(pridalin.messaging.order.UserParameter.Builder builder)
+        public galrotor.order.UserParameter LoadToProtobuf(galrotor.order.UserParameter.Builder builder)
         {
             // Both checks are needed: the reference test covers a missing wrapper, and HasValue
             // covers a wrapper holding no value.
@@ -707,7 +707,7 @@ namespace braredex.messages.order
             UserDataType? user_data_type = type;
             if (user_data_type != null && this.type.HasValue)
             {
-                builder.Type = (pridalin.messaging.order.UserDataType)this.type.Value;
+                builder.Type = (galrotor.order.UserDataType)this.type.Value;
             }
             if (this.subtype != null && this.subtype.HasValue)
             {
@@ -761,7 +761,7 @@ namespace braredex.messages.order
             }
             if (this.v_uuid != null && this.v_uuid.HasValue)
             {
-                pridalin.messaging.Uuid.Builder builder1 = pridalin.messaging.Uuid.CreateBuilder();
+                galrotor.order.Uuid.Builder builder1 = galrotor.order.Uuid.CreateBuilder();
                 ulong num = new ulong();
                 ulong num1 = new ulong();
                 // Splits the GUID string into the hi and lo halves, the reverse of the GetGuid

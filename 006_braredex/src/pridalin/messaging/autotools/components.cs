@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.autotools {
+namespace galrotor.autotools {
   #region Messages
 
 

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order
+namespace galrotor.order
 {
     /// <summary>
     /// Numeric values are the codes carried on the wire. Changing or reusing a number changes how
@@ -141,7 +141,7 @@ namespace pridalin.messaging.order
     }
 }
 
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Values start at 1. 0 is not a named member, and casting 0 gives an unnamed value.
@@ -187,7 +187,7 @@ namespace pridalin.messaging.order.enums
     }
 }
 
-namespace pridalin.messaging.autotools
+namespace galrotor.autotools
 {
     /// <summary>
     /// Numbering starts at 1, so a default of 0 matches no order type.

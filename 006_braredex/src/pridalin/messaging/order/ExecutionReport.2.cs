@@ -3,7 +3,7 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 
-namespace pridalin.messaging.order
+namespace galrotor.order
 {
   #region Messages
   public sealed partial class ExecutionReport : pb::ExtendableMessage<ExecutionReport, ExecutionReport.Builder> {
@@ -38,12 +38,12 @@ namespace pridalin.messaging.order
     public static pbd::MessageDescriptor Descriptor {
       // The descriptor comes from the generated reflection holder for this file; it drives
       // reflection-based access and text formatting.
-      get { return global::pridalin.messaging.order.Proto.ExecutionReport.internal__static_galrotor_order_ExecutionReport__Descriptor; }
+      get { return global::galrotor.order.Proto.ExecutionReport.internal__static_galrotor_order_ExecutionReport__Descriptor; }
     }
 
     protected override pb::FieldAccess.FieldAccessorTable<ExecutionReport, ExecutionReport.Builder> InternalFieldAccessors {
       // Maps descriptor fields to these properties for reflection-based reads.
-      get { return global::pridalin.messaging.order.Proto.ExecutionReport.internal__static_galrotor_order_ExecutionReport__FieldAccessorTable; }
+      get { return global::galrotor.order.Proto.ExecutionReport.internal__static_galrotor_order_ExecutionReport__FieldAccessorTable; }
     }
 
     /// <summary>
@@ -61,10 +61,10 @@ namespace pridalin.messaging.order
     public bool HasOrderId {
       get { return hasOrderId; }
     }
-    public global::pridalin.messaging.order.Uuid OrderId {
+    public global::galrotor.order.Uuid OrderId {
       // Never returns null: when no id was set, this yields the shared empty Uuid. Use HasOrderId
       // to tell "not sent" from an id that happens to equal the default.
-      get { return orderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return orderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasParentOrderId {
@@ -74,15 +74,15 @@ namespace pridalin.messaging.order
     /// As with OrderId, an unset parent id reads as the empty Uuid, so check HasParentOrderId
     /// before treating this as a real parent link.
     /// </summary>
-    public global::pridalin.messaging.order.Uuid ParentOrderId {
-      get { return parentOrderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid ParentOrderId {
+      get { return parentOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasApplId {
       get { return hasApplId; }
     }
-    public global::pridalin.messaging.order.Uuid ApplId {
-      get { return applId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid ApplId {
+      get { return applId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasClOrdId {
@@ -109,11 +109,11 @@ namespace pridalin.messaging.order
     /// An unset order type reads as ORD_TYPE_MARKET, so a report that never carried a type is
     /// indistinguishable from a market order unless HasOrdType is checked.
     /// </summary>
-    private global::pridalin.messaging.order.enums.OrdType ordType_ = global::pridalin.messaging.order.enums.OrdType.ORD_TYPE_MARKET;
+    private global::galrotor.order.enums.OrdType ordType_ = global::galrotor.order.enums.OrdType.ORD_TYPE_MARKET;
     public bool HasOrdType {
       get { return hasOrdType; }
     }
-    public global::pridalin.messaging.order.enums.OrdType OrdType {
+    public global::galrotor.order.enums.OrdType OrdType {
       get { return ordType_; }
     }
 
@@ -160,11 +160,11 @@ namespace pridalin.messaging.order
     /// An unset time in force reads as TIME_IN_FORCE_DAY, so check HasTimeInForce before relying on
     /// it.
     /// </summary>
-    private global::pridalin.messaging.order.enums.TimeInForce timeInForce_ = global::pridalin.messaging.order.enums.TimeInForce.TIME_IN_FORCE_DAY;
+    private global::galrotor.order.enums.TimeInForce timeInForce_ = global::galrotor.order.enums.TimeInForce.TIME_IN_FORCE_DAY;
     public bool HasTimeInForce {
       get { return hasTimeInForce; }
     }
-    public global::pridalin.messaging.order.enums.TimeInForce TimeInForce {
+    public global::galrotor.order.enums.TimeInForce TimeInForce {
       get { return timeInForce_; }
     }
 
@@ -193,11 +193,11 @@ namespace pridalin.messaging.order
     /// An unset position effect reads as POSITION_EFFECT_CLOSE, a meaningful value, so the Has flag
     /// is the only sign that none was sent.
     /// </summary>
-    private global::pridalin.messaging.order.enums.PositionEffect positionEffect_ = global::pridalin.messaging.order.enums.PositionEffect.POSITION_EFFECT_CLOSE;
+    private global::galrotor.order.enums.PositionEffect positionEffect_ = global::galrotor.order.enums.PositionEffect.POSITION_EFFECT_CLOSE;
     public bool HasPositionEffect {
       get { return hasPositionEffect; }
     }
-    public global::pridalin.messaging.order.enums.PositionEffect PositionEffect {
+    public global::galrotor.order.enums.PositionEffect PositionEffect {
       get { return positionEffect_; }
     }
 
@@ -221,19 +221,19 @@ namespace pridalin.messaging.order
       get { return manualOrderIndicator_; }
     }
 
-    private global::pridalin.messaging.order.enums.CustOrderCapacity custOrderCapacity_ = global::pridalin.messaging.order.enums.CustOrderCapacity.CUST_ORDER_CAPACITY_MEMBER_TRADING_FOR_THEIR_OWN_ACCOUNT;
+    private global::galrotor.order.enums.CustOrderCapacity custOrderCapacity_ = global::galrotor.order.enums.CustOrderCapacity.CUST_ORDER_CAPACITY_MEMBER_TRADING_FOR_THEIR_OWN_ACCOUNT;
     public bool HasCustOrderCapacity {
       get { return hasCustOrderCapacity; }
     }
-    public global::pridalin.messaging.order.enums.CustOrderCapacity CustOrderCapacity {
+    public global::galrotor.order.enums.CustOrderCapacity CustOrderCapacity {
       get { return custOrderCapacity_; }
     }
 
-    private global::pridalin.messaging.order.enums.OrderCapacity orderCapacity_ = global::pridalin.messaging.order.enums.OrderCapacity.ORDER_CAPACITY_AGENCY;
+    private global::galrotor.order.enums.OrderCapacity orderCapacity_ = global::galrotor.order.enums.OrderCapacity.ORDER_CAPACITY_AGENCY;
     public bool HasOrderCapacity {
       get { return hasOrderCapacity; }
     }
-    public global::pridalin.messaging.order.enums.OrderCapacity OrderCapacity {
+    public global::galrotor.order.enums.OrderCapacity OrderCapacity {
       get { return orderCapacity_; }
     }
 
@@ -241,19 +241,19 @@ namespace pridalin.messaging.order
     /// An unset side reads as SIDE_BUY; logic that acts on side should check HasSide first, or a
     /// missing side is treated as a buy.
     /// </summary>
-    private global::pridalin.messaging.order.enums.Side side_ = global::pridalin.messaging.order.enums.Side.SIDE_BUY;
+    private global::galrotor.order.enums.Side side_ = global::galrotor.order.enums.Side.SIDE_BUY;
     public bool HasSide {
       get { return hasSide; }
     }
-    public global::pridalin.messaging.order.enums.Side Side {
+    public global::galrotor.order.enums.Side Side {
       get { return side_; }
     }
 
-    private global::pridalin.messaging.order.enums.MultiLegReportingType multiLegReportingType_ = global::pridalin.messaging.order.enums.MultiLegReportingType.MULTI_LEG_REPORTING_TYPE_SINGLE_SECURITY;
+    private global::galrotor.order.enums.MultiLegReportingType multiLegReportingType_ = global::galrotor.order.enums.MultiLegReportingType.MULTI_LEG_REPORTING_TYPE_SINGLE_SECURITY;
     public bool HasMultiLegReportingType {
       get { return hasMultiLegReportingType; }
     }
-    public global::pridalin.messaging.order.enums.MultiLegReportingType MultiLegReportingType {
+    public global::galrotor.order.enums.MultiLegReportingType MultiLegReportingType {
       get { return multiLegReportingType_; }
     }
 
@@ -269,11 +269,11 @@ namespace pridalin.messaging.order
     /// Defaults to EXEC_TYPE_NEW when absent; pair it with HasExecType before deciding what kind of
     /// execution this report describes.
     /// </summary>
-    private global::pridalin.messaging.order.enums.ExecType execType_ = global::pridalin.messaging.order.enums.ExecType.EXEC_TYPE_NEW;
+    private global::galrotor.order.enums.ExecType execType_ = global::galrotor.order.enums.ExecType.EXEC_TYPE_NEW;
     public bool HasExecType {
       get { return hasExecType; }
     }
-    public global::pridalin.messaging.order.enums.ExecType ExecType {
+    public global::galrotor.order.enums.ExecType ExecType {
       get { return execType_; }
     }
 
@@ -281,11 +281,11 @@ namespace pridalin.messaging.order
     /// Defaults to ORD_STATUS_NEW when absent, the same fallback as ExecType; both need their Has
     /// flag checked.
     /// </summary>
-    private global::pridalin.messaging.order.enums.OrdStatus ordStatus_ = global::pridalin.messaging.order.enums.OrdStatus.ORD_STATUS_NEW;
+    private global::galrotor.order.enums.OrdStatus ordStatus_ = global::galrotor.order.enums.OrdStatus.ORD_STATUS_NEW;
     public bool HasOrdStatus {
       get { return hasOrdStatus; }
     }
-    public global::pridalin.messaging.order.enums.OrdStatus OrdStatus {
+    public global::galrotor.order.enums.OrdStatus OrdStatus {
       get { return ordStatus_; }
     }
 
@@ -293,11 +293,11 @@ namespace pridalin.messaging.order
     /// Always returns a reason, even for reports that were never rejected, because the unset value
     /// is ORD_REJ_REASON_BROKER. Read it only when HasOrdRejReason is true.
     /// </summary>
-    private global::pridalin.messaging.order.enums.OrdRejReason ordRejReason_ = global::pridalin.messaging.order.enums.OrdRejReason.ORD_REJ_REASON_BROKER;
+    private global::galrotor.order.enums.OrdRejReason ordRejReason_ = global::galrotor.order.enums.OrdRejReason.ORD_REJ_REASON_BROKER;
     public bool HasOrdRejReason {
       get { return hasOrdRejReason; }
     }
-    public global::pridalin.messaging.order.enums.OrdRejReason OrdRejReason {
+    public global::galrotor.order.enums.OrdRejReason OrdRejReason {
       get { return ordRejReason_; }
     }
 
@@ -315,11 +315,11 @@ namespace pridalin.messaging.order
     /// The unset value is a real restatement reason, so a report without a restatement still
     /// returns EXEC_RESTATEMENT_REASON_GT_CORPORATE_ACTION here. Gate on HasExecRestatementReason.
     /// </summary>
-    private global::pridalin.messaging.order.enums.ExecRestatementReason execRestatementReason_ = global::pridalin.messaging.order.enums.ExecRestatementReason.EXEC_RESTATEMENT_REASON_GT_CORPORATE_ACTION;
+    private global::galrotor.order.enums.ExecRestatementReason execRestatementReason_ = global::galrotor.order.enums.ExecRestatementReason.EXEC_RESTATEMENT_REASON_GT_CORPORATE_ACTION;
     public bool HasExecRestatementReason {
       get { return hasExecRestatementReason; }
     }
-    public global::pridalin.messaging.order.enums.ExecRestatementReason ExecRestatementReason {
+    public global::galrotor.order.enums.ExecRestatementReason ExecRestatementReason {
       get { return execRestatementReason_; }
     }
 
@@ -383,8 +383,8 @@ namespace pridalin.messaging.order
     /// message is built. Adding to or removing from it afterwards throws rather than silently
     /// changing a built message.
     /// </summary>
-    private pbc::PopsicleList<global::pridalin.messaging.order.TrdRegTimestamps> oBSOLETETrdRegTimestamps_ = new pbc::PopsicleList<global::pridalin.messaging.order.TrdRegTimestamps>();
-    public scg::IList<global::pridalin.messaging.order.TrdRegTimestamps> OBSOLETETrdRegTimestampsList {
+    private pbc::PopsicleList<global::galrotor.order.TrdRegTimestamps> oBSOLETETrdRegTimestamps_ = new pbc::PopsicleList<global::galrotor.order.TrdRegTimestamps>();
+    public scg::IList<global::galrotor.order.TrdRegTimestamps> OBSOLETETrdRegTimestampsList {
       // Returns the list itself, not a copy; callers see the frozen list and must not try to edit
       // it.
       get { return oBSOLETETrdRegTimestamps_; }
@@ -396,7 +396,7 @@ namespace pridalin.messaging.order
     /// The index must be in the range 0 to OBSOLETETrdRegTimestampsCount - 1; any other index
     /// throws as the list indexer does.
     /// </summary>
-    public global::pridalin.messaging.order.TrdRegTimestamps GetOBSOLETETrdRegTimestamps(int index) {
+    public global::galrotor.order.TrdRegTimestamps GetOBSOLETETrdRegTimestamps(int index) {
       return oBSOLETETrdRegTimestamps_[index];
     }
 
@@ -482,9 +482,9 @@ namespace pridalin.messaging.order
     public bool HasUserParameters {
       get { return hasUserParameters; }
     }
-    public global::pridalin.messaging.order.UserParameters UserParameters {
+    public global::galrotor.order.UserParameters UserParameters {
       // Never returns null: an absent UserParameters reads as its shared default instance.
-      get { return userParameters_ ?? global::pridalin.messaging.order.UserParameters.DefaultInstance; }
+      get { return userParameters_ ?? global::galrotor.order.UserParameters.DefaultInstance; }
     }
 
     public bool HasReceivedFromExchange {
@@ -530,7 +530,7 @@ namespace pridalin.messaging.order
     public bool HasSource {
       get { return hasSource; }
     }
-    public global::pridalin.messaging.order.enums.Source Source {
+    public global::galrotor.order.enums.Source Source {
       get { return source_; }
     }
 
@@ -568,17 +568,17 @@ namespace pridalin.messaging.order
     public bool HasRejectSource {
       get { return hasRejectSource; }
     }
-    public global::pridalin.messaging.order.enums.RejectSource RejectSource {
+    public global::galrotor.order.enums.RejectSource RejectSource {
       get { return rejectSource_; }
     }
 
     public bool HasExtendedRejectReason {
       get { return hasExtendedRejectReason; }
     }
-    public global::pridalin.messaging.order.RejectReason ExtendedRejectReason {
+    public global::galrotor.order.RejectReason ExtendedRejectReason {
       // Falls back to the default RejectReason when none was set, so callers can read nested
       // fields without a null check.
-      get { return extendedRejectReason_ ?? global::pridalin.messaging.order.RejectReason.DefaultInstance; }
+      get { return extendedRejectReason_ ?? global::galrotor.order.RejectReason.DefaultInstance; }
     }
 
     public bool HasOrderReceivedOc {
@@ -614,7 +614,7 @@ namespace pridalin.messaging.order
     public bool HasSynthStatus {
       get { return hasSynthStatus; }
     }
-    public global::pridalin.messaging.order.enums.SynthStatus SynthStatus {
+    public global::galrotor.order.enums.SynthStatus SynthStatus {
       get { return synthStatus_; }
     }
 
@@ -629,24 +629,24 @@ namespace pridalin.messaging.order
     public bool HasMarketId {
       get { return hasMarketId; }
     }
-    public global::pridalin.messaging.order.enums.TTMarketID MarketId {
+    public global::galrotor.order.enums.TTMarketID MarketId {
       get { return marketId_; }
     }
 
     /// <summary>
     /// Starts empty; the list instance is the one the Builder fills and later freezes.
     /// </summary>
-    private pbc::PopsicleList<global::pridalin.messaging.order.Parties> parties_ = new pbc::PopsicleList<global::pridalin.messaging.order.Parties>();
+    private pbc::PopsicleList<global::galrotor.order.Parties> parties_ = new pbc::PopsicleList<global::galrotor.order.Parties>();
     /// <summary>
     /// Returns the frozen list itself; it is empty rather than null when no parties were set.
     /// </summary>
-    public scg::IList<global::pridalin.messaging.order.Parties> PartiesList {
+    public scg::IList<global::galrotor.order.Parties> PartiesList {
       get { return parties_; }
     }
     public int PartiesCount {
       get { return parties_.Count; }
     }
-    public global::pridalin.messaging.order.Parties GetParties(int index) {
+    public global::galrotor.order.Parties GetParties(int index) {
       // Valid indexes run from 0 to PartiesCount - 1.
       return parties_[index];
     }
@@ -663,7 +663,7 @@ namespace pridalin.messaging.order
     public bool HasSyntheticType {
       get { return hasSyntheticType; }
     }
-    public global::pridalin.messaging.order.enums.SyntheticOrderType SyntheticType {
+    public global::galrotor.order.enums.SyntheticOrderType SyntheticType {
       get { return syntheticType_; }
     }
 
@@ -712,17 +712,17 @@ namespace pridalin.messaging.order
       get { return selfMatchPreventionId_; }
     }
 
-    private pbc::PopsicleList<global::pridalin.messaging.order.FillsGrp> fillsGrp_ = new pbc::PopsicleList<global::pridalin.messaging.order.FillsGrp>();
+    private pbc::PopsicleList<global::galrotor.order.FillsGrp> fillsGrp_ = new pbc::PopsicleList<global::galrotor.order.FillsGrp>();
     /// <summary>
     /// Empty, never null, when the report carries no fills; read-only after the message is built.
     /// </summary>
-    public scg::IList<global::pridalin.messaging.order.FillsGrp> FillsGrpList {
+    public scg::IList<global::galrotor.order.FillsGrp> FillsGrpList {
       get { return fillsGrp_; }
     }
     public int FillsGrpCount {
       get { return fillsGrp_.Count; }
     }
-    public global::pridalin.messaging.order.FillsGrp GetFillsGrp(int index) {
+    public global::galrotor.order.FillsGrp GetFillsGrp(int index) {
       // Valid indexes run from 0 to FillsGrpCount - 1.
       return fillsGrp_[index];
     }
@@ -730,36 +730,36 @@ namespace pridalin.messaging.order
     public bool HasAlgoType {
       get { return hasAlgoType; }
     }
-    public global::pridalin.messaging.order.enums.AlgoType AlgoType {
+    public global::galrotor.order.enums.AlgoType AlgoType {
       get { return algoType_; }
     }
 
     public bool HasExecInst {
       get { return hasExecInst; }
     }
-    public global::pridalin.messaging.order.enums.ExecInst ExecInst {
+    public global::galrotor.order.enums.ExecInst ExecInst {
       get { return execInst_; }
     }
 
     public bool HasContingencyType {
       get { return hasContingencyType; }
     }
-    public global::pridalin.messaging.order.enums.ContingencyType ContingencyType {
+    public global::galrotor.order.enums.ContingencyType ContingencyType {
       get { return contingencyType_; }
     }
 
     public bool HasCrossId {
       get { return hasCrossId; }
     }
-    public global::pridalin.messaging.order.Uuid CrossId {
+    public global::galrotor.order.Uuid CrossId {
       // Reads as the empty Uuid when no cross id was set; check HasCrossId first.
-      get { return crossId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return crossId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasCrossType {
       get { return hasCrossType; }
     }
-    public global::pridalin.messaging.order.enums.CrossType CrossType {
+    public global::galrotor.order.enums.CrossType CrossType {
       get { return crossType_; }
     }
 
@@ -774,16 +774,16 @@ namespace pridalin.messaging.order
     public bool HasPrimaryMarketId {
       get { return hasPrimaryMarketId; }
     }
-    public global::pridalin.messaging.order.enums.TTMarketID PrimaryMarketId {
+    public global::galrotor.order.enums.TTMarketID PrimaryMarketId {
       get { return primaryMarketId_; }
     }
 
     public bool HasTradeReportId {
       get { return hasTradeReportId; }
     }
-    public global::pridalin.messaging.order.Uuid TradeReportId {
+    public global::galrotor.order.Uuid TradeReportId {
       // Reads as the empty Uuid when unset, like the other Uuid fields.
-      get { return tradeReportId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return tradeReportId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasOtcIndicator {
@@ -823,7 +823,7 @@ namespace pridalin.messaging.order
     public bool HasTradeType {
       get { return hasTradeType; }
     }
-    public global::pridalin.messaging.order.enums.TrdType TradeType {
+    public global::galrotor.order.enums.TrdType TradeType {
       get { return tradeType_; }
     }
 
@@ -853,7 +853,7 @@ namespace pridalin.messaging.order
     public bool HasCrossingOrderPreventionActionType {
       get { return hasCrossingOrderPreventionActionType; }
     }
-    public global::pridalin.messaging.order.enums.CrossingOrderPreventionActionType CrossingOrderPreventionActionType {
+    public global::galrotor.order.enums.CrossingOrderPreventionActionType CrossingOrderPreventionActionType {
       get { return crossingOrderPreventionActionType_; }
     }
 
@@ -899,12 +899,12 @@ namespace pridalin.messaging.order
     /// Held without a public accessor in this class; its unset value is ORD_TYPE_MARKET, the same
     /// as OrdType.
     /// </summary>
-    private global::pridalin.messaging.order.enums.OrdType exchOrdType_ = global::pridalin.messaging.order.enums.OrdType.ORD_TYPE_MARKET;
+    private global::galrotor.order.enums.OrdType exchOrdType_ = global::galrotor.order.enums.OrdType.ORD_TYPE_MARKET;
 
     /// <summary>
     /// Frozen like the other repeated fields once the message is built.
     /// </summary>
-    private pbc::PopsicleList<global::pridalin.messaging.order.InstrumentLegExec> instrumentLegs_ = new pbc::PopsicleList<global::pridalin.messaging.order.InstrumentLegExec>();
+    private pbc::PopsicleList<global::galrotor.order.InstrumentLegExec> instrumentLegs_ = new pbc::PopsicleList<global::galrotor.order.InstrumentLegExec>();
 
     public bool HasReleaseWorkingQtyToReserved {
       get { return hasReleaseWorkingQtyToReserved; }
@@ -939,9 +939,9 @@ namespace pridalin.messaging.order
     public bool HasOmaParentOrderId {
       get { return hasOmaParentOrderId; }
     }
-    public global::pridalin.messaging.order.Uuid OmaParentOrderId {
+    public global::galrotor.order.Uuid OmaParentOrderId {
       // Reads as the empty Uuid when unset; HasOmaParentOrderId distinguishes the two cases.
-      get { return omaParentOrderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return omaParentOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasAggressorIndicator {
@@ -960,11 +960,11 @@ namespace pridalin.messaging.order
 
     private string stagedOrderMsg_ = "";
 
-    private global::pridalin.messaging.order.enums.HandlInst handlInst_ = global::pridalin.messaging.order.enums.HandlInst.HANDL_INST_AUTOMATED_EXECUTION_ORDER_PRIVATE_NO_BROKER_INTERVENTION;
+    private global::galrotor.order.enums.HandlInst handlInst_ = global::galrotor.order.enums.HandlInst.HANDL_INST_AUTOMATED_EXECUTION_ORDER_PRIVATE_NO_BROKER_INTERVENTION;
 
     private string senderLocationId_ = "";
 
-    private global::pridalin.messaging.order.enums.SecurityIDSource securityIdSource_ = global::pridalin.messaging.order.enums.SecurityIDSource.SECURITY_ID_SOURCE_CUSIP;
+    private global::galrotor.order.enums.SecurityIDSource securityIdSource_ = global::galrotor.order.enums.SecurityIDSource.SECURITY_ID_SOURCE_CUSIP;
 
     private string textTt_ = "";
 
@@ -978,17 +978,17 @@ namespace pridalin.messaging.order
 
     private string relatedExecId_ = "";
 
-    private global::pridalin.messaging.order.enums.OrderOrigination orderOrigination_ = global::pridalin.messaging.order.enums.OrderOrigination.ORDER_ORIGINATION_FROM_CUSTOMER;
+    private global::galrotor.order.enums.OrderOrigination orderOrigination_ = global::galrotor.order.enums.OrderOrigination.ORDER_ORIGINATION_FROM_CUSTOMER;
 
-    private global::pridalin.messaging.order.enums.LastLiquidityInd lastLiquidityIndicator_ = global::pridalin.messaging.order.enums.LastLiquidityInd.LAST_LIQUIDITY_IND_ADDED_LIQUIDITY;
+    private global::galrotor.order.enums.LastLiquidityInd lastLiquidityIndicator_ = global::galrotor.order.enums.LastLiquidityInd.LAST_LIQUIDITY_IND_ADDED_LIQUIDITY;
 
-    private pbc::PopsicleList<global::pridalin.messaging.order.OrderAttributes> orderAttributes_ = new pbc::PopsicleList<global::pridalin.messaging.order.OrderAttributes>();
+    private pbc::PopsicleList<global::galrotor.order.OrderAttributes> orderAttributes_ = new pbc::PopsicleList<global::galrotor.order.OrderAttributes>();
 
     private string tradingVenueTradeIdCode_ = "";
 
     private string giveup_ = "";
 
-    private global::pridalin.messaging.order.enums.OrderRestriction orderRestriction_ = global::pridalin.messaging.order.enums.OrderRestriction.ORDER_RESTRICTION_PROGRAM_TRADE;
+    private global::galrotor.order.enums.OrderRestriction orderRestriction_ = global::galrotor.order.enums.OrderRestriction.ORDER_RESTRICTION_PROGRAM_TRADE;
 
     private string fixadapterCompId_ = "";
 
@@ -1022,7 +1022,7 @@ namespace pridalin.messaging.order
 
     private string exchSeqKey_ = "";
 
-    private global::pridalin.messaging.order.enums.OrdStatus exchOrdStatus_ = global::pridalin.messaging.order.enums.OrdStatus.ORD_STATUS_NEW;
+    private global::galrotor.order.enums.OrdStatus exchOrdStatus_ = global::galrotor.order.enums.OrdStatus.ORD_STATUS_NEW;
 
     private string uniqueExecId_ = "";
 
@@ -1030,7 +1030,7 @@ namespace pridalin.messaging.order
 
     private string secondaryCrossId_ = "";
 
-    private global::pridalin.messaging.order.enums.TradingStrategy tradingStrategy_ = global::pridalin.messaging.order.enums.TradingStrategy.ARBITRAGE;
+    private global::galrotor.order.enums.TradingStrategy tradingStrategy_ = global::galrotor.order.enums.TradingStrategy.ARBITRAGE;
 
     private string echoDc11_ = "";
 
@@ -1059,15 +1059,15 @@ namespace pridalin.messaging.order
     /// <summary>
     /// Repeated Uuid ids, empty rather than null when none were sent.
     /// </summary>
-    private pbc::PopsicleList<global::pridalin.messaging.order.Uuid> tradeAllocatedToAccountFromOrderIds_ = new pbc::PopsicleList<global::pridalin.messaging.order.Uuid>();
+    private pbc::PopsicleList<global::galrotor.order.Uuid> tradeAllocatedToAccountFromOrderIds_ = new pbc::PopsicleList<global::galrotor.order.Uuid>();
 
-    private global::pridalin.messaging.order.enums.ExecType exchExecType_ = global::pridalin.messaging.order.enums.ExecType.EXEC_TYPE_NEW;
+    private global::galrotor.order.enums.ExecType exchExecType_ = global::galrotor.order.enums.ExecType.EXEC_TYPE_NEW;
 
     private string origUniqueExecId_ = "";
 
-    private global::pridalin.messaging.order.enums.VolatilityQuotedLegType volatilityQuotedLegType_ = global::pridalin.messaging.order.enums.VolatilityQuotedLegType.VOL_QUOTED_OPTION_FILL_VOL_QUOTED;
+    private global::galrotor.order.enums.VolatilityQuotedLegType volatilityQuotedLegType_ = global::galrotor.order.enums.VolatilityQuotedLegType.VOL_QUOTED_OPTION_FILL_VOL_QUOTED;
 
-    private global::pridalin.messaging.order.enums.FillReleaseStrategy fillReleaseStrategy_ = global::pridalin.messaging.order.enums.FillReleaseStrategy.FILL_RELEASE_ALL_CHILD_FILLS;
+    private global::galrotor.order.enums.FillReleaseStrategy fillReleaseStrategy_ = global::galrotor.order.enums.FillReleaseStrategy.FILL_RELEASE_ALL_CHILD_FILLS;
 
     private string ttSmpId_ = "";
 
@@ -1086,17 +1086,17 @@ namespace pridalin.messaging.order
       get { return stagedOrderIndicator_; }
     }
 
-    private global::pridalin.messaging.order.enums.UserType userType_ = global::pridalin.messaging.order.enums.UserType.USER_TYPE_TRADITIONAL_TRADING;
+    private global::galrotor.order.enums.UserType userType_ = global::galrotor.order.enums.UserType.USER_TYPE_TRADITIONAL_TRADING;
 
     private string orderProfileName_ = "";
 
     private string accountOverride_ = "";
 
-    private pbc::PopsicleList<global::pridalin.messaging.order.Uuid> stitchedFromOrderIds_ = new pbc::PopsicleList<global::pridalin.messaging.order.Uuid>();
+    private pbc::PopsicleList<global::galrotor.order.Uuid> stitchedFromOrderIds_ = new pbc::PopsicleList<global::galrotor.order.Uuid>();
 
-    private pbc::PopsicleList<global::pridalin.messaging.order.Uuid> splitToOrderIds_ = new pbc::PopsicleList<global::pridalin.messaging.order.Uuid>();
+    private pbc::PopsicleList<global::galrotor.order.Uuid> splitToOrderIds_ = new pbc::PopsicleList<global::galrotor.order.Uuid>();
 
-    private pbc::PopsicleList<global::pridalin.messaging.order.Uuid> bulkedFromOrderIds_ = new pbc::PopsicleList<global::pridalin.messaging.order.Uuid>();
+    private pbc::PopsicleList<global::galrotor.order.Uuid> bulkedFromOrderIds_ = new pbc::PopsicleList<global::galrotor.order.Uuid>();
 
     public bool HasMdrcRecvTime {
       get { return hasMdrcRecvTime; }
@@ -1106,27 +1106,27 @@ namespace pridalin.messaging.order
       get { return mdrcRecvTime_; }
     }
 
-    private global::pridalin.messaging.order.enums.ExtendedStagedOrderStatus extendedStagedOrderStatus_ = global::pridalin.messaging.order.enums.ExtendedStagedOrderStatus.STAGED_ORDER_EXTENDED_STATUS_NONE;
+    private global::galrotor.order.enums.ExtendedStagedOrderStatus extendedStagedOrderStatus_ = global::galrotor.order.enums.ExtendedStagedOrderStatus.STAGED_ORDER_EXTENDED_STATUS_NONE;
 
     /// <summary>
     /// Unset reads as TIME_IN_FORCE_DAY, matching the TimeInForce fallback.
     /// </summary>
-    private global::pridalin.messaging.order.enums.TimeInForce exchTimeInForce_ = global::pridalin.messaging.order.enums.TimeInForce.TIME_IN_FORCE_DAY;
+    private global::galrotor.order.enums.TimeInForce exchTimeInForce_ = global::galrotor.order.enums.TimeInForce.TIME_IN_FORCE_DAY;
     private string vendorDefinedField1_ = "";
     private string vendorDefinedField2_ = "";
     private string vendorDefinedField3_ = "";
     private string vendorDefinedField4_ = "";
     private string vendorDefinedField5_ = "";
 
-    private global::pridalin.messaging.order.enums.CustOrderHandlingInst custOrderHandlingInst_ = global::pridalin.messaging.order.enums.CustOrderHandlingInst.CUST_ORDER_HANDLING_INST_PHONE_SIMPLE;
+    private global::galrotor.order.enums.CustOrderHandlingInst custOrderHandlingInst_ = global::galrotor.order.enums.CustOrderHandlingInst.CUST_ORDER_HANDLING_INST_PHONE_SIMPLE;
 
     private string exchangeOrderId_ = "";
 
     private string organization_ = "";
 
-    private pbc::PopsicleList<global::pridalin.messaging.order.AllocationInfo> allocationInfo_ = new pbc::PopsicleList<global::pridalin.messaging.order.AllocationInfo>();
+    private pbc::PopsicleList<global::galrotor.order.AllocationInfo> allocationInfo_ = new pbc::PopsicleList<global::galrotor.order.AllocationInfo>();
 
-    private pbc::PopsicleList<global::pridalin.messaging.autotools.AutotoolOrder> autotoolOrderInfos_ = new pbc::PopsicleList<global::pridalin.messaging.autotools.AutotoolOrder>();
+    private pbc::PopsicleList<global::galrotor.autotools.AutotoolOrder> autotoolOrderInfos_ = new pbc::PopsicleList<global::galrotor.autotools.AutotoolOrder>();
 
     /// <summary>
     /// Caches the encoded size so it is computed at most once per instance; -1 means "not yet

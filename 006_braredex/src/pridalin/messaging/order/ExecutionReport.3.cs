@@ -1,7 +1,7 @@
 using pb = global::Google.ProtocolBuffers;
 using scg = global::System.Collections.Generic;
 
-namespace pridalin.messaging.order {
+namespace galrotor.order {
 
   #region Messages
 
@@ -27,7 +27,7 @@ namespace pridalin.messaging.order {
     /// Keep in mind that currently, an LMT order can be filled with a MKT
     /// order in the case of auction situations.
     /// </summary>
-    public global::pridalin.messaging.order.enums.OrdType ExchOrdType  {
+    public global::galrotor.order.enums.OrdType ExchOrdType  {
       // This can differ from the working order's type, for example an LMT order filled as MKT in
       // an auction. Do not assume it matches the original order type.
       get { return exchOrdType_; }
@@ -38,7 +38,7 @@ namespace pridalin.messaging.order {
     /// Leg Executions information
     /// **************************************************************
     /// </summary>
-    public scg::IList<global::pridalin.messaging.order.InstrumentLegExec> InstrumentLegsList {
+    public scg::IList<global::galrotor.order.InstrumentLegExec> InstrumentLegsList {
       // Repeated field: an absent field gives an empty list, never null. There is no Has flag, so
       // Count == 0 is the only way to detect absence.
       get { return instrumentLegs_; }
@@ -56,7 +56,7 @@ namespace pridalin.messaging.order {
     /// Leg Executions information
     /// **************************************************************
     /// </summary>
-    public global::pridalin.messaging.order.InstrumentLegExec GetInstrumentLegs(int index) {
+    public global::galrotor.order.InstrumentLegExec GetInstrumentLegs(int index) {
       // The index must be in the range 0 to InstrumentLegsCount - 1. An index outside that range
       // throws rather than returning a default.
       return instrumentLegs_[index];
@@ -72,10 +72,10 @@ namespace pridalin.messaging.order {
     /// <summary>
     /// Staged Order ID of an autospreader order
     /// </summary>
-    public global::pridalin.messaging.order.Uuid StagedOrderId  {
+    public global::galrotor.order.Uuid StagedOrderId  {
       // Returns the shared default Uuid when no staged order ID was set, so this getter is never
       // null. Test HasStagedOrderId to tell an absent ID from a default one.
-      get { return stagedOrderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return stagedOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     /// <summary>
@@ -102,7 +102,7 @@ namespace pridalin.messaging.order {
     /// <summary>
     /// Message statged status
     /// </summary>
-    public global::pridalin.messaging.order.enums.StagedRoutingLevel StagedRoutingLevel  {
+    public global::galrotor.order.enums.StagedRoutingLevel StagedRoutingLevel  {
       get { return stagedRoutingLevel_; }
     }
 
@@ -116,7 +116,7 @@ namespace pridalin.messaging.order {
     /// <summary>
     /// handling instructions
     /// </summary>
-    public global::pridalin.messaging.order.enums.HandlInst HandlInst  {
+    public global::galrotor.order.enums.HandlInst HandlInst  {
       get { return handlInst_; }
     }
 
@@ -130,7 +130,7 @@ namespace pridalin.messaging.order {
     /// <summary>
     /// Message staged status
     /// </summary>
-    public global::pridalin.messaging.order.enums.StagedOrderStatus StagedOrderStatus  {
+    public global::galrotor.order.enums.StagedOrderStatus StagedOrderStatus  {
       get { return stagedOrderStatus_; }
     }
 
@@ -153,17 +153,17 @@ namespace pridalin.messaging.order {
     public bool HasBehavior  {
       get { return hasBehavior; }
     }
-    public global::pridalin.messaging.solmedex.Account.Types.AotcBehavior Behavior  {
+    public global::galrotor.solmedex.Account.Types.AotcBehavior Behavior  {
       get { return behavior_; }
     }
 
     public bool HasFillUpdateRequestId  {
       get { return hasFillUpdateRequestId; }
     }
-    public global::pridalin.messaging.order.Uuid FillUpdateRequestId  {
+    public global::galrotor.order.Uuid FillUpdateRequestId  {
       // Falls back to the default Uuid instance when the field is unset, so callers must check
       // HasFillUpdateRequestId rather than compare against null.
-      get { return fillUpdateRequestId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return fillUpdateRequestId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasQueuedOrder  {
@@ -198,7 +198,7 @@ namespace pridalin.messaging.order {
     public bool HasOrderUpdateReason  {
       get { return hasOrderUpdateReason; }
     }
-    public global::pridalin.messaging.order.enums.OrderUpdateReason OrderUpdateReason  {
+    public global::galrotor.order.enums.OrderUpdateReason OrderUpdateReason  {
       get { return orderUpdateReason_; }
     }
 
@@ -220,7 +220,7 @@ namespace pridalin.messaging.order {
     public bool HasSelfMatchPreventionInstruction  {
       get { return hasSelfMatchPreventionInstruction; }
     }
-    public global::pridalin.messaging.order.enums.SMPInstructionType SelfMatchPreventionInstruction  {
+    public global::galrotor.order.enums.SMPInstructionType SelfMatchPreventionInstruction  {
       get { return selfMatchPreventionInstruction_; }
     }
 
@@ -263,7 +263,7 @@ namespace pridalin.messaging.order {
     public bool HasSecurityIdSource  {
       get { return hasSecurityIdSource; }
     }
-    public global::pridalin.messaging.order.enums.SecurityIDSource SecurityIdSource  {
+    public global::galrotor.order.enums.SecurityIDSource SecurityIdSource  {
       get { return securityIdSource_; }
     }
 
@@ -310,7 +310,7 @@ namespace pridalin.messaging.order {
     public bool HasTradingProtectionLimit  {
       get { return hasTradingProtectionLimit; }
     }
-    public global::pridalin.messaging.order.enums.TradingProtectionLimit TradingProtectionLimit  {
+    public global::galrotor.order.enums.TradingProtectionLimit TradingProtectionLimit  {
       get { return tradingProtectionLimit_; }
     }
 
@@ -328,7 +328,7 @@ namespace pridalin.messaging.order {
     public bool HasTradingSessionSubId  {
       get { return hasTradingSessionSubId; }
     }
-    public global::pridalin.messaging.order.enums.TradingSessionSubID TradingSessionSubId  {
+    public global::galrotor.order.enums.TradingSessionSubID TradingSessionSubId  {
       get { return tradingSessionSubId_; }
     }
 
@@ -358,10 +358,10 @@ namespace pridalin.messaging.order {
     /// If set, tells how to handle resubmitting this request when FTI client is
     /// disconnected
     /// </summary>
-    public global::pridalin.messaging.order.RetryInstructions RetryInstructions  {
+    public global::galrotor.order.RetryInstructions RetryInstructions  {
       // Never returns null: an unset field yields RetryInstructions.DefaultInstance. Only
       // HasRetryInstructions shows whether resubmission handling was actually specified.
-      get { return retryInstructions_ ?? global::pridalin.messaging.order.RetryInstructions.DefaultInstance; }
+      get { return retryInstructions_ ?? global::galrotor.order.RetryInstructions.DefaultInstance; }
     }
 
     /// <summary>
@@ -456,10 +456,10 @@ namespace pridalin.messaging.order {
     public bool HasCancelReplacePrevOrderId  {
       get { return hasCancelReplacePrevOrderId; }
     }
-    public global::pridalin.messaging.order.Uuid CancelReplacePrevOrderId  {
+    public global::galrotor.order.Uuid CancelReplacePrevOrderId  {
       // Returns the default Uuid when unset. A default value here does not mean that no previous
       // order existed; check HasCancelReplacePrevOrderId for that.
-      get { return cancelReplacePrevOrderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return cancelReplacePrevOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasAckFollowingTimeout  {
@@ -481,14 +481,14 @@ namespace pridalin.messaging.order {
     /// This is an origination flag for US Reg Audit trail for the Order State
     /// message
     /// </summary>
-    public global::pridalin.messaging.order.enums.OrderOrigination OrderOrigination  {
+    public global::galrotor.order.enums.OrderOrigination OrderOrigination  {
       get { return orderOrigination_; }
     }
 
     public bool HasTrdRegPublicationReason  {
       get { return hasTrdRegPublicationReason; }
     }
-    public global::pridalin.messaging.order.enums.TrdRegPublicationReason TrdRegPublicationReason  {
+    public global::galrotor.order.enums.TrdRegPublicationReason TrdRegPublicationReason  {
       get { return trdRegPublicationReason_; }
     }
 
@@ -503,14 +503,14 @@ namespace pridalin.messaging.order {
     /// Indicates whether the resulting trade provided or removed liquidity; used for
     /// Reg NMS fill transparency
     /// </summary>
-    public global::pridalin.messaging.order.enums.LastLiquidityInd LastLiquidityIndicator  {
+    public global::galrotor.order.enums.LastLiquidityInd LastLiquidityIndicator  {
       get { return lastLiquidityIndicator_; }
     }
 
     /// <summary>
     /// Origination information for Reg Audit Trail compliance
     /// </summary>
-    public scg::IList<global::pridalin.messaging.order.OrderAttributes> OrderAttributesList {
+    public scg::IList<global::galrotor.order.OrderAttributes> OrderAttributesList {
       get { return orderAttributes_; }
     }
     /// <summary>
@@ -522,7 +522,7 @@ namespace pridalin.messaging.order {
     /// <summary>
     /// Origination information for Reg Audit Trail compliance
     /// </summary>
-    public global::pridalin.messaging.order.OrderAttributes GetOrderAttributes(int index) {
+    public global::galrotor.order.OrderAttributes GetOrderAttributes(int index) {
       // The index must be in the range 0 to OrderAttributesCount - 1. An index outside that range
       // throws.
       return orderAttributes_[index];
@@ -545,7 +545,7 @@ namespace pridalin.messaging.order {
     public bool HasOrderRestriction  {
       get { return hasOrderRestriction; }
     }
-    public global::pridalin.messaging.order.enums.OrderRestriction OrderRestriction  {
+    public global::galrotor.order.enums.OrderRestriction OrderRestriction  {
       get { return orderRestriction_; }
     }
 
@@ -718,7 +718,7 @@ namespace pridalin.messaging.order {
     /// when the AE has insufficient overall balance when multiple orders
     /// from different user groups route to the same gateway.
     /// </summary>
-    public global::pridalin.messaging.order.enums.OrderUpdateReason OrderPassState {
+    public global::galrotor.order.enums.OrderUpdateReason OrderPassState {
       // Reads a field separate from orderUpdateReason_. The two can hold different values in the
       // same report.
       get { return orderPassState_; }
@@ -768,7 +768,7 @@ namespace pridalin.messaging.order {
     /// <summary>
     /// Current WorkingOrder for a working order execution or fill.
     /// </summary>
-    public global::pridalin.messaging.order.enums.OrdStatus ExchOrdStatus  {
+    public global::galrotor.order.enums.OrdStatus ExchOrdStatus  {
       get { return exchOrdStatus_; }
     }
 
@@ -795,13 +795,13 @@ namespace pridalin.messaging.order {
       get { return uniqueExecId_; }
     }
 
-    public scg::IList<global::pridalin.messaging.autotools.AutotoolOrder> AutotoolOrderInfosList {
+    public scg::IList<global::galrotor.autotools.AutotoolOrder> AutotoolOrderInfosList {
       get { return autotoolOrderInfos_; }
     }
     public int AutotoolOrderInfosCount {
       get { return autotoolOrderInfos_.Count; }
     }
-    public global::pridalin.messaging.autotools.AutotoolOrder GetAutotoolOrderInfos(int index) {
+    public global::galrotor.autotools.AutotoolOrder GetAutotoolOrderInfos(int index) {
       // The index must be in the range 0 to AutotoolOrderInfosCount - 1. The list is empty, not
       // null, when no entries were sent.
       return autotoolOrderInfos_[index];
@@ -810,10 +810,10 @@ namespace pridalin.messaging.order {
     public bool HasLinkedOrderId  {
       get { return hasLinkedOrderId; }
     }
-    public global::pridalin.messaging.order.Uuid LinkedOrderId  {
+    public global::galrotor.order.Uuid LinkedOrderId  {
       // Returns the default Uuid when no linked order was set, so the result is always safe to
       // dereference but is meaningless without HasLinkedOrderId.
-      get { return linkedOrderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return linkedOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasTransactionDelayIndicator  {
@@ -849,7 +849,7 @@ namespace pridalin.messaging.order {
     public bool HasExtendedStagedOrderStatus  {
       get { return hasExtendedStagedOrderStatus; }
     }
-    public global::pridalin.messaging.order.enums.ExtendedStagedOrderStatus ExtendedStagedOrderStatus  {
+    public global::galrotor.order.enums.ExtendedStagedOrderStatus ExtendedStagedOrderStatus  {
       get { return extendedStagedOrderStatus_; }
     }
 
@@ -887,19 +887,19 @@ namespace pridalin.messaging.order {
     public bool HasBulkedToOrderId  {
       get { return hasBulkedToOrderId; }
     }
-    public global::pridalin.messaging.order.Uuid BulkedToOrderId  {
+    public global::galrotor.order.Uuid BulkedToOrderId  {
       // Returns the default Uuid when unset. Pair this with HasBulkedToOrderId, because a default
       // ID cannot be told apart from a missing one by value alone.
-      get { return bulkedToOrderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return bulkedToOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
-    public scg::IList<global::pridalin.messaging.order.Uuid> BulkedFromOrderIdsList {
+    public scg::IList<global::galrotor.order.Uuid> BulkedFromOrderIdsList {
       get { return bulkedFromOrderIds_; }
     }
     public int BulkedFromOrderIdsCount {
       get { return bulkedFromOrderIds_.Count; }
     }
-    public global::pridalin.messaging.order.Uuid GetBulkedFromOrderIds(int index) {
+    public global::galrotor.order.Uuid GetBulkedFromOrderIds(int index) {
       // The index must be in the range 0 to BulkedFromOrderIdsCount - 1. There is no Has flag for
       // this repeated field.
       return bulkedFromOrderIds_[index];
@@ -935,14 +935,14 @@ namespace pridalin.messaging.order {
     public bool HasAlgoServerInterfaceVersion  {
       get { return hasAlgoServerInterfaceVersion; }
     }
-    public global::pridalin.messaging.order.enums.AlgoVersionDescription AlgoServerInterfaceVersion  {
+    public global::galrotor.order.enums.AlgoVersionDescription AlgoServerInterfaceVersion  {
       get { return algoServerInterfaceVersion_; }
     }
 
     public bool HasPendingExecutionReason  {
       get { return hasPendingExecutionReason; }
     }
-    public global::pridalin.messaging.order.enums.PendingExecutionReason PendingExecutionReason  {
+    public global::galrotor.order.enums.PendingExecutionReason PendingExecutionReason  {
       get { return pendingExecutionReason_; }
     }
 
@@ -962,7 +962,7 @@ namespace pridalin.messaging.order {
     public bool HasExchTimeInForce  {
       get { return hasExchTimeInForce; }
     }
-    public global::pridalin.messaging.order.enums.TimeInForce ExchTimeInForce  {
+    public global::galrotor.order.enums.TimeInForce ExchTimeInForce  {
       get { return exchTimeInForce_; }
     }
 
@@ -1076,7 +1076,7 @@ namespace pridalin.messaging.order {
     /// Tools.  Whenever the origination is set to a value of autotool, this flag
     /// is prohibited from use.
     /// </summary>
-    public global::pridalin.messaging.order.enums.CustOrderHandlingInst CustOrderHandlingInst  {
+    public global::galrotor.order.enums.CustOrderHandlingInst CustOrderHandlingInst  {
       get { return custOrderHandlingInst_; }
     }
 
@@ -1161,13 +1161,13 @@ namespace pridalin.messaging.order {
       get { return stagedOrderLocked_; }
     }
 
-    public scg::IList<global::pridalin.messaging.order.AllocationInfo> AllocationInfoList {
+    public scg::IList<global::galrotor.order.AllocationInfo> AllocationInfoList {
       get { return allocationInfo_; }
     }
     public int AllocationInfoCount {
       get { return allocationInfo_.Count; }
     }
-    public global::pridalin.messaging.order.AllocationInfo GetAllocationInfo(int index) {
+    public global::galrotor.order.AllocationInfo GetAllocationInfo(int index) {
       // The index must be in the range 0 to AllocationInfoCount - 1. An empty list means no
       // allocation info was sent.
       return allocationInfo_[index];
@@ -1186,17 +1186,17 @@ namespace pridalin.messaging.order {
     /// The ID of the stitched parent order.  Required if this order is
     /// child of a stitched parent.
     /// </summary>
-    public global::pridalin.messaging.order.Uuid StitchedToOrderId  {
+    public global::galrotor.order.Uuid StitchedToOrderId  {
       // Returns the default Uuid when no stitched parent was set. Check HasStitchedToOrderId
       // before treating the value as a parent order.
-      get { return stitchedToOrderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return stitchedToOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     /// <summary>
     /// The IDs of the stitched child orders.  Required if this order is
     /// stitched parent order
     /// </summary>
-    public scg::IList<global::pridalin.messaging.order.Uuid> StitchedFromOrderIdsList {
+    public scg::IList<global::galrotor.order.Uuid> StitchedFromOrderIdsList {
       get { return stitchedFromOrderIds_; }
     }
     /// <summary>
@@ -1210,7 +1210,7 @@ namespace pridalin.messaging.order {
     /// The IDs of the stitched child orders.  Required if this order is
     /// stitched parent order
     /// </summary>
-    public global::pridalin.messaging.order.Uuid GetStitchedFromOrderIds(int index) {
+    public global::galrotor.order.Uuid GetStitchedFromOrderIds(int index) {
       // The index must be in the range 0 to StitchedFromOrderIdsCount - 1. An empty list means
       // this report is not for a stitched parent.
       return stitchedFromOrderIds_[index];
@@ -1218,13 +1218,13 @@ namespace pridalin.messaging.order {
     #endregion
 
     #region Order Splitting Fields
-    public scg::IList<global::pridalin.messaging.order.Uuid> SplitToOrderIdsList {
+    public scg::IList<global::galrotor.order.Uuid> SplitToOrderIdsList {
       get { return splitToOrderIds_; }
     }
     public int SplitToOrderIdsCount {
       get { return splitToOrderIds_.Count; }
     }
-    public global::pridalin.messaging.order.Uuid GetSplitToOrderIds(int index) {
+    public global::galrotor.order.Uuid GetSplitToOrderIds(int index) {
       // The index must be in the range 0 to SplitToOrderIdsCount - 1. An empty list means no split
       // children were reported.
       return splitToOrderIds_[index];
@@ -1233,10 +1233,10 @@ namespace pridalin.messaging.order {
     public bool HasSplitFromOrderId  {
       get { return hasSplitFromOrderId; }
     }
-    public global::pridalin.messaging.order.Uuid SplitFromOrderId  {
+    public global::galrotor.order.Uuid SplitFromOrderId  {
       // Returns the default Uuid when no split source was set. HasSplitFromOrderId is the only
       // signal that this order came from a split.
-      get { return splitFromOrderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return splitFromOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
     #endregion
 
@@ -1268,10 +1268,10 @@ namespace pridalin.messaging.order {
     /// account_overrides even in the event of a clone reject and send sets the entire EchoClientData.  The
     /// clone reject will contain the account originally populated by the order client.
     /// </summary>
-    public global::pridalin.messaging.order.EchoClientData EchoClientData {
+    public global::galrotor.order.EchoClientData EchoClientData {
       // Never null: an unset field yields EchoClientData.DefaultInstance. Use HasEchoClientData to
       // tell whether client data was echoed at all.
-      get { return echoClientData_ ?? global::pridalin.messaging.order.EchoClientData.DefaultInstance; }
+      get { return echoClientData_ ?? global::galrotor.order.EchoClientData.DefaultInstance; }
     }
 
     public bool HasUnconfirmedExchangeStatus  {
@@ -1284,7 +1284,7 @@ namespace pridalin.messaging.order {
     public bool HasVolatilityQuotedLegType  {
       get { return hasVolatilityQuotedLegType; }
     }
-    public global::pridalin.messaging.order.enums.VolatilityQuotedLegType VolatilityQuotedLegType  {
+    public global::galrotor.order.enums.VolatilityQuotedLegType VolatilityQuotedLegType  {
       get { return volatilityQuotedLegType_; }
     }
 
@@ -1321,7 +1321,7 @@ namespace pridalin.messaging.order {
     public bool HasReviewStatus  {
       get { return hasReviewStatus; }
     }
-    public global::pridalin.messaging.order.enums.ReviewStatus ReviewStatus  {
+    public global::galrotor.order.enums.ReviewStatus ReviewStatus  {
       get { return reviewStatus_; }
     }
 
@@ -1371,14 +1371,14 @@ namespace pridalin.messaging.order {
     public bool HasTradingStrategy  {
       get { return hasTradingStrategy; }
     }
-    public global::pridalin.messaging.order.enums.TradingStrategy TradingStrategy  {
+    public global::galrotor.order.enums.TradingStrategy TradingStrategy  {
       get { return tradingStrategy_; }
     }
 
     public bool HasReverseSpread  {
       get { return hasReverseSpread; }
     }
-    public global::pridalin.messaging.order.enums.ReverseSpread ReverseSpread  {
+    public global::galrotor.order.enums.ReverseSpread ReverseSpread  {
       get { return reverseSpread_; }
     }
 
@@ -1503,10 +1503,10 @@ namespace pridalin.messaging.order {
     public bool HasTradeAllocatedToAccountFromOrderId  {
       get { return hasTradeAllocatedToAccountFromOrderId; }
     }
-    public global::pridalin.messaging.order.Uuid TradeAllocatedToAccountFromOrderId  {
+    public global::galrotor.order.Uuid TradeAllocatedToAccountFromOrderId  {
       // Returns the default Uuid when unset. The repeated TradeAllocatedToAccountFromOrderIdsList
       // below is stored separately, and this single value is not derived from it.
-      get { return tradeAllocatedToAccountFromOrderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return tradeAllocatedToAccountFromOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasRootAlgoOrderId  {
@@ -1515,9 +1515,9 @@ namespace pridalin.messaging.order {
     /// <summary>
     /// Only used for AutoTools git repository
     /// </summary>
-    public global::pridalin.messaging.order.Uuid RootAlgoOrderId  {
+    public global::galrotor.order.Uuid RootAlgoOrderId  {
       // Returns the default Uuid when no root algo order was set. Check HasRootAlgoOrderId first.
-      get { return rootAlgoOrderId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return rootAlgoOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public bool HasDequeueToExchange  {
@@ -1544,10 +1544,10 @@ namespace pridalin.messaging.order {
     /// additional details.  Only set when there is an additional allocation &
     /// the option is enabled to store that information separately.
     /// </summary>
-    public global::pridalin.messaging.order.Uuid AccountAllocationId  {
+    public global::galrotor.order.Uuid AccountAllocationId  {
       // Returns the default Uuid when unset. Per the summary, it is set only in some allocation
       // setups, so HasAccountAllocationId is usually false.
-      get { return accountAllocationId_ ?? global::pridalin.messaging.order.Uuid.DefaultInstance; }
+      get { return accountAllocationId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     /// <summary>
@@ -1555,7 +1555,7 @@ namespace pridalin.messaging.order {
     /// Required if this order is the result of an additional allocation
     /// where the agency & account belong to one of the original allocations.
     /// </summary>
-    public scg::IList<global::pridalin.messaging.order.Uuid> TradeAllocatedToAccountFromOrderIdsList {
+    public scg::IList<global::galrotor.order.Uuid> TradeAllocatedToAccountFromOrderIdsList {
       get { return tradeAllocatedToAccountFromOrderIds_; }
     }
     /// <summary>
@@ -1571,7 +1571,7 @@ namespace pridalin.messaging.order {
     /// Required if this order is the result of an additional allocation
     /// where the agency & account belong to one of the original allocations.
     /// </summary>
-    public global::pridalin.messaging.order.Uuid GetTradeAllocatedToAccountFromOrderIds(int index) {
+    public global::galrotor.order.Uuid GetTradeAllocatedToAccountFromOrderIds(int index) {
       // The index must be in the range 0 to TradeAllocatedToAccountFromOrderIdsCount - 1.
       return tradeAllocatedToAccountFromOrderIds_[index];
     }
@@ -1579,17 +1579,17 @@ namespace pridalin.messaging.order {
     public bool HasExchExecType  {
       get { return hasExchExecType; }
     }
-    public global::pridalin.messaging.order.enums.ExecType ExchExecType  {
+    public global::galrotor.order.enums.ExecType ExchExecType  {
       get { return exchExecType_; }
     }
 
     public bool HasScoreParameters  {
       get { return hasScoreParameters; }
     }
-    public global::pridalin.messaging.order.ScoreParameters ScoreParameters  {
+    public global::galrotor.order.ScoreParameters ScoreParameters  {
       // Never null: an unset field yields ScoreParameters.DefaultInstance. Check
       // HasScoreParameters to tell whether parameters were supplied.
-      get { return scoreParameters_ ?? global::pridalin.messaging.order.ScoreParameters.DefaultInstance; }
+      get { return scoreParameters_ ?? global::galrotor.order.ScoreParameters.DefaultInstance; }
     }
 
     public bool HasOrigUniqueExecId  {
@@ -1628,7 +1628,7 @@ namespace pridalin.messaging.order {
     /// the release will be with the IMMEDIATE_RELEASE strategy. The release strategy
     /// is only a placeholder and can change upon amendment.
     /// </summary>
-    public global::pridalin.messaging.order.enums.FillReleaseStrategy FillReleaseStrategy  {
+    public global::galrotor.order.enums.FillReleaseStrategy FillReleaseStrategy  {
       // When HasFillReleaseStrategy is false this returns the enum default. The comment above says
       // the release then behaves as IMMEDIATE_RELEASE, but the getter does not apply that rule
       // itself.

@@ -1,6 +1,6 @@
 using pb = global::Google.ProtocolBuffers;
 
-namespace pridalin.messaging.order {
+namespace galrotor.order {
   public sealed partial class ExecutionReport : pb::ExtendableMessage<ExecutionReport, ExecutionReport.Builder> {
     /// <summary>
     /// Each HasX flag tells whether the field was set; when false, the matching getter returns the
@@ -42,14 +42,14 @@ namespace pridalin.messaging.order {
     public bool HasUserType {
       get { return hasUserType; }
     }
-    public pridalin.messaging.order.enums.UserType UserType {
+    public galrotor.order.enums.UserType UserType {
       get { return userType_; }
     }
 
     public bool HasTtSmpInstruction {
       get { return hasTtSmpInstruction; }
     }
-    public pridalin.messaging.solmedex.Account.Types.AotcBehavior TtSmpInstruction {
+    public galrotor.solmedex.Account.Types.AotcBehavior TtSmpInstruction {
       get { return ttSmpInstruction_; }
     }
 
@@ -67,8 +67,8 @@ namespace pridalin.messaging.order {
     /// Never returns null: when the field is unset this yields the shared default instance, so
     /// check HasTrayportParameters to tell an absent value from an empty one.
     /// </summary>
-    public global::pridalin.messaging.order.TrayportParameters TrayportParameters {
-      get { return trayportParameters_ ?? global::pridalin.messaging.order.TrayportParameters.DefaultInstance; }
+    public global::galrotor.order.TrayportParameters TrayportParameters {
+      get { return trayportParameters_ ?? global::galrotor.order.TrayportParameters.DefaultInstance; }
     }
 
     public bool HasExchStopPx {

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order {
+namespace galrotor.order {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class ExecutionReport : pb::ExtendableMessage<ExecutionReport, ExecutionReport.Builder> {
     /// <summary>

@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.order {
+namespace galrotor.order {
   #region Messages
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -218,11 +218,11 @@ namespace pridalin.messaging.order {
         public bool HasUserParameters {
           get { return result.hasUserParameters; }
         }
-        public global::pridalin.messaging.order.UserParameters UserParameters {
+        public global::galrotor.order.UserParameters UserParameters {
           get { return result.UserParameters; }
           set { SetUserParameters(value); }
         }
-        public Builder SetUserParameters(global::pridalin.messaging.order.UserParameters value) {
+        public Builder SetUserParameters(global::galrotor.order.UserParameters value) {
           // Null is rejected before PrepareBuilder runs; ClearUserParameters is the only way to
           // remove the value.
           pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -231,7 +231,7 @@ namespace pridalin.messaging.order {
           result.userParameters_ = value;
           return this;
         }
-        public Builder SetUserParameters(global::pridalin.messaging.order.UserParameters.Builder builderForValue) {
+        public Builder SetUserParameters(global::galrotor.order.UserParameters.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           result.hasUserParameters = true;
@@ -241,18 +241,18 @@ namespace pridalin.messaging.order {
           result.userParameters_ = builderForValue.Build();
           return this;
         }
-        public Builder MergeUserParameters(global::pridalin.messaging.order.UserParameters value) {
+        public Builder MergeUserParameters(global::galrotor.order.UserParameters value) {
           // Merge also rejects null, so it cannot be used to unset the field.
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           if (result.hasUserParameters &&
-              result.userParameters_ != global::pridalin.messaging.order.UserParameters.DefaultInstance) {
+              result.userParameters_ != global::galrotor.order.UserParameters.DefaultInstance) {
             // An existing, non-default value is merged field by field with value through a fresh
             // builder. Singular fields set in value overwrite those already held, repeated fields
             // are appended, and BuildPartial skips the required-field check that Build would make.
             // For example, if the held parameters set one field and value sets a different one,
             // the merged result carries both; if both set the same field, value's setting wins.
-            result.userParameters_ = global::pridalin.messaging.order.UserParameters.CreateBuilder(result.userParameters_).MergeFrom(value).BuildPartial();
+            result.userParameters_ = global::galrotor.order.UserParameters.CreateBuilder(result.userParameters_).MergeFrom(value).BuildPartial();
           } else {
             // With nothing set, or only the DefaultInstance held, there is nothing to merge into,
             // so value is stored as given and the report then holds that very instance.
@@ -393,11 +393,11 @@ namespace pridalin.messaging.order {
         public bool HasSource {
           get { return result.hasSource; }
         }
-        public global::pridalin.messaging.order.enums.Source Source {
+        public global::galrotor.order.enums.Source Source {
           get { return result.Source; }
           set { SetSource(value); }
         }
-        public Builder SetSource(global::pridalin.messaging.order.enums.Source value) {
+        public Builder SetSource(global::galrotor.order.enums.Source value) {
           PrepareBuilder();
           result.hasSource = true;
           result.source_ = value;
@@ -408,7 +408,7 @@ namespace pridalin.messaging.order {
           result.hasSource = false;
           // The cleared value is SOURCE_ASE, so Source alone cannot tell a cleared field from one
           // set to SOURCE_ASE; HasSource can.
-          result.source_ = global::pridalin.messaging.order.enums.Source.SOURCE_ASE;
+          result.source_ = global::galrotor.order.enums.Source.SOURCE_ASE;
           return this;
         }
         #endregion
@@ -509,11 +509,11 @@ namespace pridalin.messaging.order {
         public bool HasRejectSource {
           get { return result.hasRejectSource; }
         }
-        public global::pridalin.messaging.order.enums.RejectSource RejectSource {
+        public global::galrotor.order.enums.RejectSource RejectSource {
           get { return result.RejectSource; }
           set { SetRejectSource(value); }
         }
-        public Builder SetRejectSource(global::pridalin.messaging.order.enums.RejectSource value) {
+        public Builder SetRejectSource(global::galrotor.order.enums.RejectSource value) {
           PrepareBuilder();
           result.hasRejectSource = true;
           result.rejectSource_ = value;
@@ -524,7 +524,7 @@ namespace pridalin.messaging.order {
           result.hasRejectSource = false;
           // After clearing, RejectSource reads as REJECT_SOURCE_EDGE, the same as an explicit set
           // of that member; HasRejectSource separates them.
-          result.rejectSource_ = global::pridalin.messaging.order.enums.RejectSource.REJECT_SOURCE_EDGE;
+          result.rejectSource_ = global::galrotor.order.enums.RejectSource.REJECT_SOURCE_EDGE;
           return this;
         }
         #endregion
@@ -532,18 +532,18 @@ namespace pridalin.messaging.order {
         public bool HasExtendedRejectReason {
           get { return result.hasExtendedRejectReason; }
         }
-        public global::pridalin.messaging.order.RejectReason ExtendedRejectReason {
+        public global::galrotor.order.RejectReason ExtendedRejectReason {
           get { return result.ExtendedRejectReason; }
           set { SetExtendedRejectReason(value); }
         }
-        public Builder SetExtendedRejectReason(global::pridalin.messaging.order.RejectReason value) {
+        public Builder SetExtendedRejectReason(global::galrotor.order.RejectReason value) {
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           result.hasExtendedRejectReason = true;
           result.extendedRejectReason_ = value;
           return this;
         }
-        public Builder SetExtendedRejectReason(global::pridalin.messaging.order.RejectReason.Builder builderForValue) {
+        public Builder SetExtendedRejectReason(global::galrotor.order.RejectReason.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           result.hasExtendedRejectReason = true;
@@ -552,15 +552,15 @@ namespace pridalin.messaging.order {
           result.extendedRejectReason_ = builderForValue.Build();
           return this;
         }
-        public Builder MergeExtendedRejectReason(global::pridalin.messaging.order.RejectReason value) {
+        public Builder MergeExtendedRejectReason(global::galrotor.order.RejectReason value) {
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           if (result.hasExtendedRejectReason &&
-              result.extendedRejectReason_ != global::pridalin.messaging.order.RejectReason.DefaultInstance) {
+              result.extendedRejectReason_ != global::galrotor.order.RejectReason.DefaultInstance) {
             // Same merge as for UserParameters: fields set in value win over those held, repeated
             // fields are appended, and BuildPartial does not demand that required fields be
             // present.
-            result.extendedRejectReason_ = global::pridalin.messaging.order.RejectReason.CreateBuilder(result.extendedRejectReason_).MergeFrom(value).BuildPartial();
+            result.extendedRejectReason_ = global::galrotor.order.RejectReason.CreateBuilder(result.extendedRejectReason_).MergeFrom(value).BuildPartial();
           } else {
             // Nothing set, or only the DefaultInstance held, means value is stored directly
             // instead of merged.
@@ -678,11 +678,11 @@ namespace pridalin.messaging.order {
         public bool HasSynthStatus {
           get { return result.hasSynthStatus; }
         }
-        public global::pridalin.messaging.order.enums.SynthStatus SynthStatus {
+        public global::galrotor.order.enums.SynthStatus SynthStatus {
           get { return result.SynthStatus; }
           set { SetSynthStatus(value); }
         }
-        public Builder SetSynthStatus(global::pridalin.messaging.order.enums.SynthStatus value) {
+        public Builder SetSynthStatus(global::galrotor.order.enums.SynthStatus value) {
           PrepareBuilder();
           result.hasSynthStatus = true;
           result.synthStatus_ = value;
@@ -693,7 +693,7 @@ namespace pridalin.messaging.order {
           result.hasSynthStatus = false;
           // Clearing leaves SYNTH_STATUS_STARTING stored, which matches an explicit SetSynthStatus
           // with that member; only HasSynthStatus differs.
-          result.synthStatus_ = global::pridalin.messaging.order.enums.SynthStatus.SYNTH_STATUS_STARTING;
+          result.synthStatus_ = global::galrotor.order.enums.SynthStatus.SYNTH_STATUS_STARTING;
           return this;
         }
         #endregion
@@ -724,11 +724,11 @@ namespace pridalin.messaging.order {
         public bool HasMarketId {
           get { return result.hasMarketId; }
         }
-        public global::pridalin.messaging.order.enums.TTMarketID MarketId {
+        public global::galrotor.order.enums.TTMarketID MarketId {
           get { return result.MarketId; }
           set { SetMarketId(value); }
         }
-        public Builder SetMarketId(global::pridalin.messaging.order.enums.TTMarketID value) {
+        public Builder SetMarketId(global::galrotor.order.enums.TTMarketID value) {
           PrepareBuilder();
           result.hasMarketId = true;
           result.marketId_ = value;
@@ -739,12 +739,12 @@ namespace pridalin.messaging.order {
           result.hasMarketId = false;
           // TT_MARKET_ID_SYNTHETIC is the cleared value and also a member that can be set on
           // purpose; check HasMarketId before relying on MarketId.
-          result.marketId_ = global::pridalin.messaging.order.enums.TTMarketID.TT_MARKET_ID_SYNTHETIC;
+          result.marketId_ = global::galrotor.order.enums.TTMarketID.TT_MARKET_ID_SYNTHETIC;
           return this;
         }
         #endregion
         #region Parties
-        public pbc::IPopsicleList<global::pridalin.messaging.order.Parties> PartiesList {
+        public pbc::IPopsicleList<global::galrotor.order.Parties> PartiesList {
           // PrepareBuilder runs before the list is handed out because the caller may change it
           // directly. Additions or removals through this list change the report just as AddParties
           // or ClearParties would.
@@ -755,10 +755,10 @@ namespace pridalin.messaging.order {
           // do.
           get { return result.PartiesCount; }
         }
-        public global::pridalin.messaging.order.Parties GetParties(int index) {
+        public global::galrotor.order.Parties GetParties(int index) {
           return result.GetParties(index);
         }
-        public Builder SetParties(int index, global::pridalin.messaging.order.Parties value) {
+        public Builder SetParties(int index, global::galrotor.order.Parties value) {
           // Null is rejected before any list change, so a failed call leaves the parties list as
           // it was.
           pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -769,20 +769,20 @@ namespace pridalin.messaging.order {
           result.parties_[index] = value;
           return this;
         }
-        public Builder SetParties(int index, global::pridalin.messaging.order.Parties.Builder builderForValue) {
+        public Builder SetParties(int index, global::galrotor.order.Parties.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           result.parties_[index] = builderForValue.Build();
           return this;
         }
-        public Builder AddParties(global::pridalin.messaging.order.Parties value) {
+        public Builder AddParties(global::galrotor.order.Parties value) {
           // Null is refused here because the list stores the reference directly.
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           result.parties_.Add(value);
           return this;
         }
-        public Builder AddParties(global::pridalin.messaging.order.Parties.Builder builderForValue) {
+        public Builder AddParties(global::galrotor.order.Parties.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           // The builder is built first, so a builder lacking required fields throws and nothing is
@@ -790,7 +790,7 @@ namespace pridalin.messaging.order {
           result.parties_.Add(builderForValue.Build());
           return this;
         }
-        public Builder AddRangeParties(scg::IEnumerable<global::pridalin.messaging.order.Parties> values) {
+        public Builder AddRangeParties(scg::IEnumerable<global::galrotor.order.Parties> values) {
           PrepareBuilder();
           // Every element of values is appended in order after the existing entries. Duplicates
           // are kept, and an empty sequence leaves the list unchanged.
@@ -834,11 +834,11 @@ namespace pridalin.messaging.order {
         public bool HasSyntheticType {
           get { return result.hasSyntheticType; }
         }
-        public global::pridalin.messaging.order.enums.SyntheticOrderType SyntheticType {
+        public global::galrotor.order.enums.SyntheticOrderType SyntheticType {
           get { return result.SyntheticType; }
           set { SetSyntheticType(value); }
         }
-        public Builder SetSyntheticType(global::pridalin.messaging.order.enums.SyntheticOrderType value) {
+        public Builder SetSyntheticType(global::galrotor.order.enums.SyntheticOrderType value) {
           PrepareBuilder();
           result.hasSyntheticType = true;
           result.syntheticType_ = value;
@@ -849,7 +849,7 @@ namespace pridalin.messaging.order {
           result.hasSyntheticType = false;
           // SYNTHETIC_TYPE_DEFAULT is stored on clear, so a cleared SyntheticType and one
           // explicitly set to that member differ only in HasSyntheticType.
-          result.syntheticType_ = global::pridalin.messaging.order.enums.SyntheticOrderType.SYNTHETIC_TYPE_DEFAULT;
+          result.syntheticType_ = global::galrotor.order.enums.SyntheticOrderType.SYNTHETIC_TYPE_DEFAULT;
           return this;
         }
         #endregion
@@ -995,7 +995,7 @@ namespace pridalin.messaging.order {
         }
         #endregion
         #region FillsGrp
-        public pbc::IPopsicleList<global::pridalin.messaging.order.FillsGrp> FillsGrpList {
+        public pbc::IPopsicleList<global::galrotor.order.FillsGrp> FillsGrpList {
           // PrepareBuilder runs before the list is returned, since callers may modify it in place;
           // changes through it are changes to the report's fill groups.
           get { return PrepareBuilder().fillsGrp_; }
@@ -1003,10 +1003,10 @@ namespace pridalin.messaging.order {
         public int FillsGrpCount {
           get { return result.FillsGrpCount; }
         }
-        public global::pridalin.messaging.order.FillsGrp GetFillsGrp(int index) {
+        public global::galrotor.order.FillsGrp GetFillsGrp(int index) {
           return result.GetFillsGrp(index);
         }
-        public Builder SetFillsGrp(int index, global::pridalin.messaging.order.FillsGrp value) {
+        public Builder SetFillsGrp(int index, global::galrotor.order.FillsGrp value) {
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           // Replaces an entry that already exists; index must be below FillsGrpCount, so with 3
@@ -1014,27 +1014,27 @@ namespace pridalin.messaging.order {
           result.fillsGrp_[index] = value;
           return this;
         }
-        public Builder SetFillsGrp(int index, global::pridalin.messaging.order.FillsGrp.Builder builderForValue) {
+        public Builder SetFillsGrp(int index, global::galrotor.order.FillsGrp.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           result.fillsGrp_[index] = builderForValue.Build();
           return this;
         }
-        public Builder AddFillsGrp(global::pridalin.messaging.order.FillsGrp value) {
+        public Builder AddFillsGrp(global::galrotor.order.FillsGrp value) {
           // A null group is refused before the list is touched.
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           result.fillsGrp_.Add(value);
           return this;
         }
-        public Builder AddFillsGrp(global::pridalin.messaging.order.FillsGrp.Builder builderForValue) {
+        public Builder AddFillsGrp(global::galrotor.order.FillsGrp.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           // Build runs before Add, so an incomplete builder throws and no group is appended.
           result.fillsGrp_.Add(builderForValue.Build());
           return this;
         }
-        public Builder AddRangeFillsGrp(scg::IEnumerable<global::pridalin.messaging.order.FillsGrp> values) {
+        public Builder AddRangeFillsGrp(scg::IEnumerable<global::galrotor.order.FillsGrp> values) {
           PrepareBuilder();
           // Elements are appended in their enumeration order after any groups already present; an
           // empty sequence changes nothing.

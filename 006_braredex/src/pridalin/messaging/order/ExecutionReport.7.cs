@@ -2,7 +2,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using scg = global::System.Collections.Generic;
 
-namespace pridalin.messaging.order {
+namespace galrotor.order {
 
   #region Messages
   public sealed partial class ExecutionReport : pb::ExtendableMessage<ExecutionReport, ExecutionReport.Builder> {
@@ -91,7 +91,7 @@ namespace pridalin.messaging.order {
       public bool HasBulkedToOrderId {
         get { return result.hasBulkedToOrderId; }
       }
-      public global::pridalin.messaging.order.Uuid BulkedToOrderId {
+      public global::galrotor.order.Uuid BulkedToOrderId {
         get { return result.BulkedToOrderId; }
         set { SetBulkedToOrderId(value); }
       }
@@ -99,7 +99,7 @@ namespace pridalin.messaging.order {
       /// Null is rejected before PrepareBuilder runs. To combine with an existing value rather than
       /// replace it, use MergeBulkedToOrderId.
       /// </summary>
-      public Builder SetBulkedToOrderId(global::pridalin.messaging.order.Uuid value) {
+      public Builder SetBulkedToOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasBulkedToOrderId = true;
@@ -110,7 +110,7 @@ namespace pridalin.messaging.order {
       /// The stored Uuid is whatever builderForValue.Build() returns at this call, so later edits
       /// to builderForValue are not reflected here.
       /// </summary>
-      public Builder SetBulkedToOrderId(global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder SetBulkedToOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasBulkedToOrderId = true;
@@ -121,19 +121,19 @@ namespace pridalin.messaging.order {
       /// Combines value with the current BulkedToOrderId instead of replacing it. Null is rejected
       /// before PrepareBuilder runs, so a failed call leaves the builder untouched.
       /// </summary>
-      public Builder MergeBulkedToOrderId(global::pridalin.messaging.order.Uuid value) {
+      public Builder MergeBulkedToOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // A field-by-field merge happens only when a value is already present and it is not
         // Uuid.DefaultInstance. In every other case the incoming value is stored as given, exactly
         // as SetBulkedToOrderId would store it.
         if (result.hasBulkedToOrderId &&
-            result.bulkedToOrderId_ != global::pridalin.messaging.order.Uuid.DefaultInstance) {
+            result.bulkedToOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
           // The existing Uuid is copied into a fresh builder, value is merged on top of it, and
           // BuildPartial produces the combined instance. The stored Uuid is a new object, and
           // neither input is changed. BuildPartial yields the merged Uuid even if some of its
           // required fields are still unset.
-          result.bulkedToOrderId_ = global::pridalin.messaging.order.Uuid.CreateBuilder(result.bulkedToOrderId_).MergeFrom(value).BuildPartial();
+          result.bulkedToOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.bulkedToOrderId_).MergeFrom(value).BuildPartial();
         } else {
           result.bulkedToOrderId_ = value;
         }
@@ -160,26 +160,26 @@ namespace pridalin.messaging.order {
       /// because callers can edit the returned list directly. Edits made through it act on the same
       /// list the Add and Set methods below change.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.order.Uuid> BulkedFromOrderIdsList {
+      public pbc::IPopsicleList<global::galrotor.order.Uuid> BulkedFromOrderIdsList {
         get { return PrepareBuilder().bulkedFromOrderIds_; }
       }
       public int BulkedFromOrderIdsCount {
         get { return result.BulkedFromOrderIdsCount; }
       }
-      public global::pridalin.messaging.order.Uuid GetBulkedFromOrderIds(int index) {
+      public global::galrotor.order.Uuid GetBulkedFromOrderIds(int index) {
         return result.GetBulkedFromOrderIds(index);
       }
       /// <summary>
       /// index must name an existing entry. The indexer replaces it and never grows the list, so
       /// new entries go through AddBulkedFromOrderIds.
       /// </summary>
-      public Builder SetBulkedFromOrderIds(int index, global::pridalin.messaging.order.Uuid value) {
+      public Builder SetBulkedFromOrderIds(int index, global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.bulkedFromOrderIds_[index] = value;
         return this;
       }
-      public Builder SetBulkedFromOrderIds(int index, global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder SetBulkedFromOrderIds(int index, global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.bulkedFromOrderIds_[index] = builderForValue.Build();
@@ -189,13 +189,13 @@ namespace pridalin.messaging.order {
       /// Null entries are rejected here and in the builder overload. Each call appends one element,
       /// and duplicates are kept.
       /// </summary>
-      public Builder AddBulkedFromOrderIds(global::pridalin.messaging.order.Uuid value) {
+      public Builder AddBulkedFromOrderIds(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.bulkedFromOrderIds_.Add(value);
         return this;
       }
-      public Builder AddBulkedFromOrderIds(global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder AddBulkedFromOrderIds(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.bulkedFromOrderIds_.Add(builderForValue.Build());
@@ -205,7 +205,7 @@ namespace pridalin.messaging.order {
       /// Appends the elements of values after the current entries by using the list's Add overload
       /// for sequences.
       /// </summary>
-      public Builder AddRangeBulkedFromOrderIds(scg::IEnumerable<global::pridalin.messaging.order.Uuid> values) {
+      public Builder AddRangeBulkedFromOrderIds(scg::IEnumerable<global::galrotor.order.Uuid> values) {
         PrepareBuilder();
         result.bulkedFromOrderIds_.Add(values);
         return this;
@@ -279,11 +279,11 @@ namespace pridalin.messaging.order {
       public bool HasAlgoServerInterfaceVersion {
         get { return result.hasAlgoServerInterfaceVersion; }
       }
-      public global::pridalin.messaging.order.enums.AlgoVersionDescription AlgoServerInterfaceVersion {
+      public global::galrotor.order.enums.AlgoVersionDescription AlgoServerInterfaceVersion {
         get { return result.AlgoServerInterfaceVersion; }
         set { SetAlgoServerInterfaceVersion(value); }
       }
-      public Builder SetAlgoServerInterfaceVersion(global::pridalin.messaging.order.enums.AlgoVersionDescription value) {
+      public Builder SetAlgoServerInterfaceVersion(global::galrotor.order.enums.AlgoVersionDescription value) {
         PrepareBuilder();
         result.hasAlgoServerInterfaceVersion = true;
         result.algoServerInterfaceVersion_ = value;
@@ -297,7 +297,7 @@ namespace pridalin.messaging.order {
       public Builder ClearAlgoServerInterfaceVersion() {
         PrepareBuilder();
         result.hasAlgoServerInterfaceVersion = false;
-        result.algoServerInterfaceVersion_ = global::pridalin.messaging.order.enums.AlgoVersionDescription.ALGO_VERSION_LEGACY;
+        result.algoServerInterfaceVersion_ = global::galrotor.order.enums.AlgoVersionDescription.ALGO_VERSION_LEGACY;
         return this;
       }
       #endregion
@@ -307,11 +307,11 @@ namespace pridalin.messaging.order {
       public bool HasPendingExecutionReason {
         get { return result.hasPendingExecutionReason; }
       }
-      public global::pridalin.messaging.order.enums.PendingExecutionReason PendingExecutionReason {
+      public global::galrotor.order.enums.PendingExecutionReason PendingExecutionReason {
         get { return result.PendingExecutionReason; }
         set { SetPendingExecutionReason(value); }
       }
-      public Builder SetPendingExecutionReason(global::pridalin.messaging.order.enums.PendingExecutionReason value) {
+      public Builder SetPendingExecutionReason(global::galrotor.order.enums.PendingExecutionReason value) {
         PrepareBuilder();
         result.hasPendingExecutionReason = true;
         result.pendingExecutionReason_ = value;
@@ -324,7 +324,7 @@ namespace pridalin.messaging.order {
       public Builder ClearPendingExecutionReason() {
         PrepareBuilder();
         result.hasPendingExecutionReason = false;
-        result.pendingExecutionReason_ = global::pridalin.messaging.order.enums.PendingExecutionReason.PENDING_EXECUTION_REASON_NONE;
+        result.pendingExecutionReason_ = global::galrotor.order.enums.PendingExecutionReason.PENDING_EXECUTION_REASON_NONE;
         return this;
       }
       #endregion
@@ -361,11 +361,11 @@ namespace pridalin.messaging.order {
       public bool HasExchTimeInForce {
         get { return result.hasExchTimeInForce; }
       }
-      public global::pridalin.messaging.order.enums.TimeInForce ExchTimeInForce {
+      public global::galrotor.order.enums.TimeInForce ExchTimeInForce {
         get { return result.ExchTimeInForce; }
         set { SetExchTimeInForce(value); }
       }
-      public Builder SetExchTimeInForce(global::pridalin.messaging.order.enums.TimeInForce value) {
+      public Builder SetExchTimeInForce(global::galrotor.order.enums.TimeInForce value) {
         PrepareBuilder();
         result.hasExchTimeInForce = true;
         result.exchTimeInForce_ = value;
@@ -378,7 +378,7 @@ namespace pridalin.messaging.order {
       public Builder ClearExchTimeInForce() {
         PrepareBuilder();
         result.hasExchTimeInForce = false;
-        result.exchTimeInForce_ = global::pridalin.messaging.order.enums.TimeInForce.TIME_IN_FORCE_DAY;
+        result.exchTimeInForce_ = global::galrotor.order.enums.TimeInForce.TIME_IN_FORCE_DAY;
         return this;
       }
       #endregion
@@ -537,11 +537,11 @@ namespace pridalin.messaging.order {
       public bool HasCustOrderHandlingInst {
         get { return result.hasCustOrderHandlingInst; }
       }
-      public global::pridalin.messaging.order.enums.CustOrderHandlingInst CustOrderHandlingInst {
+      public global::galrotor.order.enums.CustOrderHandlingInst CustOrderHandlingInst {
         get { return result.CustOrderHandlingInst; }
         set { SetCustOrderHandlingInst(value); }
       }
-      public Builder SetCustOrderHandlingInst(global::pridalin.messaging.order.enums.CustOrderHandlingInst value) {
+      public Builder SetCustOrderHandlingInst(global::galrotor.order.enums.CustOrderHandlingInst value) {
         PrepareBuilder();
         result.hasCustOrderHandlingInst = true;
         result.custOrderHandlingInst_ = value;
@@ -554,7 +554,7 @@ namespace pridalin.messaging.order {
       public Builder ClearCustOrderHandlingInst() {
         PrepareBuilder();
         result.hasCustOrderHandlingInst = false;
-        result.custOrderHandlingInst_ = global::pridalin.messaging.order.enums.CustOrderHandlingInst.CUST_ORDER_HANDLING_INST_PHONE_SIMPLE;
+        result.custOrderHandlingInst_ = global::galrotor.order.enums.CustOrderHandlingInst.CUST_ORDER_HANDLING_INST_PHONE_SIMPLE;
         return this;
       }
       #endregion
@@ -777,25 +777,25 @@ namespace pridalin.messaging.order {
       /// Routed through PrepareBuilder because the returned list can be changed by the caller. The
       /// Count and Get readers only read result.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.order.AllocationInfo> AllocationInfoList {
+      public pbc::IPopsicleList<global::galrotor.order.AllocationInfo> AllocationInfoList {
         get { return PrepareBuilder().allocationInfo_; }
       }
       public int AllocationInfoCount {
         get { return result.AllocationInfoCount; }
       }
-      public global::pridalin.messaging.order.AllocationInfo GetAllocationInfo(int index) {
+      public global::galrotor.order.AllocationInfo GetAllocationInfo(int index) {
         return result.GetAllocationInfo(index);
       }
       /// <summary>
       /// index must name an existing entry; use AddAllocationInfo to append.
       /// </summary>
-      public Builder SetAllocationInfo(int index, global::pridalin.messaging.order.AllocationInfo value) {
+      public Builder SetAllocationInfo(int index, global::galrotor.order.AllocationInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.allocationInfo_[index] = value;
         return this;
       }
-      public Builder SetAllocationInfo(int index, global::pridalin.messaging.order.AllocationInfo.Builder builderForValue) {
+      public Builder SetAllocationInfo(int index, global::galrotor.order.AllocationInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.allocationInfo_[index] = builderForValue.Build();
@@ -805,19 +805,19 @@ namespace pridalin.messaging.order {
       /// Null entries are rejected before the list is touched. Duplicates are appended as separate
       /// entries.
       /// </summary>
-      public Builder AddAllocationInfo(global::pridalin.messaging.order.AllocationInfo value) {
+      public Builder AddAllocationInfo(global::galrotor.order.AllocationInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.allocationInfo_.Add(value);
         return this;
       }
-      public Builder AddAllocationInfo(global::pridalin.messaging.order.AllocationInfo.Builder builderForValue) {
+      public Builder AddAllocationInfo(global::galrotor.order.AllocationInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.allocationInfo_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeAllocationInfo(scg::IEnumerable<global::pridalin.messaging.order.AllocationInfo> values) {
+      public Builder AddRangeAllocationInfo(scg::IEnumerable<global::galrotor.order.AllocationInfo> values) {
         PrepareBuilder();
         result.allocationInfo_.Add(values);
         return this;
@@ -838,18 +838,18 @@ namespace pridalin.messaging.order {
       public bool HasStitchedToOrderId {
         get { return result.hasStitchedToOrderId; }
       }
-      public global::pridalin.messaging.order.Uuid StitchedToOrderId {
+      public global::galrotor.order.Uuid StitchedToOrderId {
         get { return result.StitchedToOrderId; }
         set { SetStitchedToOrderId(value); }
       }
-      public Builder SetStitchedToOrderId(global::pridalin.messaging.order.Uuid value) {
+      public Builder SetStitchedToOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasStitchedToOrderId = true;
         result.stitchedToOrderId_ = value;
         return this;
       }
-      public Builder SetStitchedToOrderId(global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder SetStitchedToOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasStitchedToOrderId = true;
@@ -860,14 +860,14 @@ namespace pridalin.messaging.order {
       /// Same rules as MergeBulkedToOrderId. Null is rejected first, and a field-by-field merge
       /// happens only over a present, non-default value. Otherwise value is stored as given.
       /// </summary>
-      public Builder MergeStitchedToOrderId(global::pridalin.messaging.order.Uuid value) {
+      public Builder MergeStitchedToOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasStitchedToOrderId &&
-            result.stitchedToOrderId_ != global::pridalin.messaging.order.Uuid.DefaultInstance) {
+            result.stitchedToOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
           // A new Uuid is built from a copy of the current one with value merged over it.
           // BuildPartial lets the result exist even with required fields unset.
-          result.stitchedToOrderId_ = global::pridalin.messaging.order.Uuid.CreateBuilder(result.stitchedToOrderId_).MergeFrom(value).BuildPartial();
+          result.stitchedToOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.stitchedToOrderId_).MergeFrom(value).BuildPartial();
         } else {
           result.stitchedToOrderId_ = value;
         }
@@ -891,43 +891,43 @@ namespace pridalin.messaging.order {
       /// Routed through PrepareBuilder because callers may change the returned list. The Count and
       /// Get readers read result directly.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.order.Uuid> StitchedFromOrderIdsList {
+      public pbc::IPopsicleList<global::galrotor.order.Uuid> StitchedFromOrderIdsList {
         get { return PrepareBuilder().stitchedFromOrderIds_; }
       }
       public int StitchedFromOrderIdsCount {
         get { return result.StitchedFromOrderIdsCount; }
       }
-      public global::pridalin.messaging.order.Uuid GetStitchedFromOrderIds(int index) {
+      public global::galrotor.order.Uuid GetStitchedFromOrderIds(int index) {
         return result.GetStitchedFromOrderIds(index);
       }
       /// <summary>
       /// index must name an existing entry; use AddStitchedFromOrderIds to append.
       /// </summary>
-      public Builder SetStitchedFromOrderIds(int index, global::pridalin.messaging.order.Uuid value) {
+      public Builder SetStitchedFromOrderIds(int index, global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.stitchedFromOrderIds_[index] = value;
         return this;
       }
-      public Builder SetStitchedFromOrderIds(int index, global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder SetStitchedFromOrderIds(int index, global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.stitchedFromOrderIds_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddStitchedFromOrderIds(global::pridalin.messaging.order.Uuid value) {
+      public Builder AddStitchedFromOrderIds(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.stitchedFromOrderIds_.Add(value);
         return this;
       }
-      public Builder AddStitchedFromOrderIds(global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder AddStitchedFromOrderIds(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.stitchedFromOrderIds_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeStitchedFromOrderIds(scg::IEnumerable<global::pridalin.messaging.order.Uuid> values) {
+      public Builder AddRangeStitchedFromOrderIds(scg::IEnumerable<global::galrotor.order.Uuid> values) {
         PrepareBuilder();
         result.stitchedFromOrderIds_.Add(values);
         return this;
@@ -945,43 +945,43 @@ namespace pridalin.messaging.order {
       /// Routed through PrepareBuilder because callers may change the returned list. The Count and
       /// Get readers read result directly.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.order.Uuid> SplitToOrderIdsList {
+      public pbc::IPopsicleList<global::galrotor.order.Uuid> SplitToOrderIdsList {
         get { return PrepareBuilder().splitToOrderIds_; }
       }
       public int SplitToOrderIdsCount {
         get { return result.SplitToOrderIdsCount; }
       }
-      public global::pridalin.messaging.order.Uuid GetSplitToOrderIds(int index) {
+      public global::galrotor.order.Uuid GetSplitToOrderIds(int index) {
         return result.GetSplitToOrderIds(index);
       }
       /// <summary>
       /// index must name an existing entry; use AddSplitToOrderIds to append.
       /// </summary>
-      public Builder SetSplitToOrderIds(int index, global::pridalin.messaging.order.Uuid value) {
+      public Builder SetSplitToOrderIds(int index, global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.splitToOrderIds_[index] = value;
         return this;
       }
-      public Builder SetSplitToOrderIds(int index, global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder SetSplitToOrderIds(int index, global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.splitToOrderIds_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddSplitToOrderIds(global::pridalin.messaging.order.Uuid value) {
+      public Builder AddSplitToOrderIds(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.splitToOrderIds_.Add(value);
         return this;
       }
-      public Builder AddSplitToOrderIds(global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder AddSplitToOrderIds(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.splitToOrderIds_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeSplitToOrderIds(scg::IEnumerable<global::pridalin.messaging.order.Uuid> values) {
+      public Builder AddRangeSplitToOrderIds(scg::IEnumerable<global::galrotor.order.Uuid> values) {
         PrepareBuilder();
         result.splitToOrderIds_.Add(values);
         return this;
@@ -998,21 +998,21 @@ namespace pridalin.messaging.order {
       public bool HasSplitFromOrderId {
         get { return result.hasSplitFromOrderId; }
       }
-      public global::pridalin.messaging.order.Uuid SplitFromOrderId {
+      public global::galrotor.order.Uuid SplitFromOrderId {
         get { return result.SplitFromOrderId; }
         set { SetSplitFromOrderId(value); }
       }
       /// <summary>
       /// Replaces any existing value outright. Null is rejected before the builder is touched.
       /// </summary>
-      public Builder SetSplitFromOrderId(global::pridalin.messaging.order.Uuid value) {
+      public Builder SetSplitFromOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasSplitFromOrderId = true;
         result.splitFromOrderId_ = value;
         return this;
       }
-      public Builder SetSplitFromOrderId(global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder SetSplitFromOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasSplitFromOrderId = true;

@@ -3,8 +3,8 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using System;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-using enums = global::pridalin.messaging.order.enums;
-namespace pridalin.messaging.order {
+using enums = global::galrotor.order.enums;
+namespace galrotor.order {
   #region Messages
   public sealed partial class ExecutionReport : pb::ExtendableMessage<ExecutionReport, ExecutionReport.Builder> {
     public sealed partial class Builder : pb::ExtendableBuilder<ExecutionReport, Builder> {
@@ -13,7 +13,7 @@ namespace pridalin.messaging.order {
       /// Null is rejected before PrepareBuilder runs, so a failing call leaves the builder
       /// untouched.
       /// </summary>
-      public Builder MergeSplitFromOrderId(global::pridalin.messaging.order.Uuid value) {
+      public Builder MergeSplitFromOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         // Every write to result goes through PrepareBuilder first, while Has checks and property
         // getters read result without it. New mutators should keep the same order.
@@ -21,11 +21,11 @@ namespace pridalin.messaging.order {
         // A field-by-field merge happens only when a value other than DefaultInstance is already
         // present. An absent field, or one holding DefaultInstance, is simply replaced by the
         // incoming message.
-        if (result.hasSplitFromOrderId && result.splitFromOrderId_ != global::pridalin.messaging.order.Uuid.DefaultInstance) {
+        if (result.hasSplitFromOrderId && result.splitFromOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
           // BuildPartial skips the required-field check, so a merge can leave a Uuid that would
           // make Build throw. Fields set in value overwrite the matching fields of the stored
           // Uuid, and fields not set in value keep their old contents.
-          result.splitFromOrderId_ = global::pridalin.messaging.order.Uuid.CreateBuilder(result.splitFromOrderId_).MergeFrom(value).BuildPartial();
+          result.splitFromOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.splitFromOrderId_).MergeFrom(value).BuildPartial();
         } else {
           // This branch stores the caller's own instance rather than a merged copy.
           result.splitFromOrderId_ = value;
@@ -78,11 +78,11 @@ namespace pridalin.messaging.order {
       public bool HasEchoClientData {
         get { return result.hasEchoClientData; }
       }
-      public global::pridalin.messaging.order.EchoClientData EchoClientData {
+      public global::galrotor.order.EchoClientData EchoClientData {
         get { return result.EchoClientData; }
         set { SetEchoClientData(value); }
       }
-      public Builder SetEchoClientData(global::pridalin.messaging.order.EchoClientData value) {
+      public Builder SetEchoClientData(global::galrotor.order.EchoClientData value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasEchoClientData = true;
@@ -94,20 +94,20 @@ namespace pridalin.messaging.order {
       /// uses BuildPartial. The built message is what gets stored, so later edits to
       /// builderForValue do not reach this field.
       /// </summary>
-      public Builder SetEchoClientData(global::pridalin.messaging.order.EchoClientData.Builder builderForValue) {
+      public Builder SetEchoClientData(global::galrotor.order.EchoClientData.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasEchoClientData = true;
         result.echoClientData_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeEchoClientData(global::pridalin.messaging.order.EchoClientData value) {
+      public Builder MergeEchoClientData(global::galrotor.order.EchoClientData value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // This follows the same merge rule as the Uuid fields. An existing EchoClientData absorbs
         // the set fields of value, and otherwise value replaces it outright.
-        if (result.hasEchoClientData && result.echoClientData_ != global::pridalin.messaging.order.EchoClientData.DefaultInstance) {
-          result.echoClientData_ = global::pridalin.messaging.order.EchoClientData.CreateBuilder(result.echoClientData_).MergeFrom(value).BuildPartial();
+        if (result.hasEchoClientData && result.echoClientData_ != global::galrotor.order.EchoClientData.DefaultInstance) {
+          result.echoClientData_ = global::galrotor.order.EchoClientData.CreateBuilder(result.echoClientData_).MergeFrom(value).BuildPartial();
         } else {
           result.echoClientData_ = value;
         }
@@ -148,11 +148,11 @@ namespace pridalin.messaging.order {
       public bool HasVolatilityQuotedLegType {
         get { return result.hasVolatilityQuotedLegType; }
       }
-      public global::pridalin.messaging.order.enums.VolatilityQuotedLegType VolatilityQuotedLegType {
+      public global::galrotor.order.enums.VolatilityQuotedLegType VolatilityQuotedLegType {
         get { return result.VolatilityQuotedLegType; }
         set { SetVolatilityQuotedLegType(value); }
       }
-      public Builder SetVolatilityQuotedLegType(global::pridalin.messaging.order.enums.VolatilityQuotedLegType value) {
+      public Builder SetVolatilityQuotedLegType(global::galrotor.order.enums.VolatilityQuotedLegType value) {
         PrepareBuilder();
         result.hasVolatilityQuotedLegType = true;
         result.volatilityQuotedLegType_ = value;
@@ -163,7 +163,7 @@ namespace pridalin.messaging.order {
         result.hasVolatilityQuotedLegType = false;
         // The stored value after clearing is VOL_QUOTED_OPTION_FILL_VOL_QUOTED, a regular member.
         // Only HasVolatilityQuotedLegType separates unset from explicitly set to that member.
-        result.volatilityQuotedLegType_ = global::pridalin.messaging.order.enums.VolatilityQuotedLegType.VOL_QUOTED_OPTION_FILL_VOL_QUOTED;
+        result.volatilityQuotedLegType_ = global::galrotor.order.enums.VolatilityQuotedLegType.VOL_QUOTED_OPTION_FILL_VOL_QUOTED;
         return this;
       }
 
@@ -218,11 +218,11 @@ namespace pridalin.messaging.order {
       public bool HasReviewStatus {
         get { return result.hasReviewStatus; }
       }
-      public global::pridalin.messaging.order.enums.ReviewStatus ReviewStatus {
+      public global::galrotor.order.enums.ReviewStatus ReviewStatus {
         get { return result.ReviewStatus; }
         set { SetReviewStatus(value); }
       }
-      public Builder SetReviewStatus(global::pridalin.messaging.order.enums.ReviewStatus value) {
+      public Builder SetReviewStatus(global::galrotor.order.enums.ReviewStatus value) {
         PrepareBuilder();
         result.hasReviewStatus = true;
         result.reviewStatus_ = value;
@@ -233,7 +233,7 @@ namespace pridalin.messaging.order {
         result.hasReviewStatus = false;
         // REVIEW_STATUS_NONE is also a value callers can set, so check HasReviewStatus to learn
         // whether a status was given.
-        result.reviewStatus_ = global::pridalin.messaging.order.enums.ReviewStatus.REVIEW_STATUS_NONE;
+        result.reviewStatus_ = global::galrotor.order.enums.ReviewStatus.REVIEW_STATUS_NONE;
         return this;
       }
 
@@ -331,11 +331,11 @@ namespace pridalin.messaging.order {
       public bool HasTradingStrategy {
         get { return result.hasTradingStrategy; }
       }
-      public global::pridalin.messaging.order.enums.TradingStrategy TradingStrategy {
+      public global::galrotor.order.enums.TradingStrategy TradingStrategy {
         get { return result.TradingStrategy; }
         set { SetTradingStrategy(value); }
       }
-      public Builder SetTradingStrategy(global::pridalin.messaging.order.enums.TradingStrategy value) {
+      public Builder SetTradingStrategy(global::galrotor.order.enums.TradingStrategy value) {
         PrepareBuilder();
         result.hasTradingStrategy = true;
         result.tradingStrategy_ = value;
@@ -346,18 +346,18 @@ namespace pridalin.messaging.order {
         result.hasTradingStrategy = false;
         // Clearing leaves ARBITRAGE as the stored value. Without checking HasTradingStrategy, an
         // unset field cannot be told apart from an explicit ARBITRAGE.
-        result.tradingStrategy_ = global::pridalin.messaging.order.enums.TradingStrategy.ARBITRAGE;
+        result.tradingStrategy_ = global::galrotor.order.enums.TradingStrategy.ARBITRAGE;
         return this;
       }
 
       public bool HasReverseSpread {
         get { return result.hasReverseSpread; }
       }
-      public global::pridalin.messaging.order.enums.ReverseSpread ReverseSpread {
+      public global::galrotor.order.enums.ReverseSpread ReverseSpread {
         get { return result.ReverseSpread; }
         set { SetReverseSpread(value); }
       }
-      public Builder SetReverseSpread(global::pridalin.messaging.order.enums.ReverseSpread value) {
+      public Builder SetReverseSpread(global::galrotor.order.enums.ReverseSpread value) {
         PrepareBuilder();
         result.hasReverseSpread = true;
         result.reverseSpread_ = value;
@@ -368,7 +368,7 @@ namespace pridalin.messaging.order {
         result.hasReverseSpread = false;
         // NO_REVERSE after clearing matches an explicit NO_REVERSE; only HasReverseSpread tells
         // them apart.
-        result.reverseSpread_ = global::pridalin.messaging.order.enums.ReverseSpread.NO_REVERSE;
+        result.reverseSpread_ = global::galrotor.order.enums.ReverseSpread.NO_REVERSE;
         return this;
       }
 
@@ -710,18 +710,18 @@ namespace pridalin.messaging.order {
       public bool HasTradeAllocatedToAccountFromOrderId {
         get { return result.hasTradeAllocatedToAccountFromOrderId; }
       }
-      public global::pridalin.messaging.order.Uuid TradeAllocatedToAccountFromOrderId {
+      public global::galrotor.order.Uuid TradeAllocatedToAccountFromOrderId {
         get { return result.TradeAllocatedToAccountFromOrderId; }
         set { SetTradeAllocatedToAccountFromOrderId(value); }
       }
-      public Builder SetTradeAllocatedToAccountFromOrderId(global::pridalin.messaging.order.Uuid value) {
+      public Builder SetTradeAllocatedToAccountFromOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasTradeAllocatedToAccountFromOrderId = true;
         result.tradeAllocatedToAccountFromOrderId_ = value;
         return this;
       }
-      public Builder SetTradeAllocatedToAccountFromOrderId(global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder SetTradeAllocatedToAccountFromOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasTradeAllocatedToAccountFromOrderId = true;
@@ -732,11 +732,11 @@ namespace pridalin.messaging.order {
       /// Same merge rule as the other Uuid fields. A present value other than DefaultInstance is
       /// merged with BuildPartial, and otherwise value replaces it.
       /// </summary>
-      public Builder MergeTradeAllocatedToAccountFromOrderId(global::pridalin.messaging.order.Uuid value) {
+      public Builder MergeTradeAllocatedToAccountFromOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
-        if (result.hasTradeAllocatedToAccountFromOrderId && result.tradeAllocatedToAccountFromOrderId_ != global::pridalin.messaging.order.Uuid.DefaultInstance) {
-          result.tradeAllocatedToAccountFromOrderId_ = global::pridalin.messaging.order.Uuid.CreateBuilder(result.tradeAllocatedToAccountFromOrderId_).MergeFrom(value).BuildPartial();
+        if (result.hasTradeAllocatedToAccountFromOrderId && result.tradeAllocatedToAccountFromOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
+          result.tradeAllocatedToAccountFromOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.tradeAllocatedToAccountFromOrderId_).MergeFrom(value).BuildPartial();
         } else {
           result.tradeAllocatedToAccountFromOrderId_ = value;
         }
@@ -753,18 +753,18 @@ namespace pridalin.messaging.order {
       public bool HasRootAlgoOrderId {
         get { return result.hasRootAlgoOrderId; }
       }
-      public global::pridalin.messaging.order.Uuid RootAlgoOrderId {
+      public global::galrotor.order.Uuid RootAlgoOrderId {
         get { return result.RootAlgoOrderId; }
         set { SetRootAlgoOrderId(value); }
       }
-      public Builder SetRootAlgoOrderId(global::pridalin.messaging.order.Uuid value) {
+      public Builder SetRootAlgoOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasRootAlgoOrderId = true;
         result.rootAlgoOrderId_ = value;
         return this;
       }
-      public Builder SetRootAlgoOrderId(global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder SetRootAlgoOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasRootAlgoOrderId = true;
@@ -775,11 +775,11 @@ namespace pridalin.messaging.order {
       /// A merge here affects only RootAlgoOrderId. Other Uuid fields such as AccountAllocationId
       /// keep their own values.
       /// </summary>
-      public Builder MergeRootAlgoOrderId(global::pridalin.messaging.order.Uuid value) {
+      public Builder MergeRootAlgoOrderId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
-        if (result.hasRootAlgoOrderId && result.rootAlgoOrderId_ != global::pridalin.messaging.order.Uuid.DefaultInstance) {
-          result.rootAlgoOrderId_ = global::pridalin.messaging.order.Uuid.CreateBuilder(result.rootAlgoOrderId_).MergeFrom(value).BuildPartial();
+        if (result.hasRootAlgoOrderId && result.rootAlgoOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
+          result.rootAlgoOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.rootAlgoOrderId_).MergeFrom(value).BuildPartial();
         } else {
           result.rootAlgoOrderId_ = value;
         }
@@ -846,18 +846,18 @@ namespace pridalin.messaging.order {
       public bool HasAccountAllocationId {
         get { return result.hasAccountAllocationId; }
       }
-      public global::pridalin.messaging.order.Uuid AccountAllocationId {
+      public global::galrotor.order.Uuid AccountAllocationId {
         get { return result.AccountAllocationId; }
         set { SetAccountAllocationId(value); }
       }
-      public Builder SetAccountAllocationId(global::pridalin.messaging.order.Uuid value) {
+      public Builder SetAccountAllocationId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasAccountAllocationId = true;
         result.accountAllocationId_ = value;
         return this;
       }
-      public Builder SetAccountAllocationId(global::pridalin.messaging.order.Uuid.Builder builderForValue) {
+      public Builder SetAccountAllocationId(global::galrotor.order.Uuid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasAccountAllocationId = true;
@@ -868,11 +868,11 @@ namespace pridalin.messaging.order {
       /// If AccountAllocationId was cleared, the stored value is null and the flag is false, so
       /// this call stores value as is.
       /// </summary>
-      public Builder MergeAccountAllocationId(global::pridalin.messaging.order.Uuid value) {
+      public Builder MergeAccountAllocationId(global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
-        if (result.hasAccountAllocationId && result.accountAllocationId_ != global::pridalin.messaging.order.Uuid.DefaultInstance) {
-          result.accountAllocationId_ = global::pridalin.messaging.order.Uuid.CreateBuilder(result.accountAllocationId_).MergeFrom(value).BuildPartial();
+        if (result.hasAccountAllocationId && result.accountAllocationId_ != global::galrotor.order.Uuid.DefaultInstance) {
+          result.accountAllocationId_ = global::galrotor.order.Uuid.CreateBuilder(result.accountAllocationId_).MergeFrom(value).BuildPartial();
         } else {
           result.accountAllocationId_ = value;
         }
@@ -894,7 +894,7 @@ namespace pridalin.messaging.order {
       /// This repeated field is separate from the single TradeAllocatedToAccountFromOrderId;
       /// writing one never changes the other.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.order.Uuid> TradeAllocatedToAccountFromOrderIdsList {
+      public pbc::IPopsicleList<global::galrotor.order.Uuid> TradeAllocatedToAccountFromOrderIdsList {
         // This getter calls PrepareBuilder because it hands out the list itself, which callers can
         // modify. The count and indexed reads below go to result directly without preparing.
         get { return PrepareBuilder().tradeAllocatedToAccountFromOrderIds_; }
@@ -906,7 +906,7 @@ namespace pridalin.messaging.order {
       /// Repeated fields have no Has flag, and an empty list is the unset state. An index outside
       /// the list makes the list's indexer throw.
       /// </summary>
-      public global::pridalin.messaging.order.Uuid GetTradeAllocatedToAccountFromOrderIds(int index) {
+      public global::galrotor.order.Uuid GetTradeAllocatedToAccountFromOrderIds(int index) {
         return result.GetTradeAllocatedToAccountFromOrderIds(index);
       }
       /// <summary>
@@ -914,7 +914,7 @@ namespace pridalin.messaging.order {
       /// TradeAllocatedToAccountFromOrderIdsCount. To grow the list, add through
       /// TradeAllocatedToAccountFromOrderIdsList.
       /// </summary>
-      public Builder SetTradeAllocatedToAccountFromOrderIds(int index, global::pridalin.messaging.order.Uuid value) {
+      public Builder SetTradeAllocatedToAccountFromOrderIds(int index, global::galrotor.order.Uuid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // The null check above runs first, so a rejected value never reaches the list.

@@ -3,11 +3,11 @@ using Google.ProtocolBuffers.Collections;
 using Google.ProtocolBuffers.Descriptors;
 using Google.ProtocolBuffers.FieldAccess;
 using System.Diagnostics;
-using pridalin.messaging.order.enums;
-using pridalin.messaging.solmedex;
+using galrotor.order.enums;
+using galrotor.solmedex;
 
 #nullable disable
-namespace pridalin.messaging.order
+namespace galrotor.order
 {
   [DebuggerNonUserCode]
   public sealed partial class ExecutionReport : ExtendableMessage<ExecutionReport, ExecutionReport.Builder>
@@ -208,7 +208,7 @@ namespace pridalin.messaging.order
 
     public const int SourceFieldNumber = 52;
     private bool hasSource;
-    private pridalin.messaging.order.enums.Source source_;
+    private galrotor.order.enums.Source source_;
 
     public const int CorrelationClOrdIdFieldNumber = 53;
     private bool hasCorrelationClOrdId;
@@ -227,7 +227,7 @@ namespace pridalin.messaging.order
 
     public const int RejectSourceFieldNumber = 57;
     private bool hasRejectSource;
-    private pridalin.messaging.order.enums.RejectSource rejectSource_;
+    private galrotor.order.enums.RejectSource rejectSource_;
 
     public const int ExtendedRejectReasonFieldNumber = 58;
     private bool hasExtendedRejectReason;
@@ -251,7 +251,7 @@ namespace pridalin.messaging.order
 
     public const int SynthStatusFieldNumber = 65;
     private bool hasSynthStatus;
-    private pridalin.messaging.order.enums.SynthStatus synthStatus_;
+    private galrotor.order.enums.SynthStatus synthStatus_;
 
     public const int SimPartyIdFieldNumber = 66;
     private bool hasSimPartyId;
@@ -259,7 +259,7 @@ namespace pridalin.messaging.order
 
     public const int MarketIdFieldNumber = 67;
     private bool hasMarketId;
-    private pridalin.messaging.order.enums.TTMarketID marketId_;
+    private galrotor.order.enums.TTMarketID marketId_;
 
     public const int PartiesFieldNumber = 69;
 
@@ -269,7 +269,7 @@ namespace pridalin.messaging.order
 
     public const int SyntheticTypeFieldNumber = 71;
     private bool hasSyntheticType;
-    private pridalin.messaging.order.enums.SyntheticOrderType syntheticType_;
+    private galrotor.order.enums.SyntheticOrderType syntheticType_;
 
     public const int ExecRefIdFieldNumber = 72;
     private bool hasExecRefId;
@@ -296,15 +296,15 @@ namespace pridalin.messaging.order
 
     public const int AlgoTypeFieldNumber = 79;
     private bool hasAlgoType;
-    private pridalin.messaging.order.enums.AlgoType algoType_;
+    private galrotor.order.enums.AlgoType algoType_;
 
     public const int ExecInstFieldNumber = 80;
     private bool hasExecInst;
-    private pridalin.messaging.order.enums.ExecInst execInst_;
+    private galrotor.order.enums.ExecInst execInst_;
 
     public const int ContingencyTypeFieldNumber = 83;
     private bool hasContingencyType;
-    private pridalin.messaging.order.enums.ContingencyType contingencyType_;
+    private galrotor.order.enums.ContingencyType contingencyType_;
 
     public const int CrossIdFieldNumber = 81;
     private bool hasCrossId;
@@ -312,7 +312,7 @@ namespace pridalin.messaging.order
 
     public const int CrossTypeFieldNumber = 82;
     private bool hasCrossType;
-    private pridalin.messaging.order.enums.CrossType crossType_;
+    private galrotor.order.enums.CrossType crossType_;
 
     public const int RevisionNoFieldNumber = 84;
     private bool hasRevisionNo;
@@ -320,7 +320,7 @@ namespace pridalin.messaging.order
 
     public const int PrimaryMarketIdFieldNumber = 85;
     private bool hasPrimaryMarketId;
-    private pridalin.messaging.order.enums.TTMarketID primaryMarketId_;
+    private galrotor.order.enums.TTMarketID primaryMarketId_;
 
     public const int TradeReportIdFieldNumber = 86;
     private bool hasTradeReportId;
@@ -342,7 +342,7 @@ namespace pridalin.messaging.order
 
     public const int TradeTypeFieldNumber = 91;
     private bool hasTradeType;
-    private pridalin.messaging.order.enums.TrdType tradeType_;
+    private galrotor.order.enums.TrdType tradeType_;
 
     public const int ComplianceIdFieldNumber = 92;
     private bool hasComplianceId;
@@ -357,7 +357,7 @@ namespace pridalin.messaging.order
 
     public const int CrossingOrderPreventionActionTypeFieldNumber = 95;
     private bool hasCrossingOrderPreventionActionType;
-    private pridalin.messaging.order.enums.CrossingOrderPreventionActionType crossingOrderPreventionActionType_;
+    private galrotor.order.enums.CrossingOrderPreventionActionType crossingOrderPreventionActionType_;
 
     public const int ClientTimeSentFieldNumber = 96;
     private bool hasClientTimeSent;
@@ -432,21 +432,21 @@ namespace pridalin.messaging.order
 
     public const int StagedRoutingLevelFieldNumber = 215;
     private bool hasStagedRoutingLevel;
-    private pridalin.messaging.order.enums.StagedRoutingLevel stagedRoutingLevel_;
+    private galrotor.order.enums.StagedRoutingLevel stagedRoutingLevel_;
 
     public const int HandlInstFieldNumber = 216;
     private bool hasHandlInst;
 
     public const int StagedOrderStatusFieldNumber = 217;
     private bool hasStagedOrderStatus;
-    private pridalin.messaging.order.enums.StagedOrderStatus stagedOrderStatus_;
+    private galrotor.order.enums.StagedOrderStatus stagedOrderStatus_;
 
     public const int SenderLocationIdFieldNumber = 218;
     private bool hasSenderLocationId;
 
     public const int BehaviorFieldNumber = 219;
     private bool hasBehavior;
-    private pridalin.messaging.solmedex.Account.Types.AotcBehavior behavior_;
+    private galrotor.solmedex.Account.Types.AotcBehavior behavior_;
 
     public const int FillUpdateRequestIdFieldNumber = 220;
     private bool hasFillUpdateRequestId;
@@ -466,7 +466,7 @@ namespace pridalin.messaging.order
 
     public const int OrderUpdateReasonFieldNumber = 224;
     private bool hasOrderUpdateReason;
-    private pridalin.messaging.order.enums.OrderUpdateReason orderUpdateReason_;
+    private galrotor.order.enums.OrderUpdateReason orderUpdateReason_;
 
     public const int FilterIdFieldNumber = 225;
     private bool hasFilterId;
@@ -478,7 +478,7 @@ namespace pridalin.messaging.order
 
     public const int SelfMatchPreventionInstructionFieldNumber = 227;
     private bool hasSelfMatchPreventionInstruction;
-    private pridalin.messaging.order.enums.SMPInstructionType selfMatchPreventionInstruction_;
+    private galrotor.order.enums.SMPInstructionType selfMatchPreventionInstruction_;
 
     public const int OriginalGroupIdFieldNumber = 230;
     private bool hasOriginalGroupId;
@@ -504,7 +504,7 @@ namespace pridalin.messaging.order
 
     public const int TradingProtectionLimitFieldNumber = 236;
     private bool hasTradingProtectionLimit;
-    private pridalin.messaging.order.enums.TradingProtectionLimit tradingProtectionLimit_;
+    private galrotor.order.enums.TradingProtectionLimit tradingProtectionLimit_;
 
     public const int CurrUserGroupIdFieldNumber = 237;
     private bool hasCurrUserGroupId;
@@ -512,7 +512,7 @@ namespace pridalin.messaging.order
 
     public const int TradingSessionSubIdFieldNumber = 238;
     private bool hasTradingSessionSubId;
-    private pridalin.messaging.order.enums.TradingSessionSubID tradingSessionSubId_;
+    private galrotor.order.enums.TradingSessionSubID tradingSessionSubId_;
 
     public const int MockFieldNumber = 239;
     private bool hasMock;
@@ -566,7 +566,7 @@ namespace pridalin.messaging.order
 
     public const int TrdRegPublicationReasonFieldNumber = 253;
     private bool hasTrdRegPublicationReason;
-    private pridalin.messaging.order.enums.TrdRegPublicationReason trdRegPublicationReason_;
+    private galrotor.order.enums.TrdRegPublicationReason trdRegPublicationReason_;
 
     public const int LastLiquidityIndicatorFieldNumber = 254;
     private bool hasLastLiquidityIndicator;
@@ -645,7 +645,7 @@ namespace pridalin.messaging.order
 
     public const int OrderPassStateFieldNumber = 278;
     private bool hasOrderPassState;
-    private pridalin.messaging.order.enums.OrderUpdateReason orderPassState_;
+    private galrotor.order.enums.OrderUpdateReason orderPassState_;
 
     public const int RecvExchSeqFieldNumber = 279;
     private bool hasRecvExchSeq;
@@ -715,11 +715,11 @@ namespace pridalin.messaging.order
 
     public const int AlgoServerInterfaceVersionFieldNumber = 300;
     private bool hasAlgoServerInterfaceVersion;
-    private pridalin.messaging.order.enums.AlgoVersionDescription algoServerInterfaceVersion_;
+    private galrotor.order.enums.AlgoVersionDescription algoServerInterfaceVersion_;
 
     public const int PendingExecutionReasonFieldNumber = 301;
     private bool hasPendingExecutionReason;
-    private pridalin.messaging.order.enums.PendingExecutionReason pendingExecutionReason_;
+    private galrotor.order.enums.PendingExecutionReason pendingExecutionReason_;
 
     public const int PostTradeSettleInfoFieldNumber = 302;
     private bool hasPostTradeSettleInfo;
@@ -819,7 +819,7 @@ namespace pridalin.messaging.order
 
     public const int ReviewStatusFieldNumber = 330;
     private bool hasReviewStatus;
-    private pridalin.messaging.order.enums.ReviewStatus reviewStatus_;
+    private galrotor.order.enums.ReviewStatus reviewStatus_;
 
     public const int ReviewUserIdFieldNumber = 331;
     private bool hasReviewUserId;
@@ -840,7 +840,7 @@ namespace pridalin.messaging.order
 
     public const int ReverseSpreadFieldNumber = 337;
     private bool hasReverseSpread;
-    private pridalin.messaging.order.enums.ReverseSpread reverseSpread_;
+    private galrotor.order.enums.ReverseSpread reverseSpread_;
 
     public const int InstrumentVersionFieldNumber = 338;
     private bool hasInstrumentVersion;
@@ -953,7 +953,7 @@ namespace pridalin.messaging.order
 
     public const int TtSmpInstructionFieldNumber = 374;
     private bool hasTtSmpInstruction;
-    private pridalin.messaging.solmedex.Account.Types.AotcBehavior ttSmpInstruction_;
+    private galrotor.solmedex.Account.Types.AotcBehavior ttSmpInstruction_;
 
     public const int IntentToCrossFieldNumber = 375;
     private bool hasIntentToCross;

@@ -2,7 +2,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using scg = global::System.Collections.Generic;
 
-namespace pridalin.messaging.order {
+namespace galrotor.order {
   #region Messages
   public sealed partial class ListOrdGrp : pb::GeneratedMessage<ListOrdGrp, ListOrdGrp.Builder> {
     public sealed partial class Builder : pb::GeneratedBuilder<ListOrdGrp, Builder> {
@@ -13,7 +13,7 @@ namespace pridalin.messaging.order {
       /// CLSCompliant(false) is needed because ulong is not a CLS type.
       /// </summary>
       [global::System.CLSCompliant(false)]
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetMaturityMonthYear(ulong value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetMaturityMonthYear(ulong value) {
         PrepareBuilder();
         // Any value marks the field present, 0 included. SetMaturityMonthYear(0) and
         // ClearMaturityMonthYear both store 0 and differ only in HasMaturityMonthYear.
@@ -21,7 +21,7 @@ namespace pridalin.messaging.order {
         result.maturityMonthYear_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearMaturityMonthYear() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearMaturityMonthYear() {
         PrepareBuilder();
         result.hasMaturityMonthYear = false;
         result.maturityMonthYear_ = 0UL;
@@ -40,14 +40,14 @@ namespace pridalin.messaging.order {
         set { SetMaturityDate(value); }
       }
       [global::System.CLSCompliant(false)]
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetMaturityDate(ulong value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetMaturityDate(ulong value) {
         PrepareBuilder();
         result.hasMaturityDate = true;
         // The value is stored as a raw ulong. No date format or range is checked here.
         result.maturityDate_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearMaturityDate() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearMaturityDate() {
         PrepareBuilder();
         result.hasMaturityDate = false;
         result.maturityDate_ = 0UL;
@@ -64,14 +64,14 @@ namespace pridalin.messaging.order {
         set { SetCouponPaymentDate(value); }
       }
       [global::System.CLSCompliant(false)]
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetCouponPaymentDate(ulong value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetCouponPaymentDate(ulong value) {
         PrepareBuilder();
         result.hasCouponPaymentDate = true;
         // Stored unchecked. A later date than MaturityDate is not rejected.
         result.couponPaymentDate_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearCouponPaymentDate() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearCouponPaymentDate() {
         PrepareBuilder();
         result.hasCouponPaymentDate = false;
         result.couponPaymentDate_ = 0UL;
@@ -88,14 +88,14 @@ namespace pridalin.messaging.order {
         set { SetIssueDate(value); }
       }
       [global::System.CLSCompliant(false)]
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetIssueDate(ulong value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetIssueDate(ulong value) {
         PrepareBuilder();
         result.hasIssueDate = true;
         // A set to 0 still marks the field present, which is unlike ClearIssueDate.
         result.issueDate_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearIssueDate() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearIssueDate() {
         PrepareBuilder();
         result.hasIssueDate = false;
         result.issueDate_ = 0UL;
@@ -110,14 +110,14 @@ namespace pridalin.messaging.order {
         get { return result.RepoCollateralSecurityType; }
         set { SetRepoCollateralSecurityType(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetRepoCollateralSecurityType(int value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetRepoCollateralSecurityType(int value) {
         PrepareBuilder();
         result.hasRepoCollateralSecurityType = true;
         // Any int is accepted, negatives included. No enum limits the range.
         result.repoCollateralSecurityType_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearRepoCollateralSecurityType() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearRepoCollateralSecurityType() {
         PrepareBuilder();
         result.hasRepoCollateralSecurityType = false;
         result.repoCollateralSecurityType_ = 0;
@@ -132,14 +132,14 @@ namespace pridalin.messaging.order {
         get { return result.RepurchaseTerm; }
         set { SetRepurchaseTerm(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetRepurchaseTerm(int value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetRepurchaseTerm(int value) {
         PrepareBuilder();
         result.hasRepurchaseTerm = true;
         // RepurchaseTerm accepts any int, and 0 set explicitly is distinct from cleared.
         result.repurchaseTerm_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearRepurchaseTerm() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearRepurchaseTerm() {
         PrepareBuilder();
         result.hasRepurchaseTerm = false;
         result.repurchaseTerm_ = 0;
@@ -154,14 +154,14 @@ namespace pridalin.messaging.order {
         get { return result.Factor; }
         set { SetFactor(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetFactor(double value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetFactor(double value) {
         PrepareBuilder();
         result.hasFactor = true;
         // Doubles are stored as given. NaN, infinities and negatives are not checked.
         result.factor_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearFactor() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearFactor() {
         PrepareBuilder();
         result.hasFactor = false;
         result.factor_ = 0D;
@@ -176,7 +176,7 @@ namespace pridalin.messaging.order {
         get { return result.CreditRating; }
         set { SetCreditRating(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetCreditRating(string value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetCreditRating(string value) {
         // Null is rejected before PrepareBuilder, so a null argument throws and changes nothing.
         // An empty string is accepted and sets HasCreditRating. That state differs from
         // ClearCreditRating, although both leave "" stored.
@@ -186,7 +186,7 @@ namespace pridalin.messaging.order {
         result.creditRating_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearCreditRating() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearCreditRating() {
         PrepareBuilder();
         result.hasCreditRating = false;
         result.creditRating_ = "";
@@ -201,7 +201,7 @@ namespace pridalin.messaging.order {
         get { return result.InstrRegistry; }
         set { SetInstrRegistry(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetInstrRegistry(string value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetInstrRegistry(string value) {
         // A null value throws here and leaves the builder untouched. An empty string counts as
         // present.
         pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -210,7 +210,7 @@ namespace pridalin.messaging.order {
         result.instrRegistry_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearInstrRegistry() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearInstrRegistry() {
         PrepareBuilder();
         result.hasInstrRegistry = false;
         result.instrRegistry_ = "";
@@ -221,23 +221,23 @@ namespace pridalin.messaging.order {
         get { return result.hasCountryOfIssue; }
       }
 
-      public global::pridalin.messaging.order.enums.CountryCode CountryOfIssue {
+      public global::galrotor.order.enums.CountryCode CountryOfIssue {
         get { return result.CountryOfIssue; }
         set { SetCountryOfIssue(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetCountryOfIssue(global::pridalin.messaging.order.enums.CountryCode value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetCountryOfIssue(global::galrotor.order.enums.CountryCode value) {
         PrepareBuilder();
         result.hasCountryOfIssue = true;
         result.countryOfIssue_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearCountryOfIssue() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearCountryOfIssue() {
         PrepareBuilder();
         result.hasCountryOfIssue = false;
         // The clear resets to COUNTRY_CODE_AF, a real member of the enum, so a cleared field still
         // reads as that code. Only HasCountryOfIssue tells a cleared field apart from one
         // explicitly set to it.
-        result.countryOfIssue_ = global::pridalin.messaging.order.enums.CountryCode.COUNTRY_CODE_AF;
+        result.countryOfIssue_ = global::galrotor.order.enums.CountryCode.COUNTRY_CODE_AF;
         return this;
       }
       
@@ -249,7 +249,7 @@ namespace pridalin.messaging.order {
         get { return result.StateOrProvinceOfIssue; }
         set { SetStateOrProvinceOfIssue(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetStateOrProvinceOfIssue(string value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetStateOrProvinceOfIssue(string value) {
         // An empty string is a valid, present value. Only null is refused, and it is refused
         // before any state changes.
         pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -258,7 +258,7 @@ namespace pridalin.messaging.order {
         result.stateOrProvinceOfIssue_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearStateOrProvinceOfIssue() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearStateOrProvinceOfIssue() {
         PrepareBuilder();
         result.hasStateOrProvinceOfIssue = false;
         result.stateOrProvinceOfIssue_ = "";
@@ -273,14 +273,14 @@ namespace pridalin.messaging.order {
         get { return result.LocaleOfIssue; }
         set { SetLocaleOfIssue(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetLocaleOfIssue(string value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetLocaleOfIssue(string value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasLocaleOfIssue = true;
         result.localeOfIssue_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearLocaleOfIssue() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearLocaleOfIssue() {
         PrepareBuilder();
         result.hasLocaleOfIssue = false;
         result.localeOfIssue_ = "";
@@ -296,13 +296,13 @@ namespace pridalin.messaging.order {
         set { SetRedemptionDate(value); }
       }
       [global::System.CLSCompliant(false)]
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetRedemptionDate(ulong value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetRedemptionDate(ulong value) {
         PrepareBuilder();
         result.hasRedemptionDate = true;
         result.redemptionDate_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearRedemptionDate() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearRedemptionDate() {
         PrepareBuilder();
         result.hasRedemptionDate = false;
         result.redemptionDate_ = 0UL;
@@ -317,7 +317,7 @@ namespace pridalin.messaging.order {
         get { return result.StrikePrice; }
         set { SetStrikePrice(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetStrikePrice(double value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetStrikePrice(double value) {
         PrepareBuilder();
         result.hasStrikePrice = true;
         // StrikePrice is stored without reference to StrikeCurrency. Either may be present without
@@ -325,7 +325,7 @@ namespace pridalin.messaging.order {
         result.strikePrice_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearStrikePrice() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearStrikePrice() {
         PrepareBuilder();
         result.hasStrikePrice = false;
         result.strikePrice_ = 0D;
@@ -336,22 +336,22 @@ namespace pridalin.messaging.order {
         get { return result.hasStrikeCurrency; }
       }
 
-      public global::pridalin.messaging.order.enums.CurrencyCode StrikeCurrency {
+      public global::galrotor.order.enums.CurrencyCode StrikeCurrency {
         get { return result.StrikeCurrency; }
         set { SetStrikeCurrency(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetStrikeCurrency(global::pridalin.messaging.order.enums.CurrencyCode value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetStrikeCurrency(global::galrotor.order.enums.CurrencyCode value) {
         PrepareBuilder();
         result.hasStrikeCurrency = true;
         result.strikeCurrency_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearStrikeCurrency() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearStrikeCurrency() {
         PrepareBuilder();
         result.hasStrikeCurrency = false;
         // Unlike the other enum fields here, StrikeCurrency clears to CURRENCY_CODE_INVALID rather
         // than to a usable member.
-        result.strikeCurrency_ = global::pridalin.messaging.order.enums.CurrencyCode.CURRENCY_CODE_INVALID;
+        result.strikeCurrency_ = global::galrotor.order.enums.CurrencyCode.CURRENCY_CODE_INVALID;
         return this;
       }
       
@@ -363,14 +363,14 @@ namespace pridalin.messaging.order {
         get { return result.OptAttribute; }
         set { SetOptAttribute(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetOptAttribute(int value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetOptAttribute(int value) {
         PrepareBuilder();
         result.hasOptAttribute = true;
         // OptAttribute takes any int, and nothing here limits it to a set of codes.
         result.optAttribute_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearOptAttribute() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearOptAttribute() {
         PrepareBuilder();
         result.hasOptAttribute = false;
         result.optAttribute_ = 0;
@@ -385,7 +385,7 @@ namespace pridalin.messaging.order {
         get { return result.ContractMultiplier; }
         set { SetContractMultiplier(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetContractMultiplier(double value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetContractMultiplier(double value) {
         PrepareBuilder();
         result.hasContractMultiplier = true;
         // ContractMultiplier is stored as given, and a 0 multiplier is accepted and marked
@@ -393,7 +393,7 @@ namespace pridalin.messaging.order {
         result.contractMultiplier_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearContractMultiplier() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearContractMultiplier() {
         PrepareBuilder();
         result.hasContractMultiplier = false;
         result.contractMultiplier_ = 0D;
@@ -404,22 +404,22 @@ namespace pridalin.messaging.order {
         get { return result.hasSecurityExchange; }
       }
 
-      public global::pridalin.messaging.order.enums.ExchangeCode SecurityExchange {
+      public global::galrotor.order.enums.ExchangeCode SecurityExchange {
         get { return result.SecurityExchange; }
         set { SetSecurityExchange(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetSecurityExchange(global::pridalin.messaging.order.enums.ExchangeCode value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetSecurityExchange(global::galrotor.order.enums.ExchangeCode value) {
         PrepareBuilder();
         result.hasSecurityExchange = true;
         result.securityExchange_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearSecurityExchange() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearSecurityExchange() {
         PrepareBuilder();
         result.hasSecurityExchange = false;
         // The clear stores EXCHANGE_CODE_360T, which is a real code. Test HasSecurityExchange
         // before trusting SecurityExchange.
-        result.securityExchange_ = global::pridalin.messaging.order.enums.ExchangeCode.EXCHANGE_CODE_360T;
+        result.securityExchange_ = global::galrotor.order.enums.ExchangeCode.EXCHANGE_CODE_360T;
         return this;
       }
       
@@ -431,14 +431,14 @@ namespace pridalin.messaging.order {
         get { return result.Issuer; }
         set { SetIssuer(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetIssuer(string value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetIssuer(string value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasIssuer = true;
         result.issuer_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearIssuer() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearIssuer() {
         PrepareBuilder();
         result.hasIssuer = false;
         result.issuer_ = "";
@@ -454,7 +454,7 @@ namespace pridalin.messaging.order {
         set { SetEncodedIssuerLen(value); }
       }
       [global::System.CLSCompliant(false)]
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetEncodedIssuerLen(uint value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetEncodedIssuerLen(uint value) {
         PrepareBuilder();
         result.hasEncodedIssuerLen = true;
         // EncodedIssuerLen and EncodedIssuer are set independently, and the builder does not keep
@@ -463,7 +463,7 @@ namespace pridalin.messaging.order {
         result.encodedIssuerLen_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearEncodedIssuerLen() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearEncodedIssuerLen() {
         PrepareBuilder();
         result.hasEncodedIssuerLen = false;
         // The int literal 0 converts implicitly to uint. The cleared length is 0 with
@@ -480,7 +480,7 @@ namespace pridalin.messaging.order {
         get { return result.EncodedIssuer; }
         set { SetEncodedIssuer(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetEncodedIssuer(pb::ByteString value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetEncodedIssuer(pb::ByteString value) {
         // Null is refused before PrepareBuilder. An empty ByteString is accepted and marks the
         // field present.
         pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -489,7 +489,7 @@ namespace pridalin.messaging.order {
         result.encodedIssuer_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearEncodedIssuer() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearEncodedIssuer() {
         PrepareBuilder();
         result.hasEncodedIssuer = false;
         // Through this builder the field never receives null. The setter rejects null, and the
@@ -506,14 +506,14 @@ namespace pridalin.messaging.order {
         get { return result.SecurityDesc; }
         set { SetSecurityDesc(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetSecurityDesc(string value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetSecurityDesc(string value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasSecurityDesc = true;
         result.securityDesc_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearSecurityDesc() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearSecurityDesc() {
         PrepareBuilder();
         result.hasSecurityDesc = false;
         result.securityDesc_ = "";
@@ -529,7 +529,7 @@ namespace pridalin.messaging.order {
         set { SetEncodedSecurityDescLen(value); }
       }
       [global::System.CLSCompliant(false)]
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetEncodedSecurityDescLen(uint value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetEncodedSecurityDescLen(uint value) {
         PrepareBuilder();
         result.hasEncodedSecurityDescLen = true;
         // The length is not derived from EncodedSecurityDesc. Keeping the two matched is up to the
@@ -537,7 +537,7 @@ namespace pridalin.messaging.order {
         result.encodedSecurityDescLen_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearEncodedSecurityDescLen() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearEncodedSecurityDescLen() {
         PrepareBuilder();
         result.hasEncodedSecurityDescLen = false;
         result.encodedSecurityDescLen_ = 0;
@@ -552,14 +552,14 @@ namespace pridalin.messaging.order {
         get { return result.EncodedSecurityDesc; }
         set { SetEncodedSecurityDesc(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetEncodedSecurityDesc(pb::ByteString value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetEncodedSecurityDesc(pb::ByteString value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasEncodedSecurityDesc = true;
         result.encodedSecurityDesc_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearEncodedSecurityDesc() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearEncodedSecurityDesc() {
         PrepareBuilder();
         result.hasEncodedSecurityDesc = false;
         // After a clear the field holds ByteString.Empty rather than null, and
@@ -576,14 +576,14 @@ namespace pridalin.messaging.order {
         get { return result.Pool; }
         set { SetPool(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetPool(string value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetPool(string value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasPool = true;
         result.pool_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearPool() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearPool() {
         PrepareBuilder();
         result.hasPool = false;
         result.pool_ = "";
@@ -600,14 +600,14 @@ namespace pridalin.messaging.order {
         set { SetContractSettlMonth(value); }
       }
       [global::System.CLSCompliant(false)]
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetContractSettlMonth(ulong value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetContractSettlMonth(ulong value) {
         PrepareBuilder();
         result.hasContractSettlMonth = true;
         // ContractSettlMonth is a raw ulong with no month or format check.
         result.contractSettlMonth_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearContractSettlMonth() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearContractSettlMonth() {
         PrepareBuilder();
         result.hasContractSettlMonth = false;
         result.contractSettlMonth_ = 0UL;
@@ -618,22 +618,22 @@ namespace pridalin.messaging.order {
         get { return result.hasCpProgram; }
       }
 
-      public global::pridalin.messaging.order.enums.CPProgram CpProgram {
+      public global::galrotor.order.enums.CPProgram CpProgram {
         get { return result.CpProgram; }
         set { SetCpProgram(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetCpProgram(global::pridalin.messaging.order.enums.CPProgram value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetCpProgram(global::galrotor.order.enums.CPProgram value) {
         PrepareBuilder();
         result.hasCpProgram = true;
         result.cpProgram_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearCpProgram() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearCpProgram() {
         PrepareBuilder();
         result.hasCpProgram = false;
         // The cleared value CP_PROGRAM_PROGRAM_3A3 is also a value a caller can set. HasCpProgram
         // is the only way to tell the two apart.
-        result.cpProgram_ = global::pridalin.messaging.order.enums.CPProgram.CP_PROGRAM_PROGRAM_3A3;
+        result.cpProgram_ = global::galrotor.order.enums.CPProgram.CP_PROGRAM_PROGRAM_3A3;
         return this;
       }
       
@@ -645,7 +645,7 @@ namespace pridalin.messaging.order {
         get { return result.CpRegType; }
         set { SetCpRegType(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetCpRegType(string value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetCpRegType(string value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasCpRegType = true;
@@ -653,13 +653,13 @@ namespace pridalin.messaging.order {
         result.cpRegType_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearCpRegType() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearCpRegType() {
         PrepareBuilder();
         result.hasCpRegType = false;
         result.cpRegType_ = "";
         return this;
       }
-      public pbc::IPopsicleList<global::pridalin.messaging.order.EvntGrp> EvntGrpList {
+      public pbc::IPopsicleList<global::galrotor.order.EvntGrp> EvntGrpList {
         // This getter calls PrepareBuilder even though it only reads. The caller gets the working
         // copy's own list and may add to it or remove from it directly, so it must be the list
         // that will end up in the built message.
@@ -669,11 +669,11 @@ namespace pridalin.messaging.order {
         // Count and GetEvntGrp only read result, so they do not call PrepareBuilder.
         get { return result.EvntGrpCount; }
       }
-      public global::pridalin.messaging.order.EvntGrp GetEvntGrp(int index) {
+      public global::galrotor.order.EvntGrp GetEvntGrp(int index) {
         // An index outside 0 to EvntGrpCount - 1 throws from the list indexer.
         return result.GetEvntGrp(index);
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetEvntGrp(int index, global::pridalin.messaging.order.EvntGrp value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetEvntGrp(int index, global::galrotor.order.EvntGrp value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // The index must name an existing entry, because this replaces an entry and never appends.
@@ -682,7 +682,7 @@ namespace pridalin.messaging.order {
         result.evntGrp_[index] = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetEvntGrp(int index, global::pridalin.messaging.order.EvntGrp.Builder builderForValue) {
+      public global::galrotor.order.ListOrdGrp.Builder SetEvntGrp(int index, global::galrotor.order.EvntGrp.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         // Build runs at the moment of this call, so the stored entry reflects the builder's state
@@ -690,7 +690,7 @@ namespace pridalin.messaging.order {
         result.evntGrp_[index] = builderForValue.Build();
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder AddEvntGrp(global::pridalin.messaging.order.EvntGrp value) {
+      public global::galrotor.order.ListOrdGrp.Builder AddEvntGrp(global::galrotor.order.EvntGrp value) {
         // A null entry is rejected before PrepareBuilder, so the failed call leaves the list as it
         // was.
         pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -698,13 +698,13 @@ namespace pridalin.messaging.order {
         result.evntGrp_.Add(value);
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder AddEvntGrp(global::pridalin.messaging.order.EvntGrp.Builder builderForValue) {
+      public global::galrotor.order.ListOrdGrp.Builder AddEvntGrp(global::galrotor.order.EvntGrp.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.evntGrp_.Add(builderForValue.Build());
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder AddRangeEvntGrp(scg::IEnumerable<global::pridalin.messaging.order.EvntGrp> values) {
+      public global::galrotor.order.ListOrdGrp.Builder AddRangeEvntGrp(scg::IEnumerable<global::galrotor.order.EvntGrp> values) {
         PrepareBuilder();
         // Values are appended after the existing entries in enumeration order, and nothing is
         // replaced. With 2 entries and 3 values, the count becomes 5 and the new entries sit at
@@ -712,7 +712,7 @@ namespace pridalin.messaging.order {
         result.evntGrp_.Add(values);
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearEvntGrp() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearEvntGrp() {
         PrepareBuilder();
         // This empties the list in place. Repeated fields have no has-flag, so EvntGrpCount
         // dropping to 0 is the only trace.
@@ -730,14 +730,14 @@ namespace pridalin.messaging.order {
         set { SetDatedDate(value); }
       }
       [global::System.CLSCompliant(false)]
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetDatedDate(ulong value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetDatedDate(ulong value) {
         PrepareBuilder();
         result.hasDatedDate = true;
         // DatedDate is stored unchecked and is not compared with IssueDate or InterestAccrualDate.
         result.datedDate_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearDatedDate() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearDatedDate() {
         PrepareBuilder();
         result.hasDatedDate = false;
         result.datedDate_ = 0UL;
@@ -754,13 +754,13 @@ namespace pridalin.messaging.order {
         set { SetInterestAccrualDate(value); }
       }
       [global::System.CLSCompliant(false)]
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetInterestAccrualDate(ulong value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetInterestAccrualDate(ulong value) {
         PrepareBuilder();
         result.hasInterestAccrualDate = true;
         result.interestAccrualDate_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearInterestAccrualDate() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearInterestAccrualDate() {
         PrepareBuilder();
         result.hasInterestAccrualDate = false;
         result.interestAccrualDate_ = 0UL;
@@ -771,22 +771,22 @@ namespace pridalin.messaging.order {
         get { return result.hasSecurityStatus; }
       }
 
-      public global::pridalin.messaging.order.enums.SecurityStatus SecurityStatus {
+      public global::galrotor.order.enums.SecurityStatus SecurityStatus {
         get { return result.SecurityStatus; }
         set { SetSecurityStatus(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetSecurityStatus(global::pridalin.messaging.order.enums.SecurityStatus value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetSecurityStatus(global::galrotor.order.enums.SecurityStatus value) {
         PrepareBuilder();
         result.hasSecurityStatus = true;
         result.securityStatus_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearSecurityStatus() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearSecurityStatus() {
         PrepareBuilder();
         result.hasSecurityStatus = false;
         // The clear stores SECURITY_STATUS_ACTIVE, so a cleared status reads as active. Check
         // HasSecurityStatus before relying on the value.
-        result.securityStatus_ = global::pridalin.messaging.order.enums.SecurityStatus.SECURITY_STATUS_ACTIVE;
+        result.securityStatus_ = global::galrotor.order.enums.SecurityStatus.SECURITY_STATUS_ACTIVE;
         return this;
       }
       
@@ -798,7 +798,7 @@ namespace pridalin.messaging.order {
         get { return result.SettleOnOpenFlag; }
         set { SetSettleOnOpenFlag(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetSettleOnOpenFlag(string value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetSettleOnOpenFlag(string value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasSettleOnOpenFlag = true;
@@ -807,7 +807,7 @@ namespace pridalin.messaging.order {
         result.settleOnOpenFlag_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearSettleOnOpenFlag() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearSettleOnOpenFlag() {
         PrepareBuilder();
         result.hasSettleOnOpenFlag = false;
         result.settleOnOpenFlag_ = "";
@@ -822,13 +822,13 @@ namespace pridalin.messaging.order {
         get { return result.InstrmtAssignmentMethod; }
         set { SetInstrmtAssignmentMethod(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetInstrmtAssignmentMethod(int value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetInstrmtAssignmentMethod(int value) {
         PrepareBuilder();
         result.hasInstrmtAssignmentMethod = true;
         result.instrmtAssignmentMethod_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearInstrmtAssignmentMethod() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearInstrmtAssignmentMethod() {
         PrepareBuilder();
         result.hasInstrmtAssignmentMethod = false;
         result.instrmtAssignmentMethod_ = 0;
@@ -843,7 +843,7 @@ namespace pridalin.messaging.order {
         get { return result.StrikeMultiplier; }
         set { SetStrikeMultiplier(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetStrikeMultiplier(double value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetStrikeMultiplier(double value) {
         PrepareBuilder();
         result.hasStrikeMultiplier = true;
         // StrikeMultiplier and StrikeValue are kept separately. Nothing derives one from
@@ -851,7 +851,7 @@ namespace pridalin.messaging.order {
         result.strikeMultiplier_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearStrikeMultiplier() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearStrikeMultiplier() {
         PrepareBuilder();
         result.hasStrikeMultiplier = false;
         result.strikeMultiplier_ = 0D;
@@ -866,13 +866,13 @@ namespace pridalin.messaging.order {
         get { return result.StrikeValue; }
         set { SetStrikeValue(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetStrikeValue(double value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetStrikeValue(double value) {
         PrepareBuilder();
         result.hasStrikeValue = true;
         result.strikeValue_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearStrikeValue() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearStrikeValue() {
         PrepareBuilder();
         result.hasStrikeValue = false;
         result.strikeValue_ = 0D;
@@ -887,14 +887,14 @@ namespace pridalin.messaging.order {
         get { return result.MinPriceIncrement; }
         set { SetMinPriceIncrement(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetMinPriceIncrement(double value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetMinPriceIncrement(double value) {
         PrepareBuilder();
         result.hasMinPriceIncrement = true;
         // A 0 or negative increment is stored as given.
         result.minPriceIncrement_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearMinPriceIncrement() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearMinPriceIncrement() {
         PrepareBuilder();
         result.hasMinPriceIncrement = false;
         result.minPriceIncrement_ = 0D;
@@ -909,14 +909,14 @@ namespace pridalin.messaging.order {
         get { return result.PositionLimit; }
         set { SetPositionLimit(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetPositionLimit(int value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetPositionLimit(int value) {
         PrepareBuilder();
         result.hasPositionLimit = true;
         // PositionLimit takes any int and is not compared with NtPositionLimit.
         result.positionLimit_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearPositionLimit() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearPositionLimit() {
         PrepareBuilder();
         result.hasPositionLimit = false;
         result.positionLimit_ = 0;
@@ -931,7 +931,7 @@ namespace pridalin.messaging.order {
         get { return result.NtPositionLimit; }
         set { SetNtPositionLimit(value); }
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetNtPositionLimit(int value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetNtPositionLimit(int value) {
         PrepareBuilder();
         result.hasNtPositionLimit = true;
         // NtPositionLimit is stored independently of PositionLimit, and negative values are
@@ -939,13 +939,13 @@ namespace pridalin.messaging.order {
         result.ntPositionLimit_ = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearNtPositionLimit() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearNtPositionLimit() {
         PrepareBuilder();
         result.hasNtPositionLimit = false;
         result.ntPositionLimit_ = 0;
         return this;
       }
-      public pbc::IPopsicleList<global::pridalin.messaging.order.InstrumentParties> InstrumentPartiesList {
+      public pbc::IPopsicleList<global::galrotor.order.InstrumentParties> InstrumentPartiesList {
         // PrepareBuilder runs here for the same reason as in EvntGrpList: the returned list is the
         // working copy's own and can be changed by the caller.
         get { return PrepareBuilder().instrumentParties_; }
@@ -953,10 +953,10 @@ namespace pridalin.messaging.order {
       public int InstrumentPartiesCount {
         get { return result.InstrumentPartiesCount; }
       }
-      public global::pridalin.messaging.order.InstrumentParties GetInstrumentParties(int index) {
+      public global::galrotor.order.InstrumentParties GetInstrumentParties(int index) {
         return result.GetInstrumentParties(index);
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetInstrumentParties(int index, global::pridalin.messaging.order.InstrumentParties value) {
+      public global::galrotor.order.ListOrdGrp.Builder SetInstrumentParties(int index, global::galrotor.order.InstrumentParties value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // The index must name an existing entry, as in SetEvntGrp. This overwrites an entry and
@@ -964,34 +964,34 @@ namespace pridalin.messaging.order {
         result.instrumentParties_[index] = value;
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder SetInstrumentParties(int index, global::pridalin.messaging.order.InstrumentParties.Builder builderForValue) {
+      public global::galrotor.order.ListOrdGrp.Builder SetInstrumentParties(int index, global::galrotor.order.InstrumentParties.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         // Build runs now, so the entry holds the builder's state as of this call.
         result.instrumentParties_[index] = builderForValue.Build();
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder AddInstrumentParties(global::pridalin.messaging.order.InstrumentParties value) {
+      public global::galrotor.order.ListOrdGrp.Builder AddInstrumentParties(global::galrotor.order.InstrumentParties value) {
         // A null party is refused before PrepareBuilder, so the list stays unchanged on failure.
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.instrumentParties_.Add(value);
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder AddInstrumentParties(global::pridalin.messaging.order.InstrumentParties.Builder builderForValue) {
+      public global::galrotor.order.ListOrdGrp.Builder AddInstrumentParties(global::galrotor.order.InstrumentParties.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.instrumentParties_.Add(builderForValue.Build());
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder AddRangeInstrumentParties(scg::IEnumerable<global::pridalin.messaging.order.InstrumentParties> values) {
+      public global::galrotor.order.ListOrdGrp.Builder AddRangeInstrumentParties(scg::IEnumerable<global::galrotor.order.InstrumentParties> values) {
         PrepareBuilder();
         // This appends in enumeration order after the current parties, and existing entries are
         // kept.
         result.instrumentParties_.Add(values);
         return this;
       }
-      public global::pridalin.messaging.order.ListOrdGrp.Builder ClearInstrumentParties() {
+      public global::galrotor.order.ListOrdGrp.Builder ClearInstrumentParties() {
         PrepareBuilder();
         // This empties the parties list in place, and InstrumentPartiesCount becomes 0.
         result.instrumentParties_.Clear();
@@ -1002,7 +1002,7 @@ namespace pridalin.messaging.order {
         get { return result.hasUnitOfMeasure; }
       }
 
-      public global::pridalin.messaging.order.enums.UnitOfMeasure UnitOfMeasure {
+      public global::galrotor.order.enums.UnitOfMeasure UnitOfMeasure {
         get { return result.UnitOfMeasure; }
         // Assignment routes through SetUnitOfMeasure, so the property gets exactly the checks that
         // method makes.

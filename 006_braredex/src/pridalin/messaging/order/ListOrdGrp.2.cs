@@ -1,7 +1,7 @@
 using Google.ProtocolBuffers;
 using pb = global::Google.ProtocolBuffers;
 
-namespace pridalin.messaging.order
+namespace galrotor.order
 {
     public sealed partial class ListOrdGrp : GeneratedMessage<ListOrdGrp, ListOrdGrp.Builder> {
     /// <summary>
@@ -52,7 +52,7 @@ namespace pridalin.messaging.order
         // record. The cost per element is tag + varint(inner size) + inner size. For example, an
         // element whose own size is 130 costs 1 + 2 + 130 = 133 bytes under a one-byte tag. An
         // empty list adds nothing.
-        foreach (global::pridalin.messaging.order.Parties element in PartiesList) {
+        foreach (global::galrotor.order.Parties element in PartiesList) {
             // Asking for the element's size also fills the element's own size cache, so nested
             // entries are measured once.
             size += pb::CodedOutputStream.ComputeMessageSize(PartiesFieldNumber, element);
@@ -88,7 +88,7 @@ namespace pridalin.messaging.order
             size += pb::CodedOutputStream.ComputeEnumSize(PreallocMethodFieldNumber, (int) PreallocMethod);
         }
         // As with the party list, each allocation element carries its own tag and length prefix.
-        foreach (global::pridalin.messaging.order.PreAllocGrp element in PreAllocGrpList) {
+        foreach (global::galrotor.order.PreAllocGrp element in PreAllocGrpList) {
             size += pb::CodedOutputStream.ComputeMessageSize(PreAllocGrpFieldNumber, element);
         }
         if (hasSettlType) {
@@ -118,7 +118,7 @@ namespace pridalin.messaging.order
             size += pb::CodedOutputStream.ComputeEnumSize(ExDestinationFieldNumber, (int) ExDestination);
         }
         // Trading-session entries follow the same per-element rule: tag, length varint, body.
-        foreach (global::pridalin.messaging.order.TrdgSesGrp element in TrdgSesGrpList) {
+        foreach (global::galrotor.order.TrdgSesGrp element in TrdgSesGrpList) {
             size += pb::CodedOutputStream.ComputeMessageSize(TrdgSesGrpFieldNumber, element);
         }
         if (hasProcessCode) {
@@ -138,7 +138,7 @@ namespace pridalin.messaging.order
         }
         // Alternate-identifier entries are each length-prefixed. An empty list contributes 0
         // bytes.
-        foreach (global::pridalin.messaging.order.SecAltIDGrp element in SecAltIdGrpList) {
+        foreach (global::galrotor.order.SecAltIDGrp element in SecAltIdGrpList) {
             size += pb::CodedOutputStream.ComputeMessageSize(SecAltIdGrpFieldNumber, element);
         }
         if (hasProduct) {
@@ -246,7 +246,7 @@ namespace pridalin.messaging.order
             size += pb::CodedOutputStream.ComputeStringSize(CpRegTypeFieldNumber, CpRegType);
         }
         // Event entries are summed per element, each with its own tag and length prefix.
-        foreach (global::pridalin.messaging.order.EvntGrp element in EvntGrpList) {
+        foreach (global::galrotor.order.EvntGrp element in EvntGrpList) {
             size += pb::CodedOutputStream.ComputeMessageSize(EvntGrpFieldNumber, element);
         }
         if (hasDatedDate) {
@@ -281,7 +281,7 @@ namespace pridalin.messaging.order
         }
         // Instrument-party entries are each counted in full, including the nested entries inside
         // them.
-        foreach (global::pridalin.messaging.order.InstrumentParties element in InstrumentPartiesList) {
+        foreach (global::galrotor.order.InstrumentParties element in InstrumentPartiesList) {
             size += pb::CodedOutputStream.ComputeMessageSize(InstrumentPartiesFieldNumber, element);
         }
         if (hasUnitOfMeasure) {
@@ -382,12 +382,12 @@ namespace pridalin.messaging.order
         }
         // Complex-event entries are each tagged and length-prefixed. Their inner size comes from
         // the nested message's own cached calculation.
-        foreach (global::pridalin.messaging.order.ComplexEvents element in ComplexEventsList) {
+        foreach (global::galrotor.order.ComplexEvents element in ComplexEventsList) {
             size += pb::CodedOutputStream.ComputeMessageSize(ComplexEventsFieldNumber, element);
         }
         // Underlying-instrument entries can be large, so each one's length prefix may take several
         // bytes. The prefix is already included in the per-element total.
-        foreach (global::pridalin.messaging.order.UndInstrmtGrp element in UndInstrmtGrpList) {
+        foreach (global::galrotor.order.UndInstrmtGrp element in UndInstrmtGrpList) {
             size += pb::CodedOutputStream.ComputeMessageSize(UndInstrmtGrpFieldNumber, element);
         }
         if (hasPrevClosePx) {
@@ -408,7 +408,7 @@ namespace pridalin.messaging.order
             size += pb::CodedOutputStream.ComputeFixed64Size(TransactTimeFieldNumber, TransactTime);
         }
         // Stipulation entries are summed per element. An empty list contributes nothing.
-        foreach (global::pridalin.messaging.order.Stipulations element in StipulationsList) {
+        foreach (global::galrotor.order.Stipulations element in StipulationsList) {
             size += pb::CodedOutputStream.ComputeMessageSize(StipulationsFieldNumber, element);
         }
         if (hasQtyType) {
@@ -629,7 +629,7 @@ namespace pridalin.messaging.order
             size += pb::CodedOutputStream.ComputeStringSize(DesignationFieldNumber, Designation);
         }
         // Strategy-parameter entries are each tagged and length-prefixed, and are counted in full.
-        foreach (global::pridalin.messaging.order.StrategyParametersGrp element in StrategyParametersGrpList) {
+        foreach (global::galrotor.order.StrategyParametersGrp element in StrategyParametersGrpList) {
             size += pb::CodedOutputStream.ComputeMessageSize(StrategyParametersGrpFieldNumber, element);
         }
         if (hasMatchIncrement) {

@@ -2,14 +2,14 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.order {
+namespace galrotor.order {
   public sealed partial class ListOrdGrp : pb::GeneratedMessage<ListOrdGrp, ListOrdGrp.Builder> {
     public sealed partial class Builder : pb::GeneratedBuilder<ListOrdGrp, Builder> {
       /// <summary>
       /// Each mutator calls PrepareBuilder before it touches result, then sets the Has flag and the
       /// value together. That keeps HasUnitOfMeasure and UnitOfMeasure in step.
       /// </summary>
-      public Builder SetUnitOfMeasure(global::pridalin.messaging.order.enums.UnitOfMeasure value) {
+      public Builder SetUnitOfMeasure(global::galrotor.order.enums.UnitOfMeasure value) {
         PrepareBuilder();
         result.hasUnitOfMeasure = true;
         result.unitOfMeasure_ = value;
@@ -22,20 +22,20 @@ namespace pridalin.messaging.order {
       public Builder ClearUnitOfMeasure() {
         PrepareBuilder();
         result.hasUnitOfMeasure = false;
-        result.unitOfMeasure_ = global::pridalin.messaging.order.enums.UnitOfMeasure.UNIT_OF_MEASURE_MEGAWATT_HOURS;
+        result.unitOfMeasure_ = global::galrotor.order.enums.UnitOfMeasure.UNIT_OF_MEASURE_MEGAWATT_HOURS;
         return this;
       }
       
       public bool HasTimeUnit {
         get { return result.hasTimeUnit; }
       }
-      public global::pridalin.messaging.order.enums.TimeUnit TimeUnit {
+      public global::galrotor.order.enums.TimeUnit TimeUnit {
         get { return result.TimeUnit; }
         // Assigning the property goes through SetTimeUnit, so both routes take the same
         // PrepareBuilder path.
         set { SetTimeUnit(value); }
       }
-      public Builder SetTimeUnit(global::pridalin.messaging.order.enums.TimeUnit value) {
+      public Builder SetTimeUnit(global::galrotor.order.enums.TimeUnit value) {
         PrepareBuilder();
         result.hasTimeUnit = true;
         result.timeUnit_ = value;
@@ -48,7 +48,7 @@ namespace pridalin.messaging.order {
       public Builder ClearTimeUnit() {
         PrepareBuilder();
         result.hasTimeUnit = false;
-        result.timeUnit_ = global::pridalin.messaging.order.enums.TimeUnit.TIME_UNIT_SECOND;
+        result.timeUnit_ = global::galrotor.order.enums.TimeUnit.TIME_UNIT_SECOND;
         return this;
       }
       
@@ -307,11 +307,11 @@ namespace pridalin.messaging.order {
       public bool HasSettlMethod {
         get { return result.hasSettlMethod; }
       }
-      public global::pridalin.messaging.order.enums.SettlMethod SettlMethod {
+      public global::galrotor.order.enums.SettlMethod SettlMethod {
         get { return result.SettlMethod; }
         set { SetSettlMethod(value); }
       }
-      public Builder SetSettlMethod(global::pridalin.messaging.order.enums.SettlMethod value) {
+      public Builder SetSettlMethod(global::galrotor.order.enums.SettlMethod value) {
         PrepareBuilder();
         result.hasSettlMethod = true;
         result.settlMethod_ = value;
@@ -324,18 +324,18 @@ namespace pridalin.messaging.order {
       public Builder ClearSettlMethod() {
         PrepareBuilder();
         result.hasSettlMethod = false;
-        result.settlMethod_ = global::pridalin.messaging.order.enums.SettlMethod.SETTL_METHOD_CASH_SETTLEMENT_REQUIRED;
+        result.settlMethod_ = global::galrotor.order.enums.SettlMethod.SETTL_METHOD_CASH_SETTLEMENT_REQUIRED;
         return this;
       }
       
       public bool HasExerciseStyle {
         get { return result.hasExerciseStyle; }
       }
-      public global::pridalin.messaging.order.enums.ExerciseStyle ExerciseStyle {
+      public global::galrotor.order.enums.ExerciseStyle ExerciseStyle {
         get { return result.ExerciseStyle; }
         set { SetExerciseStyle(value); }
       }
-      public Builder SetExerciseStyle(global::pridalin.messaging.order.enums.ExerciseStyle value) {
+      public Builder SetExerciseStyle(global::galrotor.order.enums.ExerciseStyle value) {
         PrepareBuilder();
         result.hasExerciseStyle = true;
         result.exerciseStyle_ = value;
@@ -347,7 +347,7 @@ namespace pridalin.messaging.order {
       public Builder ClearExerciseStyle() {
         PrepareBuilder();
         result.hasExerciseStyle = false;
-        result.exerciseStyle_ = global::pridalin.messaging.order.enums.ExerciseStyle.EXERCISE_STYLE_EUROPEAN;
+        result.exerciseStyle_ = global::galrotor.order.enums.ExerciseStyle.EXERCISE_STYLE_EUROPEAN;
         return this;
       }
       
@@ -374,11 +374,11 @@ namespace pridalin.messaging.order {
       public bool HasPriceQuoteMethod {
         get { return result.hasPriceQuoteMethod; }
       }
-      public global::pridalin.messaging.order.enums.PriceQuoteMethod PriceQuoteMethod {
+      public global::galrotor.order.enums.PriceQuoteMethod PriceQuoteMethod {
         get { return result.PriceQuoteMethod; }
         set { SetPriceQuoteMethod(value); }
       }
-      public Builder SetPriceQuoteMethod(global::pridalin.messaging.order.enums.PriceQuoteMethod value) {
+      public Builder SetPriceQuoteMethod(global::galrotor.order.enums.PriceQuoteMethod value) {
         PrepareBuilder();
         result.hasPriceQuoteMethod = true;
         result.priceQuoteMethod_ = value;
@@ -391,18 +391,18 @@ namespace pridalin.messaging.order {
       public Builder ClearPriceQuoteMethod() {
         PrepareBuilder();
         result.hasPriceQuoteMethod = false;
-        result.priceQuoteMethod_ = global::pridalin.messaging.order.enums.PriceQuoteMethod.PRICE_QUOTE_METHOD_STANDARD;
+        result.priceQuoteMethod_ = global::galrotor.order.enums.PriceQuoteMethod.PRICE_QUOTE_METHOD_STANDARD;
         return this;
       }
       
       public bool HasListMethod {
         get { return result.hasListMethod; }
       }
-      public global::pridalin.messaging.order.enums.ListMethod ListMethod {
+      public global::galrotor.order.enums.ListMethod ListMethod {
         get { return result.ListMethod; }
         set { SetListMethod(value); }
       }
-      public Builder SetListMethod(global::pridalin.messaging.order.enums.ListMethod value) {
+      public Builder SetListMethod(global::galrotor.order.enums.ListMethod value) {
         PrepareBuilder();
         result.hasListMethod = true;
         result.listMethod_ = value;
@@ -411,7 +411,7 @@ namespace pridalin.messaging.order {
       public Builder ClearListMethod() {
         PrepareBuilder();
         result.hasListMethod = false;
-        result.listMethod_ = global::pridalin.messaging.order.enums.ListMethod.LIST_METHOD_PRE_LISTED_ONLY;
+        result.listMethod_ = global::galrotor.order.enums.ListMethod.LIST_METHOD_PRE_LISTED_ONLY;
         return this;
       }
       
@@ -466,11 +466,11 @@ namespace pridalin.messaging.order {
       public bool HasPutOrCall {
         get { return result.hasPutOrCall; }
       }
-      public global::pridalin.messaging.order.enums.PutOrCall PutOrCall {
+      public global::galrotor.order.enums.PutOrCall PutOrCall {
         get { return result.PutOrCall; }
         set { SetPutOrCall(value); }
       }
-      public Builder SetPutOrCall(global::pridalin.messaging.order.enums.PutOrCall value) {
+      public Builder SetPutOrCall(global::galrotor.order.enums.PutOrCall value) {
         PrepareBuilder();
         result.hasPutOrCall = true;
         result.putOrCall_ = value;
@@ -483,7 +483,7 @@ namespace pridalin.messaging.order {
       public Builder ClearPutOrCall() {
         PrepareBuilder();
         result.hasPutOrCall = false;
-        result.putOrCall_ = global::pridalin.messaging.order.enums.PutOrCall.PUT_OR_CALL_PUT;
+        result.putOrCall_ = global::galrotor.order.enums.PutOrCall.PUT_OR_CALL_PUT;
         return this;
       }
       
@@ -541,11 +541,11 @@ namespace pridalin.messaging.order {
       public bool HasValuationMethod {
         get { return result.hasValuationMethod; }
       }
-      public global::pridalin.messaging.order.enums.ValuationMethod ValuationMethod {
+      public global::galrotor.order.enums.ValuationMethod ValuationMethod {
         get { return result.ValuationMethod; }
         set { SetValuationMethod(value); }
       }
-      public Builder SetValuationMethod(global::pridalin.messaging.order.enums.ValuationMethod value) {
+      public Builder SetValuationMethod(global::galrotor.order.enums.ValuationMethod value) {
         PrepareBuilder();
         result.hasValuationMethod = true;
         result.valuationMethod_ = value;
@@ -554,18 +554,18 @@ namespace pridalin.messaging.order {
       public Builder ClearValuationMethod() {
         PrepareBuilder();
         result.hasValuationMethod = false;
-        result.valuationMethod_ = global::pridalin.messaging.order.enums.ValuationMethod.VALUATION_METHOD_PREMIUM_STYLE;
+        result.valuationMethod_ = global::galrotor.order.enums.ValuationMethod.VALUATION_METHOD_PREMIUM_STYLE;
         return this;
       }
       
       public bool HasContractMultiplierUnit {
         get { return result.hasContractMultiplierUnit; }
       }
-      public global::pridalin.messaging.order.enums.ContractMultiplierUnit ContractMultiplierUnit {
+      public global::galrotor.order.enums.ContractMultiplierUnit ContractMultiplierUnit {
         get { return result.ContractMultiplierUnit; }
         set { SetContractMultiplierUnit(value); }
       }
-      public Builder SetContractMultiplierUnit(global::pridalin.messaging.order.enums.ContractMultiplierUnit value) {
+      public Builder SetContractMultiplierUnit(global::galrotor.order.enums.ContractMultiplierUnit value) {
         PrepareBuilder();
         result.hasContractMultiplierUnit = true;
         result.contractMultiplierUnit_ = value;
@@ -574,18 +574,18 @@ namespace pridalin.messaging.order {
       public Builder ClearContractMultiplierUnit() {
         PrepareBuilder();
         result.hasContractMultiplierUnit = false;
-        result.contractMultiplierUnit_ = global::pridalin.messaging.order.enums.ContractMultiplierUnit.CONTRACT_MULTIPLIER_UNIT_SHARES;
+        result.contractMultiplierUnit_ = global::galrotor.order.enums.ContractMultiplierUnit.CONTRACT_MULTIPLIER_UNIT_SHARES;
         return this;
       }
       
       public bool HasFlowScheduleType {
         get { return result.hasFlowScheduleType; }
       }
-      public global::pridalin.messaging.order.enums.FlowScheduleType FlowScheduleType {
+      public global::galrotor.order.enums.FlowScheduleType FlowScheduleType {
         get { return result.FlowScheduleType; }
         set { SetFlowScheduleType(value); }
       }
-      public Builder SetFlowScheduleType(global::pridalin.messaging.order.enums.FlowScheduleType value) {
+      public Builder SetFlowScheduleType(global::galrotor.order.enums.FlowScheduleType value) {
         PrepareBuilder();
         result.hasFlowScheduleType = true;
         result.flowScheduleType_ = value;
@@ -598,18 +598,18 @@ namespace pridalin.messaging.order {
       public Builder ClearFlowScheduleType() {
         PrepareBuilder();
         result.hasFlowScheduleType = false;
-        result.flowScheduleType_ = global::pridalin.messaging.order.enums.FlowScheduleType.FLOW_SCHEDULE_TYPE_NERC_EASTERN_OFF_PEAK;
+        result.flowScheduleType_ = global::galrotor.order.enums.FlowScheduleType.FLOW_SCHEDULE_TYPE_NERC_EASTERN_OFF_PEAK;
         return this;
       }
       
       public bool HasRestructuringType {
         get { return result.hasRestructuringType; }
       }
-      public global::pridalin.messaging.order.enums.RestructuringType RestructuringType {
+      public global::galrotor.order.enums.RestructuringType RestructuringType {
         get { return result.RestructuringType; }
         set { SetRestructuringType(value); }
       }
-      public Builder SetRestructuringType(global::pridalin.messaging.order.enums.RestructuringType value) {
+      public Builder SetRestructuringType(global::galrotor.order.enums.RestructuringType value) {
         PrepareBuilder();
         result.hasRestructuringType = true;
         result.restructuringType_ = value;
@@ -618,18 +618,18 @@ namespace pridalin.messaging.order {
       public Builder ClearRestructuringType() {
         PrepareBuilder();
         result.hasRestructuringType = false;
-        result.restructuringType_ = global::pridalin.messaging.order.enums.RestructuringType.RESTRUCTURING_TYPE_FULL_RESTRUCTURING;
+        result.restructuringType_ = global::galrotor.order.enums.RestructuringType.RESTRUCTURING_TYPE_FULL_RESTRUCTURING;
         return this;
       }
       
       public bool HasSeniority {
         get { return result.hasSeniority; }
       }
-      public global::pridalin.messaging.order.enums.Seniority Seniority {
+      public global::galrotor.order.enums.Seniority Seniority {
         get { return result.Seniority; }
         set { SetSeniority(value); }
       }
-      public Builder SetSeniority(global::pridalin.messaging.order.enums.Seniority value) {
+      public Builder SetSeniority(global::galrotor.order.enums.Seniority value) {
         PrepareBuilder();
         result.hasSeniority = true;
         result.seniority_ = value;
@@ -638,18 +638,18 @@ namespace pridalin.messaging.order {
       public Builder ClearSeniority() {
         PrepareBuilder();
         result.hasSeniority = false;
-        result.seniority_ = global::pridalin.messaging.order.enums.Seniority.SENIORITY_SENIOR_SECURED;
+        result.seniority_ = global::galrotor.order.enums.Seniority.SENIORITY_SENIOR_SECURED;
         return this;
       }
       
       public bool HasStrikePriceDeterminationMethod {
         get { return result.hasStrikePriceDeterminationMethod; }
       }
-      public global::pridalin.messaging.order.enums.StrikePriceDeterminationMethod StrikePriceDeterminationMethod {
+      public global::galrotor.order.enums.StrikePriceDeterminationMethod StrikePriceDeterminationMethod {
         get { return result.StrikePriceDeterminationMethod; }
         set { SetStrikePriceDeterminationMethod(value); }
       }
-      public Builder SetStrikePriceDeterminationMethod(global::pridalin.messaging.order.enums.StrikePriceDeterminationMethod value) {
+      public Builder SetStrikePriceDeterminationMethod(global::galrotor.order.enums.StrikePriceDeterminationMethod value) {
         PrepareBuilder();
         result.hasStrikePriceDeterminationMethod = true;
         result.strikePriceDeterminationMethod_ = value;
@@ -658,18 +658,18 @@ namespace pridalin.messaging.order {
       public Builder ClearStrikePriceDeterminationMethod() {
         PrepareBuilder();
         result.hasStrikePriceDeterminationMethod = false;
-        result.strikePriceDeterminationMethod_ = global::pridalin.messaging.order.enums.StrikePriceDeterminationMethod.STRIKE_PRICE_DETERMINATION_METHOD_FIXED_STRIKE;
+        result.strikePriceDeterminationMethod_ = global::galrotor.order.enums.StrikePriceDeterminationMethod.STRIKE_PRICE_DETERMINATION_METHOD_FIXED_STRIKE;
         return this;
       }
       
       public bool HasStrikePriceBoundaryMethod {
         get { return result.hasStrikePriceBoundaryMethod; }
       }
-      public global::pridalin.messaging.order.enums.StrikePriceBoundaryMethod StrikePriceBoundaryMethod {
+      public global::galrotor.order.enums.StrikePriceBoundaryMethod StrikePriceBoundaryMethod {
         get { return result.StrikePriceBoundaryMethod; }
         set { SetStrikePriceBoundaryMethod(value); }
       }
-      public Builder SetStrikePriceBoundaryMethod(global::pridalin.messaging.order.enums.StrikePriceBoundaryMethod value) {
+      public Builder SetStrikePriceBoundaryMethod(global::galrotor.order.enums.StrikePriceBoundaryMethod value) {
         PrepareBuilder();
         result.hasStrikePriceBoundaryMethod = true;
         result.strikePriceBoundaryMethod_ = value;
@@ -682,18 +682,18 @@ namespace pridalin.messaging.order {
       public Builder ClearStrikePriceBoundaryMethod() {
         PrepareBuilder();
         result.hasStrikePriceBoundaryMethod = false;
-        result.strikePriceBoundaryMethod_ = global::pridalin.messaging.order.enums.StrikePriceBoundaryMethod.STRIKE_PRICE_BOUNDARY_METHOD_LESS_THAN_UNDERLYING_PRICE_IS_IN_THE_MONEY;
+        result.strikePriceBoundaryMethod_ = global::galrotor.order.enums.StrikePriceBoundaryMethod.STRIKE_PRICE_BOUNDARY_METHOD_LESS_THAN_UNDERLYING_PRICE_IS_IN_THE_MONEY;
         return this;
       }
       
       public bool HasUnderlyingPriceDeterminationMethod {
         get { return result.hasUnderlyingPriceDeterminationMethod; }
       }
-      public global::pridalin.messaging.order.enums.UnderlyingPriceDeterminationMethod UnderlyingPriceDeterminationMethod {
+      public global::galrotor.order.enums.UnderlyingPriceDeterminationMethod UnderlyingPriceDeterminationMethod {
         get { return result.UnderlyingPriceDeterminationMethod; }
         set { SetUnderlyingPriceDeterminationMethod(value); }
       }
-      public Builder SetUnderlyingPriceDeterminationMethod(global::pridalin.messaging.order.enums.UnderlyingPriceDeterminationMethod value) {
+      public Builder SetUnderlyingPriceDeterminationMethod(global::galrotor.order.enums.UnderlyingPriceDeterminationMethod value) {
         PrepareBuilder();
         result.hasUnderlyingPriceDeterminationMethod = true;
         result.underlyingPriceDeterminationMethod_ = value;
@@ -702,18 +702,18 @@ namespace pridalin.messaging.order {
       public Builder ClearUnderlyingPriceDeterminationMethod() {
         PrepareBuilder();
         result.hasUnderlyingPriceDeterminationMethod = false;
-        result.underlyingPriceDeterminationMethod_ = global::pridalin.messaging.order.enums.UnderlyingPriceDeterminationMethod.UNDERLYING_PRICE_DETERMINATION_METHOD_REGULAR;
+        result.underlyingPriceDeterminationMethod_ = global::galrotor.order.enums.UnderlyingPriceDeterminationMethod.UNDERLYING_PRICE_DETERMINATION_METHOD_REGULAR;
         return this;
       }
       
       public bool HasOptPayoutType {
         get { return result.hasOptPayoutType; }
       }
-      public global::pridalin.messaging.order.enums.OptPayoutType OptPayoutType {
+      public global::galrotor.order.enums.OptPayoutType OptPayoutType {
         get { return result.OptPayoutType; }
         set { SetOptPayoutType(value); }
       }
-      public Builder SetOptPayoutType(global::pridalin.messaging.order.enums.OptPayoutType value) {
+      public Builder SetOptPayoutType(global::galrotor.order.enums.OptPayoutType value) {
         PrepareBuilder();
         result.hasOptPayoutType = true;
         result.optPayoutType_ = value;
@@ -726,11 +726,11 @@ namespace pridalin.messaging.order {
       public Builder ClearOptPayoutType() {
         PrepareBuilder();
         result.hasOptPayoutType = false;
-        result.optPayoutType_ = global::pridalin.messaging.order.enums.OptPayoutType.OPT_PAYOUT_TYPE_VANILLA;
+        result.optPayoutType_ = global::galrotor.order.enums.OptPayoutType.OPT_PAYOUT_TYPE_VANILLA;
         return this;
       }
       
-      public pbc::IPopsicleList<global::pridalin.messaging.order.ComplexEvents> ComplexEventsList {
+      public pbc::IPopsicleList<global::galrotor.order.ComplexEvents> ComplexEventsList {
         // Calls PrepareBuilder instead of reading result directly, so the list returned is the
         // same one the mutators below write to. Edits made through it go straight into the message
         // being built.
@@ -742,7 +742,7 @@ namespace pridalin.messaging.order {
       public int ComplexEventsCount {
         get { return result.ComplexEventsCount; }
       }
-      public global::pridalin.messaging.order.ComplexEvents GetComplexEvents(int index) {
+      public global::galrotor.order.ComplexEvents GetComplexEvents(int index) {
         return result.GetComplexEvents(index);
       }
       /// <summary>
@@ -750,7 +750,7 @@ namespace pridalin.messaging.order {
       /// the list. The null check runs before PrepareBuilder, so a rejected value leaves the
       /// builder unchanged.
       /// </summary>
-      public Builder SetComplexEvents(int index, global::pridalin.messaging.order.ComplexEvents value) {
+      public Builder SetComplexEvents(int index, global::galrotor.order.ComplexEvents value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.complexEvents_[index] = value;
@@ -759,19 +759,19 @@ namespace pridalin.messaging.order {
       /// <summary>
       /// Builds the child builder during this call and stores the built message, not the builder.
       /// </summary>
-      public Builder SetComplexEvents(int index, global::pridalin.messaging.order.ComplexEvents.Builder builderForValue) {
+      public Builder SetComplexEvents(int index, global::galrotor.order.ComplexEvents.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.complexEvents_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddComplexEvents(global::pridalin.messaging.order.ComplexEvents value) {
+      public Builder AddComplexEvents(global::galrotor.order.ComplexEvents value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.complexEvents_.Add(value);
         return this;
       }
-      public Builder AddComplexEvents(global::pridalin.messaging.order.ComplexEvents.Builder builderForValue) {
+      public Builder AddComplexEvents(global::galrotor.order.ComplexEvents.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.complexEvents_.Add(builderForValue.Build());
@@ -781,7 +781,7 @@ namespace pridalin.messaging.order {
       /// Appends each item of values after the existing elements, in enumeration order, without
       /// replacing anything. To replace the whole list, call ClearComplexEvents first.
       /// </summary>
-      public Builder AddRangeComplexEvents(scg::IEnumerable<global::pridalin.messaging.order.ComplexEvents> values) {
+      public Builder AddRangeComplexEvents(scg::IEnumerable<global::galrotor.order.ComplexEvents> values) {
         PrepareBuilder();
         result.complexEvents_.Add(values);
         return this;
@@ -792,13 +792,13 @@ namespace pridalin.messaging.order {
         return this;
       }
       
-      public pbc::IPopsicleList<global::pridalin.messaging.order.UndInstrmtGrp> UndInstrmtGrpList {
+      public pbc::IPopsicleList<global::galrotor.order.UndInstrmtGrp> UndInstrmtGrpList {
         get { return PrepareBuilder().undInstrmtGrp_; }
       }
       public int UndInstrmtGrpCount {
         get { return result.UndInstrmtGrpCount; }
       }
-      public global::pridalin.messaging.order.UndInstrmtGrp GetUndInstrmtGrp(int index) {
+      public global::galrotor.order.UndInstrmtGrp GetUndInstrmtGrp(int index) {
         return result.GetUndInstrmtGrp(index);
       }
       /// <summary>
@@ -806,7 +806,7 @@ namespace pridalin.messaging.order {
       /// the list. The null check comes before PrepareBuilder, so a rejected value leaves the
       /// builder unchanged.
       /// </summary>
-      public Builder SetUndInstrmtGrp(int index, global::pridalin.messaging.order.UndInstrmtGrp value) {
+      public Builder SetUndInstrmtGrp(int index, global::galrotor.order.UndInstrmtGrp value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.undInstrmtGrp_[index] = value;
@@ -815,19 +815,19 @@ namespace pridalin.messaging.order {
       /// <summary>
       /// Builds the child builder during this call and stores the built message in the list.
       /// </summary>
-      public Builder SetUndInstrmtGrp(int index, global::pridalin.messaging.order.UndInstrmtGrp.Builder builderForValue) {
+      public Builder SetUndInstrmtGrp(int index, global::galrotor.order.UndInstrmtGrp.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.undInstrmtGrp_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddUndInstrmtGrp(global::pridalin.messaging.order.UndInstrmtGrp value) {
+      public Builder AddUndInstrmtGrp(global::galrotor.order.UndInstrmtGrp value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.undInstrmtGrp_.Add(value);
         return this;
       }
-      public Builder AddUndInstrmtGrp(global::pridalin.messaging.order.UndInstrmtGrp.Builder builderForValue) {
+      public Builder AddUndInstrmtGrp(global::galrotor.order.UndInstrmtGrp.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.undInstrmtGrp_.Add(builderForValue.Build());
@@ -837,7 +837,7 @@ namespace pridalin.messaging.order {
       /// Appends after the existing elements in enumeration order. Call ClearUndInstrmtGrp first if
       /// the old elements must go.
       /// </summary>
-      public Builder AddRangeUndInstrmtGrp(scg::IEnumerable<global::pridalin.messaging.order.UndInstrmtGrp> values) {
+      public Builder AddRangeUndInstrmtGrp(scg::IEnumerable<global::galrotor.order.UndInstrmtGrp> values) {
         PrepareBuilder();
         result.undInstrmtGrp_.Add(values);
         return this;
@@ -877,11 +877,11 @@ namespace pridalin.messaging.order {
       public bool HasSide {
         get { return result.hasSide; }
       }
-      public global::pridalin.messaging.order.enums.Side Side {
+      public global::galrotor.order.enums.Side Side {
         get { return result.Side; }
         set { SetSide(value); }
       }
-      public Builder SetSide(global::pridalin.messaging.order.enums.Side value) {
+      public Builder SetSide(global::galrotor.order.enums.Side value) {
         PrepareBuilder();
         result.hasSide = true;
         result.side_ = value;
@@ -895,18 +895,18 @@ namespace pridalin.messaging.order {
       public Builder ClearSide() {
         PrepareBuilder();
         result.hasSide = false;
-        result.side_ = global::pridalin.messaging.order.enums.Side.SIDE_BUY;
+        result.side_ = global::galrotor.order.enums.Side.SIDE_BUY;
         return this;
       }
       
       public bool HasSideValueInd {
         get { return result.hasSideValueInd; }
       }
-      public global::pridalin.messaging.order.enums.SideValueInd SideValueInd {
+      public global::galrotor.order.enums.SideValueInd SideValueInd {
         get { return result.SideValueInd; }
         set { SetSideValueInd(value); }
       }
-      public Builder SetSideValueInd(global::pridalin.messaging.order.enums.SideValueInd value) {
+      public Builder SetSideValueInd(global::galrotor.order.enums.SideValueInd value) {
         PrepareBuilder();
         result.hasSideValueInd = true;
         result.sideValueInd_ = value;
@@ -918,18 +918,18 @@ namespace pridalin.messaging.order {
       public Builder ClearSideValueInd() {
         PrepareBuilder();
         result.hasSideValueInd = false;
-        result.sideValueInd_ = global::pridalin.messaging.order.enums.SideValueInd.SIDE_VALUE_IND_SIDE_VALUE_1;
+        result.sideValueInd_ = global::galrotor.order.enums.SideValueInd.SIDE_VALUE_IND_SIDE_VALUE_1;
         return this;
       }
       
       public bool HasLocateReqd {
         get { return result.hasLocateReqd; }
       }
-      public global::pridalin.messaging.order.enums.LocateReqd LocateReqd {
+      public global::galrotor.order.enums.LocateReqd LocateReqd {
         get { return result.LocateReqd; }
         set { SetLocateReqd(value); }
       }
-      public Builder SetLocateReqd(global::pridalin.messaging.order.enums.LocateReqd value) {
+      public Builder SetLocateReqd(global::galrotor.order.enums.LocateReqd value) {
         PrepareBuilder();
         result.hasLocateReqd = true;
         result.locateReqd_ = value;
@@ -942,7 +942,7 @@ namespace pridalin.messaging.order {
       public Builder ClearLocateReqd() {
         PrepareBuilder();
         result.hasLocateReqd = false;
-        result.locateReqd_ = global::pridalin.messaging.order.enums.LocateReqd.LOCATE_REQD_NO;
+        result.locateReqd_ = global::galrotor.order.enums.LocateReqd.LOCATE_REQD_NO;
         return this;
       }
       

@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.order {
+namespace galrotor.order {
   #region Messages
 
   public sealed partial class ListOrdGrp : pb::GeneratedMessage<ListOrdGrp, ListOrdGrp.Builder> {
@@ -51,7 +51,7 @@ namespace pridalin.messaging.order {
         /// Unlike the other getters, this one calls PrepareBuilder and hands out the list held by
         /// the prepared result, so Add or Clear on the returned list changes this builder directly.
         /// </summary>
-        public pbc::IPopsicleList<global::pridalin.messaging.order.Stipulations> StipulationsList {
+        public pbc::IPopsicleList<global::galrotor.order.Stipulations> StipulationsList {
           get { return PrepareBuilder().stipulations_; }
         }
         public int StipulationsCount {
@@ -61,14 +61,14 @@ namespace pridalin.messaging.order {
         /// The index must address an existing entry: with StipulationsCount at 3, valid indexes are
         /// 0, 1 and 2.
         /// </summary>
-        public global::pridalin.messaging.order.Stipulations GetStipulations(int index) {
+        public global::galrotor.order.Stipulations GetStipulations(int index) {
           return result.GetStipulations(index);
         }
         /// <summary>
         /// Replaces the entry at an existing index and never grows the list; use AddStipulations to
         /// append.
         /// </summary>
-        public Builder SetStipulations(int index, global::pridalin.messaging.order.Stipulations value) {
+        public Builder SetStipulations(int index, global::galrotor.order.Stipulations value) {
           // The null check runs before PrepareBuilder, so a rejected null throws with the builder
           // left as it was.
           pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -76,7 +76,7 @@ namespace pridalin.messaging.order {
           result.stipulations_[index] = value;
           return this;
         }
-        public Builder SetStipulations(int index, global::pridalin.messaging.order.Stipulations.Builder builderForValue) {
+        public Builder SetStipulations(int index, global::galrotor.order.Stipulations.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           // The list holds the message that Build returns at this moment, not the builder passed
@@ -88,19 +88,19 @@ namespace pridalin.messaging.order {
         /// Appends after the existing entries: with StipulationsCount at 2, the new entry lands at
         /// index 2 and the count becomes 3.
         /// </summary>
-        public Builder AddStipulations(global::pridalin.messaging.order.Stipulations value) {
+        public Builder AddStipulations(global::galrotor.order.Stipulations value) {
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           result.stipulations_.Add(value);
           return this;
         }
-        public Builder AddStipulations(global::pridalin.messaging.order.Stipulations.Builder builderForValue) {
+        public Builder AddStipulations(global::galrotor.order.Stipulations.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           result.stipulations_.Add(builderForValue.Build());
           return this;
         }
-        public Builder AddRangeStipulations(scg::IEnumerable<global::pridalin.messaging.order.Stipulations> values) {
+        public Builder AddRangeStipulations(scg::IEnumerable<global::galrotor.order.Stipulations> values) {
           PrepareBuilder();
           result.stipulations_.Add(values);
           return this;
@@ -121,7 +121,7 @@ namespace pridalin.messaging.order {
         public bool HasQtyType {
           get { return result.hasQtyType; }
         }
-        public global::pridalin.messaging.order.enums.QtyType QtyType {
+        public global::galrotor.order.enums.QtyType QtyType {
           get { return result.QtyType; }
           set { SetQtyType(value); }
         }
@@ -129,7 +129,7 @@ namespace pridalin.messaging.order {
         /// Enum setters store whatever value they receive, including one cast from an integer
         /// outside the declared members; no check is made here.
         /// </summary>
-        public Builder SetQtyType(global::pridalin.messaging.order.enums.QtyType value) {
+        public Builder SetQtyType(global::galrotor.order.enums.QtyType value) {
           PrepareBuilder();
           result.hasQtyType = true;
           result.qtyType_ = value;
@@ -141,7 +141,7 @@ namespace pridalin.messaging.order {
           // Clearing stores QTY_TYPE_INVALID, but SetQtyType(QTY_TYPE_INVALID) stores the same
           // value with the flag on; test HasQtyType, not the value, to learn whether a quantity
           // type was given.
-          result.qtyType_ = global::pridalin.messaging.order.enums.QtyType.QTY_TYPE_INVALID;
+          result.qtyType_ = global::galrotor.order.enums.QtyType.QTY_TYPE_INVALID;
           return this;
         }
         
@@ -198,11 +198,11 @@ namespace pridalin.messaging.order {
         public bool HasRoundingDirection {
           get { return result.hasRoundingDirection; }
         }
-        public global::pridalin.messaging.order.enums.RoundingDirection RoundingDirection {
+        public global::galrotor.order.enums.RoundingDirection RoundingDirection {
           get { return result.RoundingDirection; }
           set { SetRoundingDirection(value); }
         }
-        public Builder SetRoundingDirection(global::pridalin.messaging.order.enums.RoundingDirection value) {
+        public Builder SetRoundingDirection(global::galrotor.order.enums.RoundingDirection value) {
           PrepareBuilder();
           result.hasRoundingDirection = true;
           result.roundingDirection_ = value;
@@ -213,7 +213,7 @@ namespace pridalin.messaging.order {
           result.hasRoundingDirection = false;
           // The reset value is a real direction rather than an invalid marker, so after clearing
           // the stored value is ROUND_TO_NEAREST; check HasRoundingDirection before trusting it.
-          result.roundingDirection_ = global::pridalin.messaging.order.enums.RoundingDirection.ROUNDING_DIRECTION_ROUND_TO_NEAREST;
+          result.roundingDirection_ = global::galrotor.order.enums.RoundingDirection.ROUNDING_DIRECTION_ROUND_TO_NEAREST;
           return this;
         }
         
@@ -240,11 +240,11 @@ namespace pridalin.messaging.order {
         public bool HasOrdType {
           get { return result.hasOrdType; }
         }
-        public global::pridalin.messaging.order.enums.OrdType OrdType {
+        public global::galrotor.order.enums.OrdType OrdType {
           get { return result.OrdType; }
           set { SetOrdType(value); }
         }
-        public Builder SetOrdType(global::pridalin.messaging.order.enums.OrdType value) {
+        public Builder SetOrdType(global::galrotor.order.enums.OrdType value) {
           PrepareBuilder();
           result.hasOrdType = true;
           result.ordType_ = value;
@@ -255,18 +255,18 @@ namespace pridalin.messaging.order {
           result.hasOrdType = false;
           // The reset value is ORD_TYPE_MARKET, so code that compares only the stored value cannot
           // tell a cleared type from an explicit market order.
-          result.ordType_ = global::pridalin.messaging.order.enums.OrdType.ORD_TYPE_MARKET;
+          result.ordType_ = global::galrotor.order.enums.OrdType.ORD_TYPE_MARKET;
           return this;
         }
         
         public bool HasPriceType {
           get { return result.hasPriceType; }
         }
-        public global::pridalin.messaging.order.enums.PriceType PriceType {
+        public global::galrotor.order.enums.PriceType PriceType {
           get { return result.PriceType; }
           set { SetPriceType(value); }
         }
-        public Builder SetPriceType(global::pridalin.messaging.order.enums.PriceType value) {
+        public Builder SetPriceType(global::galrotor.order.enums.PriceType value) {
           PrepareBuilder();
           result.hasPriceType = true;
           result.priceType_ = value;
@@ -275,7 +275,7 @@ namespace pridalin.messaging.order {
         public Builder ClearPriceType() {
           PrepareBuilder();
           result.hasPriceType = false;
-          result.priceType_ = global::pridalin.messaging.order.enums.PriceType.PRICE_TYPE_INVALID;
+          result.priceType_ = global::galrotor.order.enums.PriceType.PRICE_TYPE_INVALID;
           return this;
         }
         
@@ -346,7 +346,7 @@ namespace pridalin.messaging.order {
         public bool HasBenchmarkCurveCurrency {
           get { return result.hasBenchmarkCurveCurrency; }
         }
-        public global::pridalin.messaging.order.enums.CurrencyCode BenchmarkCurveCurrency {
+        public global::galrotor.order.enums.CurrencyCode BenchmarkCurveCurrency {
           get { return result.BenchmarkCurveCurrency; }
           set { SetBenchmarkCurveCurrency(value); }
         }
@@ -354,7 +354,7 @@ namespace pridalin.messaging.order {
         /// The four currency fields share the CurrencyCode enum but each keeps its own flag and
         /// value; setting one leaves the others as they were.
         /// </summary>
-        public Builder SetBenchmarkCurveCurrency(global::pridalin.messaging.order.enums.CurrencyCode value) {
+        public Builder SetBenchmarkCurveCurrency(global::galrotor.order.enums.CurrencyCode value) {
           PrepareBuilder();
           result.hasBenchmarkCurveCurrency = true;
           result.benchmarkCurveCurrency_ = value;
@@ -363,18 +363,18 @@ namespace pridalin.messaging.order {
         public Builder ClearBenchmarkCurveCurrency() {
           PrepareBuilder();
           result.hasBenchmarkCurveCurrency = false;
-          result.benchmarkCurveCurrency_ = global::pridalin.messaging.order.enums.CurrencyCode.CURRENCY_CODE_INVALID;
+          result.benchmarkCurveCurrency_ = global::galrotor.order.enums.CurrencyCode.CURRENCY_CODE_INVALID;
           return this;
         }
         
         public bool HasBenchmarkCurveName {
           get { return result.hasBenchmarkCurveName; }
         }
-        public global::pridalin.messaging.order.enums.BenchmarkCurveName BenchmarkCurveName {
+        public global::galrotor.order.enums.BenchmarkCurveName BenchmarkCurveName {
           get { return result.BenchmarkCurveName; }
           set { SetBenchmarkCurveName(value); }
         }
-        public Builder SetBenchmarkCurveName(global::pridalin.messaging.order.enums.BenchmarkCurveName value) {
+        public Builder SetBenchmarkCurveName(global::galrotor.order.enums.BenchmarkCurveName value) {
           PrepareBuilder();
           result.hasBenchmarkCurveName = true;
           result.benchmarkCurveName_ = value;
@@ -385,7 +385,7 @@ namespace pridalin.messaging.order {
           result.hasBenchmarkCurveName = false;
           // Resets to BENCHMARK_CURVE_NAME_EONIA, a named curve rather than an invalid marker, so
           // HasBenchmarkCurveName is the only reliable test.
-          result.benchmarkCurveName_ = global::pridalin.messaging.order.enums.BenchmarkCurveName.BENCHMARK_CURVE_NAME_EONIA;
+          result.benchmarkCurveName_ = global::galrotor.order.enums.BenchmarkCurveName.BENCHMARK_CURVE_NAME_EONIA;
           return this;
         }
         
@@ -503,11 +503,11 @@ namespace pridalin.messaging.order {
         public bool HasYieldType {
           get { return result.hasYieldType; }
         }
-        public global::pridalin.messaging.order.enums.YieldType YieldType {
+        public global::galrotor.order.enums.YieldType YieldType {
           get { return result.YieldType; }
           set { SetYieldType(value); }
         }
-        public Builder SetYieldType(global::pridalin.messaging.order.enums.YieldType value) {
+        public Builder SetYieldType(global::galrotor.order.enums.YieldType value) {
           PrepareBuilder();
           result.hasYieldType = true;
           result.yieldType_ = value;
@@ -518,7 +518,7 @@ namespace pridalin.messaging.order {
           result.hasYieldType = false;
           // Resets to YIELD_TYPE_AFTER_TAX_YIELD, a concrete yield type; rely on HasYieldType
           // instead of the stored value.
-          result.yieldType_ = global::pridalin.messaging.order.enums.YieldType.YIELD_TYPE_AFTER_TAX_YIELD;
+          result.yieldType_ = global::galrotor.order.enums.YieldType.YIELD_TYPE_AFTER_TAX_YIELD;
           return this;
         }
         
@@ -620,11 +620,11 @@ namespace pridalin.messaging.order {
         public bool HasCurrency {
           get { return result.hasCurrency; }
         }
-        public global::pridalin.messaging.order.enums.CurrencyCode Currency {
+        public global::galrotor.order.enums.CurrencyCode Currency {
           get { return result.Currency; }
           set { SetCurrency(value); }
         }
-        public Builder SetCurrency(global::pridalin.messaging.order.enums.CurrencyCode value) {
+        public Builder SetCurrency(global::galrotor.order.enums.CurrencyCode value) {
           PrepareBuilder();
           result.hasCurrency = true;
           result.currency_ = value;
@@ -633,7 +633,7 @@ namespace pridalin.messaging.order {
         public Builder ClearCurrency() {
           PrepareBuilder();
           result.hasCurrency = false;
-          result.currency_ = global::pridalin.messaging.order.enums.CurrencyCode.CURRENCY_CODE_INVALID;
+          result.currency_ = global::galrotor.order.enums.CurrencyCode.CURRENCY_CODE_INVALID;
           return this;
         }
         
@@ -661,11 +661,11 @@ namespace pridalin.messaging.order {
         public bool HasSolicitedFlag {
           get { return result.hasSolicitedFlag; }
         }
-        public global::pridalin.messaging.order.enums.SolicitedFlag SolicitedFlag {
+        public global::galrotor.order.enums.SolicitedFlag SolicitedFlag {
           get { return result.SolicitedFlag; }
           set { SetSolicitedFlag(value); }
         }
-        public Builder SetSolicitedFlag(global::pridalin.messaging.order.enums.SolicitedFlag value) {
+        public Builder SetSolicitedFlag(global::galrotor.order.enums.SolicitedFlag value) {
           PrepareBuilder();
           result.hasSolicitedFlag = true;
           result.solicitedFlag_ = value;
@@ -676,7 +676,7 @@ namespace pridalin.messaging.order {
           result.hasSolicitedFlag = false;
           // Resets to SOLICITED_FLAG_NO, so after clearing the stored value reads as not solicited
           // even though none was given.
-          result.solicitedFlag_ = global::pridalin.messaging.order.enums.SolicitedFlag.SOLICITED_FLAG_NO;
+          result.solicitedFlag_ = global::galrotor.order.enums.SolicitedFlag.SOLICITED_FLAG_NO;
           return this;
         }
         
@@ -725,11 +725,11 @@ namespace pridalin.messaging.order {
         public bool HasTimeInForce {
           get { return result.hasTimeInForce; }
         }
-        public global::pridalin.messaging.order.enums.TimeInForce TimeInForce {
+        public global::galrotor.order.enums.TimeInForce TimeInForce {
           get { return result.TimeInForce; }
           set { SetTimeInForce(value); }
         }
-        public Builder SetTimeInForce(global::pridalin.messaging.order.enums.TimeInForce value) {
+        public Builder SetTimeInForce(global::galrotor.order.enums.TimeInForce value) {
           PrepareBuilder();
           result.hasTimeInForce = true;
           result.timeInForce_ = value;
@@ -740,7 +740,7 @@ namespace pridalin.messaging.order {
           result.hasTimeInForce = false;
           // Resets to TIME_IN_FORCE_DAY; a cleared time in force and an explicit day order differ
           // only in HasTimeInForce.
-          result.timeInForce_ = global::pridalin.messaging.order.enums.TimeInForce.TIME_IN_FORCE_DAY;
+          result.timeInForce_ = global::galrotor.order.enums.TimeInForce.TIME_IN_FORCE_DAY;
           return this;
         }
         
@@ -815,11 +815,11 @@ namespace pridalin.messaging.order {
         public bool HasGtBookingInst {
           get { return result.hasGtBookingInst; }
         }
-        public global::pridalin.messaging.order.enums.GTBookingInst GtBookingInst {
+        public global::galrotor.order.enums.GTBookingInst GtBookingInst {
           get { return result.GtBookingInst; }
           set { SetGtBookingInst(value); }
         }
-        public Builder SetGtBookingInst(global::pridalin.messaging.order.enums.GTBookingInst value) {
+        public Builder SetGtBookingInst(global::galrotor.order.enums.GTBookingInst value) {
           PrepareBuilder();
           result.hasGtBookingInst = true;
           result.gtBookingInst_ = value;
@@ -830,7 +830,7 @@ namespace pridalin.messaging.order {
           result.hasGtBookingInst = false;
           // Resets to a concrete booking instruction rather than an invalid marker; use
           // HasGtBookingInst to learn whether one was given.
-          result.gtBookingInst_ = global::pridalin.messaging.order.enums.GTBookingInst.GT_BOOKING_INST_BOOK_OUT_ALL_TRADES_ON_DAY_OF_EXECUTION;
+          result.gtBookingInst_ = global::galrotor.order.enums.GTBookingInst.GT_BOOKING_INST_BOOK_OUT_ALL_TRADES_ON_DAY_OF_EXECUTION;
           return this;
         }
         
@@ -859,11 +859,11 @@ namespace pridalin.messaging.order {
         public bool HasCommType {
           get { return result.hasCommType; }
         }
-        public global::pridalin.messaging.order.enums.CommType CommType {
+        public global::galrotor.order.enums.CommType CommType {
           get { return result.CommType; }
           set { SetCommType(value); }
         }
-        public Builder SetCommType(global::pridalin.messaging.order.enums.CommType value) {
+        public Builder SetCommType(global::galrotor.order.enums.CommType value) {
           PrepareBuilder();
           result.hasCommType = true;
           result.commType_ = value;
@@ -874,18 +874,18 @@ namespace pridalin.messaging.order {
           result.hasCommType = false;
           // Resets to COMM_TYPE_PER_UNIT; a cleared type and an explicit per-unit one differ only
           // in HasCommType.
-          result.commType_ = global::pridalin.messaging.order.enums.CommType.COMM_TYPE_PER_UNIT;
+          result.commType_ = global::galrotor.order.enums.CommType.COMM_TYPE_PER_UNIT;
           return this;
         }
         
         public bool HasCommCurrency {
           get { return result.hasCommCurrency; }
         }
-        public global::pridalin.messaging.order.enums.CurrencyCode CommCurrency {
+        public global::galrotor.order.enums.CurrencyCode CommCurrency {
           get { return result.CommCurrency; }
           set { SetCommCurrency(value); }
         }
-        public Builder SetCommCurrency(global::pridalin.messaging.order.enums.CurrencyCode value) {
+        public Builder SetCommCurrency(global::galrotor.order.enums.CurrencyCode value) {
           PrepareBuilder();
           result.hasCommCurrency = true;
           result.commCurrency_ = value;
@@ -894,18 +894,18 @@ namespace pridalin.messaging.order {
         public Builder ClearCommCurrency() {
           PrepareBuilder();
           result.hasCommCurrency = false;
-          result.commCurrency_ = global::pridalin.messaging.order.enums.CurrencyCode.CURRENCY_CODE_INVALID;
+          result.commCurrency_ = global::galrotor.order.enums.CurrencyCode.CURRENCY_CODE_INVALID;
           return this;
         }
         
         public bool HasFundRenewWaiv {
           get { return result.hasFundRenewWaiv; }
         }
-        public global::pridalin.messaging.order.enums.FundRenewWaiv FundRenewWaiv {
+        public global::galrotor.order.enums.FundRenewWaiv FundRenewWaiv {
           get { return result.FundRenewWaiv; }
           set { SetFundRenewWaiv(value); }
         }
-        public Builder SetFundRenewWaiv(global::pridalin.messaging.order.enums.FundRenewWaiv value) {
+        public Builder SetFundRenewWaiv(global::galrotor.order.enums.FundRenewWaiv value) {
           PrepareBuilder();
           result.hasFundRenewWaiv = true;
           result.fundRenewWaiv_ = value;
@@ -916,18 +916,18 @@ namespace pridalin.messaging.order {
           result.hasFundRenewWaiv = false;
           // Resets to FUND_RENEW_WAIV_NO, so the stored value alone cannot show whether a choice
           // was given.
-          result.fundRenewWaiv_ = global::pridalin.messaging.order.enums.FundRenewWaiv.FUND_RENEW_WAIV_NO;
+          result.fundRenewWaiv_ = global::galrotor.order.enums.FundRenewWaiv.FUND_RENEW_WAIV_NO;
           return this;
         }
         
         public bool HasOrderCapacity {
           get { return result.hasOrderCapacity; }
         }
-        public global::pridalin.messaging.order.enums.OrderCapacity OrderCapacity {
+        public global::galrotor.order.enums.OrderCapacity OrderCapacity {
           get { return result.OrderCapacity; }
           set { SetOrderCapacity(value); }
         }
-        public Builder SetOrderCapacity(global::pridalin.messaging.order.enums.OrderCapacity value) {
+        public Builder SetOrderCapacity(global::galrotor.order.enums.OrderCapacity value) {
           PrepareBuilder();
           result.hasOrderCapacity = true;
           result.orderCapacity_ = value;
@@ -938,18 +938,18 @@ namespace pridalin.messaging.order {
           result.hasOrderCapacity = false;
           // Resets to ORDER_CAPACITY_AGENCY, a real capacity; HasOrderCapacity is the only test
           // for presence.
-          result.orderCapacity_ = global::pridalin.messaging.order.enums.OrderCapacity.ORDER_CAPACITY_AGENCY;
+          result.orderCapacity_ = global::galrotor.order.enums.OrderCapacity.ORDER_CAPACITY_AGENCY;
           return this;
         }
         
         public bool HasCustOrderCapacity {
           get { return result.hasCustOrderCapacity; }
         }
-        public global::pridalin.messaging.order.enums.CustOrderCapacity CustOrderCapacity {
+        public global::galrotor.order.enums.CustOrderCapacity CustOrderCapacity {
           get { return result.CustOrderCapacity; }
           set { SetCustOrderCapacity(value); }
         }
-        public Builder SetCustOrderCapacity(global::pridalin.messaging.order.enums.CustOrderCapacity value) {
+        public Builder SetCustOrderCapacity(global::galrotor.order.enums.CustOrderCapacity value) {
           PrepareBuilder();
           result.hasCustOrderCapacity = true;
           result.custOrderCapacity_ = value;
@@ -960,18 +960,18 @@ namespace pridalin.messaging.order {
           result.hasCustOrderCapacity = false;
           // Resets to a concrete customer capacity, not an invalid marker; check
           // HasCustOrderCapacity before reading the value.
-          result.custOrderCapacity_ = global::pridalin.messaging.order.enums.CustOrderCapacity.CUST_ORDER_CAPACITY_MEMBER_TRADING_FOR_THEIR_OWN_ACCOUNT;
+          result.custOrderCapacity_ = global::galrotor.order.enums.CustOrderCapacity.CUST_ORDER_CAPACITY_MEMBER_TRADING_FOR_THEIR_OWN_ACCOUNT;
           return this;
         }
         
         public bool HasForexReq {
           get { return result.hasForexReq; }
         }
-        public global::pridalin.messaging.order.enums.ForexReq ForexReq {
+        public global::galrotor.order.enums.ForexReq ForexReq {
           get { return result.ForexReq; }
           set { SetForexReq(value); }
         }
-        public Builder SetForexReq(global::pridalin.messaging.order.enums.ForexReq value) {
+        public Builder SetForexReq(global::galrotor.order.enums.ForexReq value) {
           PrepareBuilder();
           result.hasForexReq = true;
           result.forexReq_ = value;
@@ -982,18 +982,18 @@ namespace pridalin.messaging.order {
           result.hasForexReq = false;
           // Resets to FOREX_REQ_NO, the same value an explicit set of that member stores with the
           // flag on.
-          result.forexReq_ = global::pridalin.messaging.order.enums.ForexReq.FOREX_REQ_NO;
+          result.forexReq_ = global::galrotor.order.enums.ForexReq.FOREX_REQ_NO;
           return this;
         }
         
         public bool HasSettlCurrency {
           get { return result.hasSettlCurrency; }
         }
-        public global::pridalin.messaging.order.enums.CurrencyCode SettlCurrency {
+        public global::galrotor.order.enums.CurrencyCode SettlCurrency {
           get { return result.SettlCurrency; }
           set { SetSettlCurrency(value); }
         }
-        public Builder SetSettlCurrency(global::pridalin.messaging.order.enums.CurrencyCode value) {
+        public Builder SetSettlCurrency(global::galrotor.order.enums.CurrencyCode value) {
           PrepareBuilder();
           result.hasSettlCurrency = true;
           result.settlCurrency_ = value;
@@ -1002,7 +1002,7 @@ namespace pridalin.messaging.order {
         public Builder ClearSettlCurrency() {
           PrepareBuilder();
           result.hasSettlCurrency = false;
-          result.settlCurrency_ = global::pridalin.messaging.order.enums.CurrencyCode.CURRENCY_CODE_INVALID;
+          result.settlCurrency_ = global::galrotor.order.enums.CurrencyCode.CURRENCY_CODE_INVALID;
           return this;
         }
         
@@ -1012,7 +1012,7 @@ namespace pridalin.messaging.order {
         public bool HasBookingType {
           get { return result.hasBookingType; }
         }
-        public global::pridalin.messaging.order.enums.BookingType BookingType {
+        public global::galrotor.order.enums.BookingType BookingType {
           get { return result.BookingType; }
           set { SetBookingType(value); }
         }

@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.order {
+namespace galrotor.order {
 
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -52,11 +52,11 @@ namespace pridalin.messaging.order {
       public bool HasPriceProtectionScope {
         get { return result.hasPriceProtectionScope; }
       }
-      public global::pridalin.messaging.order.enums.PriceProtectionScope PriceProtectionScope {
+      public global::galrotor.order.enums.PriceProtectionScope PriceProtectionScope {
         get { return result.PriceProtectionScope; }
         set { SetPriceProtectionScope(value); }
       }
-      public Builder SetPriceProtectionScope(global::pridalin.messaging.order.enums.PriceProtectionScope value) {
+      public Builder SetPriceProtectionScope(global::galrotor.order.enums.PriceProtectionScope value) {
         PrepareBuilder();
         result.hasPriceProtectionScope = true;
         result.priceProtectionScope_ = value;
@@ -67,18 +67,18 @@ namespace pridalin.messaging.order {
         result.hasPriceProtectionScope = false;
         // The cleared value is PRICE_PROTECTION_SCOPE_NONE, so after a clear the getter returns
         // NONE with HasPriceProtectionScope false.
-        result.priceProtectionScope_ = global::pridalin.messaging.order.enums.PriceProtectionScope.PRICE_PROTECTION_SCOPE_NONE;
+        result.priceProtectionScope_ = global::galrotor.order.enums.PriceProtectionScope.PRICE_PROTECTION_SCOPE_NONE;
         return this;
       }
 
       public bool HasTriggerType {
         get { return result.hasTriggerType; }
       }
-      public global::pridalin.messaging.order.enums.TriggerType TriggerType {
+      public global::galrotor.order.enums.TriggerType TriggerType {
         get { return result.TriggerType; }
         set { SetTriggerType(value); }
       }
-      public Builder SetTriggerType(global::pridalin.messaging.order.enums.TriggerType value) {
+      public Builder SetTriggerType(global::galrotor.order.enums.TriggerType value) {
         PrepareBuilder();
         result.hasTriggerType = true;
         result.triggerType_ = value;
@@ -90,18 +90,18 @@ namespace pridalin.messaging.order {
         // The cleared value is TRIGGER_TYPE_PARTIAL_EXECUTION, not a neutral member, so after a
         // clear TriggerType still reads PARTIAL_EXECUTION; check HasTriggerType before acting on
         // it.
-        result.triggerType_ = global::pridalin.messaging.order.enums.TriggerType.TRIGGER_TYPE_PARTIAL_EXECUTION;
+        result.triggerType_ = global::galrotor.order.enums.TriggerType.TRIGGER_TYPE_PARTIAL_EXECUTION;
         return this;
       }
 
       public bool HasTriggerAction {
         get { return result.hasTriggerAction; }
       }
-      public global::pridalin.messaging.order.enums.TriggerAction TriggerAction {
+      public global::galrotor.order.enums.TriggerAction TriggerAction {
         get { return result.TriggerAction; }
         set { SetTriggerAction(value); }
       }
-      public Builder SetTriggerAction(global::pridalin.messaging.order.enums.TriggerAction value) {
+      public Builder SetTriggerAction(global::galrotor.order.enums.TriggerAction value) {
         PrepareBuilder();
         result.hasTriggerAction = true;
         result.triggerAction_ = value;
@@ -112,7 +112,7 @@ namespace pridalin.messaging.order {
         result.hasTriggerAction = false;
         // As with the trigger type, a cleared action reads TRIGGER_ACTION_ACTIVATE; only
         // HasTriggerAction shows it was not set.
-        result.triggerAction_ = global::pridalin.messaging.order.enums.TriggerAction.TRIGGER_ACTION_ACTIVATE;
+        result.triggerAction_ = global::galrotor.order.enums.TriggerAction.TRIGGER_ACTION_ACTIVATE;
         return this;
       }
 
@@ -244,11 +244,11 @@ namespace pridalin.messaging.order {
       public bool HasTriggerPriceType {
         get { return result.hasTriggerPriceType; }
       }
-      public global::pridalin.messaging.order.enums.TriggerPriceType TriggerPriceType {
+      public global::galrotor.order.enums.TriggerPriceType TriggerPriceType {
         get { return result.TriggerPriceType; }
         set { SetTriggerPriceType(value); }
       }
-      public Builder SetTriggerPriceType(global::pridalin.messaging.order.enums.TriggerPriceType value) {
+      public Builder SetTriggerPriceType(global::galrotor.order.enums.TriggerPriceType value) {
         PrepareBuilder();
         result.hasTriggerPriceType = true;
         result.triggerPriceType_ = value;
@@ -259,18 +259,18 @@ namespace pridalin.messaging.order {
         result.hasTriggerPriceType = false;
         // The cleared value is TRIGGER_PRICE_TYPE_BEST_OFFER, so an unset price type reads
         // BEST_OFFER unless HasTriggerPriceType is checked.
-        result.triggerPriceType_ = global::pridalin.messaging.order.enums.TriggerPriceType.TRIGGER_PRICE_TYPE_BEST_OFFER;
+        result.triggerPriceType_ = global::galrotor.order.enums.TriggerPriceType.TRIGGER_PRICE_TYPE_BEST_OFFER;
         return this;
       }
 
       public bool HasTriggerPriceTypeScope {
         get { return result.hasTriggerPriceTypeScope; }
       }
-      public global::pridalin.messaging.order.enums.TriggerPriceTypeScope TriggerPriceTypeScope {
+      public global::galrotor.order.enums.TriggerPriceTypeScope TriggerPriceTypeScope {
         get { return result.TriggerPriceTypeScope; }
         set { SetTriggerPriceTypeScope(value); }
       }
-      public Builder SetTriggerPriceTypeScope(global::pridalin.messaging.order.enums.TriggerPriceTypeScope value) {
+      public Builder SetTriggerPriceTypeScope(global::galrotor.order.enums.TriggerPriceTypeScope value) {
         PrepareBuilder();
         result.hasTriggerPriceTypeScope = true;
         result.triggerPriceTypeScope_ = value;
@@ -279,18 +279,18 @@ namespace pridalin.messaging.order {
       public Builder ClearTriggerPriceTypeScope() {
         PrepareBuilder();
         result.hasTriggerPriceTypeScope = false;
-        result.triggerPriceTypeScope_ = global::pridalin.messaging.order.enums.TriggerPriceTypeScope.TRIGGER_PRICE_TYPE_SCOPE_NONE;
+        result.triggerPriceTypeScope_ = global::galrotor.order.enums.TriggerPriceTypeScope.TRIGGER_PRICE_TYPE_SCOPE_NONE;
         return this;
       }
 
       public bool HasTriggerPriceDirection {
         get { return result.hasTriggerPriceDirection; }
       }
-      public global::pridalin.messaging.order.enums.TriggerPriceDirection TriggerPriceDirection {
+      public global::galrotor.order.enums.TriggerPriceDirection TriggerPriceDirection {
         get { return result.TriggerPriceDirection; }
         set { SetTriggerPriceDirection(value); }
       }
-      public Builder SetTriggerPriceDirection(global::pridalin.messaging.order.enums.TriggerPriceDirection value) {
+      public Builder SetTriggerPriceDirection(global::galrotor.order.enums.TriggerPriceDirection value) {
         PrepareBuilder();
         result.hasTriggerPriceDirection = true;
         result.triggerPriceDirection_ = value;
@@ -301,7 +301,7 @@ namespace pridalin.messaging.order {
         result.hasTriggerPriceDirection = false;
         // A cleared direction reads as the "goes up to or through" member, not as an empty value;
         // rely on HasTriggerPriceDirection to tell unset from set.
-        result.triggerPriceDirection_ = global::pridalin.messaging.order.enums.TriggerPriceDirection.TRIGGER_PRICE_DIRECTION_TRIGGER_IF_THE_PRICE_OF_THE_SPECIFIED_TYPE_GOES_UP_TO_OR_THROUGH_THE_SPECIFIED_TRIGGER_PRICE;
+        result.triggerPriceDirection_ = global::galrotor.order.enums.TriggerPriceDirection.TRIGGER_PRICE_DIRECTION_TRIGGER_IF_THE_PRICE_OF_THE_SPECIFIED_TYPE_GOES_UP_TO_OR_THROUGH_THE_SPECIFIED_TRIGGER_PRICE;
         return this;
       }
 
@@ -329,11 +329,11 @@ namespace pridalin.messaging.order {
       public bool HasTriggerOrderType {
         get { return result.hasTriggerOrderType; }
       }
-      public global::pridalin.messaging.order.enums.TriggerOrderType TriggerOrderType {
+      public global::galrotor.order.enums.TriggerOrderType TriggerOrderType {
         get { return result.TriggerOrderType; }
         set { SetTriggerOrderType(value); }
       }
-      public Builder SetTriggerOrderType(global::pridalin.messaging.order.enums.TriggerOrderType value) {
+      public Builder SetTriggerOrderType(global::galrotor.order.enums.TriggerOrderType value) {
         PrepareBuilder();
         result.hasTriggerOrderType = true;
         result.triggerOrderType_ = value;
@@ -344,7 +344,7 @@ namespace pridalin.messaging.order {
         result.hasTriggerOrderType = false;
         // A cleared order type reads TRIGGER_ORDER_TYPE_MARKET, so without HasTriggerOrderType an
         // unset field looks like a market order type.
-        result.triggerOrderType_ = global::pridalin.messaging.order.enums.TriggerOrderType.TRIGGER_ORDER_TYPE_MARKET;
+        result.triggerOrderType_ = global::galrotor.order.enums.TriggerOrderType.TRIGGER_ORDER_TYPE_MARKET;
         return this;
       }
 
@@ -448,11 +448,11 @@ namespace pridalin.messaging.order {
       public bool HasRefOrderIdSource {
         get { return result.hasRefOrderIdSource; }
       }
-      public global::pridalin.messaging.order.enums.RefOrderIDSource RefOrderIdSource {
+      public global::galrotor.order.enums.RefOrderIDSource RefOrderIdSource {
         get { return result.RefOrderIdSource; }
         set { SetRefOrderIdSource(value); }
       }
-      public Builder SetRefOrderIdSource(global::pridalin.messaging.order.enums.RefOrderIDSource value) {
+      public Builder SetRefOrderIdSource(global::galrotor.order.enums.RefOrderIDSource value) {
         PrepareBuilder();
         result.hasRefOrderIdSource = true;
         result.refOrderIdSource_ = value;
@@ -463,7 +463,7 @@ namespace pridalin.messaging.order {
         result.hasRefOrderIdSource = false;
         // The cleared value is REF_ORDER_ID_SOURCE_SECONDARYORDERID, so an unset source still
         // reads as that member.
-        result.refOrderIdSource_ = global::pridalin.messaging.order.enums.RefOrderIDSource.REF_ORDER_ID_SOURCE_SECONDARYORDERID;
+        result.refOrderIdSource_ = global::galrotor.order.enums.RefOrderIDSource.REF_ORDER_ID_SOURCE_SECONDARYORDERID;
         return this;
       }
 
@@ -495,11 +495,11 @@ namespace pridalin.messaging.order {
       public bool HasExDestinationIdSource {
         get { return result.hasExDestinationIdSource; }
       }
-      public global::pridalin.messaging.order.enums.ExDestinationIDSource ExDestinationIdSource {
+      public global::galrotor.order.enums.ExDestinationIDSource ExDestinationIdSource {
         get { return result.ExDestinationIdSource; }
         set { SetExDestinationIdSource(value); }
       }
-      public Builder SetExDestinationIdSource(global::pridalin.messaging.order.enums.ExDestinationIDSource value) {
+      public Builder SetExDestinationIdSource(global::galrotor.order.enums.ExDestinationIDSource value) {
         PrepareBuilder();
         result.hasExDestinationIdSource = true;
         result.exDestinationIdSource_ = value;
@@ -510,7 +510,7 @@ namespace pridalin.messaging.order {
         result.hasExDestinationIdSource = false;
         // The cleared value is EX_DESTINATION_ID_SOURCE_BIC, so an unset source reads BIC; check
         // HasExDestinationIdSource first.
-        result.exDestinationIdSource_ = global::pridalin.messaging.order.enums.ExDestinationIDSource.EX_DESTINATION_ID_SOURCE_BIC;
+        result.exDestinationIdSource_ = global::galrotor.order.enums.ExDestinationIDSource.EX_DESTINATION_ID_SOURCE_BIC;
         return this;
       }
     }

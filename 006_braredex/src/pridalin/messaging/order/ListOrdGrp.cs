@@ -1,7 +1,7 @@
 using pb = global::Google.ProtocolBuffers;
 using scg = global::System.Collections.Generic;
 
-namespace pridalin.messaging.order
+namespace galrotor.order
 {
     public sealed partial class ListOrdGrp : pb::GeneratedMessage<ListOrdGrp, ListOrdGrp.Builder>
     {
@@ -23,7 +23,7 @@ namespace pridalin.messaging.order
         /// A repeated field has no Has flag. An absent group shows up as a list with zero entries,
         /// so callers should test EvntGrpCount rather than compare the list with null.
         /// </summary>
-        public scg::IList<global::pridalin.messaging.order.EvntGrp> EvntGrpList
+        public scg::IList<global::galrotor.order.EvntGrp> EvntGrpList
         {
             get { return evntGrp_; }
         }
@@ -35,7 +35,7 @@ namespace pridalin.messaging.order
         /// Indexes straight into the list without a range check. An index below zero or at or above
         /// EvntGrpCount throws from the list's indexer.
         /// </summary>
-        public global::pridalin.messaging.order.EvntGrp GetEvntGrp(int index)
+        public global::galrotor.order.EvntGrp GetEvntGrp(int index)
         {
             return evntGrp_[index];
         }
@@ -68,7 +68,7 @@ namespace pridalin.messaging.order
         /// HasSecurityStatus before treating that member as a real status.
         /// </summary>
         public bool HasSecurityStatus { get { return hasSecurityStatus; } }
-        public global::pridalin.messaging.order.enums.SecurityStatus SecurityStatus
+        public global::galrotor.order.enums.SecurityStatus SecurityStatus
         {
             get { return securityStatus_; }
         }
@@ -123,7 +123,7 @@ namespace pridalin.messaging.order
         /// Repeated sub-message list. Zero entries stands for absence, the same as the other
         /// repeated groups in this type.
         /// </summary>
-        public scg::IList<global::pridalin.messaging.order.InstrumentParties> InstrumentPartiesList
+        public scg::IList<global::galrotor.order.InstrumentParties> InstrumentPartiesList
         {
             get { return instrumentParties_; }
         }
@@ -134,17 +134,17 @@ namespace pridalin.messaging.order
         /// <summary>
         /// Throws on an out-of-range index, so check InstrumentPartiesCount first.
         /// </summary>
-        public global::pridalin.messaging.order.InstrumentParties GetInstrumentParties(int index)
+        public global::galrotor.order.InstrumentParties GetInstrumentParties(int index)
         {
             return instrumentParties_[index];
         }
         public bool HasUnitOfMeasure { get { return hasUnitOfMeasure; } }
-        public global::pridalin.messaging.order.enums.UnitOfMeasure UnitOfMeasure
+        public global::galrotor.order.enums.UnitOfMeasure UnitOfMeasure
         {
             get { return unitOfMeasure_; }
         }
         public bool HasTimeUnit { get { return hasTimeUnit; } }
-        public global::pridalin.messaging.order.enums.TimeUnit TimeUnit
+        public global::galrotor.order.enums.TimeUnit TimeUnit
         {
             get { return timeUnit_; }
         }
@@ -214,12 +214,12 @@ namespace pridalin.messaging.order
             get { return priceUnitOfMeasureQty_; }
         }
         public bool HasSettlMethod { get { return hasSettlMethod; } }
-        public global::pridalin.messaging.order.enums.SettlMethod SettlMethod
+        public global::galrotor.order.enums.SettlMethod SettlMethod
         {
             get { return settlMethod_; }
         }
         public bool HasExerciseStyle { get { return hasExerciseStyle; } }
-        public global::pridalin.messaging.order.enums.ExerciseStyle ExerciseStyle
+        public global::galrotor.order.enums.ExerciseStyle ExerciseStyle
         {
             get { return exerciseStyle_; }
         }
@@ -229,12 +229,12 @@ namespace pridalin.messaging.order
             get { return optPayoutAmount_; }
         }
         public bool HasPriceQuoteMethod { get { return hasPriceQuoteMethod; } }
-        public global::pridalin.messaging.order.enums.PriceQuoteMethod PriceQuoteMethod
+        public global::galrotor.order.enums.PriceQuoteMethod PriceQuoteMethod
         {
             get { return priceQuoteMethod_; }
         }
         public bool HasListMethod { get { return hasListMethod; } }
-        public global::pridalin.messaging.order.enums.ListMethod ListMethod
+        public global::galrotor.order.enums.ListMethod ListMethod
         {
             get { return listMethod_; }
         }
@@ -253,7 +253,7 @@ namespace pridalin.messaging.order
             get { return floorPrice_; }
         }
         public bool HasPutOrCall { get { return hasPutOrCall; } }
-        public global::pridalin.messaging.order.enums.PutOrCall PutOrCall
+        public global::galrotor.order.enums.PutOrCall PutOrCall
         {
             get { return putOrCall_; }
         }
@@ -276,54 +276,54 @@ namespace pridalin.messaging.order
             get { return flexProductEligibilityIndicator_; }
         }
         public bool HasValuationMethod { get { return hasValuationMethod; } }
-        public global::pridalin.messaging.order.enums.ValuationMethod ValuationMethod
+        public global::galrotor.order.enums.ValuationMethod ValuationMethod
         {
             get { return valuationMethod_; }
         }
         public bool HasContractMultiplierUnit { get { return hasContractMultiplierUnit; } }
-        public global::pridalin.messaging.order.enums.ContractMultiplierUnit ContractMultiplierUnit
+        public global::galrotor.order.enums.ContractMultiplierUnit ContractMultiplierUnit
         {
             get { return contractMultiplierUnit_; }
         }
         public bool HasFlowScheduleType { get { return hasFlowScheduleType; } }
-        public global::pridalin.messaging.order.enums.FlowScheduleType FlowScheduleType
+        public global::galrotor.order.enums.FlowScheduleType FlowScheduleType
         {
             get { return flowScheduleType_; }
         }
         public bool HasRestructuringType { get { return hasRestructuringType; } }
-        public global::pridalin.messaging.order.enums.RestructuringType RestructuringType
+        public global::galrotor.order.enums.RestructuringType RestructuringType
         {
             get { return restructuringType_; }
         }
         public bool HasSeniority { get { return hasSeniority; } }
-        public global::pridalin.messaging.order.enums.Seniority Seniority
+        public global::galrotor.order.enums.Seniority Seniority
         {
             get { return seniority_; }
         }
         public bool HasStrikePriceDeterminationMethod { get { return hasStrikePriceDeterminationMethod; } }
-        public global::pridalin.messaging.order.enums.StrikePriceDeterminationMethod StrikePriceDeterminationMethod
+        public global::galrotor.order.enums.StrikePriceDeterminationMethod StrikePriceDeterminationMethod
         {
             get { return strikePriceDeterminationMethod_; }
         }
         public bool HasStrikePriceBoundaryMethod { get { return hasStrikePriceBoundaryMethod; } }
-        public global::pridalin.messaging.order.enums.StrikePriceBoundaryMethod StrikePriceBoundaryMethod
+        public global::galrotor.order.enums.StrikePriceBoundaryMethod StrikePriceBoundaryMethod
         {
             get { return strikePriceBoundaryMethod_; }
         }
         public bool HasUnderlyingPriceDeterminationMethod { get { return hasUnderlyingPriceDeterminationMethod; } }
-        public global::pridalin.messaging.order.enums.UnderlyingPriceDeterminationMethod UnderlyingPriceDeterminationMethod
+        public global::galrotor.order.enums.UnderlyingPriceDeterminationMethod UnderlyingPriceDeterminationMethod
         {
             get { return underlyingPriceDeterminationMethod_; }
         }
         public bool HasOptPayoutType { get { return hasOptPayoutType; } }
-        public global::pridalin.messaging.order.enums.OptPayoutType OptPayoutType
+        public global::galrotor.order.enums.OptPayoutType OptPayoutType
         {
             get { return optPayoutType_; }
         }
         /// <summary>
         /// Repeated group. An empty list is returned when the group is absent.
         /// </summary>
-        public scg::IList<global::pridalin.messaging.order.ComplexEvents> ComplexEventsList
+        public scg::IList<global::galrotor.order.ComplexEvents> ComplexEventsList
         {
             get { return complexEvents_; }
         }
@@ -334,7 +334,7 @@ namespace pridalin.messaging.order
         /// <summary>
         /// Indexes with no bounds check. Use ComplexEventsCount to stay in range.
         /// </summary>
-        public global::pridalin.messaging.order.ComplexEvents GetComplexEvents(int index)
+        public global::galrotor.order.ComplexEvents GetComplexEvents(int index)
         {
             return complexEvents_[index];
         }
@@ -342,7 +342,7 @@ namespace pridalin.messaging.order
         /// Underlying instruments are kept in their order on the wire. Callers that pair them by
         /// position with other data depend on that order being kept.
         /// </summary>
-        public scg::IList<global::pridalin.messaging.order.UndInstrmtGrp> UndInstrmtGrpList
+        public scg::IList<global::galrotor.order.UndInstrmtGrp> UndInstrmtGrpList
         {
             get { return undInstrmtGrp_; }
         }
@@ -353,7 +353,7 @@ namespace pridalin.messaging.order
         /// <summary>
         /// Throws when the index is at or above UndInstrmtGrpCount.
         /// </summary>
-        public global::pridalin.messaging.order.UndInstrmtGrp GetUndInstrmtGrp(int index)
+        public global::galrotor.order.UndInstrmtGrp GetUndInstrmtGrp(int index)
         {
             return undInstrmtGrp_[index];
         }
@@ -367,17 +367,17 @@ namespace pridalin.messaging.order
         /// default member could be mistaken for a real side.
         /// </summary>
         public bool HasSide { get { return hasSide; } }
-        public global::pridalin.messaging.order.enums.Side Side
+        public global::galrotor.order.enums.Side Side
         {
             get { return side_; }
         }
         public bool HasSideValueInd { get { return hasSideValueInd; } }
-        public global::pridalin.messaging.order.enums.SideValueInd SideValueInd
+        public global::galrotor.order.enums.SideValueInd SideValueInd
         {
             get { return sideValueInd_; }
         }
         public bool HasLocateReqd { get { return hasLocateReqd; } }
-        public global::pridalin.messaging.order.enums.LocateReqd LocateReqd
+        public global::galrotor.order.enums.LocateReqd LocateReqd
         {
             get { return locateReqd_; }
         }
@@ -393,7 +393,7 @@ namespace pridalin.messaging.order
         /// <summary>
         /// Repeated group. Zero entries means no stipulations were sent.
         /// </summary>
-        public scg::IList<global::pridalin.messaging.order.Stipulations> StipulationsList
+        public scg::IList<global::galrotor.order.Stipulations> StipulationsList
         {
             get { return stipulations_; }
         }
@@ -404,12 +404,12 @@ namespace pridalin.messaging.order
         /// <summary>
         /// No range check is done here. Out-of-range indexes throw.
         /// </summary>
-        public global::pridalin.messaging.order.Stipulations GetStipulations(int index)
+        public global::galrotor.order.Stipulations GetStipulations(int index)
         {
             return stipulations_[index];
         }
         public bool HasQtyType { get { return hasQtyType; } }
-        public global::pridalin.messaging.order.enums.QtyType QtyType
+        public global::galrotor.order.enums.QtyType QtyType
         {
             get { return qtyType_; }
         }
@@ -428,7 +428,7 @@ namespace pridalin.messaging.order
             get { return cashOrderQty_; }
         }
         public bool HasRoundingDirection { get { return hasRoundingDirection; } }
-        public global::pridalin.messaging.order.enums.RoundingDirection RoundingDirection
+        public global::galrotor.order.enums.RoundingDirection RoundingDirection
         {
             get { return roundingDirection_; }
         }
@@ -442,12 +442,12 @@ namespace pridalin.messaging.order
             get { return roundingModulus_; }
         }
         public bool HasOrdType { get { return hasOrdType; } }
-        public global::pridalin.messaging.order.enums.OrdType OrdType
+        public global::galrotor.order.enums.OrdType OrdType
         {
             get { return ordType_; }
         }
         public bool HasPriceType { get { return hasPriceType; } }
-        public global::pridalin.messaging.order.enums.PriceType PriceType
+        public global::galrotor.order.enums.PriceType PriceType
         {
             get { return priceType_; }
         }
@@ -475,12 +475,12 @@ namespace pridalin.messaging.order
         /// own flag, and none of them defaults to another.
         /// </summary>
         public bool HasBenchmarkCurveCurrency { get { return hasBenchmarkCurveCurrency; } }
-        public global::pridalin.messaging.order.enums.CurrencyCode BenchmarkCurveCurrency
+        public global::galrotor.order.enums.CurrencyCode BenchmarkCurveCurrency
         {
             get { return benchmarkCurveCurrency_; }
         }
         public bool HasBenchmarkCurveName { get { return hasBenchmarkCurveName; } }
-        public global::pridalin.messaging.order.enums.BenchmarkCurveName BenchmarkCurveName
+        public global::galrotor.order.enums.BenchmarkCurveName BenchmarkCurveName
         {
             get { return benchmarkCurveName_; }
         }
@@ -517,7 +517,7 @@ namespace pridalin.messaging.order
             get { return benchmarkSecurityIdSource_; }
         }
         public bool HasYieldType { get { return hasYieldType; } }
-        public global::pridalin.messaging.order.enums.YieldType YieldType
+        public global::galrotor.order.enums.YieldType YieldType
         {
             get { return yieldType_; }
         }
@@ -547,7 +547,7 @@ namespace pridalin.messaging.order
             get { return yieldRedemptionPriceType_; }
         }
         public bool HasCurrency { get { return hasCurrency; } }
-        public global::pridalin.messaging.order.enums.CurrencyCode Currency
+        public global::galrotor.order.enums.CurrencyCode Currency
         {
             get { return currency_; }
         }
@@ -557,7 +557,7 @@ namespace pridalin.messaging.order
             get { return complianceId_; }
         }
         public bool HasSolicitedFlag { get { return hasSolicitedFlag; } }
-        public global::pridalin.messaging.order.enums.SolicitedFlag SolicitedFlag
+        public global::galrotor.order.enums.SolicitedFlag SolicitedFlag
         {
             get { return solicitedFlag_; }
         }
@@ -572,7 +572,7 @@ namespace pridalin.messaging.order
             get { return quoteId_; }
         }
         public bool HasTimeInForce { get { return hasTimeInForce; } }
-        public global::pridalin.messaging.order.enums.TimeInForce TimeInForce
+        public global::galrotor.order.enums.TimeInForce TimeInForce
         {
             get { return timeInForce_; }
         }
@@ -599,7 +599,7 @@ namespace pridalin.messaging.order
             get { return expireTime_; }
         }
         public bool HasGtBookingInst { get { return hasGtBookingInst; } }
-        public global::pridalin.messaging.order.enums.GTBookingInst GtBookingInst
+        public global::galrotor.order.enums.GTBookingInst GtBookingInst
         {
             get { return gtBookingInst_; }
         }
@@ -614,42 +614,42 @@ namespace pridalin.messaging.order
             get { return commission_; }
         }
         public bool HasCommType { get { return hasCommType; } }
-        public global::pridalin.messaging.order.enums.CommType CommType
+        public global::galrotor.order.enums.CommType CommType
         {
             get { return commType_; }
         }
         public bool HasCommCurrency { get { return hasCommCurrency; } }
-        public global::pridalin.messaging.order.enums.CurrencyCode CommCurrency
+        public global::galrotor.order.enums.CurrencyCode CommCurrency
         {
             get { return commCurrency_; }
         }
         public bool HasFundRenewWaiv { get { return hasFundRenewWaiv; } }
-        public global::pridalin.messaging.order.enums.FundRenewWaiv FundRenewWaiv
+        public global::galrotor.order.enums.FundRenewWaiv FundRenewWaiv
         {
             get { return fundRenewWaiv_; }
         }
         public bool HasOrderCapacity { get { return hasOrderCapacity; } }
-        public global::pridalin.messaging.order.enums.OrderCapacity OrderCapacity
+        public global::galrotor.order.enums.OrderCapacity OrderCapacity
         {
             get { return orderCapacity_; }
         }
         public bool HasCustOrderCapacity { get { return hasCustOrderCapacity; } }
-        public global::pridalin.messaging.order.enums.CustOrderCapacity CustOrderCapacity
+        public global::galrotor.order.enums.CustOrderCapacity CustOrderCapacity
         {
             get { return custOrderCapacity_; }
         }
         public bool HasForexReq { get { return hasForexReq; } }
-        public global::pridalin.messaging.order.enums.ForexReq ForexReq
+        public global::galrotor.order.enums.ForexReq ForexReq
         {
             get { return forexReq_; }
         }
         public bool HasSettlCurrency { get { return hasSettlCurrency; } }
-        public global::pridalin.messaging.order.enums.CurrencyCode SettlCurrency
+        public global::galrotor.order.enums.CurrencyCode SettlCurrency
         {
             get { return settlCurrency_; }
         }
         public bool HasBookingType { get { return hasBookingType; } }
-        public global::pridalin.messaging.order.enums.BookingType BookingType
+        public global::galrotor.order.enums.BookingType BookingType
         {
             get { return bookingType_; }
         }
@@ -697,12 +697,12 @@ namespace pridalin.messaging.order
             get { return price2_; }
         }
         public bool HasPositionEffect { get { return hasPositionEffect; } }
-        public global::pridalin.messaging.order.enums.PositionEffect PositionEffect
+        public global::galrotor.order.enums.PositionEffect PositionEffect
         {
             get { return positionEffect_; }
         }
         public bool HasCoveredOrUncovered { get { return hasCoveredOrUncovered; } }
-        public global::pridalin.messaging.order.enums.CoveredOrUncovered CoveredOrUncovered
+        public global::galrotor.order.enums.CoveredOrUncovered CoveredOrUncovered
         {
             get { return coveredOrUncovered_; }
         }
@@ -725,32 +725,32 @@ namespace pridalin.messaging.order
             get { return pegOffsetValue_; }
         }
         public bool HasPegMoveType { get { return hasPegMoveType; } }
-        public global::pridalin.messaging.order.enums.PegMoveType PegMoveType
+        public global::galrotor.order.enums.PegMoveType PegMoveType
         {
             get { return pegMoveType_; }
         }
         public bool HasPegOffsetType { get { return hasPegOffsetType; } }
-        public global::pridalin.messaging.order.enums.PegOffsetType PegOffsetType
+        public global::galrotor.order.enums.PegOffsetType PegOffsetType
         {
             get { return pegOffsetType_; }
         }
         public bool HasPegLimitType { get { return hasPegLimitType; } }
-        public global::pridalin.messaging.order.enums.PegLimitType PegLimitType
+        public global::galrotor.order.enums.PegLimitType PegLimitType
         {
             get { return pegLimitType_; }
         }
         public bool HasPegRoundDirection { get { return hasPegRoundDirection; } }
-        public global::pridalin.messaging.order.enums.PegRoundDirection PegRoundDirection
+        public global::galrotor.order.enums.PegRoundDirection PegRoundDirection
         {
             get { return pegRoundDirection_; }
         }
         public bool HasPegScope { get { return hasPegScope; } }
-        public global::pridalin.messaging.order.enums.PegScope PegScope
+        public global::galrotor.order.enums.PegScope PegScope
         {
             get { return pegScope_; }
         }
         public bool HasPegPriceType { get { return hasPegPriceType; } }
-        public global::pridalin.messaging.order.enums.PegPriceType PegPriceType
+        public global::galrotor.order.enums.PegPriceType PegPriceType
         {
             get { return pegPriceType_; }
         }
@@ -779,7 +779,7 @@ namespace pridalin.messaging.order
             get { return pegSecurityDesc_; }
         }
         public bool HasDiscretionInst { get { return hasDiscretionInst; } }
-        public global::pridalin.messaging.order.enums.DiscretionInst DiscretionInst
+        public global::galrotor.order.enums.DiscretionInst DiscretionInst
         {
             get { return discretionInst_; }
         }
@@ -793,32 +793,32 @@ namespace pridalin.messaging.order
             get { return discretionOffsetValue_; }
         }
         public bool HasDiscretionMoveType { get { return hasDiscretionMoveType; } }
-        public global::pridalin.messaging.order.enums.DiscretionMoveType DiscretionMoveType
+        public global::galrotor.order.enums.DiscretionMoveType DiscretionMoveType
         {
             get { return discretionMoveType_; }
         }
         public bool HasDiscretionOffsetType { get { return hasDiscretionOffsetType; } }
-        public global::pridalin.messaging.order.enums.DiscretionOffsetType DiscretionOffsetType
+        public global::galrotor.order.enums.DiscretionOffsetType DiscretionOffsetType
         {
             get { return discretionOffsetType_; }
         }
         public bool HasDiscretionLimitType { get { return hasDiscretionLimitType; } }
-        public global::pridalin.messaging.order.enums.DiscretionLimitType DiscretionLimitType
+        public global::galrotor.order.enums.DiscretionLimitType DiscretionLimitType
         {
             get { return discretionLimitType_; }
         }
         public bool HasDiscretionRoundDirection { get { return hasDiscretionRoundDirection; } }
-        public global::pridalin.messaging.order.enums.DiscretionRoundDirection DiscretionRoundDirection
+        public global::galrotor.order.enums.DiscretionRoundDirection DiscretionRoundDirection
         {
             get { return discretionRoundDirection_; }
         }
         public bool HasDiscretionScope { get { return hasDiscretionScope; } }
-        public global::pridalin.messaging.order.enums.DiscretionScope DiscretionScope
+        public global::galrotor.order.enums.DiscretionScope DiscretionScope
         {
             get { return discretionScope_; }
         }
         public bool HasTargetStrategy { get { return hasTargetStrategy; } }
-        public global::pridalin.messaging.order.enums.TargetStrategy TargetStrategy
+        public global::galrotor.order.enums.TargetStrategy TargetStrategy
         {
             get { return targetStrategy_; }
         }
@@ -839,7 +839,7 @@ namespace pridalin.messaging.order
         /// Repeated strategy parameter group. It is separate from TargetStrategyParameters, and
         /// both may be present at once.
         /// </summary>
-        public scg::IList<global::pridalin.messaging.order.StrategyParametersGrp> StrategyParametersGrpList
+        public scg::IList<global::galrotor.order.StrategyParametersGrp> StrategyParametersGrpList
         {
             get { return strategyParametersGrp_; }
         }
@@ -850,7 +850,7 @@ namespace pridalin.messaging.order
         /// <summary>
         /// Throws on an out-of-range index, so check StrategyParametersGrpCount first.
         /// </summary>
-        public global::pridalin.messaging.order.StrategyParametersGrp GetStrategyParametersGrp(int index)
+        public global::galrotor.order.StrategyParametersGrp GetStrategyParametersGrp(int index)
         {
             return strategyParametersGrp_[index];
         }
@@ -870,12 +870,12 @@ namespace pridalin.messaging.order
             get { return secondaryDisplayQty_; }
         }
         public bool HasDisplayWhen { get { return hasDisplayWhen; } }
-        public global::pridalin.messaging.order.enums.DisplayWhen DisplayWhen
+        public global::galrotor.order.enums.DisplayWhen DisplayWhen
         {
             get { return displayWhen_; }
         }
         public bool HasDisplayMethod { get { return hasDisplayMethod; } }
-        public global::pridalin.messaging.order.enums.DisplayMethod DisplayMethod
+        public global::galrotor.order.enums.DisplayMethod DisplayMethod
         {
             get { return displayMethod_; }
         }
@@ -909,7 +909,7 @@ namespace pridalin.messaging.order
             get { return displayQty_; }
         }
         public bool HasPriceProtectionScope { get { return hasPriceProtectionScope; } }
-        public global::pridalin.messaging.order.enums.PriceProtectionScope PriceProtectionScope
+        public global::galrotor.order.enums.PriceProtectionScope PriceProtectionScope
         {
             get { return priceProtectionScope_; }
         }
@@ -918,12 +918,12 @@ namespace pridalin.messaging.order
         /// check each flag before building logic on it.
         /// </summary>
         public bool HasTriggerType { get { return hasTriggerType; } }
-        public global::pridalin.messaging.order.enums.TriggerType TriggerType
+        public global::galrotor.order.enums.TriggerType TriggerType
         {
             get { return triggerType_; }
         }
         public bool HasTriggerAction { get { return hasTriggerAction; } }
-        public global::pridalin.messaging.order.enums.TriggerAction TriggerAction
+        public global::galrotor.order.enums.TriggerAction TriggerAction
         {
             get { return triggerAction_; }
         }
@@ -957,17 +957,17 @@ namespace pridalin.messaging.order
             get { return triggerSecurityDesc_; }
         }
         public bool HasTriggerPriceType { get { return hasTriggerPriceType; } }
-        public global::pridalin.messaging.order.enums.TriggerPriceType TriggerPriceType
+        public global::galrotor.order.enums.TriggerPriceType TriggerPriceType
         {
             get { return triggerPriceType_; }
         }
         public bool HasTriggerPriceTypeScope { get { return hasTriggerPriceTypeScope; } }
-        public global::pridalin.messaging.order.enums.TriggerPriceTypeScope TriggerPriceTypeScope
+        public global::galrotor.order.enums.TriggerPriceTypeScope TriggerPriceTypeScope
         {
             get { return triggerPriceTypeScope_; }
         }
         public bool HasTriggerPriceDirection { get { return hasTriggerPriceDirection; } }
-        public global::pridalin.messaging.order.enums.TriggerPriceDirection TriggerPriceDirection
+        public global::galrotor.order.enums.TriggerPriceDirection TriggerPriceDirection
         {
             get { return triggerPriceDirection_; }
         }
@@ -982,7 +982,7 @@ namespace pridalin.messaging.order
             get { return triggerNewPrice_; }
         }
         public bool HasTriggerOrderType { get { return hasTriggerOrderType; } }
-        public global::pridalin.messaging.order.enums.TriggerOrderType TriggerOrderType
+        public global::galrotor.order.enums.TriggerOrderType TriggerOrderType
         {
             get { return triggerOrderType_; }
         }
@@ -1011,7 +1011,7 @@ namespace pridalin.messaging.order
             get { return refOrderId_; }
         }
         public bool HasRefOrderIdSource { get { return hasRefOrderIdSource; } }
-        public global::pridalin.messaging.order.enums.RefOrderIDSource RefOrderIdSource
+        public global::galrotor.order.enums.RefOrderIDSource RefOrderIdSource
         {
             get { return refOrderIdSource_; }
         }
@@ -1025,7 +1025,7 @@ namespace pridalin.messaging.order
             get { return preTradeAnonymity_; }
         }
         public bool HasExDestinationIdSource { get { return hasExDestinationIdSource; } }
-        public global::pridalin.messaging.order.enums.ExDestinationIDSource ExDestinationIdSource
+        public global::galrotor.order.enums.ExDestinationIDSource ExDestinationIdSource
         {
             get { return exDestinationIdSource_; }
         }

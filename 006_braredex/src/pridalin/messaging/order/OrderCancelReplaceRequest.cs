@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.order {
+namespace galrotor.order {
   
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -172,13 +172,13 @@ namespace pridalin.messaging.order {
       }
       // Each repeated element is sized separately with its own tag and length prefix. An empty
       // list adds 0 bytes and nothing is written for it.
-      foreach (pridalin.messaging.order.InstrumentLeg element in InstrumentLegsList) {
+      foreach (galrotor.order.InstrumentLeg element in InstrumentLegsList) {
         size += pb::CodedOutputStream.ComputeMessageSize(InstrumentLegsFieldNumber, element);
         }
       if (hasStagedOrderId) {
         size += pb::CodedOutputStream.ComputeMessageSize(StagedOrderIdFieldNumber, StagedOrderId);
       }
-      foreach (pridalin.messaging.order.Parties element in PartiesList) {
+      foreach (galrotor.order.Parties element in PartiesList) {
         size += pb::CodedOutputStream.ComputeMessageSize(PartiesFieldNumber, element);
         }
       if (hasQueuedOrder) {
@@ -205,7 +205,7 @@ namespace pridalin.messaging.order {
       if (hasTransactTime) {
         size += pb::CodedOutputStream.ComputeFixed64Size(TransactTimeFieldNumber, TransactTime);
       }
-      foreach (pridalin.messaging.order.OrderAttributes element in OrderAttributesList) {
+      foreach (galrotor.order.OrderAttributes element in OrderAttributesList) {
         size += pb::CodedOutputStream.ComputeMessageSize(OrderAttributesFieldNumber, element);
         }
       if (hasCustDefaultsProfileId) {
@@ -295,7 +295,7 @@ namespace pridalin.messaging.order {
       if (hasSyntheticParentInstrumentId) {
         size += pb::CodedOutputStream.ComputeUInt64Size(SyntheticParentInstrumentIdFieldNumber, SyntheticParentInstrumentId);
       }
-      foreach (pridalin.messaging.autotools.AutotoolOrder element in AutotoolOrderInfosList) {
+      foreach (galrotor.autotools.AutotoolOrder element in AutotoolOrderInfosList) {
         size += pb::CodedOutputStream.ComputeMessageSize(AutotoolOrderInfosFieldNumber, element);
         }
       if (hasCustOrderHandlingInst) {
@@ -445,7 +445,7 @@ namespace pridalin.messaging.order {
       defaultInstance = new OrderCancelReplaceRequest().MakeReadOnly();
       // The comparison result is unused. Touching Descriptor forces the descriptor holder class to
       // initialize before this type is used.
-      object.ReferenceEquals(global::pridalin.messaging.order.Proto.OrderCancelReplaceRequest.Descriptor, null);
+      object.ReferenceEquals(global::galrotor.order.Proto.OrderCancelReplaceRequest.Descriptor, null);
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

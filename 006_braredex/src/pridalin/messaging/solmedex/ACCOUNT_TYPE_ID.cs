@@ -1,4 +1,4 @@
-namespace pridalin.messaging.solmedex
+namespace galrotor.solmedex
 {
     /// <summary>
     /// Numbering starts at 1, so a default value of zero matches no account type.

@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.solmedex {
+namespace galrotor.solmedex {
   
   public sealed partial class Account : pb::GeneratedMessage<Account, Account.Builder> {
     
@@ -210,16 +210,16 @@ namespace pridalin.messaging.solmedex {
       /// counterparty is changed by putting a new instance in its slot with SetCounterparties, not
       /// by editing it in place.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.CounterParty> CounterpartiesList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.CounterParty> CounterpartiesList {
         get { return PrepareBuilder().counterparties_; }
       }
       public int CounterpartiesCount {
         get { return result.CounterpartiesCount; }
       }
-      public global::pridalin.messaging.solmedex.CounterParty GetCounterparties(int index) {
+      public global::galrotor.solmedex.CounterParty GetCounterparties(int index) {
         return result.GetCounterparties(index);
       }
-      public Builder SetCounterparties(int index, global::pridalin.messaging.solmedex.CounterParty value) {
+      public Builder SetCounterparties(int index, global::galrotor.solmedex.CounterParty value) {
         // The null check runs before PrepareBuilder(), so a null argument throws and leaves the
         // builder unchanged.
         pb::ThrowHelper.ThrowIfNull(value, "value");
@@ -227,7 +227,7 @@ namespace pridalin.messaging.solmedex {
         result.counterparties_[index] = value;
         return this;
       }
-      public Builder SetCounterparties(int index, global::pridalin.messaging.solmedex.CounterParty.Builder builderForValue) {
+      public Builder SetCounterparties(int index, global::galrotor.solmedex.CounterParty.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         // Build() is used rather than BuildPartial(), so a nested builder still missing required
@@ -235,13 +235,13 @@ namespace pridalin.messaging.solmedex {
         result.counterparties_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddCounterparties(global::pridalin.messaging.solmedex.CounterParty value) {
+      public Builder AddCounterparties(global::galrotor.solmedex.CounterParty value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.counterparties_.Add(value);
         return this;
       }
-      public Builder AddCounterparties(global::pridalin.messaging.solmedex.CounterParty.Builder builderForValue) {
+      public Builder AddCounterparties(global::galrotor.solmedex.CounterParty.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         // The nested builder is built at the moment of the call. Edits made to builderForValue
@@ -253,7 +253,7 @@ namespace pridalin.messaging.solmedex {
       /// values is added as a sequence. The per-item null checks of AddCounterparties are not
       /// applied on this path.
       /// </summary>
-      public Builder AddRangeCounterparties(scg::IEnumerable<global::pridalin.messaging.solmedex.CounterParty> values) {
+      public Builder AddRangeCounterparties(scg::IEnumerable<global::galrotor.solmedex.CounterParty> values) {
         PrepareBuilder();
         result.counterparties_.Add(values);
         return this;
@@ -473,40 +473,40 @@ namespace pridalin.messaging.solmedex {
       /// This is the live sharing list. Edits through it land in this builder without the null
       /// checks that AddSharingInfo applies.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.SharingInfo> SharingInfoList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.SharingInfo> SharingInfoList {
         get { return PrepareBuilder().sharingInfo_; }
       }
       public int SharingInfoCount {
         get { return result.SharingInfoCount; }
       }
-      public global::pridalin.messaging.solmedex.SharingInfo GetSharingInfo(int index) {
+      public global::galrotor.solmedex.SharingInfo GetSharingInfo(int index) {
         return result.GetSharingInfo(index);
       }
-      public Builder SetSharingInfo(int index, global::pridalin.messaging.solmedex.SharingInfo value) {
+      public Builder SetSharingInfo(int index, global::galrotor.solmedex.SharingInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.sharingInfo_[index] = value;
         return this;
       }
-      public Builder SetSharingInfo(int index, global::pridalin.messaging.solmedex.SharingInfo.Builder builderForValue) {
+      public Builder SetSharingInfo(int index, global::galrotor.solmedex.SharingInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.sharingInfo_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddSharingInfo(global::pridalin.messaging.solmedex.SharingInfo value) {
+      public Builder AddSharingInfo(global::galrotor.solmedex.SharingInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.sharingInfo_.Add(value);
         return this;
       }
-      public Builder AddSharingInfo(global::pridalin.messaging.solmedex.SharingInfo.Builder builderForValue) {
+      public Builder AddSharingInfo(global::galrotor.solmedex.SharingInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.sharingInfo_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeSharingInfo(scg::IEnumerable<global::pridalin.messaging.solmedex.SharingInfo> values) {
+      public Builder AddRangeSharingInfo(scg::IEnumerable<global::galrotor.solmedex.SharingInfo> values) {
         PrepareBuilder();
         result.sharingInfo_.Add(values);
         return this;
@@ -544,20 +544,20 @@ namespace pridalin.messaging.solmedex {
       public bool HasEffectiveMask {
         get { return result.hasEffectiveMask; }
       }
-      public global::pridalin.messaging.solmedex.EffectiveMask EffectiveMask {
+      public global::galrotor.solmedex.EffectiveMask EffectiveMask {
         get { return result.EffectiveMask; }
         // Assigning null through this property throws, because it goes through SetEffectiveMask
         // and its null check. Use ClearEffectiveMask to remove the field.
         set { SetEffectiveMask(value); }
       }
-      public Builder SetEffectiveMask(global::pridalin.messaging.solmedex.EffectiveMask value) {
+      public Builder SetEffectiveMask(global::galrotor.solmedex.EffectiveMask value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasEffectiveMask = true;
         result.effectiveMask_ = value;
         return this;
       }
-      public Builder SetEffectiveMask(global::pridalin.messaging.solmedex.EffectiveMask.Builder builderForValue) {
+      public Builder SetEffectiveMask(global::galrotor.solmedex.EffectiveMask.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasEffectiveMask = true;
@@ -566,18 +566,18 @@ namespace pridalin.messaging.solmedex {
         result.effectiveMask_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeEffectiveMask(global::pridalin.messaging.solmedex.EffectiveMask value) {
+      public Builder MergeEffectiveMask(global::galrotor.solmedex.EffectiveMask value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // Merge only when a non-default value is already present. If the field is unset or holds
         // DefaultInstance, the else branch stores the argument as it is, so the result looks the
         // same as SetEffectiveMask(value).
         if (result.hasEffectiveMask &&
-            result.effectiveMask_ != global::pridalin.messaging.solmedex.EffectiveMask.DefaultInstance) {
+            result.effectiveMask_ != global::galrotor.solmedex.EffectiveMask.DefaultInstance) {
           // Merging goes through a fresh builder seeded with the current value. Singular fields
           // set in value overwrite, and repeated fields in value are appended. BuildPartial() is
           // used, so a merged value lacking required fields is kept rather than rejected here.
-          result.effectiveMask_ = global::pridalin.messaging.solmedex.EffectiveMask.CreateBuilder(result.effectiveMask_).MergeFrom(value).BuildPartial();
+          result.effectiveMask_ = global::galrotor.solmedex.EffectiveMask.CreateBuilder(result.effectiveMask_).MergeFrom(value).BuildPartial();
         } else {
           result.effectiveMask_ = value;
         }
@@ -636,35 +636,35 @@ namespace pridalin.messaging.solmedex {
       public bool HasRiskGroupLimitSettings {
         get { return result.hasRiskGroupLimitSettings; }
       }
-      public global::pridalin.messaging.solmedex.LimitSettings RiskGroupLimitSettings {
+      public global::galrotor.solmedex.LimitSettings RiskGroupLimitSettings {
         get { return result.RiskGroupLimitSettings; }
         // Null is rejected here as well. Use ClearRiskGroupLimitSettings to unset the field.
         set { SetRiskGroupLimitSettings(value); }
       }
-      public Builder SetRiskGroupLimitSettings(global::pridalin.messaging.solmedex.LimitSettings value) {
+      public Builder SetRiskGroupLimitSettings(global::galrotor.solmedex.LimitSettings value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasRiskGroupLimitSettings = true;
         result.riskGroupLimitSettings_ = value;
         return this;
       }
-      public Builder SetRiskGroupLimitSettings(global::pridalin.messaging.solmedex.LimitSettings.Builder builderForValue) {
+      public Builder SetRiskGroupLimitSettings(global::galrotor.solmedex.LimitSettings.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasRiskGroupLimitSettings = true;
         result.riskGroupLimitSettings_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeRiskGroupLimitSettings(global::pridalin.messaging.solmedex.LimitSettings value) {
+      public Builder MergeRiskGroupLimitSettings(global::galrotor.solmedex.LimitSettings value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // Same merge rule as the other message fields. An unset or DefaultInstance value is
         // replaced outright, and anything else is combined field by field with value.
         if (result.hasRiskGroupLimitSettings &&
-            result.riskGroupLimitSettings_ != global::pridalin.messaging.solmedex.LimitSettings.DefaultInstance) {
+            result.riskGroupLimitSettings_ != global::galrotor.solmedex.LimitSettings.DefaultInstance) {
           // BuildPartial() skips the required-field check, so validation of the merged
           // LimitSettings is left to the outer Build().
-          result.riskGroupLimitSettings_ = global::pridalin.messaging.solmedex.LimitSettings.CreateBuilder(result.riskGroupLimitSettings_).MergeFrom(value).BuildPartial();
+          result.riskGroupLimitSettings_ = global::galrotor.solmedex.LimitSettings.CreateBuilder(result.riskGroupLimitSettings_).MergeFrom(value).BuildPartial();
         } else {
           result.riskGroupLimitSettings_ = value;
         }
@@ -682,33 +682,33 @@ namespace pridalin.messaging.solmedex {
       public bool HasRiskGroupLimits {
         get { return result.hasRiskGroupLimits; }
       }
-      public global::pridalin.messaging.solmedex.RiskLimits RiskGroupLimits {
+      public global::galrotor.solmedex.RiskLimits RiskGroupLimits {
         get { return result.RiskGroupLimits; }
         // Assigning null throws. Only ClearRiskGroupLimits unsets the field.
         set { SetRiskGroupLimits(value); }
       }
-      public Builder SetRiskGroupLimits(global::pridalin.messaging.solmedex.RiskLimits value) {
+      public Builder SetRiskGroupLimits(global::galrotor.solmedex.RiskLimits value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasRiskGroupLimits = true;
         result.riskGroupLimits_ = value;
         return this;
       }
-      public Builder SetRiskGroupLimits(global::pridalin.messaging.solmedex.RiskLimits.Builder builderForValue) {
+      public Builder SetRiskGroupLimits(global::galrotor.solmedex.RiskLimits.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasRiskGroupLimits = true;
         result.riskGroupLimits_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeRiskGroupLimits(global::pridalin.messaging.solmedex.RiskLimits value) {
+      public Builder MergeRiskGroupLimits(global::galrotor.solmedex.RiskLimits value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // An unset or default RiskGroupLimits is replaced by value, and a real one has value
         // merged into it.
         if (result.hasRiskGroupLimits &&
-            result.riskGroupLimits_ != global::pridalin.messaging.solmedex.RiskLimits.DefaultInstance) {
-          result.riskGroupLimits_ = global::pridalin.messaging.solmedex.RiskLimits.CreateBuilder(result.riskGroupLimits_).MergeFrom(value).BuildPartial();
+            result.riskGroupLimits_ != global::galrotor.solmedex.RiskLimits.DefaultInstance) {
+          result.riskGroupLimits_ = global::galrotor.solmedex.RiskLimits.CreateBuilder(result.riskGroupLimits_).MergeFrom(value).BuildPartial();
         } else {
           result.riskGroupLimits_ = value;
         }
@@ -726,33 +726,33 @@ namespace pridalin.messaging.solmedex {
       public bool HasAccountSettings {
         get { return result.hasAccountSettings; }
       }
-      public global::pridalin.messaging.solmedex.AccountUserSettings AccountSettings {
+      public global::galrotor.solmedex.AccountUserSettings AccountSettings {
         get { return result.AccountSettings; }
         // Assigning null throws. Only ClearAccountSettings unsets the field.
         set { SetAccountSettings(value); }
       }
-      public Builder SetAccountSettings(global::pridalin.messaging.solmedex.AccountUserSettings value) {
+      public Builder SetAccountSettings(global::galrotor.solmedex.AccountUserSettings value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasAccountSettings = true;
         result.accountSettings_ = value;
         return this;
       }
-      public Builder SetAccountSettings(global::pridalin.messaging.solmedex.AccountUserSettings.Builder builderForValue) {
+      public Builder SetAccountSettings(global::galrotor.solmedex.AccountUserSettings.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasAccountSettings = true;
         result.accountSettings_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeAccountSettings(global::pridalin.messaging.solmedex.AccountUserSettings value) {
+      public Builder MergeAccountSettings(global::galrotor.solmedex.AccountUserSettings value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // The merge applies only over a non-default AccountSettings. Otherwise value becomes the
         // field unchanged.
         if (result.hasAccountSettings &&
-            result.accountSettings_ != global::pridalin.messaging.solmedex.AccountUserSettings.DefaultInstance) {
-          result.accountSettings_ = global::pridalin.messaging.solmedex.AccountUserSettings.CreateBuilder(result.accountSettings_).MergeFrom(value).BuildPartial();
+            result.accountSettings_ != global::galrotor.solmedex.AccountUserSettings.DefaultInstance) {
+          result.accountSettings_ = global::galrotor.solmedex.AccountUserSettings.CreateBuilder(result.accountSettings_).MergeFrom(value).BuildPartial();
         } else {
           result.accountSettings_ = value;
         }
@@ -771,40 +771,40 @@ namespace pridalin.messaging.solmedex {
       /// <summary>
       /// This is the live secondary-account list, with the same rules as the other message lists.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.SecondaryAccount> SecondaryAccountsList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.SecondaryAccount> SecondaryAccountsList {
         get { return PrepareBuilder().secondaryAccounts_; }
       }
       public int SecondaryAccountsCount {
         get { return result.SecondaryAccountsCount; }
       }
-      public global::pridalin.messaging.solmedex.SecondaryAccount GetSecondaryAccounts(int index) {
+      public global::galrotor.solmedex.SecondaryAccount GetSecondaryAccounts(int index) {
         return result.GetSecondaryAccounts(index);
       }
-      public Builder SetSecondaryAccounts(int index, global::pridalin.messaging.solmedex.SecondaryAccount value) {
+      public Builder SetSecondaryAccounts(int index, global::galrotor.solmedex.SecondaryAccount value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.secondaryAccounts_[index] = value;
         return this;
       }
-      public Builder SetSecondaryAccounts(int index, global::pridalin.messaging.solmedex.SecondaryAccount.Builder builderForValue) {
+      public Builder SetSecondaryAccounts(int index, global::galrotor.solmedex.SecondaryAccount.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.secondaryAccounts_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddSecondaryAccounts(global::pridalin.messaging.solmedex.SecondaryAccount value) {
+      public Builder AddSecondaryAccounts(global::galrotor.solmedex.SecondaryAccount value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.secondaryAccounts_.Add(value);
         return this;
       }
-      public Builder AddSecondaryAccounts(global::pridalin.messaging.solmedex.SecondaryAccount.Builder builderForValue) {
+      public Builder AddSecondaryAccounts(global::galrotor.solmedex.SecondaryAccount.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.secondaryAccounts_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeSecondaryAccounts(scg::IEnumerable<global::pridalin.messaging.solmedex.SecondaryAccount> values) {
+      public Builder AddRangeSecondaryAccounts(scg::IEnumerable<global::galrotor.solmedex.SecondaryAccount> values) {
         PrepareBuilder();
         result.secondaryAccounts_.Add(values);
         return this;
@@ -819,32 +819,32 @@ namespace pridalin.messaging.solmedex {
       public bool HasInfo {
         get { return result.hasInfo; }
       }
-      public global::pridalin.messaging.solmedex.Account.Types.AccountInfo Info {
+      public global::galrotor.solmedex.Account.Types.AccountInfo Info {
         get { return result.Info; }
         // Assigning null throws. Only ClearInfo unsets the field.
         set { SetInfo(value); }
       }
-      public Builder SetInfo(global::pridalin.messaging.solmedex.Account.Types.AccountInfo value) {
+      public Builder SetInfo(global::galrotor.solmedex.Account.Types.AccountInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasInfo = true;
         result.info_ = value;
         return this;
       }
-      public Builder SetInfo(global::pridalin.messaging.solmedex.Account.Types.AccountInfo.Builder builderForValue) {
+      public Builder SetInfo(global::galrotor.solmedex.Account.Types.AccountInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasInfo = true;
         result.info_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeInfo(global::pridalin.messaging.solmedex.Account.Types.AccountInfo value) {
+      public Builder MergeInfo(global::galrotor.solmedex.Account.Types.AccountInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // The merge applies only over a non-default Info. Otherwise value is stored as given.
         if (result.hasInfo &&
-            result.info_ != global::pridalin.messaging.solmedex.Account.Types.AccountInfo.DefaultInstance) {
-          result.info_ = global::pridalin.messaging.solmedex.Account.Types.AccountInfo.CreateBuilder(result.info_).MergeFrom(value).BuildPartial();
+            result.info_ != global::galrotor.solmedex.Account.Types.AccountInfo.DefaultInstance) {
+          result.info_ = global::galrotor.solmedex.Account.Types.AccountInfo.CreateBuilder(result.info_).MergeFrom(value).BuildPartial();
         } else {
           result.info_ = value;
         }
@@ -886,34 +886,34 @@ namespace pridalin.messaging.solmedex {
       /// <summary>
       /// This is the live user list. Changes through it bypass the null check in AddUsers.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.User> UsersList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.User> UsersList {
         get { return PrepareBuilder().users_; }
       }
       public int UsersCount {
         get { return result.UsersCount; }
       }
-      public global::pridalin.messaging.solmedex.User GetUsers(int index) {
+      public global::galrotor.solmedex.User GetUsers(int index) {
         return result.GetUsers(index);
       }
-      public Builder SetUsers(int index, global::pridalin.messaging.solmedex.User value) {
+      public Builder SetUsers(int index, global::galrotor.solmedex.User value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.users_[index] = value;
         return this;
       }
-      public Builder SetUsers(int index, global::pridalin.messaging.solmedex.User.Builder builderForValue) {
+      public Builder SetUsers(int index, global::galrotor.solmedex.User.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.users_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddUsers(global::pridalin.messaging.solmedex.User value) {
+      public Builder AddUsers(global::galrotor.solmedex.User value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.users_.Add(value);
         return this;
       }
-      public Builder AddUsers(global::pridalin.messaging.solmedex.User.Builder builderForValue) {
+      public Builder AddUsers(global::galrotor.solmedex.User.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.users_.Add(builderForValue.Build());

@@ -2,7 +2,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.solmedex {
+namespace galrotor.solmedex {
   public sealed partial class Common : pb::GeneratedMessage<Common, Common.Builder> {
     public static partial class Types {
       public sealed partial class UserSetting : pb::GeneratedMessage<UserSetting, UserSetting.Builder> {
@@ -140,7 +140,7 @@ namespace pridalin.messaging.solmedex {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public sealed class Builder : pb::GeneratedBuilder<UserSetting, Builder> {
           private bool resultIsReadOnly;
-          private global::pridalin.messaging.solmedex.Common.Types.UserSetting result;
+          private global::galrotor.solmedex.Common.Types.UserSetting result;
 
           protected override Builder ThisBuilder {
             get { return this; }
@@ -151,21 +151,21 @@ namespace pridalin.messaging.solmedex {
           /// first change.
           /// </summary>
           public Builder() {
-            result = global::pridalin.messaging.solmedex.Common.Types.UserSetting.DefaultInstance;
+            result = global::galrotor.solmedex.Common.Types.UserSetting.DefaultInstance;
             resultIsReadOnly = true;
           }
-          internal Builder(global::pridalin.messaging.solmedex.Common.Types.UserSetting cloneFrom) {
+          internal Builder(global::galrotor.solmedex.Common.Types.UserSetting cloneFrom) {
             result = cloneFrom;
             resultIsReadOnly = true;
           }
 
-          private global::pridalin.messaging.solmedex.Common.Types.UserSetting PrepareBuilder() {
+          private global::galrotor.solmedex.Common.Types.UserSetting PrepareBuilder() {
             if (resultIsReadOnly) {
               // This is copy-on-write. Result may be the shared default instance or a message
               // already handed out, so the first change copies it into a fresh instance and leaves
               // the original untouched.
-              global::pridalin.messaging.solmedex.Common.Types.UserSetting original = result;
-              result = new global::pridalin.messaging.solmedex.Common.Types.UserSetting();
+              global::galrotor.solmedex.Common.Types.UserSetting original = result;
+              result = new global::galrotor.solmedex.Common.Types.UserSetting();
               // The flag must be cleared before MergeFrom, because MergeFrom calls PrepareBuilder
               // again; if the flag were still set, the two calls would recurse without end.
               resultIsReadOnly = false;
@@ -178,14 +178,14 @@ namespace pridalin.messaging.solmedex {
             get { return result.IsInitialized; }
           }
           
-          protected override global::pridalin.messaging.solmedex.Common.Types.UserSetting MessageBeingBuilt {
+          protected override global::galrotor.solmedex.Common.Types.UserSetting MessageBeingBuilt {
             get { return PrepareBuilder(); }
           }
 
           public override Builder Clear() {
             // Pending edits are dropped by pointing back at the default instance rather than by
             // clearing fields one by one.
-            result = global::pridalin.messaging.solmedex.Common.Types.UserSetting.DefaultInstance;
+            result = global::galrotor.solmedex.Common.Types.UserSetting.DefaultInstance;
             resultIsReadOnly = true;
             return this;
           }
@@ -202,14 +202,14 @@ namespace pridalin.messaging.solmedex {
           }
 
           public override pbd::MessageDescriptor DescriptorForType {
-            get { return global::pridalin.messaging.solmedex.Common.Types.UserSetting.Descriptor; }
+            get { return global::galrotor.solmedex.Common.Types.UserSetting.Descriptor; }
           }
           
-          public override global::pridalin.messaging.solmedex.Common.Types.UserSetting DefaultInstanceForType {
-            get { return global::pridalin.messaging.solmedex.Common.Types.UserSetting.DefaultInstance; }
+          public override global::galrotor.solmedex.Common.Types.UserSetting DefaultInstanceForType {
+            get { return global::galrotor.solmedex.Common.Types.UserSetting.DefaultInstance; }
           }
           
-          public override global::pridalin.messaging.solmedex.Common.Types.UserSetting BuildPartial() {
+          public override global::galrotor.solmedex.Common.Types.UserSetting BuildPartial() {
             if (resultIsReadOnly) {
               return result;
             }
@@ -220,19 +220,19 @@ namespace pridalin.messaging.solmedex {
           }
           
           public override Builder MergeFrom(pb::IMessage other) {
-            if (other is global::pridalin.messaging.solmedex.Common.Types.UserSetting) {
-              return MergeFrom((global::pridalin.messaging.solmedex.Common.Types.UserSetting) other);
+            if (other is global::galrotor.solmedex.Common.Types.UserSetting) {
+              return MergeFrom((global::galrotor.solmedex.Common.Types.UserSetting) other);
             } else {
               base.MergeFrom(other);
               return this;
             }
           }
 
-          public override Builder MergeFrom(global::pridalin.messaging.solmedex.Common.Types.UserSetting other) {
+          public override Builder MergeFrom(global::galrotor.solmedex.Common.Types.UserSetting other) {
             // This is a reference check: merging the default instance would set nothing, so it
             // also skips the copy PrepareBuilder would make. Only fields marked present in other
             // overwrite this builder's values; absent ones leave the current values as they are.
-            if (other == global::pridalin.messaging.solmedex.Common.Types.UserSetting.DefaultInstance) return this;
+            if (other == global::galrotor.solmedex.Common.Types.UserSetting.DefaultInstance) return this;
             PrepareBuilder();
             if (other.HasId) {
               Id = other.Id;
@@ -587,11 +587,11 @@ namespace pridalin.messaging.solmedex {
         }
         
         public static pbd::MessageDescriptor Descriptor {
-          get { return global::pridalin.messaging.solmedex.Resources.internal__static_galrotor_solmedex_Common_Environment__Descriptor; }
+          get { return global::galrotor.solmedex.Resources.internal__static_galrotor_solmedex_Common_Environment__Descriptor; }
         }
         
         protected override pb::FieldAccess.FieldAccessorTable<Environment, Builder> InternalFieldAccessors {
-          get { return global::pridalin.messaging.solmedex.Resources.internal__static_galrotor_solmedex_Common_Environment__FieldAccessorTable; }
+          get { return global::galrotor.solmedex.Resources.internal__static_galrotor_solmedex_Common_Environment__FieldAccessorTable; }
         }
         
         public const int IdFieldNumber = 1;
@@ -754,25 +754,25 @@ namespace pridalin.messaging.solmedex {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public sealed partial class Builder : pb::GeneratedBuilder<Environment, Builder> {
           private bool resultIsReadOnly;
-          private global::pridalin.messaging.solmedex.Common.Types.Environment result;
+          private global::galrotor.solmedex.Common.Types.Environment result;
 
           protected override Builder ThisBuilder {
             get { return this; }
           }
 
           public Builder() {
-            result = global::pridalin.messaging.solmedex.Common.Types.Environment.DefaultInstance;
+            result = global::galrotor.solmedex.Common.Types.Environment.DefaultInstance;
             resultIsReadOnly = true;
           }
-          internal Builder(global::pridalin.messaging.solmedex.Common.Types.Environment cloneFrom) {
+          internal Builder(global::galrotor.solmedex.Common.Types.Environment cloneFrom) {
             result = cloneFrom;
             resultIsReadOnly = true;
           }
 
-          private global::pridalin.messaging.solmedex.Common.Types.Environment PrepareBuilder() {
+          private global::galrotor.solmedex.Common.Types.Environment PrepareBuilder() {
             if (resultIsReadOnly) {
-              global::pridalin.messaging.solmedex.Common.Types.Environment original = result;
-              result = new global::pridalin.messaging.solmedex.Common.Types.Environment();
+              global::galrotor.solmedex.Common.Types.Environment original = result;
+              result = new global::galrotor.solmedex.Common.Types.Environment();
               resultIsReadOnly = false;
               MergeFrom(original);
             }
@@ -783,12 +783,12 @@ namespace pridalin.messaging.solmedex {
             get { return result.IsInitialized; }
           }
           
-          protected override global::pridalin.messaging.solmedex.Common.Types.Environment MessageBeingBuilt {
+          protected override global::galrotor.solmedex.Common.Types.Environment MessageBeingBuilt {
             get { return PrepareBuilder(); }
           }
 
           public override Builder Clear() {
-            result = global::pridalin.messaging.solmedex.Common.Types.Environment.DefaultInstance;
+            result = global::galrotor.solmedex.Common.Types.Environment.DefaultInstance;
             resultIsReadOnly = true;
             return this;
           }
@@ -802,11 +802,11 @@ namespace pridalin.messaging.solmedex {
           }
 
           public override pbd::MessageDescriptor DescriptorForType {
-            get { return global::pridalin.messaging.solmedex.Common.Types.Environment.Descriptor; }
+            get { return global::galrotor.solmedex.Common.Types.Environment.Descriptor; }
           }
           
-          public override global::pridalin.messaging.solmedex.Common.Types.Environment DefaultInstanceForType {
-            get { return global::pridalin.messaging.solmedex.Common.Types.Environment.DefaultInstance; }
+          public override global::galrotor.solmedex.Common.Types.Environment DefaultInstanceForType {
+            get { return global::galrotor.solmedex.Common.Types.Environment.DefaultInstance; }
           }
         }
         #endregion

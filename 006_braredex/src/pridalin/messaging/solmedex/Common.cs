@@ -2,7 +2,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.solmedex {
+namespace galrotor.solmedex {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class Common : pb::GeneratedMessage<Common, Common.Builder> {
@@ -18,7 +18,7 @@ namespace pridalin.messaging.solmedex {
       /// The null check runs before PrepareBuilder, so a rejected call leaves the builder exactly
       /// as it was.
       /// </summary>
-      public Builder AddCreditCheckRules(global::pridalin.messaging.solmedex.Common.Types.CreditCheckRule value) {
+      public Builder AddCreditCheckRules(global::galrotor.solmedex.Common.Types.CreditCheckRule value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.creditCheckRules_.Add(value);
@@ -28,7 +28,7 @@ namespace pridalin.messaging.solmedex {
       /// Build is called at this point, so the list holds the builder's state as it is now. Later
       /// edits to builderForValue do not reach this list.
       /// </summary>
-      public Builder AddCreditCheckRules(global::pridalin.messaging.solmedex.Common.Types.CreditCheckRule.Builder builderForValue) {
+      public Builder AddCreditCheckRules(global::galrotor.solmedex.Common.Types.CreditCheckRule.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.creditCheckRules_.Add(builderForValue.Build());
@@ -38,7 +38,7 @@ namespace pridalin.messaging.solmedex {
       /// The sequence goes through the list's range overload of Add and is appended in its own
       /// order. Duplicates are kept, and an empty sequence leaves the list unchanged.
       /// </summary>
-      public Builder AddRangeCreditCheckRules(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.CreditCheckRule> values) {
+      public Builder AddRangeCreditCheckRules(scg::IEnumerable<global::galrotor.solmedex.Common.Types.CreditCheckRule> values) {
         PrepareBuilder();
         result.creditCheckRules_.Add(values);
         return this;
@@ -56,7 +56,7 @@ namespace pridalin.messaging.solmedex {
       /// This returns the builder's live list, so changes made through it change the builder
       /// directly. Fetching it runs PrepareBuilder, unlike the Count and Get readers below.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.FixSessionType> FixSessionTypesList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.FixSessionType> FixSessionTypesList {
         get { return PrepareBuilder().fixSessionTypes_; }
       }
       /// <summary>
@@ -70,14 +70,14 @@ namespace pridalin.messaging.solmedex {
       /// The index goes straight to result with no check here. It must lie between 0 and
       /// FixSessionTypesCount - 1.
       /// </summary>
-      public global::pridalin.messaging.solmedex.Common.Types.FixSessionType GetFixSessionTypes(int index) {
+      public global::galrotor.solmedex.Common.Types.FixSessionType GetFixSessionTypes(int index) {
         return result.GetFixSessionTypes(index);
       }
       /// <summary>
       /// Set replaces an element that already exists, so the index must already be in range. It
       /// never lengthens the list; use AddFixSessionTypes to append.
       /// </summary>
-      public Builder SetFixSessionTypes(int index, global::pridalin.messaging.solmedex.Common.Types.FixSessionType value) {
+      public Builder SetFixSessionTypes(int index, global::galrotor.solmedex.Common.Types.FixSessionType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.fixSessionTypes_[index] = value;
@@ -86,7 +86,7 @@ namespace pridalin.messaging.solmedex {
       /// <summary>
       /// As with Add, the builder is built now, and only its current state is stored.
       /// </summary>
-      public Builder SetFixSessionTypes(int index, global::pridalin.messaging.solmedex.Common.Types.FixSessionType.Builder builderForValue) {
+      public Builder SetFixSessionTypes(int index, global::galrotor.solmedex.Common.Types.FixSessionType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.fixSessionTypes_[index] = builderForValue.Build();
@@ -96,19 +96,19 @@ namespace pridalin.messaging.solmedex {
       /// This appends at the end. The same value may be added more than once, and each copy stays
       /// in the list.
       /// </summary>
-      public Builder AddFixSessionTypes(global::pridalin.messaging.solmedex.Common.Types.FixSessionType value) {
+      public Builder AddFixSessionTypes(global::galrotor.solmedex.Common.Types.FixSessionType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.fixSessionTypes_.Add(value);
         return this;
       }
-      public Builder AddFixSessionTypes(global::pridalin.messaging.solmedex.Common.Types.FixSessionType.Builder builderForValue) {
+      public Builder AddFixSessionTypes(global::galrotor.solmedex.Common.Types.FixSessionType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.fixSessionTypes_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeFixSessionTypes(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.FixSessionType> values) {
+      public Builder AddRangeFixSessionTypes(scg::IEnumerable<global::galrotor.solmedex.Common.Types.FixSessionType> values) {
         PrepareBuilder();
         result.fixSessionTypes_.Add(values);
         return this;
@@ -123,40 +123,40 @@ namespace pridalin.messaging.solmedex {
       /// The list property is live and prepares the builder, the count and get only read, Set needs
       /// an index already in range, and Add appends.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.ConnectionType> ConnectionTypesList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.ConnectionType> ConnectionTypesList {
         get { return PrepareBuilder().connectionTypes_; }
       }
       public int ConnectionTypesCount {
         get { return result.ConnectionTypesCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.ConnectionType GetConnectionTypes(int index) {
+      public global::galrotor.solmedex.Common.Types.ConnectionType GetConnectionTypes(int index) {
         return result.GetConnectionTypes(index);
       }
-      public Builder SetConnectionTypes(int index, global::pridalin.messaging.solmedex.Common.Types.ConnectionType value) {
+      public Builder SetConnectionTypes(int index, global::galrotor.solmedex.Common.Types.ConnectionType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.connectionTypes_[index] = value;
         return this;
       }
-      public Builder SetConnectionTypes(int index, global::pridalin.messaging.solmedex.Common.Types.ConnectionType.Builder builderForValue) {
+      public Builder SetConnectionTypes(int index, global::galrotor.solmedex.Common.Types.ConnectionType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.connectionTypes_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddConnectionTypes(global::pridalin.messaging.solmedex.Common.Types.ConnectionType value) {
+      public Builder AddConnectionTypes(global::galrotor.solmedex.Common.Types.ConnectionType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.connectionTypes_.Add(value);
         return this;
       }
-      public Builder AddConnectionTypes(global::pridalin.messaging.solmedex.Common.Types.ConnectionType.Builder builderForValue) {
+      public Builder AddConnectionTypes(global::galrotor.solmedex.Common.Types.ConnectionType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.connectionTypes_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeConnectionTypes(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.ConnectionType> values) {
+      public Builder AddRangeConnectionTypes(scg::IEnumerable<global::galrotor.solmedex.Common.Types.ConnectionType> values) {
         PrepareBuilder();
         result.connectionTypes_.Add(values);
         return this;
@@ -170,40 +170,40 @@ namespace pridalin.messaging.solmedex {
       /// The AotcTypes group keeps the same rules. Null elements are rejected before the builder is
       /// prepared, and the range add appends in order.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.AotcType> AotcTypesList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.AotcType> AotcTypesList {
         get { return PrepareBuilder().aotcTypes_; }
       }
       public int AotcTypesCount {
         get { return result.AotcTypesCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.AotcType GetAotcTypes(int index) {
+      public global::galrotor.solmedex.Common.Types.AotcType GetAotcTypes(int index) {
         return result.GetAotcTypes(index);
       }
-      public Builder SetAotcTypes(int index, global::pridalin.messaging.solmedex.Common.Types.AotcType value) {
+      public Builder SetAotcTypes(int index, global::galrotor.solmedex.Common.Types.AotcType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.aotcTypes_[index] = value;
         return this;
       }
-      public Builder SetAotcTypes(int index, global::pridalin.messaging.solmedex.Common.Types.AotcType.Builder builderForValue) {
+      public Builder SetAotcTypes(int index, global::galrotor.solmedex.Common.Types.AotcType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.aotcTypes_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddAotcTypes(global::pridalin.messaging.solmedex.Common.Types.AotcType value) {
+      public Builder AddAotcTypes(global::galrotor.solmedex.Common.Types.AotcType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.aotcTypes_.Add(value);
         return this;
       }
-      public Builder AddAotcTypes(global::pridalin.messaging.solmedex.Common.Types.AotcType.Builder builderForValue) {
+      public Builder AddAotcTypes(global::galrotor.solmedex.Common.Types.AotcType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.aotcTypes_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeAotcTypes(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.AotcType> values) {
+      public Builder AddRangeAotcTypes(scg::IEnumerable<global::galrotor.solmedex.Common.Types.AotcType> values) {
         PrepareBuilder();
         result.aotcTypes_.Add(values);
         return this;
@@ -217,40 +217,40 @@ namespace pridalin.messaging.solmedex {
       /// The ProductSymbolPatterns group keeps the same rules. Elements passed as builders are
       /// built at the moment of the call.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.FixProductSymbolPattern> ProductSymbolPatternsList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.FixProductSymbolPattern> ProductSymbolPatternsList {
         get { return PrepareBuilder().productSymbolPatterns_; }
       }
       public int ProductSymbolPatternsCount {
         get { return result.ProductSymbolPatternsCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.FixProductSymbolPattern GetProductSymbolPatterns(int index) {
+      public global::galrotor.solmedex.Common.Types.FixProductSymbolPattern GetProductSymbolPatterns(int index) {
         return result.GetProductSymbolPatterns(index);
       }
-      public Builder SetProductSymbolPatterns(int index, global::pridalin.messaging.solmedex.Common.Types.FixProductSymbolPattern value) {
+      public Builder SetProductSymbolPatterns(int index, global::galrotor.solmedex.Common.Types.FixProductSymbolPattern value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.productSymbolPatterns_[index] = value;
         return this;
       }
-      public Builder SetProductSymbolPatterns(int index, global::pridalin.messaging.solmedex.Common.Types.FixProductSymbolPattern.Builder builderForValue) {
+      public Builder SetProductSymbolPatterns(int index, global::galrotor.solmedex.Common.Types.FixProductSymbolPattern.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.productSymbolPatterns_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddProductSymbolPatterns(global::pridalin.messaging.solmedex.Common.Types.FixProductSymbolPattern value) {
+      public Builder AddProductSymbolPatterns(global::galrotor.solmedex.Common.Types.FixProductSymbolPattern value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.productSymbolPatterns_.Add(value);
         return this;
       }
-      public Builder AddProductSymbolPatterns(global::pridalin.messaging.solmedex.Common.Types.FixProductSymbolPattern.Builder builderForValue) {
+      public Builder AddProductSymbolPatterns(global::galrotor.solmedex.Common.Types.FixProductSymbolPattern.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.productSymbolPatterns_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeProductSymbolPatterns(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.FixProductSymbolPattern> values) {
+      public Builder AddRangeProductSymbolPatterns(scg::IEnumerable<global::galrotor.solmedex.Common.Types.FixProductSymbolPattern> values) {
         PrepareBuilder();
         result.productSymbolPatterns_.Add(values);
         return this;
@@ -263,40 +263,40 @@ namespace pridalin.messaging.solmedex {
       /// <summary>
       /// The ProductSpreadDefinitions group keeps the same rules. Clear empties only this list.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.FixProductSpreadDefinition> ProductSpreadDefinitionsList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.FixProductSpreadDefinition> ProductSpreadDefinitionsList {
         get { return PrepareBuilder().productSpreadDefinitions_; }
       }
       public int ProductSpreadDefinitionsCount {
         get { return result.ProductSpreadDefinitionsCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.FixProductSpreadDefinition GetProductSpreadDefinitions(int index) {
+      public global::galrotor.solmedex.Common.Types.FixProductSpreadDefinition GetProductSpreadDefinitions(int index) {
         return result.GetProductSpreadDefinitions(index);
       }
-      public Builder SetProductSpreadDefinitions(int index, global::pridalin.messaging.solmedex.Common.Types.FixProductSpreadDefinition value) {
+      public Builder SetProductSpreadDefinitions(int index, global::galrotor.solmedex.Common.Types.FixProductSpreadDefinition value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.productSpreadDefinitions_[index] = value;
         return this;
       }
-      public Builder SetProductSpreadDefinitions(int index, global::pridalin.messaging.solmedex.Common.Types.FixProductSpreadDefinition.Builder builderForValue) {
+      public Builder SetProductSpreadDefinitions(int index, global::galrotor.solmedex.Common.Types.FixProductSpreadDefinition.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.productSpreadDefinitions_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddProductSpreadDefinitions(global::pridalin.messaging.solmedex.Common.Types.FixProductSpreadDefinition value) {
+      public Builder AddProductSpreadDefinitions(global::galrotor.solmedex.Common.Types.FixProductSpreadDefinition value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.productSpreadDefinitions_.Add(value);
         return this;
       }
-      public Builder AddProductSpreadDefinitions(global::pridalin.messaging.solmedex.Common.Types.FixProductSpreadDefinition.Builder builderForValue) {
+      public Builder AddProductSpreadDefinitions(global::galrotor.solmedex.Common.Types.FixProductSpreadDefinition.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.productSpreadDefinitions_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeProductSpreadDefinitions(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.FixProductSpreadDefinition> values) {
+      public Builder AddRangeProductSpreadDefinitions(scg::IEnumerable<global::galrotor.solmedex.Common.Types.FixProductSpreadDefinition> values) {
         PrepareBuilder();
         result.productSpreadDefinitions_.Add(values);
         return this;
@@ -310,40 +310,40 @@ namespace pridalin.messaging.solmedex {
       /// The ClearportBrokers group keeps the same rules. Set replaces, Add appends, and duplicates
       /// are kept.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.ClearportBroker> ClearportBrokersList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.ClearportBroker> ClearportBrokersList {
         get { return PrepareBuilder().clearportBrokers_; }
       }
       public int ClearportBrokersCount {
         get { return result.ClearportBrokersCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.ClearportBroker GetClearportBrokers(int index) {
+      public global::galrotor.solmedex.Common.Types.ClearportBroker GetClearportBrokers(int index) {
         return result.GetClearportBrokers(index);
       }
-      public Builder SetClearportBrokers(int index, global::pridalin.messaging.solmedex.Common.Types.ClearportBroker value) {
+      public Builder SetClearportBrokers(int index, global::galrotor.solmedex.Common.Types.ClearportBroker value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.clearportBrokers_[index] = value;
         return this;
       }
-      public Builder SetClearportBrokers(int index, global::pridalin.messaging.solmedex.Common.Types.ClearportBroker.Builder builderForValue) {
+      public Builder SetClearportBrokers(int index, global::galrotor.solmedex.Common.Types.ClearportBroker.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.clearportBrokers_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddClearportBrokers(global::pridalin.messaging.solmedex.Common.Types.ClearportBroker value) {
+      public Builder AddClearportBrokers(global::galrotor.solmedex.Common.Types.ClearportBroker value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.clearportBrokers_.Add(value);
         return this;
       }
-      public Builder AddClearportBrokers(global::pridalin.messaging.solmedex.Common.Types.ClearportBroker.Builder builderForValue) {
+      public Builder AddClearportBrokers(global::galrotor.solmedex.Common.Types.ClearportBroker.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.clearportBrokers_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeClearportBrokers(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.ClearportBroker> values) {
+      public Builder AddRangeClearportBrokers(scg::IEnumerable<global::galrotor.solmedex.Common.Types.ClearportBroker> values) {
         PrepareBuilder();
         result.clearportBrokers_.Add(values);
         return this;
@@ -354,43 +354,43 @@ namespace pridalin.messaging.solmedex {
         return this;
       }
       /// <summary>
-      /// Unlike the other lists, these elements are pridalin.messaging.solmedex.ServiceType, not a type
+      /// Unlike the other lists, these elements are galrotor.solmedex.ServiceType, not a type
       /// nested under Common.Types. Otherwise the same rules apply.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.ServiceType> ServiceTypesList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.ServiceType> ServiceTypesList {
         get { return PrepareBuilder().serviceTypes_; }
       }
       public int ServiceTypesCount {
         get { return result.ServiceTypesCount; }
       }
-      public global::pridalin.messaging.solmedex.ServiceType GetServiceTypes(int index) {
+      public global::galrotor.solmedex.ServiceType GetServiceTypes(int index) {
         return result.GetServiceTypes(index);
       }
-      public Builder SetServiceTypes(int index, global::pridalin.messaging.solmedex.ServiceType value) {
+      public Builder SetServiceTypes(int index, global::galrotor.solmedex.ServiceType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.serviceTypes_[index] = value;
         return this;
       }
-      public Builder SetServiceTypes(int index, global::pridalin.messaging.solmedex.ServiceType.Builder builderForValue) {
+      public Builder SetServiceTypes(int index, global::galrotor.solmedex.ServiceType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.serviceTypes_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddServiceTypes(global::pridalin.messaging.solmedex.ServiceType value) {
+      public Builder AddServiceTypes(global::galrotor.solmedex.ServiceType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.serviceTypes_.Add(value);
         return this;
       }
-      public Builder AddServiceTypes(global::pridalin.messaging.solmedex.ServiceType.Builder builderForValue) {
+      public Builder AddServiceTypes(global::galrotor.solmedex.ServiceType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.serviceTypes_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeServiceTypes(scg::IEnumerable<global::pridalin.messaging.solmedex.ServiceType> values) {
+      public Builder AddRangeServiceTypes(scg::IEnumerable<global::galrotor.solmedex.ServiceType> values) {
         PrepareBuilder();
         result.serviceTypes_.Add(values);
         return this;
@@ -403,40 +403,40 @@ namespace pridalin.messaging.solmedex {
       /// <summary>
       /// The PositionResetTypes group keeps the same rules as the lists above.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.PositionResetType> PositionResetTypesList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.PositionResetType> PositionResetTypesList {
         get { return PrepareBuilder().positionResetTypes_; }
       }
       public int PositionResetTypesCount {
         get { return result.PositionResetTypesCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.PositionResetType GetPositionResetTypes(int index) {
+      public global::galrotor.solmedex.Common.Types.PositionResetType GetPositionResetTypes(int index) {
         return result.GetPositionResetTypes(index);
       }
-      public Builder SetPositionResetTypes(int index, global::pridalin.messaging.solmedex.Common.Types.PositionResetType value) {
+      public Builder SetPositionResetTypes(int index, global::galrotor.solmedex.Common.Types.PositionResetType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.positionResetTypes_[index] = value;
         return this;
       }
-      public Builder SetPositionResetTypes(int index, global::pridalin.messaging.solmedex.Common.Types.PositionResetType.Builder builderForValue) {
+      public Builder SetPositionResetTypes(int index, global::galrotor.solmedex.Common.Types.PositionResetType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.positionResetTypes_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddPositionResetTypes(global::pridalin.messaging.solmedex.Common.Types.PositionResetType value) {
+      public Builder AddPositionResetTypes(global::galrotor.solmedex.Common.Types.PositionResetType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.positionResetTypes_.Add(value);
         return this;
       }
-      public Builder AddPositionResetTypes(global::pridalin.messaging.solmedex.Common.Types.PositionResetType.Builder builderForValue) {
+      public Builder AddPositionResetTypes(global::galrotor.solmedex.Common.Types.PositionResetType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.positionResetTypes_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangePositionResetTypes(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.PositionResetType> values) {
+      public Builder AddRangePositionResetTypes(scg::IEnumerable<global::galrotor.solmedex.Common.Types.PositionResetType> values) {
         PrepareBuilder();
         result.positionResetTypes_.Add(values);
         return this;
@@ -449,40 +449,40 @@ namespace pridalin.messaging.solmedex {
       /// <summary>
       /// The RuleTypes group keeps the same rules as the lists above.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.FixRuleType> RuleTypesList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.FixRuleType> RuleTypesList {
         get { return PrepareBuilder().ruleTypes_; }
       }
       public int RuleTypesCount {
         get { return result.RuleTypesCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.FixRuleType GetRuleTypes(int index) {
+      public global::galrotor.solmedex.Common.Types.FixRuleType GetRuleTypes(int index) {
         return result.GetRuleTypes(index);
       }
-      public Builder SetRuleTypes(int index, global::pridalin.messaging.solmedex.Common.Types.FixRuleType value) {
+      public Builder SetRuleTypes(int index, global::galrotor.solmedex.Common.Types.FixRuleType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.ruleTypes_[index] = value;
         return this;
       }
-      public Builder SetRuleTypes(int index, global::pridalin.messaging.solmedex.Common.Types.FixRuleType.Builder builderForValue) {
+      public Builder SetRuleTypes(int index, global::galrotor.solmedex.Common.Types.FixRuleType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.ruleTypes_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddRuleTypes(global::pridalin.messaging.solmedex.Common.Types.FixRuleType value) {
+      public Builder AddRuleTypes(global::galrotor.solmedex.Common.Types.FixRuleType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.ruleTypes_.Add(value);
         return this;
       }
-      public Builder AddRuleTypes(global::pridalin.messaging.solmedex.Common.Types.FixRuleType.Builder builderForValue) {
+      public Builder AddRuleTypes(global::galrotor.solmedex.Common.Types.FixRuleType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.ruleTypes_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeRuleTypes(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.FixRuleType> values) {
+      public Builder AddRangeRuleTypes(scg::IEnumerable<global::galrotor.solmedex.Common.Types.FixRuleType> values) {
         PrepareBuilder();
         result.ruleTypes_.Add(values);
         return this;
@@ -495,40 +495,40 @@ namespace pridalin.messaging.solmedex {
       /// <summary>
       /// The MsgTypes group keeps the same rules as the lists above.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.FixMsgType> MsgTypesList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.FixMsgType> MsgTypesList {
         get { return PrepareBuilder().msgTypes_; }
       }
       public int MsgTypesCount {
         get { return result.MsgTypesCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.FixMsgType GetMsgTypes(int index) {
+      public global::galrotor.solmedex.Common.Types.FixMsgType GetMsgTypes(int index) {
         return result.GetMsgTypes(index);
       }
-      public Builder SetMsgTypes(int index, global::pridalin.messaging.solmedex.Common.Types.FixMsgType value) {
+      public Builder SetMsgTypes(int index, global::galrotor.solmedex.Common.Types.FixMsgType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.msgTypes_[index] = value;
         return this;
       }
-      public Builder SetMsgTypes(int index, global::pridalin.messaging.solmedex.Common.Types.FixMsgType.Builder builderForValue) {
+      public Builder SetMsgTypes(int index, global::galrotor.solmedex.Common.Types.FixMsgType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.msgTypes_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddMsgTypes(global::pridalin.messaging.solmedex.Common.Types.FixMsgType value) {
+      public Builder AddMsgTypes(global::galrotor.solmedex.Common.Types.FixMsgType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.msgTypes_.Add(value);
         return this;
       }
-      public Builder AddMsgTypes(global::pridalin.messaging.solmedex.Common.Types.FixMsgType.Builder builderForValue) {
+      public Builder AddMsgTypes(global::galrotor.solmedex.Common.Types.FixMsgType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.msgTypes_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeMsgTypes(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.FixMsgType> values) {
+      public Builder AddRangeMsgTypes(scg::IEnumerable<global::galrotor.solmedex.Common.Types.FixMsgType> values) {
         PrepareBuilder();
         result.msgTypes_.Add(values);
         return this;
@@ -541,40 +541,40 @@ namespace pridalin.messaging.solmedex {
       /// <summary>
       /// The RuleActionTypes group keeps the same rules as the lists above.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.FixRuleActionType> RuleActionTypesList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.FixRuleActionType> RuleActionTypesList {
         get { return PrepareBuilder().ruleActionTypes_; }
       }
       public int RuleActionTypesCount {
         get { return result.RuleActionTypesCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.FixRuleActionType GetRuleActionTypes(int index) {
+      public global::galrotor.solmedex.Common.Types.FixRuleActionType GetRuleActionTypes(int index) {
         return result.GetRuleActionTypes(index);
       }
-      public Builder SetRuleActionTypes(int index, global::pridalin.messaging.solmedex.Common.Types.FixRuleActionType value) {
+      public Builder SetRuleActionTypes(int index, global::galrotor.solmedex.Common.Types.FixRuleActionType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.ruleActionTypes_[index] = value;
         return this;
       }
-      public Builder SetRuleActionTypes(int index, global::pridalin.messaging.solmedex.Common.Types.FixRuleActionType.Builder builderForValue) {
+      public Builder SetRuleActionTypes(int index, global::galrotor.solmedex.Common.Types.FixRuleActionType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.ruleActionTypes_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddRuleActionTypes(global::pridalin.messaging.solmedex.Common.Types.FixRuleActionType value) {
+      public Builder AddRuleActionTypes(global::galrotor.solmedex.Common.Types.FixRuleActionType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.ruleActionTypes_.Add(value);
         return this;
       }
-      public Builder AddRuleActionTypes(global::pridalin.messaging.solmedex.Common.Types.FixRuleActionType.Builder builderForValue) {
+      public Builder AddRuleActionTypes(global::galrotor.solmedex.Common.Types.FixRuleActionType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.ruleActionTypes_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeRuleActionTypes(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.FixRuleActionType> values) {
+      public Builder AddRangeRuleActionTypes(scg::IEnumerable<global::galrotor.solmedex.Common.Types.FixRuleActionType> values) {
         PrepareBuilder();
         result.ruleActionTypes_.Add(values);
         return this;
@@ -588,40 +588,40 @@ namespace pridalin.messaging.solmedex {
       /// The RuleDefTypes group keeps the same rules. Its element type is FixRuleDefinitionType,
       /// though the members are named RuleDefTypes.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.FixRuleDefinitionType> RuleDefTypesList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.FixRuleDefinitionType> RuleDefTypesList {
         get { return PrepareBuilder().ruleDefTypes_; }
       }
       public int RuleDefTypesCount {
         get { return result.RuleDefTypesCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.FixRuleDefinitionType GetRuleDefTypes(int index) {
+      public global::galrotor.solmedex.Common.Types.FixRuleDefinitionType GetRuleDefTypes(int index) {
         return result.GetRuleDefTypes(index);
       }
-      public Builder SetRuleDefTypes(int index, global::pridalin.messaging.solmedex.Common.Types.FixRuleDefinitionType value) {
+      public Builder SetRuleDefTypes(int index, global::galrotor.solmedex.Common.Types.FixRuleDefinitionType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.ruleDefTypes_[index] = value;
         return this;
       }
-      public Builder SetRuleDefTypes(int index, global::pridalin.messaging.solmedex.Common.Types.FixRuleDefinitionType.Builder builderForValue) {
+      public Builder SetRuleDefTypes(int index, global::galrotor.solmedex.Common.Types.FixRuleDefinitionType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.ruleDefTypes_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddRuleDefTypes(global::pridalin.messaging.solmedex.Common.Types.FixRuleDefinitionType value) {
+      public Builder AddRuleDefTypes(global::galrotor.solmedex.Common.Types.FixRuleDefinitionType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.ruleDefTypes_.Add(value);
         return this;
       }
-      public Builder AddRuleDefTypes(global::pridalin.messaging.solmedex.Common.Types.FixRuleDefinitionType.Builder builderForValue) {
+      public Builder AddRuleDefTypes(global::galrotor.solmedex.Common.Types.FixRuleDefinitionType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.ruleDefTypes_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeRuleDefTypes(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.FixRuleDefinitionType> values) {
+      public Builder AddRangeRuleDefTypes(scg::IEnumerable<global::galrotor.solmedex.Common.Types.FixRuleDefinitionType> values) {
         PrepareBuilder();
         result.ruleDefTypes_.Add(values);
         return this;
@@ -634,40 +634,40 @@ namespace pridalin.messaging.solmedex {
       /// <summary>
       /// The DataCenters group keeps the same rules as the lists above.
       /// </summary>
-      public pbc::IPopsicleList<global::pridalin.messaging.solmedex.Common.Types.DataCenter> DataCentersList {
+      public pbc::IPopsicleList<global::galrotor.solmedex.Common.Types.DataCenter> DataCentersList {
         get { return PrepareBuilder().dataCenters_; }
       }
       public int DataCentersCount {
         get { return result.DataCentersCount; }
       }
-      public global::pridalin.messaging.solmedex.Common.Types.DataCenter GetDataCenters(int index) {
+      public global::galrotor.solmedex.Common.Types.DataCenter GetDataCenters(int index) {
         return result.GetDataCenters(index);
       }
-      public Builder SetDataCenters(int index, global::pridalin.messaging.solmedex.Common.Types.DataCenter value) {
+      public Builder SetDataCenters(int index, global::galrotor.solmedex.Common.Types.DataCenter value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.dataCenters_[index] = value;
         return this;
       }
-      public Builder SetDataCenters(int index, global::pridalin.messaging.solmedex.Common.Types.DataCenter.Builder builderForValue) {
+      public Builder SetDataCenters(int index, global::galrotor.solmedex.Common.Types.DataCenter.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.dataCenters_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddDataCenters(global::pridalin.messaging.solmedex.Common.Types.DataCenter value) {
+      public Builder AddDataCenters(global::galrotor.solmedex.Common.Types.DataCenter value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.dataCenters_.Add(value);
         return this;
       }
-      public Builder AddDataCenters(global::pridalin.messaging.solmedex.Common.Types.DataCenter.Builder builderForValue) {
+      public Builder AddDataCenters(global::galrotor.solmedex.Common.Types.DataCenter.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.dataCenters_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeDataCenters(scg::IEnumerable<global::pridalin.messaging.solmedex.Common.Types.DataCenter> values) {
+      public Builder AddRangeDataCenters(scg::IEnumerable<global::galrotor.solmedex.Common.Types.DataCenter> values) {
         PrepareBuilder();
         result.dataCenters_.Add(values);
         return this;

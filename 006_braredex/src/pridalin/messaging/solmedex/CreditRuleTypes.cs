@@ -1,4 +1,4 @@
-namespace pridalin.messaging.solmedex
+namespace galrotor.solmedex
 {
     /// <summary>
     /// Value 3 covers both P&amp;L and margin together, not a third separate rule.

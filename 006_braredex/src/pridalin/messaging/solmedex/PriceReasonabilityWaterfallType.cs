@@ -1,4 +1,4 @@
-namespace pridalin.messaging.solmedex
+namespace galrotor.solmedex
 {
     /// <summary>
     /// Zero is LTP_MIDPOINT, so an unset field selects that waterfall.

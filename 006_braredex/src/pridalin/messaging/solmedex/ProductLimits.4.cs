@@ -1,6 +1,6 @@
 using pb = global::Google.ProtocolBuffers;
 
-namespace pridalin.messaging.solmedex {
+namespace galrotor.solmedex {
   
   public sealed partial class ProductLimits : pb::GeneratedMessage<ProductLimits, ProductLimits.Builder> {
 

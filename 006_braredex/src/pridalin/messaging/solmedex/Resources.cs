@@ -8,7 +8,7 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 
-namespace pridalin.messaging.solmedex {
+namespace galrotor.solmedex {
   [global::System.Diagnostics.DebuggerNonUserCode()]
   public static partial class Resources {
     private static global::Google.ProtocolBuffers.Descriptors.FileDescriptor descriptor;

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.solmedex
+namespace galrotor.solmedex
 {
     /// <summary>
     /// Zero is UNKNOWN, so an unset field selects no check timing.

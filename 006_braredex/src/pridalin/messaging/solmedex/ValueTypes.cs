@@ -1,4 +1,4 @@
-namespace pridalin.messaging.solmedex
+namespace galrotor.solmedex
 {
     /// <summary>
     /// Values run contiguously from 1 to 30 with no zero member; new types continue at 31 so

@@ -2,7 +2,7 @@ using System;
 using System.Resources;
 using System.Runtime.CompilerServices;
 
-namespace pridalin.messaging.solmedex
+namespace galrotor.solmedex
 {
     public static partial class Resources
     {

@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.order.Proto {
+namespace galrotor.order.Proto {
   
   #region Static variables
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -160,7 +160,7 @@ namespace pridalin.messaging.order.Proto {
         // reordering a field in the embedded data without the same change here would tie accessors
         // to the wrong fields.
         internal__static_galrotor_order_OrderCancelReplaceRequest__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.OrderCancelReplaceRequest, global::pridalin.messaging.order.OrderCancelReplaceRequest.Builder>(internal__static_galrotor_order_OrderCancelReplaceRequest__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::galrotor.order.OrderCancelReplaceRequest, global::galrotor.order.OrderCancelReplaceRequest.Builder>(internal__static_galrotor_order_OrderCancelReplaceRequest__Descriptor,
                 new string[] { "SenderSubId", "SenderLocationId", "OrderId", "ParentOrderId", "ApplId", "ClOrdId", "Price", "OrderQty", "ManualOrderIndicator", "CustOrderCapacity", "OrderCapacity", "AccountId", "UserParameters", "Account", "TimeInForce", "StopPx", "MinQty", "DeprecatedMaxShow", "PositionEffect", "ExpireDate", "OrdType", "TimeSent", "AseOrderInfo", "Side", "InstrumentId", "UserId", "CurrUserId", "Source", "SecurityDesc", "ExecInst", "DisplayQty", "SimPartyId", "MarketId", "PriceDeviation", "PriceDeviationBasePrice", "NoMarket", "NonMatching", "SyntheticType", "ComplianceId", "CrossingOrderPreventionActionType", "PriceSequence", "ReduceToFillQty", "BrokerId", "OrderStimulusReceivedAlgo", "LeavesQty", "OmaParentOrderId", "MdrcRecvTime", "InstrumentLegs", "StagedOrderId", "Parties", "QueuedOrder", "TextTt", "Mock", "FixClOrdId", "FixOrigClOrdId", "AccountOverride", "BestMarketPrice", "TransactTime", "OrderAttributes", "CustDefaultsProfileId", "Giveup", "OrderOrigination", "AlgoType", "FixadapterCompId", "TextA", "TextB", "TextC", "EchoDc1", "EchoDc2", "EchoDc3", "EchoDc4", "EchoDc5", "EchoDc6", "EchoDc7", "EchoDc8", "EchoDc9", "EchoDc10", "SelfMatchPreventionId", "DeprecatedSmpInstruction", "SelfMatchPreventionInstruction", "AlgoId", "FastCrossId", "ExpireTime", "ReducedChangeCount", "TtintDisclosedQty", "PriceReasonabilityInfo", "ClientIp", "SyntheticParentInstrumentId", "AutotoolOrderInfos", "CustOrderHandlingInst", "VendorDefinedField1", "VendorDefinedField2", "VendorDefinedField3", "VendorDefinedField4", "VendorDefinedField5", "Organization", "LinkedInstrumentId", "PerfAttribute", "TradingStrategy", "ReverseSpread", "EchoDc11", "EchoDc12", "EchoDc13", "EchoDc14", "EchoDc15", "EchoDc16", "EchoDc17", "EchoDc18", "EchoDc19", "EchoDc20", "OrderRestriction", "ComplianceText", "IntentToCross", });
         // The returned registry is used to read the custom options attached to fields in the
         // embedded data. It collects the extensions from this file and from every imported file so
@@ -170,12 +170,12 @@ namespace pridalin.messaging.order.Proto {
         // These calls cover the same imports as the dependency array below. An import whose
         // extensions are left out here would have its options kept as unknown fields instead of
         // being resolved.
-        global::pridalin.messaging.Proto.Uuid.RegisterAllExtensions(registry);
-        global::pridalin.messaging.Proto.FieldOptions.RegisterAllExtensions(registry);
-        global::pridalin.messaging.order.enums.Enums.RegisterAllExtensions(registry);
-        global::pridalin.messaging.order.Proto.Components.RegisterAllExtensions(registry);
-        global::pridalin.messaging.ase.Proto.AseOrderInfo.RegisterAllExtensions(registry);
-        global::pridalin.messaging.autotools.Components.RegisterAllExtensions(registry);
+        global::galrotor.Proto.Uuid.RegisterAllExtensions(registry);
+        global::galrotor.Proto.FieldOptions.RegisterAllExtensions(registry);
+        global::galrotor.order.enums.Enums.RegisterAllExtensions(registry);
+        global::galrotor.order.Proto.Components.RegisterAllExtensions(registry);
+        global::galrotor.ase.Proto.AseOrderInfo.RegisterAllExtensions(registry);
+        global::galrotor.autotools.Components.RegisterAllExtensions(registry);
         return registry;
       };
       // The dependency array must list a descriptor for every import named in the embedded data,
@@ -183,12 +183,12 @@ namespace pridalin.messaging.order.Proto {
       // constructor first, so dependencies are always built before this file is.
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
           new pbd::FileDescriptor[] {
-          global::pridalin.messaging.Proto.Uuid.Descriptor,
-          global::pridalin.messaging.Proto.FieldOptions.Descriptor,
-          global::pridalin.messaging.order.enums.Enums.Descriptor,
-          global::pridalin.messaging.order.Proto.Components.Descriptor,
-          global::pridalin.messaging.ase.Proto.AseOrderInfo.Descriptor,
-          global::pridalin.messaging.autotools.Components.Descriptor,
+          global::galrotor.Proto.Uuid.Descriptor,
+          global::galrotor.Proto.FieldOptions.Descriptor,
+          global::galrotor.order.enums.Enums.Descriptor,
+          global::galrotor.order.Proto.Components.Descriptor,
+          global::galrotor.ase.Proto.AseOrderInfo.Descriptor,
+          global::galrotor.autotools.Components.Descriptor,
           }, assigner);
     }
     #endregion
@@ -199,7 +199,7 @@ namespace pridalin.messaging.order.Proto {
     /// and find them still null.
     /// </summary>
     internal static pbd::MessageDescriptor internal__static_galrotor_order_OrderCancelReplaceRequest__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.OrderCancelReplaceRequest, global::pridalin.messaging.order.OrderCancelReplaceRequest.Builder> internal__static_galrotor_order_OrderCancelReplaceRequest__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::galrotor.order.OrderCancelReplaceRequest, global::galrotor.order.OrderCancelReplaceRequest.Builder> internal__static_galrotor_order_OrderCancelReplaceRequest__FieldAccessorTable;
   }
   #endregion
   

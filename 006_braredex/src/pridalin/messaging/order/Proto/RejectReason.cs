@@ -5,7 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace pridalin.messaging.order.Proto {
+namespace galrotor.order.Proto {
 
   #region Messages
   /// <summary>
@@ -20,23 +20,23 @@ namespace pridalin.messaging.order.Proto {
     /// together by the assigner in the static constructor.
     /// </summary>
     internal static pbd::MessageDescriptor internal__static_galrotor_order_ExceedsMaxOrderSize__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsMaxOrderSize, global::pridalin.messaging.order.ExceedsMaxOrderSize.Builder> internal__static_galrotor_order_ExceedsMaxOrderSize__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsMaxOrderSize, global::galrotor.order.ExceedsMaxOrderSize.Builder> internal__static_galrotor_order_ExceedsMaxOrderSize__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_galrotor_order_ExceedsMaxFamilyPosition__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsMaxFamilyPosition, global::pridalin.messaging.order.ExceedsMaxFamilyPosition.Builder> internal__static_galrotor_order_ExceedsMaxFamilyPosition__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsMaxFamilyPosition, global::galrotor.order.ExceedsMaxFamilyPosition.Builder> internal__static_galrotor_order_ExceedsMaxFamilyPosition__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_galrotor_order_ExceedsMaxProductPosition__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsMaxProductPosition, global::pridalin.messaging.order.ExceedsMaxProductPosition.Builder> internal__static_galrotor_order_ExceedsMaxProductPosition__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsMaxProductPosition, global::galrotor.order.ExceedsMaxProductPosition.Builder> internal__static_galrotor_order_ExceedsMaxProductPosition__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_galrotor_order_ExceedsMaxInstrumentPosition__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsMaxInstrumentPosition, global::pridalin.messaging.order.ExceedsMaxInstrumentPosition.Builder> internal__static_galrotor_order_ExceedsMaxInstrumentPosition__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsMaxInstrumentPosition, global::galrotor.order.ExceedsMaxInstrumentPosition.Builder> internal__static_galrotor_order_ExceedsMaxInstrumentPosition__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_galrotor_order_ExceedsLongShort__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsLongShort, global::pridalin.messaging.order.ExceedsLongShort.Builder> internal__static_galrotor_order_ExceedsLongShort__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsLongShort, global::galrotor.order.ExceedsLongShort.Builder> internal__static_galrotor_order_ExceedsLongShort__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_galrotor_order_ExceedsMaxCredit__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsMaxCredit, global::pridalin.messaging.order.ExceedsMaxCredit.Builder> internal__static_galrotor_order_ExceedsMaxCredit__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsMaxCredit, global::galrotor.order.ExceedsMaxCredit.Builder> internal__static_galrotor_order_ExceedsMaxCredit__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_galrotor_order_ExceedsPriceReasonability__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsPriceReasonability, global::pridalin.messaging.order.ExceedsPriceReasonability.Builder> internal__static_galrotor_order_ExceedsPriceReasonability__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsPriceReasonability, global::galrotor.order.ExceedsPriceReasonability.Builder> internal__static_galrotor_order_ExceedsPriceReasonability__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_galrotor_order_NoConnection__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.NoConnection, global::pridalin.messaging.order.NoConnection.Builder> internal__static_galrotor_order_NoConnection__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::galrotor.order.NoConnection, global::galrotor.order.NoConnection.Builder> internal__static_galrotor_order_NoConnection__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_galrotor_order_RejectReason__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.RejectReason, global::pridalin.messaging.order.RejectReason.Builder> internal__static_galrotor_order_RejectReason__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::galrotor.order.RejectReason, global::galrotor.order.RejectReason.Builder> internal__static_galrotor_order_RejectReason__FieldAccessorTable;
     #endregion
     #region Descriptor
     /// <summary>
@@ -200,35 +200,35 @@ namespace pridalin.messaging.order.Proto {
         // pairs with the descriptor's fields by position; a name out of order or missing
         // mismatches the accessors.
         internal__static_galrotor_order_ExceedsMaxOrderSize__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsMaxOrderSize, global::pridalin.messaging.order.ExceedsMaxOrderSize.Builder>(internal__static_galrotor_order_ExceedsMaxOrderSize__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsMaxOrderSize, global::galrotor.order.ExceedsMaxOrderSize.Builder>(internal__static_galrotor_order_ExceedsMaxOrderSize__Descriptor,
                 new string[] { "Size", "MaxSize", "RawSize", "MaxRawSize", });
         internal__static_galrotor_order_ExceedsMaxFamilyPosition__Descriptor = Descriptor.MessageTypes[1];
         internal__static_galrotor_order_ExceedsMaxFamilyPosition__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsMaxFamilyPosition, global::pridalin.messaging.order.ExceedsMaxFamilyPosition.Builder>(internal__static_galrotor_order_ExceedsMaxFamilyPosition__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsMaxFamilyPosition, global::galrotor.order.ExceedsMaxFamilyPosition.Builder>(internal__static_galrotor_order_ExceedsMaxFamilyPosition__Descriptor,
                 new string[] { "Position", "MaxPosition", "RawPosition", "MaxRawPosition", });
         internal__static_galrotor_order_ExceedsMaxProductPosition__Descriptor = Descriptor.MessageTypes[2];
         internal__static_galrotor_order_ExceedsMaxProductPosition__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsMaxProductPosition, global::pridalin.messaging.order.ExceedsMaxProductPosition.Builder>(internal__static_galrotor_order_ExceedsMaxProductPosition__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsMaxProductPosition, global::galrotor.order.ExceedsMaxProductPosition.Builder>(internal__static_galrotor_order_ExceedsMaxProductPosition__Descriptor,
                 new string[] { "Position", "MaxPosition", "RawPosition", "MaxRawPosition", });
         internal__static_galrotor_order_ExceedsMaxInstrumentPosition__Descriptor = Descriptor.MessageTypes[3];
         internal__static_galrotor_order_ExceedsMaxInstrumentPosition__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsMaxInstrumentPosition, global::pridalin.messaging.order.ExceedsMaxInstrumentPosition.Builder>(internal__static_galrotor_order_ExceedsMaxInstrumentPosition__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsMaxInstrumentPosition, global::galrotor.order.ExceedsMaxInstrumentPosition.Builder>(internal__static_galrotor_order_ExceedsMaxInstrumentPosition__Descriptor,
                 new string[] { "Position", "MaxPosition", "RawPosition", "MaxRawPosition", });
         internal__static_galrotor_order_ExceedsLongShort__Descriptor = Descriptor.MessageTypes[4];
         internal__static_galrotor_order_ExceedsLongShort__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsLongShort, global::pridalin.messaging.order.ExceedsLongShort.Builder>(internal__static_galrotor_order_ExceedsLongShort__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsLongShort, global::galrotor.order.ExceedsLongShort.Builder>(internal__static_galrotor_order_ExceedsLongShort__Descriptor,
                 new string[] { "LongShort", "MaxLongShort", "RawLongShort", "MaxRawLongShort", });
         internal__static_galrotor_order_ExceedsMaxCredit__Descriptor = Descriptor.MessageTypes[5];
         internal__static_galrotor_order_ExceedsMaxCredit__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsMaxCredit, global::pridalin.messaging.order.ExceedsMaxCredit.Builder>(internal__static_galrotor_order_ExceedsMaxCredit__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsMaxCredit, global::galrotor.order.ExceedsMaxCredit.Builder>(internal__static_galrotor_order_ExceedsMaxCredit__Descriptor,
                 new string[] { "MaxCredit", "Cost", });
         internal__static_galrotor_order_ExceedsPriceReasonability__Descriptor = Descriptor.MessageTypes[6];
         internal__static_galrotor_order_ExceedsPriceReasonability__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.ExceedsPriceReasonability, global::pridalin.messaging.order.ExceedsPriceReasonability.Builder>(internal__static_galrotor_order_ExceedsPriceReasonability__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::galrotor.order.ExceedsPriceReasonability, global::galrotor.order.ExceedsPriceReasonability.Builder>(internal__static_galrotor_order_ExceedsPriceReasonability__Descriptor,
                 new string[] { "Deviation", "MaxDeviation", "PercentDeviation", "MaxPercentDeviation", });
         internal__static_galrotor_order_NoConnection__Descriptor = Descriptor.MessageTypes[7];
         internal__static_galrotor_order_NoConnection__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.NoConnection, global::pridalin.messaging.order.NoConnection.Builder>(internal__static_galrotor_order_NoConnection__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::galrotor.order.NoConnection, global::galrotor.order.NoConnection.Builder>(internal__static_galrotor_order_NoConnection__Descriptor,
                 new string[] { "ReasonCode", "ReasonText", });
         // RejectReason is index 8 because it refers to the eight detail messages before it; it
         // holds them as optional sub-messages beside its code and id fields.
@@ -237,7 +237,7 @@ namespace pridalin.messaging.order.Proto {
         // the field numbers; ExceedsMaxFamilyPosition, for example, sits seventh here but carries
         // a higher field number than ExceedsMaxProductPosition.
         internal__static_galrotor_order_RejectReason__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pridalin.messaging.order.RejectReason, global::pridalin.messaging.order.RejectReason.Builder>(internal__static_galrotor_order_RejectReason__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::galrotor.order.RejectReason, global::galrotor.order.RejectReason.Builder>(internal__static_galrotor_order_RejectReason__Descriptor,
                 new string[] { "Code", "RejectIdType", "RejectId", "SecondaryRejectId", "LegInstrumentId", "ExceedsMaxOrderSize", "ExceedsMaxFamilyPosition", "ExceedsMaxProductPosition", "ExceedsMaxInstrumentPosition", "ExceedsMaxCredit", "ExceedsLongShort", "ExceedsPriceReasonability", "NoConnection", "StagedOrderRejectReason", });
         // The returned registry supplies the extensions used while reading the descriptor's own
         // options, so the custom field options declared in the FieldOptions file must be
@@ -248,14 +248,14 @@ namespace pridalin.messaging.order.Proto {
         RegisterAllExtensions(registry);
         // Touching FieldOptions also runs its static constructor, so its descriptor is built
         // before this registry is used.
-        global::pridalin.messaging.order.Proto.FieldOptions.RegisterAllExtensions(registry);
+        global::galrotor.order.Proto.FieldOptions.RegisterAllExtensions(registry);
         return registry;
       };
       // The dependency array must list every file the serialized descriptor imports, in the same
       // order; a missing or reordered entry makes the build fail to resolve the referenced types.
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
           new pbd::FileDescriptor[] {
-          global::pridalin.messaging.order.Proto.FieldOptions.Descriptor,
+          global::galrotor.order.Proto.FieldOptions.Descriptor,
           }, assigner);
     }
     #endregion

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// The numbers travel in messages, so renumbering a member changes what peers read.
   /// </summary>

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// None of these is 0, so an unset field reads as no named member.
   /// </summary>

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Sales is 10 and Trading 11; values are the exchanged numbers, so keep them fixed when
   /// inserting.

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Its single member is 1, so any other received value casts without error but names nothing.
   /// </summary>

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Members 1 to 7 name a reference price; 8 differs, naming a guarantee instead. Keep numbers
   /// fixed because messages carry them.

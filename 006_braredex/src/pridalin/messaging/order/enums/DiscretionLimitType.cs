@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Numbering starts at 1; a zero value is not a defined member.
   /// </summary>

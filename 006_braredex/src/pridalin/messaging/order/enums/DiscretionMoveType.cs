@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Only two values exist; Enum.IsDefined rejects anything other than 1 or 2.
   /// </summary>

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// The offset unit is chosen by number, so these values must match the peer.
   /// </summary>

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Zero is not a member, so default(DiscretionRoundDirection) names no direction.
   /// </summary>

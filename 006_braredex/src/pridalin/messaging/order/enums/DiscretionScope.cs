@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Value 4 combines choices 2 and 1 but is its own code, not a flag sum.
   /// </summary>

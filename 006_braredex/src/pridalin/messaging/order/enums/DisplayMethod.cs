@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Values are plain codes, not flags, so they must not be OR-ed together.
   /// </summary>

@@ -5,7 +5,7 @@ using scg = global::System.Collections.Generic;
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     [global::System.Diagnostics.DebuggerNonUserCode()]
     public static partial class Enums {

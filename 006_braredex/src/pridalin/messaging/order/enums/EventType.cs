@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Values run from 1 to 20 without gaps, so 0 or anything above 20 is undefined. Each number is
   /// what messages carry, so members must not be reordered or renumbered.

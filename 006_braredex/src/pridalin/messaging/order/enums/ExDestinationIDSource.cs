@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Values 1 to 5 tell how to read the destination identifier, so the sender and receiver must
   /// agree on each number.

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Values are sent on the wire as numbers, so each member's value must stay as written; adding

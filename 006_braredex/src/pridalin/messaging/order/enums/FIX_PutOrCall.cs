@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     //The FIX_PutOrCall is to used instead of standard PutOrCall
     public enum FIX_PutOrCall

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     public enum FillAllocationToAccountsStatus
     {

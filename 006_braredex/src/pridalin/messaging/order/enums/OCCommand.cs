@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /**
      * Possible commands to the order cache. These are sent as out of

@@ -1,7 +1,7 @@
 using Google.ProtocolBuffers;
 using System;
 
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
 /// <summary>
 /// Values are the numbers carried in order messages, so renumbering an existing member changes what
 /// other systems read.

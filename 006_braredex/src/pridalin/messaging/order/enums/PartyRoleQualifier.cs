@@ -1,7 +1,7 @@
 using Google.ProtocolBuffers;
 using System;
 
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
 /// <summary>
 /// Serializable with numeric values that are carried in messages; keep each number fixed.
 /// </summary>

@@ -1,7 +1,7 @@
 using Google.ProtocolBuffers;
 using System;
 
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
 /// <summary>
 /// No member has value zero, so an unset field reads as no named sub ID type.
 /// </summary>

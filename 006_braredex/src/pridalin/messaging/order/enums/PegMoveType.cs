@@ -1,7 +1,7 @@
 using Google.ProtocolBuffers;
 using System;
 
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
 /// <summary>
 /// There is no zero member, so the default value has no name.
 /// </summary>

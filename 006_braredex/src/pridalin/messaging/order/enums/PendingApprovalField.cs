@@ -1,7 +1,7 @@
 using Google.ProtocolBuffers;
 using System;
 
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
 /// <summary>
 /// Names which order field awaits approval; no zero member exists.
 /// </summary>

@@ -1,7 +1,7 @@
 using Google.ProtocolBuffers;
 using System;
 
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
 /// <summary>
 /// Values are spaced unevenly with gaps, such as 3, 6 and 9 to 13; insert new members only at
 /// unused numbers.

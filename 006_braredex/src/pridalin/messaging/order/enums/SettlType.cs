@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Values start at 1, so a default-initialised field (0) matches no named settlement type.

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Values start at 1; a zero value matches no member, and SIDE_INVALID is an explicit member at

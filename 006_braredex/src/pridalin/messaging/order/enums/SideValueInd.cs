@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Only 1 and 2 are defined; 0 matches no member.

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Zero means no, so an unset field reads as SNIPER_ENABLED_NO.

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// The numbers are sparse, with no member for 5, so a received 5 matches no named source.

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Values 1 to 4 say how the strike is set, from fixed to determined later. Zero matches no

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Values are wire codes. Zero, TT_PROMPT_TYPE_SINGLE, is also the default for an unset field.

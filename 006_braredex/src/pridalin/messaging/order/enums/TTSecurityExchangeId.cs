@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Each member's number is the value carried on the wire, so the client and the trading service
   /// must agree on every pairing. Never renumber or reuse a value; add new venues with a fresh

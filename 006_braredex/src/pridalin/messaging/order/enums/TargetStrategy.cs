@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// There is no member for zero, so an unset field or default(TargetStrategy) holds an unnamed
   /// value. Check for it explicitly rather than treating it as VWAP. The name MININIZE is the

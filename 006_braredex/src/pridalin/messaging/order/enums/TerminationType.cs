@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// There is no zero member, so default(TerminationType) holds an unnamed value that callers must
   /// handle.

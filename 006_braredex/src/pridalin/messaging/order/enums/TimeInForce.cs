@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// The numbers are wire values and there are gaps: 11 and 12 are not listed. An incoming 11 or 12
   /// still casts without error but matches no member, so code that switches on this type needs a

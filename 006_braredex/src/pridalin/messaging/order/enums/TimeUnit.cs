@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// The numbering starts at 1, so default(TimeUnit) is the unnamed zero and not SECOND. Members
   /// are listed from the shortest unit to the longest, but the numbers are wire codes, not

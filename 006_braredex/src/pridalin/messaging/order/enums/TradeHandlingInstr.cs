@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums {
+namespace galrotor.order.enums {
   /// <summary>
   /// Zero is a named member here, so an unset field reads as TRADE_CONFIRMATION and cannot be told
   /// apart from one set explicitly. Values 5 and 6 are not listed, and the range from 100 onward

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Values are explicit and contiguous from 0 to 14; keep existing numbers fixed, since stored

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Zero means the report was accepted; the jump to 99 leaves room for new reasons before OTHER.

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Values 0 to 5 and 101 to 103 form separate ranges, and 999 marks an unrecognised transaction

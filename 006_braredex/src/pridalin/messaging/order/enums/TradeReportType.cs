@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Numbering has gaps at 4 and 7 to 10; values from 1000 upward sit apart from the lower set.

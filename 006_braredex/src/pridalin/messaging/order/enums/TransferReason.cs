@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Numbers are sparse, with gaps such as 1, 3, 8 and 9; UNKNOWN is 43, above every other value

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Values 0 to 60 form one sparse range and 1000 upward a second one. Members are not listed in

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Member 1 means a rising price and member 2 a falling one; zero matches neither direction.

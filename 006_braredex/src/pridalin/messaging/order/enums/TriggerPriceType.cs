@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Numbering starts at 1; members 4 and 5 combine a best price with the last trade.

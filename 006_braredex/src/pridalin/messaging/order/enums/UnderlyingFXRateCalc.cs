@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Picks whether the rate is applied by multiplying or by dividing; zero matches neither.

@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// The numbers do not equal the day offsets: T_PLUS_3 is 2 and T_PLUS_4 is 3.

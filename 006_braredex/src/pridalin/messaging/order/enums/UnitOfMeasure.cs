@@ -1,4 +1,4 @@
-namespace pridalin.messaging.order.enums
+namespace galrotor.order.enums
 {
     /// <summary>
     /// Numbering starts at 1 and zero matches no unit. US_DOLLARS and ALLOWANCES sit in the same
