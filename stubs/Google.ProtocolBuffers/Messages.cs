@@ -140,23 +140,23 @@ namespace Google.ProtocolBuffers
         }
     }
 
-    /// <summary>Writes the extension fields below a field number; the generated files declare no extensions, so there are none to write.</summary>
-    public sealed class ExtensionWriter
-    {
-        internal ExtensionWriter()
-        {
-        }
-
-        public void WriteUntil(int end, ICodedOutputStream output)
-        {
-        }
-    }
-
     /// <summary>A message with extension ranges. Fields in those ranges arrive as unknown fields and are written back with them.</summary>
     public abstract class ExtendableMessage<TMessage, TBuilder> : GeneratedMessage<TMessage, TBuilder>
         where TMessage : ExtendableMessage<TMessage, TBuilder>
         where TBuilder : ExtendableBuilder<TMessage, TBuilder>
     {
+        /// <summary>Writes the extension fields below a field number; the generated files declare no extensions, so there are none to write.</summary>
+        public sealed class ExtensionWriter
+        {
+            internal ExtensionWriter()
+            {
+            }
+
+            public void WriteUntil(int end, ICodedOutputStream output)
+            {
+            }
+        }
+
         protected bool ExtensionsAreInitialized
         {
             get { return true; }
@@ -350,5 +350,10 @@ namespace Google.ProtocolBuffers
         where TMessage : ExtendableMessage<TMessage, TBuilder>
         where TBuilder : ExtendableBuilder<TMessage, TBuilder>
     {
+        /// <summary>Merges the other message's extension fields; none are registered, so they travel with its unknown fields.</summary>
+        public TBuilder MergeExtensionFields(ExtendableMessage<TMessage, TBuilder> other)
+        {
+            return ThisBuilder;
+        }
     }
 }

@@ -1381,7 +1381,7 @@ namespace galrotor.order {
       /// <summary>Instrument legs group name. Field 107002.
 
       /// </summary>
-      public pbc::IPopsicleList<global::galrotor.InstrumentLegExec> InstrumentLegsList {
+      public pbc::IPopsicleList<global::galrotor.order.InstrumentLegExec> InstrumentLegsList {
         // PrepareBuilder runs before the list is handed out, because callers can add, replace or
         // remove legs through the returned list. Those edits then land in this builder's own
         // result rather than in a message already built from it.
@@ -1398,7 +1398,7 @@ namespace galrotor.order {
       /// <summary>
       /// Instrument legs group name. Field 107002.
       /// </summary>
-      public global::galrotor.InstrumentLegExec GetInstrumentLegs(int index) {
+      public global::galrotor.order.InstrumentLegExec GetInstrumentLegs(int index) {
         // Index must be in 0..InstrumentLegsCount-1. This is a read, so no PrepareBuilder is
         // needed.
         return result.GetInstrumentLegs(index);
@@ -1406,7 +1406,7 @@ namespace galrotor.order {
       /// <summary>
       /// Instrument legs group name. Field 107002.
       /// </summary>
-      public Builder SetInstrumentLegs(int index, global::galrotor.InstrumentLegExec value) {
+      public Builder SetInstrumentLegs(int index, global::galrotor.order.InstrumentLegExec value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // This replaces an existing entry and never appends, so index must lie in
@@ -1418,7 +1418,7 @@ namespace galrotor.order {
       /// <summary>
       /// Instrument legs group name. Field 107002.
       /// </summary>
-      public Builder SetInstrumentLegs(int index, global::galrotor.InstrumentLegExec.Builder builderForValue) {
+      public Builder SetInstrumentLegs(int index, global::galrotor.order.InstrumentLegExec.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.instrumentLegs_[index] = builderForValue.Build();
@@ -1427,7 +1427,7 @@ namespace galrotor.order {
       /// <summary>
       /// Instrument legs group name. Field 107002.
       /// </summary>
-      public Builder AddInstrumentLegs(global::galrotor.InstrumentLegExec value) {
+      public Builder AddInstrumentLegs(global::galrotor.order.InstrumentLegExec value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // This appends at the end, so the new leg's index equals InstrumentLegsCount before the
@@ -1438,7 +1438,7 @@ namespace galrotor.order {
       /// <summary>
       /// Instrument legs group name. Field 107002.
       /// </summary>
-      public Builder AddInstrumentLegs(global::galrotor.InstrumentLegExec.Builder builderForValue) {
+      public Builder AddInstrumentLegs(global::galrotor.order.InstrumentLegExec.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.instrumentLegs_.Add(builderForValue.Build());
@@ -1447,7 +1447,7 @@ namespace galrotor.order {
       /// <summary>
       /// Instrument legs group name. Field 107002.
       /// </summary>
-      public Builder AddRangeInstrumentLegs(scg::IEnumerable<global::galrotor.InstrumentLegExec> values) {
+      public Builder AddRangeInstrumentLegs(scg::IEnumerable<global::galrotor.order.InstrumentLegExec> values) {
         PrepareBuilder();
         // The legs are appended in enumeration order after any legs already present, and they keep
         // their relative order.

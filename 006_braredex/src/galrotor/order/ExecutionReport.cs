@@ -4,9 +4,7 @@ using pb = global::Google.ProtocolBuffers;
 
 namespace galrotor.order {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class ExecutionReport : pb::ExtendableMessage<ExecutionReport, ExecutionReport.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class Builder : pb::ExtendableBuilder<ExecutionReport, Builder> {
       /// <summary>
       /// Merges other into this builder field by field and returns the builder itself. A field that

@@ -6,7 +6,6 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace galrotor.order {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class ListOrdGrp : pb::GeneratedMessage<ListOrdGrp, ListOrdGrp.Builder> {
 
     /// <summary>

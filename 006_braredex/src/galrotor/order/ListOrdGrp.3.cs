@@ -5,9 +5,7 @@ using scg = global::System.Collections.Generic;
 #pragma warning disable 1591, 0612, 3021
 namespace galrotor.order {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class ListOrdGrp : pb::GeneratedMessage<ListOrdGrp, ListOrdGrp.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class Builder : pb::GeneratedBuilder<ListOrdGrp, Builder> {
       /// <summary>
       /// Merges other into this builder field by field. A singular field takes other's value only

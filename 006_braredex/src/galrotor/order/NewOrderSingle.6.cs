@@ -8,11 +8,9 @@ using scg = global::System.Collections.Generic;
 namespace galrotor.order {
   #region Messages
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
   public sealed partial class NewOrderSingle : pb::ExtendableMessage<NewOrderSingle, NewOrderSingle.Builder> {
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     public sealed partial class Builder : pb::ExtendableBuilder<NewOrderSingle, Builder> {
       /// <summary>

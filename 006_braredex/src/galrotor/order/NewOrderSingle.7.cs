@@ -6,9 +6,7 @@ using pb = global::Google.ProtocolBuffers;
 
 namespace galrotor.order {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class NewOrderSingle : Google.ProtocolBuffers.ExtendableMessage<NewOrderSingle, NewOrderSingle.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class Builder : Google.ProtocolBuffers.ExtendableBuilder<NewOrderSingle, Builder> {
       #region Accessors
       public double PriceDeviationBasePrice {

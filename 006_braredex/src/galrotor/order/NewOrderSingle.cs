@@ -6,7 +6,6 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace galrotor.order {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class NewOrderSingle : pb::ExtendableMessage<NewOrderSingle, NewOrderSingle.Builder> {
     /// <summary>
     /// The shared empty instance is frozen by MakeReadOnly at type load, so every reader of

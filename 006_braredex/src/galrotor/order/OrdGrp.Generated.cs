@@ -2,7 +2,6 @@ using pb = global::Google.ProtocolBuffers;
 
 namespace galrotor.order {
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class ListOrdGrp : pb::GeneratedMessage<ListOrdGrp, ListOrdGrp.Builder> {
     /// <summary>
     /// The single shared empty instance for this message type. Builders and parsers can hand it out

@@ -6,7 +6,6 @@ using scg = global::System.Collections.Generic;
 namespace galrotor.order {
   #region Messages
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class OrderCancelReplaceRequest : pb::ExtendableMessage<OrderCancelReplaceRequest, OrderCancelReplaceRequest.Builder> {
     /// <summary>
     /// One shared empty instance. DefaultInstance and DefaultInstanceForType both return it, and
@@ -14,16 +13,6 @@ namespace galrotor.order {
     /// field is null.
     /// </summary>
     private static readonly OrderCancelReplaceRequest defaultInstance;
-    /// <summary>
-    /// These two arrays are paired by position. The name at an index belongs with the tag at the
-    /// same index, so an edit to one must be made at the same index in the other.
-    /// </summary>
-    private static readonly string[] _orderCancelReplaceRequestFieldNames;
-    /// <summary>
-    /// A tag is (field number &lt;&lt; 3) | wire type. For example, Price (field 7, a double, wire
-    /// type 1) has tag 57, and SenderSubId (field 1, a string, wire type 2) has tag 10.
-    /// </summary>
-    private static readonly uint[] _orderCancelReplaceRequestFieldTags;
 
     #region Constructors
     /// <summary>

@@ -392,7 +392,7 @@ namespace galrotor.order.Proto {
         // themselves does not change the result.
         global::galrotor.Proto.Uuid.RegisterAllExtensions(registry);
         // This dependency has no namespace of its own, hence the bare global qualifier.
-        global::FieldOptions.RegisterAllExtensions(registry);
+        global::galrotor.order.Proto.FieldOptions.RegisterAllExtensions(registry);
         global::galrotor.order.enums.Enums.RegisterAllExtensions(registry);
         // Components and RejectReason are resolved relative to this namespace. The autotools
         // Components class below is a different class and is written with its full path for that
@@ -411,7 +411,7 @@ namespace galrotor.order.Proto {
       // is. The array must list the same dependencies, in the same order, as the bytes declare
       // them; if it doesn't, the library rejects the build and this type fails to initialize.
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
-          new pbd::FileDescriptor[] { global::galrotor.Proto.Uuid.Descriptor, global::FieldOptions.Descriptor, global::galrotor.order.enums.Enums.Descriptor, Components.Descriptor, RejectReason.Descriptor, global::galrotor.solmedex.Resources.Descriptor, global::galrotor.autotools.Components.Descriptor, }, assigner);
+          new pbd::FileDescriptor[] { global::galrotor.Proto.Uuid.Descriptor, global::galrotor.order.Proto.FieldOptions.Descriptor, global::galrotor.order.enums.Enums.Descriptor, Components.Descriptor, RejectReason.Descriptor, global::galrotor.solmedex.Resources.Descriptor, global::galrotor.autotools.Components.Descriptor, }, assigner);
     }
     #endregion
   }

@@ -229,7 +229,7 @@ namespace galrotor.order.Proto {
           global::galrotor.Proto.Uuid.RegisterAllExtensions(registry);
           global::galrotor.order.Proto.FieldOptions.RegisterAllExtensions(registry);
           global::galrotor.order.enums.Enums.RegisterAllExtensions(registry);
-          global::galrotor.order.Proto.Components.RegisterAllExtensions(registry);
+          global::galrotor.order.Components.RegisterAllExtensions(registry);
           global::galrotor.ase.Proto.AseOrderInfo.RegisterAllExtensions(registry);
           global::galrotor.autotools.Components.RegisterAllExtensions(registry);
           return registry;
@@ -240,7 +240,7 @@ namespace galrotor.order.Proto {
         // Touching each dependency's Descriptor property here also runs those classes' static
         // constructors first, so their descriptors exist before this one links against them.
         pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
-            new pbd::FileDescriptor[] { global::galrotor.Proto.Uuid.Descriptor, global::galrotor.order.Proto.FieldOptions.Descriptor, global::galrotor.order.enums.Enums.Descriptor, global::galrotor.order.Proto.Components.Descriptor, global::galrotor.ase.Proto.AseOrderInfo.Descriptor, global::galrotor.autotools.Components.Descriptor, }, assigner);
+            new pbd::FileDescriptor[] { global::galrotor.Proto.Uuid.Descriptor, global::galrotor.order.Proto.FieldOptions.Descriptor, global::galrotor.order.enums.Enums.Descriptor, global::galrotor.order.Components.Descriptor, global::galrotor.ase.Proto.AseOrderInfo.Descriptor, global::galrotor.autotools.Components.Descriptor, }, assigner);
       }
       
     }

@@ -99,7 +99,7 @@ namespace galrotor.order.Proto {
         global::galrotor.Proto.Uuid.RegisterAllExtensions(registry);
         FieldOptions.RegisterAllExtensions(registry);
         global::galrotor.order.enums.Enums.RegisterAllExtensions(registry);
-        global::galrotor.order.Proto.Components.RegisterAllExtensions(registry);
+        global::galrotor.order.Components.RegisterAllExtensions(registry);
         global::galrotor.ase.Proto.AseOrderInfo.RegisterAllExtensions(registry);
         global::galrotor.autotools.Components.RegisterAllExtensions(registry);
         return registry;
@@ -112,7 +112,7 @@ namespace galrotor.order.Proto {
           global::galrotor.Proto.Uuid.Descriptor, 
           FieldOptions.Descriptor, 
           global::galrotor.order.enums.Enums.Descriptor, 
-          global::galrotor.order.Proto.Components.Descriptor, 
+          global::galrotor.order.Components.Descriptor, 
           global::galrotor.ase.Proto.AseOrderInfo.Descriptor, 
           global::galrotor.autotools.Components.Descriptor, 
           }, assigner);

@@ -60,7 +60,7 @@ namespace galrotor.order.Proto {
         global::galrotor.Proto.Uuid.RegisterAllExtensions(registry);
         FieldOptions.RegisterAllExtensions(registry);
         global::galrotor.order.enums.Enums.RegisterAllExtensions(registry);
-        global::galrotor.order.Proto.Components.RegisterAllExtensions(registry);
+        global::galrotor.order.Components.RegisterAllExtensions(registry);
         return registry;
       };
       // The dependency order must match the import order inside the serialized bytes. Reading each
@@ -70,7 +70,7 @@ namespace galrotor.order.Proto {
           global::galrotor.Proto.Uuid.Descriptor, 
           FieldOptions.Descriptor, 
           global::galrotor.order.enums.Enums.Descriptor, 
-          global::galrotor.order.Proto.Components.Descriptor, 
+          global::galrotor.order.Components.Descriptor, 
           }, assigner);
     }
   }

@@ -1161,7 +1161,7 @@ namespace galrotor.order {
         RegisterAllExtensions(registry);
         global::galrotor.Proto.Uuid.RegisterAllExtensions(registry);
         global::galrotor.order.enums.Enums.RegisterAllExtensions(registry);
-        global::galrotor.order.FieldOptions.RegisterAllExtensions(registry);
+        global::galrotor.order.Proto.FieldOptions.RegisterAllExtensions(registry);
         // Returning null instead would skip the reread, and the custom field options would stay
         // unparsed.
         return registry;
@@ -1172,7 +1172,7 @@ namespace galrotor.order {
       // the order they are imported, or building the descriptor fails.
       Google.ProtocolBuffers.Descriptors.FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
           new Google.ProtocolBuffers.Descriptors.FileDescriptor[] {
-          global::galrotor.Proto.Uuid.Descriptor, global::galrotor.order.enums.Enums.Descriptor, global::galrotor.order.FieldOptions.Descriptor, 
+          global::galrotor.Proto.Uuid.Descriptor, global::galrotor.order.enums.Enums.Descriptor, global::galrotor.order.Proto.FieldOptions.Descriptor, 
           }, assigner);
     }
   }

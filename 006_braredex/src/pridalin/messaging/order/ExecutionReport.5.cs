@@ -1,5 +1,5 @@
+using pb = global::Google.ProtocolBuffers;
 namespace galrotor.order {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class ExecutionReport : pb::ExtendableMessage<ExecutionReport, ExecutionReport.Builder> {
     /// <summary>
     /// Writes this execution report in wire form: every known field whose presence flag is set,

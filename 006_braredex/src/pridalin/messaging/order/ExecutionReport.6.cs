@@ -8,12 +8,10 @@ using scg = global::System.Collections.Generic;
 namespace galrotor.order {
   #region Messages
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class ExecutionReport : pb::ExtendableMessage<ExecutionReport, ExecutionReport.Builder> {
 
       #region Constructors and property accessors, etc.
 
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class Builder : pb::ExtendableBuilder<ExecutionReport, Builder> {
         /// <summary>
         /// result is the report being assembled. Every mutator calls PrepareBuilder before it
@@ -21,7 +19,6 @@ namespace galrotor.order {
         /// null before that call, so a rejected argument leaves the builder as it was. Each Set,
         /// Add, Merge and Clear returns this so calls can be chained.
         /// </summary>
-        private ExecutionReport result;
 
         #region UserId
 

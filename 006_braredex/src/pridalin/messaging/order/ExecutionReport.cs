@@ -9,7 +9,6 @@ using galrotor.solmedex;
 #nullable disable
 namespace galrotor.order
 {
-  [DebuggerNonUserCode]
   public sealed partial class ExecutionReport : ExtendableMessage<ExecutionReport, ExecutionReport.Builder>
   {
     private static readonly ExecutionReport defaultInstance;

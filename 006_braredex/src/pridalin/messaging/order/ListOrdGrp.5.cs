@@ -8,10 +8,8 @@ using scg = global::System.Collections.Generic;
 namespace galrotor.order {
 
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCode()]
   public sealed partial class ListOrdGrp : pb::GeneratedMessage<ListOrdGrp, ListOrdGrp.Builder> {
 
-    [global::System.Diagnostics.DebuggerNonUserCode()]
     public sealed partial class Builder : pb::GeneratedBuilder<ListOrdGrp, Builder> {
 
       /// <summary>

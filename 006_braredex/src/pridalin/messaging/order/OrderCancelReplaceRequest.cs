@@ -8,7 +8,6 @@ using scg = global::System.Collections.Generic;
 namespace galrotor.order {
   
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class OrderCancelReplaceRequest : pb::ExtendableMessage<OrderCancelReplaceRequest, OrderCancelReplaceRequest.Builder> {
     /// <summary>
     /// The total is cached in memoizedSerializedSize, where -1 means "not yet computed". The cache
@@ -448,7 +447,6 @@ namespace galrotor.order {
       object.ReferenceEquals(global::galrotor.order.Proto.OrderCancelReplaceRequest.Descriptor, null);
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class Builder : pb::ExtendableBuilder<OrderCancelReplaceRequest, Builder> {
       /// <summary>
       /// When true, result is shared (the default instance or a built message) and must be copied

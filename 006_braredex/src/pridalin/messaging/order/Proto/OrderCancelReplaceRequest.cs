@@ -171,9 +171,9 @@ namespace galrotor.order.Proto {
         // extensions are left out here would have its options kept as unknown fields instead of
         // being resolved.
         global::galrotor.Proto.Uuid.RegisterAllExtensions(registry);
-        global::galrotor.Proto.FieldOptions.RegisterAllExtensions(registry);
+        global::galrotor.order.Proto.FieldOptions.RegisterAllExtensions(registry);
         global::galrotor.order.enums.Enums.RegisterAllExtensions(registry);
-        global::galrotor.order.Proto.Components.RegisterAllExtensions(registry);
+        global::galrotor.order.Components.RegisterAllExtensions(registry);
         global::galrotor.ase.Proto.AseOrderInfo.RegisterAllExtensions(registry);
         global::galrotor.autotools.Components.RegisterAllExtensions(registry);
         return registry;
@@ -184,9 +184,9 @@ namespace galrotor.order.Proto {
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
           new pbd::FileDescriptor[] {
           global::galrotor.Proto.Uuid.Descriptor,
-          global::galrotor.Proto.FieldOptions.Descriptor,
+          global::galrotor.order.Proto.FieldOptions.Descriptor,
           global::galrotor.order.enums.Enums.Descriptor,
-          global::galrotor.order.Proto.Components.Descriptor,
+          global::galrotor.order.Components.Descriptor,
           global::galrotor.ase.Proto.AseOrderInfo.Descriptor,
           global::galrotor.autotools.Components.Descriptor,
           }, assigner);

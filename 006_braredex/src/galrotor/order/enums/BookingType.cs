@@ -1,0 +1,8 @@
+namespace galrotor.order.enums {
+  /// <summary>
+  /// Only the members the code names; as in the other order enums, a FIX value v is sent as v + 1 (list position for FIX string values).
+  /// </summary>
+  public enum BookingType {
+    BOOKING_TYPE_REGULAR_BOOKING = 1,
+  }
+}

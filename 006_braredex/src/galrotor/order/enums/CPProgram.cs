@@ -1,0 +1,8 @@
+namespace galrotor.order.enums {
+  /// <summary>
+  /// Only the members the code names; as in the other order enums, a FIX value v is sent as v + 1 (list position for FIX string values).
+  /// </summary>
+  public enum CPProgram {
+    CP_PROGRAM_PROGRAM_3A3 = 1,
+  }
+}

@@ -1,0 +1,9 @@
+namespace galrotor.order.enums {
+  /// <summary>
+  /// Only the members the code names; as in the other order enums, a FIX value v is sent as v + 1 (list position for FIX string values).
+  /// </summary>
+  public enum CoveredOrUncovered {
+    COVERED_OR_UNCOVERED_COVERED = 1,
+    COVERED_OR_UNCOVERED_UNCOVERED = 2,
+  }
+}
