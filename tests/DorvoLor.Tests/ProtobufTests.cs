@@ -32,6 +32,9 @@ namespace DorvoLor.Tests
                 .SetPrice(101.25)
                 .SetOrderQty(3)
                 .AddParties(Party("trader"))
+                .AddAutotoolOrderInfos(galrotor.autotools.AutotoolOrder.CreateBuilder()
+                    .SetKey("ase-1")
+                    .SetNative(galrotor.autotools.NativeOrder.CreateBuilder().SetAccountId(5UL)))
                 .SetUserParameters(UserParameters.CreateBuilder()
                     .AddUserParameterList(UserParameter.CreateBuilder().SetName("limit").SetVDouble(2.5)))
                 .Build();
@@ -44,6 +47,7 @@ namespace DorvoLor.Tests
             Assert.Equal(Side.SIDE_SELL, parsed.Side);
             Assert.Equal("desk-trader", parsed.GetParties(0).GetPtysSubGrp(0).PartySubId);
             Assert.Equal(2.5, parsed.UserParameters.GetUserParameterList(0).VDouble);
+            Assert.Equal(5UL, parsed.GetAutotoolOrderInfos(0).Native.AccountId);
             Assert.Equal(wire.Length, parsed.SerializedSize);
         }
 
