@@ -2,7 +2,6 @@ using System;
 using ValreDor;
 using Google.ProtocolBuffers;
 using System.Collections.Generic;
-using braredex.messages.account;
 using System.Linq;
 using braredex.messages.autotools;
 using Newtonsoft.Json;

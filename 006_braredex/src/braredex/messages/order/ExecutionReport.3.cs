@@ -9,7 +9,6 @@ namespace braredex.messages.order
     using pb = global::Google.ProtocolBuffers;
     using System.IO;
     using Newtonsoft.Json;
-    using braredex.market_data;
     using braredex.messages;
     using braredex.messages.autotools;
     using static braredex.stratdef;

@@ -1,4 +1,3 @@
-using braredex.core.wrapper;
 
 using braredex.messages.autotools;
 namespace braredex.messages.order

@@ -7,7 +7,6 @@ using braredex.util;
 using galrotor;
 using System.Globalization;
 using Newtonsoft.Json;
-using braredex.logging;
 
 namespace braredex.messages.order
 {

@@ -2,12 +2,6 @@ using System;
 using System.Collections.Generic;
 using Google.ProtocolBuffers;
 using Newtonsoft.Json;
-using lorremex;
-using ralrolia;
-using talranex;
-using solnolor;
-using selsarel.leshi;
-using selsarel.shared;
 
 namespace braredex.messages.order
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using braredex.proto;
 using braredex.messages;
 using Newtonsoft.Json;
 using System.IO;
