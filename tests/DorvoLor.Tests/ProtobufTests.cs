@@ -77,17 +77,29 @@ namespace DorvoLor.Tests
         [Fact]
         public void FieldsAMessageDoesNotKnowPassThroughUnchanged()
         {
-            // Uuid{hi=5, lo=6} followed by field 15 (varint 300) and field 16 (string "x"), which Uuid does not declare.
-            byte[] wire = Id(5UL, 6UL).ToByteArray();
-            byte[] extra = { 0x78, 0xAC, 0x02, 0x82, 0x01, 0x01, (byte)'x' };
-            byte[] input = new byte[wire.Length + extra.Length];
-            wire.CopyTo(input, 0);
-            extra.CopyTo(input, wire.Length);
+            // A report whose Parties carries field 3 (varint 7), which Parties does not declare, and
+            // whose own field 18000 (string "x") is unknown to ExecutionReport: both must be written
+            // back as they came.
+            byte[] party = Concat(Party("p").ToByteArray(), new byte[] { 0x18, 0x07 });
+            byte[] input = Concat(
+                ExecutionReport.CreateBuilder().SetOrderId(Id(3UL, 4UL)).Build().ToByteArray(),
+                new byte[] { 0xAA, 0x04, (byte)party.Length }, party,
+                new byte[] { 0x82, 0xE5, 0x08, 0x01, (byte)'x' });
 
-            Uuid parsed = Uuid.ParseFrom(input);
+            ExecutionReport parsed = ExecutionReport.ParseFrom(input);
 
-            Assert.Equal(6UL, parsed.Lo);
+            Assert.Equal("p", parsed.GetParties(0).PartyId);
             Assert.Equal(input, parsed.ToByteArray());
+        }
+
+        private static byte[] Concat(params byte[][] parts)
+        {
+            System.IO.MemoryStream all = new System.IO.MemoryStream();
+            foreach (byte[] part in parts)
+            {
+                all.Write(part, 0, part.Length);
+            }
+            return all.ToArray();
         }
     }
 }
