@@ -1,11 +1,9 @@
 // Stand-in for Google.ProtocolBuffers.ByteString: an immutable byte sequence, handing on to Google.Protobuf.ByteString.
-using System.Collections;
-using System.Collections.Generic;
 using gp = global::Google.Protobuf;
 
 namespace Google.ProtocolBuffers
 {
-    public sealed class ByteString : IEnumerable<byte>, System.IEquatable<ByteString>
+    public sealed class ByteString : System.IEquatable<ByteString>
     {
         private static readonly ByteString empty = new ByteString(gp::ByteString.Empty);
         internal readonly gp::ByteString inner;
@@ -18,21 +16,6 @@ namespace Google.ProtocolBuffers
         public static ByteString Empty
         {
             get { return empty; }
-        }
-
-        public int Length
-        {
-            get { return inner.Length; }
-        }
-
-        public bool IsEmpty
-        {
-            get { return inner.IsEmpty; }
-        }
-
-        public byte this[int index]
-        {
-            get { return inner[index]; }
         }
 
         public static ByteString CopyFrom(byte[] bytes)
@@ -48,21 +31,6 @@ namespace Google.ProtocolBuffers
         public byte[] ToByteArray()
         {
             return inner.ToByteArray();
-        }
-
-        public string ToStringUtf8()
-        {
-            return inner.ToStringUtf8();
-        }
-
-        public IEnumerator<byte> GetEnumerator()
-        {
-            return inner.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
         }
 
         public bool Equals(ByteString other)

@@ -9,7 +9,6 @@ namespace Google.ProtocolBuffers
 {
     public interface ICodedInputStream
     {
-        bool IsAtEnd { get; }
         bool ReadTag(out uint fieldTag, out string fieldName);
         bool ReadDouble(ref double value);
         bool ReadFloat(ref float value);
@@ -26,29 +25,15 @@ namespace Google.ProtocolBuffers
         bool ReadSFixed64(ref long value);
         bool ReadSInt32(ref int value);
         bool ReadSInt64(ref long value);
-        bool ReadEnum(ref int value, out object unknown);
         bool ReadEnum<T>(ref T value, out object unknown) where T : struct, IComparable, IFormattable;
         void ReadMessage(IBuilderLite builder, ExtensionRegistry extensionRegistry);
         void ReadMessageArray<T>(uint fieldTag, string fieldName, ICollection<T> list, T messageType, ExtensionRegistry registry) where T : IMessageLite;
         void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list);
-        void ReadBytesArray(uint fieldTag, string fieldName, ICollection<ByteString> list);
-        void ReadBoolArray(uint fieldTag, string fieldName, ICollection<bool> list);
-        void ReadInt32Array(uint fieldTag, string fieldName, ICollection<int> list);
-        void ReadUInt32Array(uint fieldTag, string fieldName, ICollection<uint> list);
-        void ReadInt64Array(uint fieldTag, string fieldName, ICollection<long> list);
-        void ReadUInt64Array(uint fieldTag, string fieldName, ICollection<ulong> list);
-        void ReadFixed64Array(uint fieldTag, string fieldName, ICollection<ulong> list);
-        void ReadFixed32Array(uint fieldTag, string fieldName, ICollection<uint> list);
-        void ReadDoubleArray(uint fieldTag, string fieldName, ICollection<double> list);
-        void ReadFloatArray(uint fieldTag, string fieldName, ICollection<float> list);
-        void ReadEnumArray<T>(uint fieldTag, string fieldName, ICollection<T> list, out ICollection<object> unknown) where T : struct, IComparable, IFormattable;
-        bool SkipField();
     }
 
     public sealed class CodedInputStream : ICodedInputStream
     {
         private readonly gp::CodedInputStream inner;
-        private uint lastTag;
 
         private CodedInputStream(gp::CodedInputStream inner)
         {
@@ -65,11 +50,6 @@ namespace Google.ProtocolBuffers
             return new CodedInputStream(new gp::CodedInputStream(input, true));
         }
 
-        public bool IsAtEnd
-        {
-            get { return Guard(() => inner.IsAtEnd); }
-        }
-
         private static T Guard<T>(Func<T> read)
         {
             try
@@ -82,11 +62,11 @@ namespace Google.ProtocolBuffers
             }
         }
 
+        /// <summary>False at the end of the input; field names are never carried by the binary format.</summary>
         public bool ReadTag(out uint fieldTag, out string fieldName)
         {
             fieldName = null;
             fieldTag = Guard(() => inner.ReadTag());
-            lastTag = fieldTag;
             return fieldTag != 0;
         }
 
@@ -111,13 +91,6 @@ namespace Google.ProtocolBuffers
             return true;
         }
 
-        public bool ReadEnum(ref int value, out object unknown)
-        {
-            unknown = null;
-            value = Guard(() => inner.ReadEnum());
-            return true;
-        }
-
         /// <summary>A number the enum does not define is handed back in unknown so the caller can keep it as an unknown field.</summary>
         public bool ReadEnum<T>(ref T value, out object unknown) where T : struct, IComparable, IFormattable
         {
@@ -132,12 +105,14 @@ namespace Google.ProtocolBuffers
             return false;
         }
 
+        /// <summary>Reads a length-delimited message into the builder.</summary>
         public void ReadMessage(IBuilderLite builder, ExtensionRegistry extensionRegistry)
         {
             byte[] data = Guard(() => inner.ReadBytes()).ToByteArray();
             builder.WeakMergeFrom(CreateInstance(data), extensionRegistry);
         }
 
+        /// <summary>Reads one element of a repeated message field; each element comes with its own tag.</summary>
         public void ReadMessageArray<T>(uint fieldTag, string fieldName, ICollection<T> list, T messageType, ExtensionRegistry registry) where T : IMessageLite
         {
             IBuilderLite builder = messageType.WeakCreateBuilderForType();
@@ -145,63 +120,9 @@ namespace Google.ProtocolBuffers
             list.Add((T)builder.WeakBuildPartial());
         }
 
-        public void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list) { list.Add(Guard(() => inner.ReadString())); }
-        public void ReadBytesArray(uint fieldTag, string fieldName, ICollection<ByteString> list) { list.Add(new ByteString(Guard(() => inner.ReadBytes()))); }
-        public void ReadBoolArray(uint fieldTag, string fieldName, ICollection<bool> list) { ReadScalars(list, s => s.ReadBool()); }
-        public void ReadInt32Array(uint fieldTag, string fieldName, ICollection<int> list) { ReadScalars(list, s => s.ReadInt32()); }
-        public void ReadUInt32Array(uint fieldTag, string fieldName, ICollection<uint> list) { ReadScalars(list, s => s.ReadUInt32()); }
-        public void ReadInt64Array(uint fieldTag, string fieldName, ICollection<long> list) { ReadScalars(list, s => s.ReadInt64()); }
-        public void ReadUInt64Array(uint fieldTag, string fieldName, ICollection<ulong> list) { ReadScalars(list, s => s.ReadUInt64()); }
-        public void ReadFixed64Array(uint fieldTag, string fieldName, ICollection<ulong> list) { ReadScalars(list, s => s.ReadFixed64()); }
-        public void ReadFixed32Array(uint fieldTag, string fieldName, ICollection<uint> list) { ReadScalars(list, s => s.ReadFixed32()); }
-        public void ReadDoubleArray(uint fieldTag, string fieldName, ICollection<double> list) { ReadScalars(list, s => s.ReadDouble()); }
-        public void ReadFloatArray(uint fieldTag, string fieldName, ICollection<float> list) { ReadScalars(list, s => s.ReadFloat()); }
-
-        public void ReadEnumArray<T>(uint fieldTag, string fieldName, ICollection<T> list, out ICollection<object> unknown) where T : struct, IComparable, IFormattable
+        public void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list)
         {
-            List<int> numbers = new List<int>();
-            ReadScalars(numbers, s => s.ReadEnum());
-            unknown = null;
-            foreach (int number in numbers)
-            {
-                if (Enum.IsDefined(typeof(T), number))
-                {
-                    list.Add((T)Enum.ToObject(typeof(T), number));
-                }
-                else
-                {
-                    if (unknown == null)
-                    {
-                        unknown = new List<object>();
-                    }
-                    unknown.Add(number);
-                }
-            }
-        }
-
-        /// <summary>Reads one element, or every element of a packed run when the tag says length-delimited.</summary>
-        private void ReadScalars<T>(ICollection<T> list, Func<gp::CodedInputStream, T> read)
-        {
-            if (WireFormat.GetTagWireType(lastTag) == WireFormat.WireType.LengthDelimited)
-            {
-                gp::CodedInputStream packed = new gp::CodedInputStream(Guard(() => inner.ReadBytes()).ToByteArray());
-                while (!Guard(() => packed.IsAtEnd))
-                {
-                    list.Add(Guard(() => read(packed)));
-                }
-                return;
-            }
-            list.Add(Guard(() => read(inner)));
-        }
-
-        public bool SkipField()
-        {
-            if (WireFormat.IsEndGroupTag(lastTag))
-            {
-                return false;
-            }
-            Guard(() => { inner.SkipLastField(); return true; });
-            return true;
+            list.Add(Guard(() => inner.ReadString()));
         }
 
         // Raw reads for UnknownFieldSet.

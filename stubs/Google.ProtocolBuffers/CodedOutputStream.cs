@@ -29,17 +29,6 @@ namespace Google.ProtocolBuffers
         void WriteMessage(int fieldNumber, string fieldName, IMessageLite value);
         void WriteMessageArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : IMessageLite;
         void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list);
-        void WriteBytesArray(int fieldNumber, string fieldName, IEnumerable<ByteString> list);
-        void WriteBoolArray(int fieldNumber, string fieldName, IEnumerable<bool> list);
-        void WriteInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list);
-        void WriteUInt32Array(int fieldNumber, string fieldName, IEnumerable<uint> list);
-        void WriteInt64Array(int fieldNumber, string fieldName, IEnumerable<long> list);
-        void WriteUInt64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list);
-        void WriteFixed64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list);
-        void WriteFixed32Array(int fieldNumber, string fieldName, IEnumerable<uint> list);
-        void WriteDoubleArray(int fieldNumber, string fieldName, IEnumerable<double> list);
-        void WriteFloatArray(int fieldNumber, string fieldName, IEnumerable<float> list);
-        void WriteEnumArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : struct, IComparable, IFormattable;
         void WriteUnknownField(int fieldNumber, WireFormat.WireType wireType, ulong value);
         void WriteUnknownBytes(int fieldNumber, ByteString value);
         void WriteUnknownGroup(int fieldNumber, UnknownFieldSet value);
@@ -107,24 +96,6 @@ namespace Google.ProtocolBuffers
         }
 
         public void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list) { foreach (string v in list) WriteString(fieldNumber, fieldName, v); }
-        public void WriteBytesArray(int fieldNumber, string fieldName, IEnumerable<ByteString> list) { foreach (ByteString v in list) WriteBytes(fieldNumber, fieldName, v); }
-        public void WriteBoolArray(int fieldNumber, string fieldName, IEnumerable<bool> list) { foreach (bool v in list) WriteBool(fieldNumber, fieldName, v); }
-        public void WriteInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list) { foreach (int v in list) WriteInt32(fieldNumber, fieldName, v); }
-        public void WriteUInt32Array(int fieldNumber, string fieldName, IEnumerable<uint> list) { foreach (uint v in list) WriteUInt32(fieldNumber, fieldName, v); }
-        public void WriteInt64Array(int fieldNumber, string fieldName, IEnumerable<long> list) { foreach (long v in list) WriteInt64(fieldNumber, fieldName, v); }
-        public void WriteUInt64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list) { foreach (ulong v in list) WriteUInt64(fieldNumber, fieldName, v); }
-        public void WriteFixed64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list) { foreach (ulong v in list) WriteFixed64(fieldNumber, fieldName, v); }
-        public void WriteFixed32Array(int fieldNumber, string fieldName, IEnumerable<uint> list) { foreach (uint v in list) WriteFixed32(fieldNumber, fieldName, v); }
-        public void WriteDoubleArray(int fieldNumber, string fieldName, IEnumerable<double> list) { foreach (double v in list) WriteDouble(fieldNumber, fieldName, v); }
-        public void WriteFloatArray(int fieldNumber, string fieldName, IEnumerable<float> list) { foreach (float v in list) WriteFloat(fieldNumber, fieldName, v); }
-
-        public void WriteEnumArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : struct, IComparable, IFormattable
-        {
-            foreach (T v in list)
-            {
-                WriteEnum(fieldNumber, fieldName, Convert.ToInt32(v), v);
-            }
-        }
 
         public void WriteUnknownField(int fieldNumber, WireFormat.WireType wireType, ulong value)
         {
@@ -176,13 +147,7 @@ namespace Google.ProtocolBuffers
         public static int ComputeEnumSize(int fieldNumber, int value) { return ComputeTagSize(fieldNumber) + gp::CodedOutputStream.ComputeEnumSize(value); }
         public static int ComputeMessageSize(int fieldNumber, IMessageLite value) { return ComputeTagSize(fieldNumber) + ComputeMessageSizeNoTag(value); }
 
-        public static int ComputeUInt64SizeNoTag(ulong value) { return gp::CodedOutputStream.ComputeUInt64Size(value); }
-        public static int ComputeInt64SizeNoTag(long value) { return gp::CodedOutputStream.ComputeInt64Size(value); }
-        public static int ComputeInt32SizeNoTag(int value) { return gp::CodedOutputStream.ComputeInt32Size(value); }
-        public static int ComputeUInt32SizeNoTag(uint value) { return gp::CodedOutputStream.ComputeUInt32Size(value); }
-        public static int ComputeStringSizeNoTag(string value) { return gp::CodedOutputStream.ComputeStringSize(value); }
         public static int ComputeBytesSizeNoTag(ByteString value) { return gp::CodedOutputStream.ComputeBytesSize(value.inner); }
-        public static int ComputeEnumSizeNoTag(int value) { return gp::CodedOutputStream.ComputeEnumSize(value); }
 
         public static int ComputeMessageSizeNoTag(IMessageLite value)
         {
@@ -190,6 +155,5 @@ namespace Google.ProtocolBuffers
             return gp::CodedOutputStream.ComputeLengthSize(size) + size;
         }
 
-        public static int ComputeRawVarint64Size(ulong value) { return gp::CodedOutputStream.ComputeUInt64Size(value); }
     }
 }

@@ -45,11 +45,6 @@ namespace Google.ProtocolBuffers.Descriptors
             get { return messageTypes; }
         }
 
-        public IList<FileDescriptor> Dependencies
-        {
-            get { return dependencies; }
-        }
-
         /// <summary>
         /// Reads the file's name, package and message names, then hands the descriptor to the
         /// generated assigner. Unreadable bytes give an empty descriptor rather than an exception.
@@ -117,9 +112,5 @@ namespace Google.ProtocolBuffers.FieldAccess
             get { return descriptor; }
         }
 
-        public IList<string> PropertyNames
-        {
-            get { return Array.AsReadOnly(propertyNames); }
-        }
     }
 }

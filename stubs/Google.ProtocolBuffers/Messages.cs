@@ -13,7 +13,6 @@ namespace Google.ProtocolBuffers
         bool IsInitialized { get; }
         int SerializedSize { get; }
         void WriteTo(ICodedOutputStream output);
-        void WriteTo(Stream output);
         byte[] ToByteArray();
         ByteString ToByteString();
         IBuilderLite WeakCreateBuilderForType();
@@ -69,13 +68,6 @@ namespace Google.ProtocolBuffers
         internal void SetUnknownFields(UnknownFieldSet fields)
         {
             unknownFields = fields ?? UnknownFieldSet.DefaultInstance;
-        }
-
-        public void WriteTo(Stream output)
-        {
-            CodedOutputStream coded = CodedOutputStream.CreateInstance(output);
-            WriteTo(coded);
-            coded.Flush();
         }
 
         public byte[] ToByteArray()

@@ -1,7 +1,6 @@
 // Stand-in for the small helpers of the Google.ProtocolBuffers runtime the generated messages call:
 // ThrowHelper, WireFormat, the exceptions and ExtensionRegistry (no extensions are declared by these files).
 using System;
-using System.Collections.Generic;
 using System.IO;
 
 namespace Google.ProtocolBuffers
@@ -13,17 +12,6 @@ namespace Google.ProtocolBuffers
             if (value == null)
             {
                 throw new ArgumentNullException(name);
-            }
-        }
-
-        public static void ThrowIfAnyNull<T>(IEnumerable<T> sequence)
-        {
-            foreach (T t in sequence)
-            {
-                if (t == null)
-                {
-                    throw new ArgumentNullException();
-                }
             }
         }
     }
@@ -38,11 +26,6 @@ namespace Google.ProtocolBuffers
             StartGroup = 3,
             EndGroup = 4,
             Fixed32 = 5
-        }
-
-        public static uint MakeTag(int fieldNumber, WireType type)
-        {
-            return (uint)(fieldNumber << 3) | (uint)type;
         }
 
         public static WireType GetTagWireType(uint tag)

@@ -77,7 +77,7 @@ namespace Google.ProtocolBuffers
                         switch (e.Type)
                         {
                             case WireFormat.WireType.Varint:
-                                size += tagSize + CodedOutputStream.ComputeRawVarint64Size(e.Value);
+                                size += tagSize + global::Google.Protobuf.CodedOutputStream.ComputeUInt64Size(e.Value);
                                 break;
                             case WireFormat.WireType.Fixed64:
                                 size += tagSize + 8;
