@@ -4296,6 +4296,15 @@ namespace galrotor.order {
     public global::galrotor.order.enums.ExchangeCode MarketId {
       get { return marketId_; }
     }
+    public const int ProductIdFieldNumber = 10002;
+    private bool hasProductId;
+    private int productId_ = 0;
+    public bool HasProductId {
+      get { return hasProductId; }
+    }
+    public int ProductId {
+      get { return productId_; }
+    }
     public const int InstrumentIdFieldNumber = 10004;
     private bool hasInstrumentId;
     private int instrumentId_ = 0;
@@ -4315,6 +4324,9 @@ namespace galrotor.order {
         if (hasMarketId) {
           output.WriteEnum(1301, "market_id", (int) MarketId, MarketId);
         }
+        if (hasProductId) {
+          output.WriteInt32(10002, "product_id", ProductId);
+        }
         if (hasInstrumentId) {
           output.WriteInt32(10004, "instrument_id", InstrumentId);
         }
@@ -4325,6 +4337,9 @@ namespace galrotor.order {
           int size = 0;
             if (hasMarketId) {
               size += pb::CodedOutputStream.ComputeEnumSize(1301, (int) MarketId);
+            }
+            if (hasProductId) {
+              size += pb::CodedOutputStream.ComputeInt32Size(10002, ProductId);
             }
             if (hasInstrumentId) {
               size += pb::CodedOutputStream.ComputeInt32Size(10004, InstrumentId);
@@ -4412,6 +4427,9 @@ namespace galrotor.order {
           if (other.HasMarketId) {
             MarketId = other.MarketId;
           }
+          if (other.HasProductId) {
+            ProductId = other.ProductId;
+          }
           if (other.HasInstrumentId) {
             InstrumentId = other.InstrumentId;
           }
@@ -4456,6 +4474,10 @@ namespace galrotor.order {
               }
               break;
             }
+            case 80016: {
+              result.hasProductId = input.ReadInt32(ref result.productId_);
+              break;
+            }
             case 80032: {
               result.hasInstrumentId = input.ReadInt32(ref result.instrumentId_);
               break;
@@ -4484,6 +4506,25 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasMarketId = false;
           result.marketId_ = global::galrotor.order.enums.ExchangeCode.EXCHANGE_CODE_UNKNOWN;
+          return this;
+        }
+        public bool HasProductId {
+          get { return result.hasProductId; }
+        }
+        public int ProductId {
+          get { return result.ProductId; }
+          set { SetProductId(value); }
+        }
+        public Builder SetProductId(int value) {
+          PrepareBuilder();
+          result.hasProductId = true;
+          result.productId_ = value;
+          return this;
+        }
+        public Builder ClearProductId() {
+          PrepareBuilder();
+          result.hasProductId = false;
+          result.productId_ = 0;
           return this;
         }
         public bool HasInstrumentId {
@@ -4834,6 +4875,15 @@ namespace galrotor.order {
     protected override pb::FieldAccess.FieldAccessorTable<EvntGrp, EvntGrp.Builder> InternalFieldAccessors {
       get { return global::galrotor.order.Components.internal__static_galrotor_order_EvntGrp__FieldAccessorTable; }
     }
+    public const int EventTypeFieldNumber = 865;
+    private bool hasEventType;
+    private global::galrotor.order.enums.EventType eventType_ = global::galrotor.order.enums.EventType.EVENT_TYPE_PUT;
+    public bool HasEventType {
+      get { return hasEventType; }
+    }
+    public global::galrotor.order.enums.EventType EventType {
+      get { return eventType_; }
+    }
     public override bool IsInitialized {
       get {
         // No required fields.
@@ -4841,11 +4891,17 @@ namespace galrotor.order {
       }
     }
     public override void WriteTo(pb::ICodedOutputStream output) {
+        if (hasEventType) {
+          output.WriteEnum(865, "event_type", (int) EventType, EventType);
+        }
         UnknownFields.WriteTo(output);
     }
     public override int SerializedSize {
       get {
           int size = 0;
+            if (hasEventType) {
+              size += pb::CodedOutputStream.ComputeEnumSize(865, (int) EventType);
+            }
             size += UnknownFields.SerializedSize;
           return size;
       }
@@ -4926,7 +4982,9 @@ namespace galrotor.order {
         public override Builder MergeFrom(EvntGrp other) {
           if (other == EvntGrp.DefaultInstance) return this;
           PrepareBuilder();
-
+          if (other.HasEventType) {
+            EventType = other.EventType;
+          }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
         }
@@ -4956,12 +5014,42 @@ namespace galrotor.order {
                 ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
                 break;
               }
-
+            case 6920: {
+              object unknown;
+              if(input.ReadEnum(ref result.eventType_, out unknown)) {
+                result.hasEventType = true;
+              } else if(unknown is int) {
+                if (unknownFields == null) {
+                  unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                }
+                unknownFields.MergeVarintField(865, (ulong)(int)unknown);
+              }
+              break;
+            }
             }
           }
           if (unknownFields != null) {
             this.UnknownFields = unknownFields.Build();
           }
+          return this;
+        }
+        public bool HasEventType {
+          get { return result.hasEventType; }
+        }
+        public global::galrotor.order.enums.EventType EventType {
+          get { return result.EventType; }
+          set { SetEventType(value); }
+        }
+        public Builder SetEventType(global::galrotor.order.enums.EventType value) {
+          PrepareBuilder();
+          result.hasEventType = true;
+          result.eventType_ = value;
+          return this;
+        }
+        public Builder ClearEventType() {
+          PrepareBuilder();
+          result.hasEventType = false;
+          result.eventType_ = global::galrotor.order.enums.EventType.EVENT_TYPE_PUT;
           return this;
         }
     }
@@ -7389,6 +7477,33 @@ namespace galrotor.order {
     public string SecurityDesc {
       get { return securityDesc_; }
     }
+    public const int StrikePriceFieldNumber = 202;
+    private bool hasStrikePrice;
+    private double strikePrice_ = 0D;
+    public bool HasStrikePrice {
+      get { return hasStrikePrice; }
+    }
+    public double StrikePrice {
+      get { return strikePrice_; }
+    }
+    public const int ProductFieldNumber = 460;
+    private bool hasProduct;
+    private global::galrotor.order.enums.Product product_ = global::galrotor.order.enums.Product.PRODUCT_AGENCY;
+    public bool HasProduct {
+      get { return hasProduct; }
+    }
+    public global::galrotor.order.enums.Product Product {
+      get { return product_; }
+    }
+    public const int MaturityDateFieldNumber = 541;
+    private bool hasMaturityDate;
+    private ulong maturityDate_ = 0UL;
+    public bool HasMaturityDate {
+      get { return hasMaturityDate; }
+    }
+    public ulong MaturityDate {
+      get { return maturityDate_; }
+    }
     public override bool IsInitialized {
       get {
         // No required fields.
@@ -7405,6 +7520,15 @@ namespace galrotor.order {
         if (hasSecurityDesc) {
           output.WriteString(107, "security_desc", SecurityDesc);
         }
+        if (hasStrikePrice) {
+          output.WriteDouble(202, "strike_price", StrikePrice);
+        }
+        if (hasProduct) {
+          output.WriteEnum(460, "product", (int) Product, Product);
+        }
+        if (hasMaturityDate) {
+          output.WriteFixed64(541, "maturity_date", MaturityDate);
+        }
         UnknownFields.WriteTo(output);
     }
     public override int SerializedSize {
@@ -7418,6 +7542,15 @@ namespace galrotor.order {
             }
             if (hasSecurityDesc) {
               size += pb::CodedOutputStream.ComputeStringSize(107, SecurityDesc);
+            }
+            if (hasStrikePrice) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(202, StrikePrice);
+            }
+            if (hasProduct) {
+              size += pb::CodedOutputStream.ComputeEnumSize(460, (int) Product);
+            }
+            if (hasMaturityDate) {
+              size += pb::CodedOutputStream.ComputeFixed64Size(541, MaturityDate);
             }
             size += UnknownFields.SerializedSize;
           return size;
@@ -7508,6 +7641,15 @@ namespace galrotor.order {
           if (other.HasSecurityDesc) {
             SecurityDesc = other.SecurityDesc;
           }
+          if (other.HasStrikePrice) {
+            StrikePrice = other.StrikePrice;
+          }
+          if (other.HasProduct) {
+            Product = other.Product;
+          }
+          if (other.HasMaturityDate) {
+            MaturityDate = other.MaturityDate;
+          }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
         }
@@ -7555,6 +7697,26 @@ namespace galrotor.order {
             }
             case 858: {
               result.hasSecurityDesc = input.ReadString(ref result.securityDesc_);
+              break;
+            }
+            case 1617: {
+              result.hasStrikePrice = input.ReadDouble(ref result.strikePrice_);
+              break;
+            }
+            case 3680: {
+              object unknown;
+              if(input.ReadEnum(ref result.product_, out unknown)) {
+                result.hasProduct = true;
+              } else if(unknown is int) {
+                if (unknownFields == null) {
+                  unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                }
+                unknownFields.MergeVarintField(460, (ulong)(int)unknown);
+              }
+              break;
+            }
+            case 4329: {
+              result.hasMaturityDate = input.ReadFixed64(ref result.maturityDate_);
               break;
             }
             }
@@ -7621,6 +7783,63 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasSecurityDesc = false;
           result.securityDesc_ = "";
+          return this;
+        }
+        public bool HasStrikePrice {
+          get { return result.hasStrikePrice; }
+        }
+        public double StrikePrice {
+          get { return result.StrikePrice; }
+          set { SetStrikePrice(value); }
+        }
+        public Builder SetStrikePrice(double value) {
+          PrepareBuilder();
+          result.hasStrikePrice = true;
+          result.strikePrice_ = value;
+          return this;
+        }
+        public Builder ClearStrikePrice() {
+          PrepareBuilder();
+          result.hasStrikePrice = false;
+          result.strikePrice_ = 0D;
+          return this;
+        }
+        public bool HasProduct {
+          get { return result.hasProduct; }
+        }
+        public global::galrotor.order.enums.Product Product {
+          get { return result.Product; }
+          set { SetProduct(value); }
+        }
+        public Builder SetProduct(global::galrotor.order.enums.Product value) {
+          PrepareBuilder();
+          result.hasProduct = true;
+          result.product_ = value;
+          return this;
+        }
+        public Builder ClearProduct() {
+          PrepareBuilder();
+          result.hasProduct = false;
+          result.product_ = global::galrotor.order.enums.Product.PRODUCT_AGENCY;
+          return this;
+        }
+        public bool HasMaturityDate {
+          get { return result.hasMaturityDate; }
+        }
+        public ulong MaturityDate {
+          get { return result.MaturityDate; }
+          set { SetMaturityDate(value); }
+        }
+        public Builder SetMaturityDate(ulong value) {
+          PrepareBuilder();
+          result.hasMaturityDate = true;
+          result.maturityDate_ = value;
+          return this;
+        }
+        public Builder ClearMaturityDate() {
+          PrepareBuilder();
+          result.hasMaturityDate = false;
+          result.maturityDate_ = 0UL;
           return this;
         }
     }
@@ -13507,6 +13726,15 @@ namespace galrotor.order {
     public double Price {
       get { return price_; }
     }
+    public const int QtyFieldNumber = 7;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
+    }
     public override bool IsInitialized {
       get {
         // No required fields.
@@ -13523,6 +13751,9 @@ namespace galrotor.order {
         if (hasPrice) {
           output.WriteDouble(6, "price", Price);
         }
+        if (hasQty) {
+          output.WriteDouble(7, "qty", Qty);
+        }
         UnknownFields.WriteTo(output);
     }
     public override int SerializedSize {
@@ -13536,6 +13767,9 @@ namespace galrotor.order {
             }
             if (hasPrice) {
               size += pb::CodedOutputStream.ComputeDoubleSize(6, Price);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(7, Qty);
             }
             size += UnknownFields.SerializedSize;
           return size;
@@ -13626,6 +13860,9 @@ namespace galrotor.order {
           if (other.HasPrice) {
             Price = other.Price;
           }
+          if (other.HasQty) {
+            Qty = other.Qty;
+          }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
         }
@@ -13673,6 +13910,10 @@ namespace galrotor.order {
             }
             case 49: {
               result.hasPrice = input.ReadDouble(ref result.price_);
+              break;
+            }
+            case 57: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             }
@@ -13740,6 +13981,25 @@ namespace galrotor.order {
           result.price_ = 0D;
           return this;
         }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
+          return this;
+        }
     }
   }
 }
@@ -13771,6 +14031,15 @@ namespace galrotor.order {
     }
     public global::galrotor.order.enums.Side Side {
       get { return side_; }
+    }
+    public const int QtyFieldNumber = 2;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
     }
     public const int PriceFieldNumber = 4;
     private bool hasPrice;
@@ -13854,6 +14123,9 @@ namespace galrotor.order {
         if (hasSide) {
           output.WriteEnum(1, "side", (int) Side, Side);
         }
+        if (hasQty) {
+          output.WriteDouble(2, "qty", Qty);
+        }
         if (hasPrice) {
           output.WriteDouble(4, "price", Price);
         }
@@ -13885,6 +14157,9 @@ namespace galrotor.order {
           int size = 0;
             if (hasSide) {
               size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Side);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(2, Qty);
             }
             if (hasPrice) {
               size += pb::CodedOutputStream.ComputeDoubleSize(4, Price);
@@ -13993,6 +14268,9 @@ namespace galrotor.order {
           if (other.HasSide) {
             Side = other.Side;
           }
+          if (other.HasQty) {
+            Qty = other.Qty;
+          }
           if (other.HasPrice) {
             Price = other.Price;
           }
@@ -14056,6 +14334,10 @@ namespace galrotor.order {
                 }
                 unknownFields.MergeVarintField(1, (ulong)(int)unknown);
               }
+              break;
+            }
+            case 17: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             case 33: {
@@ -14122,6 +14404,25 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasSide = false;
           result.side_ = global::galrotor.order.enums.Side.SIDE_BUY;
+          return this;
+        }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
           return this;
         }
         public bool HasPrice {
@@ -15585,6 +15886,15 @@ namespace galrotor.order {
     public ulong OrderSequence {
       get { return orderSequence_; }
     }
+    public const int QtyFieldNumber = 3;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
+    }
     public override bool IsInitialized {
       get {
         // No required fields.
@@ -15598,6 +15908,9 @@ namespace galrotor.order {
         if (hasOrderSequence) {
           output.WriteUInt64(2, "order_sequence", OrderSequence);
         }
+        if (hasQty) {
+          output.WriteDouble(3, "qty", Qty);
+        }
         UnknownFields.WriteTo(output);
     }
     public override int SerializedSize {
@@ -15608,6 +15921,9 @@ namespace galrotor.order {
             }
             if (hasOrderSequence) {
               size += pb::CodedOutputStream.ComputeUInt64Size(2, OrderSequence);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(3, Qty);
             }
             size += UnknownFields.SerializedSize;
           return size;
@@ -15695,6 +16011,9 @@ namespace galrotor.order {
           if (other.HasOrderSequence) {
             OrderSequence = other.OrderSequence;
           }
+          if (other.HasQty) {
+            Qty = other.Qty;
+          }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
         }
@@ -15735,6 +16054,10 @@ namespace galrotor.order {
             }
             case 16: {
               result.hasOrderSequence = input.ReadUInt64(ref result.orderSequence_);
+              break;
+            }
+            case 25: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             }
@@ -15802,6 +16125,25 @@ namespace galrotor.order {
           result.orderSequence_ = 0UL;
           return this;
         }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
+          return this;
+        }
     }
   }
 }
@@ -15843,6 +16185,15 @@ namespace galrotor.order {
     public ulong OrderSequence {
       get { return orderSequence_; }
     }
+    public const int QtyFieldNumber = 3;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
+    }
     public const int ExecIdFieldNumber = 6;
     private bool hasExecId;
     private string execId_ = "";
@@ -15865,6 +16216,9 @@ namespace galrotor.order {
         if (hasOrderSequence) {
           output.WriteUInt64(2, "order_sequence", OrderSequence);
         }
+        if (hasQty) {
+          output.WriteDouble(3, "qty", Qty);
+        }
         if (hasExecId) {
           output.WriteString(6, "exec_id", ExecId);
         }
@@ -15878,6 +16232,9 @@ namespace galrotor.order {
             }
             if (hasOrderSequence) {
               size += pb::CodedOutputStream.ComputeUInt64Size(2, OrderSequence);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(3, Qty);
             }
             if (hasExecId) {
               size += pb::CodedOutputStream.ComputeStringSize(6, ExecId);
@@ -15968,6 +16325,9 @@ namespace galrotor.order {
           if (other.HasOrderSequence) {
             OrderSequence = other.OrderSequence;
           }
+          if (other.HasQty) {
+            Qty = other.Qty;
+          }
           if (other.HasExecId) {
             ExecId = other.ExecId;
           }
@@ -16011,6 +16371,10 @@ namespace galrotor.order {
             }
             case 16: {
               result.hasOrderSequence = input.ReadUInt64(ref result.orderSequence_);
+              break;
+            }
+            case 25: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             case 50: {
@@ -16080,6 +16444,25 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasOrderSequence = false;
           result.orderSequence_ = 0UL;
+          return this;
+        }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
           return this;
         }
         public bool HasExecId {
@@ -16152,6 +16535,15 @@ namespace galrotor.order {
     public global::galrotor.order.enums.Side Side {
       get { return side_; }
     }
+    public const int QtyFieldNumber = 4;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
+    }
     public const int PriceFieldNumber = 5;
     private bool hasPrice;
     private double price_ = 0D;
@@ -16177,6 +16569,9 @@ namespace galrotor.order {
         if (hasSide) {
           output.WriteEnum(3, "side", (int) Side, Side);
         }
+        if (hasQty) {
+          output.WriteDouble(4, "qty", Qty);
+        }
         if (hasPrice) {
           output.WriteDouble(5, "price", Price);
         }
@@ -16193,6 +16588,9 @@ namespace galrotor.order {
             }
             if (hasSide) {
               size += pb::CodedOutputStream.ComputeEnumSize(3, (int) Side);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(4, Qty);
             }
             if (hasPrice) {
               size += pb::CodedOutputStream.ComputeDoubleSize(5, Price);
@@ -16286,6 +16684,9 @@ namespace galrotor.order {
           if (other.HasSide) {
             Side = other.Side;
           }
+          if (other.HasQty) {
+            Qty = other.Qty;
+          }
           if (other.HasPrice) {
             Price = other.Price;
           }
@@ -16336,6 +16737,10 @@ namespace galrotor.order {
                 }
                 unknownFields.MergeVarintField(3, (ulong)(int)unknown);
               }
+              break;
+            }
+            case 33: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             case 41: {
@@ -16404,6 +16809,25 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasSide = false;
           result.side_ = global::galrotor.order.enums.Side.SIDE_BUY;
+          return this;
+        }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
           return this;
         }
         public bool HasPrice {
@@ -16698,6 +17122,15 @@ namespace galrotor.order {
     public global::galrotor.order.Uuid OrderId {
       get { return orderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
+    public const int QtyFieldNumber = 2;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
+    }
     public const int AccountFieldNumber = 4;
     private bool hasAccount;
     private string account_ = "";
@@ -16726,6 +17159,9 @@ namespace galrotor.order {
         if (hasOrderId) {
           output.WriteMessage(1, "order_id", OrderId);
         }
+        if (hasQty) {
+          output.WriteDouble(2, "qty", Qty);
+        }
         if (hasAccount) {
           output.WriteString(4, "account", Account);
         }
@@ -16739,6 +17175,9 @@ namespace galrotor.order {
           int size = 0;
             if (hasOrderId) {
               size += pb::CodedOutputStream.ComputeMessageSize(1, OrderId);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(2, Qty);
             }
             if (hasAccount) {
               size += pb::CodedOutputStream.ComputeStringSize(4, Account);
@@ -16829,6 +17268,9 @@ namespace galrotor.order {
           if (other.HasOrderId) {
             MergeOrderId(other.OrderId);
           }
+          if (other.HasQty) {
+            Qty = other.Qty;
+          }
           if (other.HasAccount) {
             Account = other.Account;
           }
@@ -16871,6 +17313,10 @@ namespace galrotor.order {
               }
               input.ReadMessage(subBuilder, extensionRegistry);
               OrderId = subBuilder.BuildPartial();
+              break;
+            }
+            case 17: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             case 34: {
@@ -16925,6 +17371,25 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasOrderId = false;
           result.orderId_ = null;
+          return this;
+        }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
           return this;
         }
         public bool HasAccount {
