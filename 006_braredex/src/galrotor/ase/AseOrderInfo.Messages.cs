@@ -152,9 +152,6 @@ namespace galrotor.ase {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return AseOrderLegInfo.Descriptor; }
-        }
         public override AseOrderLegInfo DefaultInstanceForType {
           get { return AseOrderLegInfo.DefaultInstance; }
         }
@@ -164,14 +161,6 @@ namespace galrotor.ase {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is AseOrderLegInfo) {
-            return MergeFrom((AseOrderLegInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(AseOrderLegInfo other) {
           if (other == AseOrderLegInfo.DefaultInstance) return this;
@@ -190,9 +179,6 @@ namespace galrotor.ase {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -438,9 +424,6 @@ namespace galrotor.ase {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return AseOrderCancelInfo.Descriptor; }
-        }
         public override AseOrderCancelInfo DefaultInstanceForType {
           get { return AseOrderCancelInfo.DefaultInstance; }
         }
@@ -450,14 +433,6 @@ namespace galrotor.ase {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is AseOrderCancelInfo) {
-            return MergeFrom((AseOrderCancelInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(AseOrderCancelInfo other) {
           if (other == AseOrderCancelInfo.DefaultInstance) return this;
@@ -470,9 +445,6 @@ namespace galrotor.ase {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -709,9 +681,6 @@ namespace galrotor.ase {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return AseOrderInfo.Descriptor; }
-        }
         public override AseOrderInfo DefaultInstanceForType {
           get { return AseOrderInfo.DefaultInstance; }
         }
@@ -721,14 +690,6 @@ namespace galrotor.ase {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is AseOrderInfo) {
-            return MergeFrom((AseOrderInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(AseOrderInfo other) {
           if (other == AseOrderInfo.DefaultInstance) return this;
@@ -741,9 +702,6 @@ namespace galrotor.ase {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();

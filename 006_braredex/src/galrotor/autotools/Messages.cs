@@ -152,9 +152,6 @@ namespace galrotor.autotools {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return AutotoolOrder.Descriptor; }
-        }
         public override AutotoolOrder DefaultInstanceForType {
           get { return AutotoolOrder.DefaultInstance; }
         }
@@ -164,14 +161,6 @@ namespace galrotor.autotools {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is AutotoolOrder) {
-            return MergeFrom((AutotoolOrder) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(AutotoolOrder other) {
           if (other == AutotoolOrder.DefaultInstance) return this;
@@ -190,9 +179,6 @@ namespace galrotor.autotools {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -496,9 +482,6 @@ namespace galrotor.autotools {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NativeOrder.Descriptor; }
-        }
         public override NativeOrder DefaultInstanceForType {
           get { return NativeOrder.DefaultInstance; }
         }
@@ -508,14 +491,6 @@ namespace galrotor.autotools {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NativeOrder) {
-            return MergeFrom((NativeOrder) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(NativeOrder other) {
           if (other == NativeOrder.DefaultInstance) return this;
@@ -528,9 +503,6 @@ namespace galrotor.autotools {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -791,9 +763,6 @@ namespace galrotor.autotools {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return AseOrder.Descriptor; }
-        }
         public override AseOrder DefaultInstanceForType {
           get { return AseOrder.DefaultInstance; }
         }
@@ -803,14 +772,6 @@ namespace galrotor.autotools {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is AseOrder) {
-            return MergeFrom((AseOrder) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(AseOrder other) {
           if (other == AseOrder.DefaultInstance) return this;
@@ -835,9 +796,6 @@ namespace galrotor.autotools {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1193,9 +1151,6 @@ namespace galrotor.autotools {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return AseOrderLeg.Descriptor; }
-        }
         public override AseOrderLeg DefaultInstanceForType {
           get { return AseOrderLeg.DefaultInstance; }
         }
@@ -1205,14 +1160,6 @@ namespace galrotor.autotools {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is AseOrderLeg) {
-            return MergeFrom((AseOrderLeg) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(AseOrderLeg other) {
           if (other == AseOrderLeg.DefaultInstance) return this;
@@ -1228,9 +1175,6 @@ namespace galrotor.autotools {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1770,9 +1714,6 @@ namespace galrotor.autotools {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NativeAseOrderLeg.Descriptor; }
-        }
         public override NativeAseOrderLeg DefaultInstanceForType {
           get { return NativeAseOrderLeg.DefaultInstance; }
         }
@@ -1782,14 +1723,6 @@ namespace galrotor.autotools {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NativeAseOrderLeg) {
-            return MergeFrom((NativeAseOrderLeg) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(NativeAseOrderLeg other) {
           if (other == NativeAseOrderLeg.DefaultInstance) return this;
@@ -1853,9 +1786,6 @@ namespace galrotor.autotools {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();

@@ -92,9 +92,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InstrumentParties.Descriptor; }
-        }
         public override InstrumentParties DefaultInstanceForType {
           get { return InstrumentParties.DefaultInstance; }
         }
@@ -105,23 +102,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InstrumentParties) {
-            return MergeFrom((InstrumentParties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(InstrumentParties other) {
           if (other == InstrumentParties.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -335,9 +321,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return FillsGrp.Descriptor; }
-        }
         public override FillsGrp DefaultInstanceForType {
           get { return FillsGrp.DefaultInstance; }
         }
@@ -347,14 +330,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is FillsGrp) {
-            return MergeFrom((FillsGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(FillsGrp other) {
           if (other == FillsGrp.DefaultInstance) return this;
@@ -379,9 +354,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -645,9 +617,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NestedParties.Descriptor; }
-        }
         public override NestedParties DefaultInstanceForType {
           get { return NestedParties.DefaultInstance; }
         }
@@ -658,23 +627,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NestedParties) {
-            return MergeFrom((NestedParties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NestedParties other) {
           if (other == NestedParties.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -798,9 +756,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return LegStipulations.Descriptor; }
-        }
         public override LegStipulations DefaultInstanceForType {
           get { return LegStipulations.DefaultInstance; }
         }
@@ -811,23 +766,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is LegStipulations) {
-            return MergeFrom((LegStipulations) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(LegStipulations other) {
           if (other == LegStipulations.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -951,9 +895,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UndInstrmtGrp.Descriptor; }
-        }
         public override UndInstrmtGrp DefaultInstanceForType {
           get { return UndInstrmtGrp.DefaultInstance; }
         }
@@ -964,23 +905,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UndInstrmtGrp) {
-            return MergeFrom((UndInstrmtGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UndInstrmtGrp other) {
           if (other == UndInstrmtGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1104,9 +1034,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NstdPtys4SubGrp.Descriptor; }
-        }
         public override NstdPtys4SubGrp DefaultInstanceForType {
           get { return NstdPtys4SubGrp.DefaultInstance; }
         }
@@ -1117,23 +1044,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NstdPtys4SubGrp) {
-            return MergeFrom((NstdPtys4SubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NstdPtys4SubGrp other) {
           if (other == NstdPtys4SubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1257,9 +1173,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PegInstructions.Descriptor; }
-        }
         public override PegInstructions DefaultInstanceForType {
           get { return PegInstructions.DefaultInstance; }
         }
@@ -1270,23 +1183,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PegInstructions) {
-            return MergeFrom((PegInstructions) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(PegInstructions other) {
           if (other == PegInstructions.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1410,9 +1312,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NstdPtysSubGrp.Descriptor; }
-        }
         public override NstdPtysSubGrp DefaultInstanceForType {
           get { return NstdPtysSubGrp.DefaultInstance; }
         }
@@ -1423,23 +1322,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NstdPtysSubGrp) {
-            return MergeFrom((NstdPtysSubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NstdPtysSubGrp other) {
           if (other == NstdPtysSubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1563,9 +1451,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return DiscretionInstructions.Descriptor; }
-        }
         public override DiscretionInstructions DefaultInstanceForType {
           get { return DiscretionInstructions.DefaultInstance; }
         }
@@ -1576,23 +1461,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is DiscretionInstructions) {
-            return MergeFrom((DiscretionInstructions) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(DiscretionInstructions other) {
           if (other == DiscretionInstructions.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1746,9 +1620,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return DisplayInstruction.Descriptor; }
-        }
         public override DisplayInstruction DefaultInstanceForType {
           get { return DisplayInstruction.DefaultInstance; }
         }
@@ -1758,14 +1629,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is DisplayInstruction) {
-            return MergeFrom((DisplayInstruction) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(DisplayInstruction other) {
           if (other == DisplayInstruction.DefaultInstance) return this;
@@ -1778,9 +1641,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1949,9 +1809,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return CommissionData.Descriptor; }
-        }
         public override CommissionData DefaultInstanceForType {
           get { return CommissionData.DefaultInstance; }
         }
@@ -1962,23 +1819,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is CommissionData) {
-            return MergeFrom((CommissionData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(CommissionData other) {
           if (other == CommissionData.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2117,9 +1963,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return TrdgSesGrp.Descriptor; }
-        }
         public override TrdgSesGrp DefaultInstanceForType {
           get { return TrdgSesGrp.DefaultInstance; }
         }
@@ -2130,14 +1973,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is TrdgSesGrp) {
-            return MergeFrom((TrdgSesGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(TrdgSesGrp other) {
           if (other == TrdgSesGrp.DefaultInstance) return this;
           PrepareBuilder();
@@ -2146,9 +1981,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2302,9 +2134,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ComplexEvents.Descriptor; }
-        }
         public override ComplexEvents DefaultInstanceForType {
           get { return ComplexEvents.DefaultInstance; }
         }
@@ -2315,23 +2144,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ComplexEvents) {
-            return MergeFrom((ComplexEvents) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ComplexEvents other) {
           if (other == ComplexEvents.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2455,9 +2273,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return MiscFeesGrp.Descriptor; }
-        }
         public override MiscFeesGrp DefaultInstanceForType {
           get { return MiscFeesGrp.DefaultInstance; }
         }
@@ -2468,23 +2283,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is MiscFeesGrp) {
-            return MergeFrom((MiscFeesGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(MiscFeesGrp other) {
           if (other == MiscFeesGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2608,9 +2412,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UndSecAltIDGrp.Descriptor; }
-        }
         public override UndSecAltIDGrp DefaultInstanceForType {
           get { return UndSecAltIDGrp.DefaultInstance; }
         }
@@ -2621,23 +2422,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UndSecAltIDGrp) {
-            return MergeFrom((UndSecAltIDGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UndSecAltIDGrp other) {
           if (other == UndSecAltIDGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2761,9 +2551,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UndlyInstrumentParties.Descriptor; }
-        }
         public override UndlyInstrumentParties DefaultInstanceForType {
           get { return UndlyInstrumentParties.DefaultInstance; }
         }
@@ -2774,23 +2561,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UndlyInstrumentParties) {
-            return MergeFrom((UndlyInstrumentParties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UndlyInstrumentParties other) {
           if (other == UndlyInstrumentParties.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2914,9 +2690,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ComplexEventDates.Descriptor; }
-        }
         public override ComplexEventDates DefaultInstanceForType {
           get { return ComplexEventDates.DefaultInstance; }
         }
@@ -2927,23 +2700,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ComplexEventDates) {
-            return MergeFrom((ComplexEventDates) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ComplexEventDates other) {
           if (other == ComplexEventDates.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3067,9 +2829,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return FinancingDetails.Descriptor; }
-        }
         public override FinancingDetails DefaultInstanceForType {
           get { return FinancingDetails.DefaultInstance; }
         }
@@ -3080,23 +2839,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is FinancingDetails) {
-            return MergeFrom((FinancingDetails) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(FinancingDetails other) {
           if (other == FinancingDetails.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3220,9 +2968,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PreAllocGrp.Descriptor; }
-        }
         public override PreAllocGrp DefaultInstanceForType {
           get { return PreAllocGrp.DefaultInstance; }
         }
@@ -3233,23 +2978,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PreAllocGrp) {
-            return MergeFrom((PreAllocGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(PreAllocGrp other) {
           if (other == PreAllocGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3373,9 +3107,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return SpreadOrBenchmarkCurveData.Descriptor; }
-        }
         public override SpreadOrBenchmarkCurveData DefaultInstanceForType {
           get { return SpreadOrBenchmarkCurveData.DefaultInstance; }
         }
@@ -3386,23 +3117,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is SpreadOrBenchmarkCurveData) {
-            return MergeFrom((SpreadOrBenchmarkCurveData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(SpreadOrBenchmarkCurveData other) {
           if (other == SpreadOrBenchmarkCurveData.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3526,9 +3246,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NstdPtys2SubGrp.Descriptor; }
-        }
         public override NstdPtys2SubGrp DefaultInstanceForType {
           get { return NstdPtys2SubGrp.DefaultInstance; }
         }
@@ -3539,23 +3256,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NstdPtys2SubGrp) {
-            return MergeFrom((NstdPtys2SubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NstdPtys2SubGrp other) {
           if (other == NstdPtys2SubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3679,9 +3385,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NstdPtys3SubGrp.Descriptor; }
-        }
         public override NstdPtys3SubGrp DefaultInstanceForType {
           get { return NstdPtys3SubGrp.DefaultInstance; }
         }
@@ -3692,23 +3395,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NstdPtys3SubGrp) {
-            return MergeFrom((NstdPtys3SubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NstdPtys3SubGrp other) {
           if (other == NstdPtys3SubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3847,9 +3539,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ApplicationSequenceControl.Descriptor; }
-        }
         public override ApplicationSequenceControl DefaultInstanceForType {
           get { return ApplicationSequenceControl.DefaultInstance; }
         }
@@ -3860,14 +3549,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ApplicationSequenceControl) {
-            return MergeFrom((ApplicationSequenceControl) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ApplicationSequenceControl other) {
           if (other == ApplicationSequenceControl.DefaultInstance) return this;
           PrepareBuilder();
@@ -3876,9 +3557,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4049,9 +3727,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UndlyInstrumentPtysSubGrp.Descriptor; }
-        }
         public override UndlyInstrumentPtysSubGrp DefaultInstanceForType {
           get { return UndlyInstrumentPtysSubGrp.DefaultInstance; }
         }
@@ -4062,23 +3737,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UndlyInstrumentPtysSubGrp) {
-            return MergeFrom((UndlyInstrumentPtysSubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UndlyInstrumentPtysSubGrp other) {
           if (other == UndlyInstrumentPtysSubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4202,9 +3866,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RateSourceComponent.Descriptor; }
-        }
         public override RateSourceComponent DefaultInstanceForType {
           get { return RateSourceComponent.DefaultInstance; }
         }
@@ -4215,23 +3876,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RateSourceComponent) {
-            return MergeFrom((RateSourceComponent) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(RateSourceComponent other) {
           if (other == RateSourceComponent.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4400,9 +4050,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InternalInstrumentData.Descriptor; }
-        }
         public override InternalInstrumentData DefaultInstanceForType {
           get { return InternalInstrumentData.DefaultInstance; }
         }
@@ -4412,14 +4059,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InternalInstrumentData) {
-            return MergeFrom((InternalInstrumentData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(InternalInstrumentData other) {
           if (other == InternalInstrumentData.DefaultInstance) return this;
@@ -4435,9 +4074,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4637,9 +4273,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return TrdRegTimestamps.Descriptor; }
-        }
         public override TrdRegTimestamps DefaultInstanceForType {
           get { return TrdRegTimestamps.DefaultInstance; }
         }
@@ -4650,23 +4283,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is TrdRegTimestamps) {
-            return MergeFrom((TrdRegTimestamps) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(TrdRegTimestamps other) {
           if (other == TrdRegTimestamps.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4790,9 +4412,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RootSubParties.Descriptor; }
-        }
         public override RootSubParties DefaultInstanceForType {
           get { return RootSubParties.DefaultInstance; }
         }
@@ -4803,23 +4422,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RootSubParties) {
-            return MergeFrom((RootSubParties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(RootSubParties other) {
           if (other == RootSubParties.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4958,9 +4566,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return EvntGrp.Descriptor; }
-        }
         public override EvntGrp DefaultInstanceForType {
           get { return EvntGrp.DefaultInstance; }
         }
@@ -4971,14 +4576,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is EvntGrp) {
-            return MergeFrom((EvntGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(EvntGrp other) {
           if (other == EvntGrp.DefaultInstance) return this;
           PrepareBuilder();
@@ -4987,9 +4584,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5143,9 +4737,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return TriggeringInstruction.Descriptor; }
-        }
         public override TriggeringInstruction DefaultInstanceForType {
           get { return TriggeringInstruction.DefaultInstance; }
         }
@@ -5156,23 +4747,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is TriggeringInstruction) {
-            return MergeFrom((TriggeringInstruction) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(TriggeringInstruction other) {
           if (other == TriggeringInstruction.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5296,9 +4876,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return SecAltIDGrp.Descriptor; }
-        }
         public override SecAltIDGrp DefaultInstanceForType {
           get { return SecAltIDGrp.DefaultInstance; }
         }
@@ -5309,23 +4886,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is SecAltIDGrp) {
-            return MergeFrom((SecAltIDGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(SecAltIDGrp other) {
           if (other == SecAltIDGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5449,9 +5015,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return LegPreAllocGrp.Descriptor; }
-        }
         public override LegPreAllocGrp DefaultInstanceForType {
           get { return LegPreAllocGrp.DefaultInstance; }
         }
@@ -5462,23 +5025,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is LegPreAllocGrp) {
-            return MergeFrom((LegPreAllocGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(LegPreAllocGrp other) {
           if (other == LegPreAllocGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5602,9 +5154,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return SecurityXML.Descriptor; }
-        }
         public override SecurityXML DefaultInstanceForType {
           get { return SecurityXML.DefaultInstance; }
         }
@@ -5615,23 +5164,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is SecurityXML) {
-            return MergeFrom((SecurityXML) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(SecurityXML other) {
           if (other == SecurityXML.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5755,9 +5293,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return Stipulations.Descriptor; }
-        }
         public override Stipulations DefaultInstanceForType {
           get { return Stipulations.DefaultInstance; }
         }
@@ -5768,23 +5303,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is Stipulations) {
-            return MergeFrom((Stipulations) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(Stipulations other) {
           if (other == Stipulations.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5908,9 +5432,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ContAmtGrp.Descriptor; }
-        }
         public override ContAmtGrp DefaultInstanceForType {
           get { return ContAmtGrp.DefaultInstance; }
         }
@@ -5921,23 +5442,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ContAmtGrp) {
-            return MergeFrom((ContAmtGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ContAmtGrp other) {
           if (other == ContAmtGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6061,9 +5571,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UnderlyingInstrument.Descriptor; }
-        }
         public override UnderlyingInstrument DefaultInstanceForType {
           get { return UnderlyingInstrument.DefaultInstance; }
         }
@@ -6074,23 +5581,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UnderlyingInstrument) {
-            return MergeFrom((UnderlyingInstrument) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UnderlyingInstrument other) {
           if (other == UnderlyingInstrument.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6214,9 +5710,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ComplexEventTimes.Descriptor; }
-        }
         public override ComplexEventTimes DefaultInstanceForType {
           get { return ComplexEventTimes.DefaultInstance; }
         }
@@ -6227,23 +5720,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ComplexEventTimes) {
-            return MergeFrom((ComplexEventTimes) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ComplexEventTimes other) {
           if (other == ComplexEventTimes.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6367,9 +5849,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InstrumentPtysSubGrp.Descriptor; }
-        }
         public override InstrumentPtysSubGrp DefaultInstanceForType {
           get { return InstrumentPtysSubGrp.DefaultInstance; }
         }
@@ -6380,23 +5859,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InstrumentPtysSubGrp) {
-            return MergeFrom((InstrumentPtysSubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(InstrumentPtysSubGrp other) {
           if (other == InstrumentPtysSubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6520,9 +5988,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return LegSecAltIDGrp.Descriptor; }
-        }
         public override LegSecAltIDGrp DefaultInstanceForType {
           get { return LegSecAltIDGrp.DefaultInstance; }
         }
@@ -6533,23 +5998,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is LegSecAltIDGrp) {
-            return MergeFrom((LegSecAltIDGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(LegSecAltIDGrp other) {
           if (other == LegSecAltIDGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6673,9 +6127,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NestedParties4.Descriptor; }
-        }
         public override NestedParties4 DefaultInstanceForType {
           get { return NestedParties4.DefaultInstance; }
         }
@@ -6686,23 +6137,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NestedParties4) {
-            return MergeFrom((NestedParties4) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NestedParties4 other) {
           if (other == NestedParties4.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6826,9 +6266,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NestedParties3.Descriptor; }
-        }
         public override NestedParties3 DefaultInstanceForType {
           get { return NestedParties3.DefaultInstance; }
         }
@@ -6839,23 +6276,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NestedParties3) {
-            return MergeFrom((NestedParties3) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NestedParties3 other) {
           if (other == NestedParties3.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6979,9 +6405,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NestedParties2.Descriptor; }
-        }
         public override NestedParties2 DefaultInstanceForType {
           get { return NestedParties2.DefaultInstance; }
         }
@@ -6992,23 +6415,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NestedParties2) {
-            return MergeFrom((NestedParties2) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NestedParties2 other) {
           if (other == NestedParties2.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -7162,9 +6574,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InternalConfigData.Descriptor; }
-        }
         public override InternalConfigData DefaultInstanceForType {
           get { return InternalConfigData.DefaultInstance; }
         }
@@ -7174,14 +6583,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InternalConfigData) {
-            return MergeFrom((InternalConfigData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(InternalConfigData other) {
           if (other == InternalConfigData.DefaultInstance) return this;
@@ -7194,9 +6595,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -7365,9 +6763,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ContraGrp.Descriptor; }
-        }
         public override ContraGrp DefaultInstanceForType {
           get { return ContraGrp.DefaultInstance; }
         }
@@ -7378,23 +6773,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ContraGrp) {
-            return MergeFrom((ContraGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ContraGrp other) {
           if (other == ContraGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -7608,9 +6992,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return Instrument.Descriptor; }
-        }
         public override Instrument DefaultInstanceForType {
           get { return Instrument.DefaultInstance; }
         }
@@ -7620,14 +7001,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is Instrument) {
-            return MergeFrom((Instrument) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(Instrument other) {
           if (other == Instrument.DefaultInstance) return this;
@@ -7652,9 +7025,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -7993,9 +7363,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InstrumentLegExec.Descriptor; }
-        }
         public override InstrumentLegExec DefaultInstanceForType {
           get { return InstrumentLegExec.DefaultInstance; }
         }
@@ -8005,14 +7372,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InstrumentLegExec) {
-            return MergeFrom((InstrumentLegExec) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(InstrumentLegExec other) {
           if (other == InstrumentLegExec.DefaultInstance) return this;
@@ -8031,9 +7390,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -8271,9 +7627,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return OrderQtyData.Descriptor; }
-        }
         public override OrderQtyData DefaultInstanceForType {
           get { return OrderQtyData.DefaultInstance; }
         }
@@ -8284,14 +7637,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is OrderQtyData) {
-            return MergeFrom((OrderQtyData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(OrderQtyData other) {
           if (other == OrderQtyData.DefaultInstance) return this;
           PrepareBuilder();
@@ -8300,9 +7645,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -8448,9 +7790,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return YieldData.Descriptor; }
-        }
         public override YieldData DefaultInstanceForType {
           get { return YieldData.DefaultInstance; }
         }
@@ -8461,23 +7800,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is YieldData) {
-            return MergeFrom((YieldData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(YieldData other) {
           if (other == YieldData.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -8601,9 +7929,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UnderlyingStipulations.Descriptor; }
-        }
         public override UnderlyingStipulations DefaultInstanceForType {
           get { return UnderlyingStipulations.DefaultInstance; }
         }
@@ -8614,23 +7939,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UnderlyingStipulations) {
-            return MergeFrom((UnderlyingStipulations) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UnderlyingStipulations other) {
           if (other == UnderlyingStipulations.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -8754,9 +8068,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RootParties.Descriptor; }
-        }
         public override RootParties DefaultInstanceForType {
           get { return RootParties.DefaultInstance; }
         }
@@ -8767,23 +8078,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RootParties) {
-            return MergeFrom((RootParties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(RootParties other) {
           if (other == RootParties.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -8999,9 +8299,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return Parties.Descriptor; }
-        }
         public override Parties DefaultInstanceForType {
           get { return Parties.DefaultInstance; }
         }
@@ -9011,14 +8308,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is Parties) {
-            return MergeFrom((Parties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(Parties other) {
           if (other == Parties.DefaultInstance) return this;
@@ -9043,9 +8332,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -9355,9 +8641,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PendingApprovalData.Descriptor; }
-        }
         public override PendingApprovalData DefaultInstanceForType {
           get { return PendingApprovalData.DefaultInstance; }
         }
@@ -9368,23 +8651,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PendingApprovalData) {
-            return MergeFrom((PendingApprovalData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(PendingApprovalData other) {
           if (other == PendingApprovalData.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -9508,9 +8780,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PendingApprovalFieldValue.Descriptor; }
-        }
         public override PendingApprovalFieldValue DefaultInstanceForType {
           get { return PendingApprovalFieldValue.DefaultInstance; }
         }
@@ -9521,23 +8790,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PendingApprovalFieldValue) {
-            return MergeFrom((PendingApprovalFieldValue) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(PendingApprovalFieldValue other) {
           if (other == PendingApprovalFieldValue.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -9691,9 +8949,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PtysSubGrp.Descriptor; }
-        }
         public override PtysSubGrp DefaultInstanceForType {
           get { return PtysSubGrp.DefaultInstance; }
         }
@@ -9703,14 +8958,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PtysSubGrp) {
-            return MergeFrom((PtysSubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(PtysSubGrp other) {
           if (other == PtysSubGrp.DefaultInstance) return this;
@@ -9723,9 +8970,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -9963,9 +9207,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InstrumentLeg.Descriptor; }
-        }
         public override InstrumentLeg DefaultInstanceForType {
           get { return InstrumentLeg.DefaultInstance; }
         }
@@ -9975,14 +9216,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InstrumentLeg) {
-            return MergeFrom((InstrumentLeg) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(InstrumentLeg other) {
           if (other == InstrumentLeg.DefaultInstance) return this;
@@ -10001,9 +9234,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -10226,9 +9456,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return StrategyParametersGrp.Descriptor; }
-        }
         public override StrategyParametersGrp DefaultInstanceForType {
           get { return StrategyParametersGrp.DefaultInstance; }
         }
@@ -10239,23 +9466,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is StrategyParametersGrp) {
-            return MergeFrom((StrategyParametersGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(StrategyParametersGrp other) {
           if (other == StrategyParametersGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -10748,9 +9964,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UserParameter.Descriptor; }
-        }
         public override UserParameter DefaultInstanceForType {
           get { return UserParameter.DefaultInstance; }
         }
@@ -10760,14 +9973,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UserParameter) {
-            return MergeFrom((UserParameter) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(UserParameter other) {
           if (other == UserParameter.DefaultInstance) return this;
@@ -10846,9 +10051,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -11589,9 +10791,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UserParameters.Descriptor; }
-        }
         public override UserParameters DefaultInstanceForType {
           get { return UserParameters.DefaultInstance; }
         }
@@ -11602,14 +10801,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UserParameters) {
-            return MergeFrom((UserParameters) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UserParameters other) {
           if (other == UserParameters.DefaultInstance) return this;
           PrepareBuilder();
@@ -11618,9 +10809,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -11957,9 +11145,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ScoreParameter.Descriptor; }
-        }
         public override ScoreParameter DefaultInstanceForType {
           get { return ScoreParameter.DefaultInstance; }
         }
@@ -11969,14 +11154,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ScoreParameter) {
-            return MergeFrom((ScoreParameter) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ScoreParameter other) {
           if (other == ScoreParameter.DefaultInstance) return this;
@@ -12016,9 +11193,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -12441,9 +11615,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ScoreParameters.Descriptor; }
-        }
         public override ScoreParameters DefaultInstanceForType {
           get { return ScoreParameters.DefaultInstance; }
         }
@@ -12454,23 +11625,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ScoreParameters) {
-            return MergeFrom((ScoreParameters) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ScoreParameters other) {
           if (other == ScoreParameters.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -12746,9 +11906,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return TrayportParameter.Descriptor; }
-        }
         public override TrayportParameter DefaultInstanceForType {
           get { return TrayportParameter.DefaultInstance; }
         }
@@ -12758,14 +11915,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is TrayportParameter) {
-            return MergeFrom((TrayportParameter) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(TrayportParameter other) {
           if (other == TrayportParameter.DefaultInstance) return this;
@@ -12802,9 +11951,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -13179,9 +12325,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return TrayportParameters.Descriptor; }
-        }
         public override TrayportParameters DefaultInstanceForType {
           get { return TrayportParameters.DefaultInstance; }
         }
@@ -13192,23 +12335,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is TrayportParameters) {
-            return MergeFrom((TrayportParameters) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(TrayportParameters other) {
           if (other == TrayportParameters.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -13377,9 +12509,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return SecurityDefinitionRequestLeg.Descriptor; }
-        }
         public override SecurityDefinitionRequestLeg DefaultInstanceForType {
           get { return SecurityDefinitionRequestLeg.DefaultInstance; }
         }
@@ -13389,14 +12518,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is SecurityDefinitionRequestLeg) {
-            return MergeFrom((SecurityDefinitionRequestLeg) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(SecurityDefinitionRequestLeg other) {
           if (other == SecurityDefinitionRequestLeg.DefaultInstance) return this;
@@ -13412,9 +12533,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -13614,9 +12732,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return MiscFee.Descriptor; }
-        }
         public override MiscFee DefaultInstanceForType {
           get { return MiscFee.DefaultInstance; }
         }
@@ -13627,23 +12742,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is MiscFee) {
-            return MergeFrom((MiscFee) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(MiscFee other) {
           if (other == MiscFee.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -13827,9 +12931,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return BasisInstrument.Descriptor; }
-        }
         public override BasisInstrument DefaultInstanceForType {
           get { return BasisInstrument.DefaultInstance; }
         }
@@ -13839,14 +12940,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is BasisInstrument) {
-            return MergeFrom((BasisInstrument) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(BasisInstrument other) {
           if (other == BasisInstrument.DefaultInstance) return this;
@@ -13865,9 +12958,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -14241,9 +13331,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return QuoteSide.Descriptor; }
-        }
         public override QuoteSide DefaultInstanceForType {
           get { return QuoteSide.DefaultInstance; }
         }
@@ -14253,14 +13340,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is QuoteSide) {
-            return MergeFrom((QuoteSide) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(QuoteSide other) {
           if (other == QuoteSide.DefaultInstance) return this;
@@ -14297,9 +13376,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -14743,9 +13819,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RetryInstructions.Descriptor; }
-        }
         public override RetryInstructions DefaultInstanceForType {
           get { return RetryInstructions.DefaultInstance; }
         }
@@ -14755,14 +13828,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RetryInstructions) {
-            return MergeFrom((RetryInstructions) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(RetryInstructions other) {
           if (other == RetryInstructions.DefaultInstance) return this;
@@ -14784,9 +13849,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -15024,9 +14086,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InstrumentExtension.Descriptor; }
-        }
         public override InstrumentExtension DefaultInstanceForType {
           get { return InstrumentExtension.DefaultInstance; }
         }
@@ -15037,23 +14096,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InstrumentExtension) {
-            return MergeFrom((InstrumentExtension) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(InstrumentExtension other) {
           if (other == InstrumentExtension.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -15177,9 +14225,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RelatedTradeGrp.Descriptor; }
-        }
         public override RelatedTradeGrp DefaultInstanceForType {
           get { return RelatedTradeGrp.DefaultInstance; }
         }
@@ -15190,23 +14235,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RelatedTradeGrp) {
-            return MergeFrom((RelatedTradeGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(RelatedTradeGrp other) {
           if (other == RelatedTradeGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -15360,9 +14394,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return OrderAttributes.Descriptor; }
-        }
         public override OrderAttributes DefaultInstanceForType {
           get { return OrderAttributes.DefaultInstance; }
         }
@@ -15372,14 +14403,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is OrderAttributes) {
-            return MergeFrom((OrderAttributes) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(OrderAttributes other) {
           if (other == OrderAttributes.DefaultInstance) return this;
@@ -15392,9 +14415,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -15647,9 +14667,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PriceReasonabilityInfo.Descriptor; }
-        }
         public override PriceReasonabilityInfo DefaultInstanceForType {
           get { return PriceReasonabilityInfo.DefaultInstance; }
         }
@@ -15659,14 +14676,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PriceReasonabilityInfo) {
-            return MergeFrom((PriceReasonabilityInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(PriceReasonabilityInfo other) {
           if (other == PriceReasonabilityInfo.DefaultInstance) return this;
@@ -15688,9 +14697,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -15981,9 +14987,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return AllocationInfo.Descriptor; }
-        }
         public override AllocationInfo DefaultInstanceForType {
           get { return AllocationInfo.DefaultInstance; }
         }
@@ -15993,14 +14996,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is AllocationInfo) {
-            return MergeFrom((AllocationInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(AllocationInfo other) {
           if (other == AllocationInfo.DefaultInstance) return this;
@@ -16016,9 +15011,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -16295,9 +15287,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ReleaseInfo.Descriptor; }
-        }
         public override ReleaseInfo DefaultInstanceForType {
           get { return ReleaseInfo.DefaultInstance; }
         }
@@ -16307,14 +15296,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ReleaseInfo) {
-            return MergeFrom((ReleaseInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ReleaseInfo other) {
           if (other == ReleaseInfo.DefaultInstance) return this;
@@ -16333,9 +15314,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -16651,9 +15629,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ManualLegFillInfo.Descriptor; }
-        }
         public override ManualLegFillInfo DefaultInstanceForType {
           get { return ManualLegFillInfo.DefaultInstance; }
         }
@@ -16663,14 +15638,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ManualLegFillInfo) {
-            return MergeFrom((ManualLegFillInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ManualLegFillInfo other) {
           if (other == ManualLegFillInfo.DefaultInstance) return this;
@@ -16692,9 +15659,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -16970,9 +15934,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return EchoClientData.Descriptor; }
-        }
         public override EchoClientData DefaultInstanceForType {
           get { return EchoClientData.DefaultInstance; }
         }
@@ -16982,14 +15943,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is EchoClientData) {
-            return MergeFrom((EchoClientData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(EchoClientData other) {
           if (other == EchoClientData.DefaultInstance) return this;
@@ -17002,9 +15955,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -17241,9 +16191,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return FillReleaseInfo.Descriptor; }
-        }
         public override FillReleaseInfo DefaultInstanceForType {
           get { return FillReleaseInfo.DefaultInstance; }
         }
@@ -17253,14 +16200,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is FillReleaseInfo) {
-            return MergeFrom((FillReleaseInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(FillReleaseInfo other) {
           if (other == FillReleaseInfo.DefaultInstance) return this;
@@ -17279,9 +16218,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -17567,9 +16503,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return AllocOrders.Descriptor; }
-        }
         public override AllocOrders DefaultInstanceForType {
           get { return AllocOrders.DefaultInstance; }
         }
@@ -17579,14 +16512,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is AllocOrders) {
-            return MergeFrom((AllocOrders) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(AllocOrders other) {
           if (other == AllocOrders.DefaultInstance) return this;
@@ -17602,9 +16527,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -17798,9 +16720,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return MiscFees.Descriptor; }
-        }
         public override MiscFees DefaultInstanceForType {
           get { return MiscFees.DefaultInstance; }
         }
@@ -17811,23 +16730,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is MiscFees) {
-            return MergeFrom((MiscFees) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(MiscFees other) {
           if (other == MiscFees.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -17951,9 +16859,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return Allocs.Descriptor; }
-        }
         public override Allocs DefaultInstanceForType {
           get { return Allocs.DefaultInstance; }
         }
@@ -17964,23 +16869,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is Allocs) {
-            return MergeFrom((Allocs) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(Allocs other) {
           if (other == Allocs.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -18149,9 +17043,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return Execs.Descriptor; }
-        }
         public override Execs DefaultInstanceForType {
           get { return Execs.DefaultInstance; }
         }
@@ -18161,14 +17052,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is Execs) {
-            return MergeFrom((Execs) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(Execs other) {
           if (other == Execs.DefaultInstance) return this;
@@ -18184,9 +17067,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();

@@ -1378,9 +1378,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return OrderCancelRequest.Descriptor; }
-        }
         public override OrderCancelRequest DefaultInstanceForType {
           get { return OrderCancelRequest.DefaultInstance; }
         }
@@ -1390,14 +1387,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is OrderCancelRequest) {
-            return MergeFrom((OrderCancelRequest) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(OrderCancelRequest other) {
           if (other == OrderCancelRequest.DefaultInstance) return this;
@@ -1659,9 +1648,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();

@@ -425,9 +425,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return OrderSmallPriceQtyRequest.Descriptor; }
-        }
         public override OrderSmallPriceQtyRequest DefaultInstanceForType {
           get { return OrderSmallPriceQtyRequest.DefaultInstance; }
         }
@@ -437,14 +434,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is OrderSmallPriceQtyRequest) {
-            return MergeFrom((OrderSmallPriceQtyRequest) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(OrderSmallPriceQtyRequest other) {
           if (other == OrderSmallPriceQtyRequest.DefaultInstance) return this;
@@ -517,9 +506,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();

@@ -152,9 +152,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ExceedsMaxOrderSize.Descriptor; }
-        }
         public override ExceedsMaxOrderSize DefaultInstanceForType {
           get { return ExceedsMaxOrderSize.DefaultInstance; }
         }
@@ -164,14 +161,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ExceedsMaxOrderSize) {
-            return MergeFrom((ExceedsMaxOrderSize) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ExceedsMaxOrderSize other) {
           if (other == ExceedsMaxOrderSize.DefaultInstance) return this;
@@ -190,9 +179,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -467,9 +453,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ExceedsMaxFamilyPosition.Descriptor; }
-        }
         public override ExceedsMaxFamilyPosition DefaultInstanceForType {
           get { return ExceedsMaxFamilyPosition.DefaultInstance; }
         }
@@ -479,14 +462,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ExceedsMaxFamilyPosition) {
-            return MergeFrom((ExceedsMaxFamilyPosition) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ExceedsMaxFamilyPosition other) {
           if (other == ExceedsMaxFamilyPosition.DefaultInstance) return this;
@@ -505,9 +480,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -782,9 +754,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ExceedsMaxProductPosition.Descriptor; }
-        }
         public override ExceedsMaxProductPosition DefaultInstanceForType {
           get { return ExceedsMaxProductPosition.DefaultInstance; }
         }
@@ -794,14 +763,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ExceedsMaxProductPosition) {
-            return MergeFrom((ExceedsMaxProductPosition) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ExceedsMaxProductPosition other) {
           if (other == ExceedsMaxProductPosition.DefaultInstance) return this;
@@ -820,9 +781,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1097,9 +1055,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ExceedsMaxInstrumentPosition.Descriptor; }
-        }
         public override ExceedsMaxInstrumentPosition DefaultInstanceForType {
           get { return ExceedsMaxInstrumentPosition.DefaultInstance; }
         }
@@ -1109,14 +1064,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ExceedsMaxInstrumentPosition) {
-            return MergeFrom((ExceedsMaxInstrumentPosition) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ExceedsMaxInstrumentPosition other) {
           if (other == ExceedsMaxInstrumentPosition.DefaultInstance) return this;
@@ -1135,9 +1082,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1412,9 +1356,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ExceedsLongShort.Descriptor; }
-        }
         public override ExceedsLongShort DefaultInstanceForType {
           get { return ExceedsLongShort.DefaultInstance; }
         }
@@ -1424,14 +1365,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ExceedsLongShort) {
-            return MergeFrom((ExceedsLongShort) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ExceedsLongShort other) {
           if (other == ExceedsLongShort.DefaultInstance) return this;
@@ -1450,9 +1383,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1697,9 +1627,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ExceedsMaxCredit.Descriptor; }
-        }
         public override ExceedsMaxCredit DefaultInstanceForType {
           get { return ExceedsMaxCredit.DefaultInstance; }
         }
@@ -1709,14 +1636,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ExceedsMaxCredit) {
-            return MergeFrom((ExceedsMaxCredit) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ExceedsMaxCredit other) {
           if (other == ExceedsMaxCredit.DefaultInstance) return this;
@@ -1729,9 +1648,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1960,9 +1876,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ExceedsPriceReasonability.Descriptor; }
-        }
         public override ExceedsPriceReasonability DefaultInstanceForType {
           get { return ExceedsPriceReasonability.DefaultInstance; }
         }
@@ -1972,14 +1885,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ExceedsPriceReasonability) {
-            return MergeFrom((ExceedsPriceReasonability) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ExceedsPriceReasonability other) {
           if (other == ExceedsPriceReasonability.DefaultInstance) return this;
@@ -1998,9 +1903,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2255,9 +2157,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NoConnection.Descriptor; }
-        }
         public override NoConnection DefaultInstanceForType {
           get { return NoConnection.DefaultInstance; }
         }
@@ -2267,14 +2166,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NoConnection) {
-            return MergeFrom((NoConnection) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(NoConnection other) {
           if (other == NoConnection.DefaultInstance) return this;
@@ -2287,9 +2178,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2677,9 +2565,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RejectReason.Descriptor; }
-        }
         public override RejectReason DefaultInstanceForType {
           get { return RejectReason.DefaultInstance; }
         }
@@ -2689,14 +2574,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RejectReason) {
-            return MergeFrom((RejectReason) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(RejectReason other) {
           if (other == RejectReason.DefaultInstance) return this;
@@ -2745,9 +2622,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
