@@ -6,7 +6,6 @@ using scg = global::System.Collections.Generic;
 namespace galrotor.order {
   #region Messages
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class OrderCancelReplaceRequest : pb::ExtendableMessage<OrderCancelReplaceRequest, OrderCancelReplaceRequest.Builder> {
     /// <summary>
     /// One shared empty instance. DefaultInstance and DefaultInstanceForType both return it, and
@@ -14,16 +13,6 @@ namespace galrotor.order {
     /// field is null.
     /// </summary>
     private static readonly OrderCancelReplaceRequest defaultInstance;
-    /// <summary>
-    /// These two arrays are paired by position. The name at an index belongs with the tag at the
-    /// same index, so an edit to one must be made at the same index in the other.
-    /// </summary>
-    private static readonly string[] _orderCancelReplaceRequestFieldNames;
-    /// <summary>
-    /// A tag is (field number &lt;&lt; 3) | wire type. For example, Price (field 7, a double, wire
-    /// type 1) has tag 57, and SenderSubId (field 1, a string, wire type 2) has tag 10.
-    /// </summary>
-    private static readonly uint[] _orderCancelReplaceRequestFieldTags;
 
     #region Constructors
     /// <summary>
@@ -107,32 +96,32 @@ namespace galrotor.order {
     /// This field may hold null. The getter hides that by returning Uuid.DefaultInstance, so
     /// callers never see null. Use HasOrderId to tell an absent id from a default one.
     /// </summary>
-    private global::galrotor.Uuid orderId_;
+    private global::galrotor.order.Uuid orderId_;
     public bool HasOrderId {
       get { return hasOrderId; }
     }
-    public global::galrotor.Uuid OrderId {
-      get { return orderId_ ?? global::galrotor.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid OrderId {
+      get { return orderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public const int ParentOrderIdFieldNumber = 4;
     private bool hasParentOrderId;
-    private global::galrotor.Uuid parentOrderId_;
+    private global::galrotor.order.Uuid parentOrderId_;
     public bool HasParentOrderId {
       get { return hasParentOrderId; }
     }
-    public global::galrotor.Uuid ParentOrderId {
-      get { return parentOrderId_ ?? global::galrotor.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid ParentOrderId {
+      get { return parentOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public const int ApplIdFieldNumber = 5;
     private bool hasApplId;
-    private global::galrotor.Uuid applId_;
+    private global::galrotor.order.Uuid applId_;
     public bool HasApplId {
       get { return hasApplId; }
     }
-    public global::galrotor.Uuid ApplId {
-      get { return applId_ ?? global::galrotor.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid ApplId {
+      get { return applId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public const int ClOrdIdFieldNumber = 6;
@@ -597,12 +586,12 @@ namespace galrotor.order {
 
     public const int OmaParentOrderIdFieldNumber = 82;
     private bool hasOmaParentOrderId;
-    private global::galrotor.Uuid omaParentOrderId_;
+    private global::galrotor.order.Uuid omaParentOrderId_;
     public bool HasOmaParentOrderId {
       get { return hasOmaParentOrderId; }
     }
-    public global::galrotor.Uuid OmaParentOrderId {
-      get { return omaParentOrderId_ ?? global::galrotor.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid OmaParentOrderId {
+      get { return omaParentOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public const int MdrcRecvTimeFieldNumber = 83;
@@ -641,12 +630,12 @@ namespace galrotor.order {
 
     public const int StagedOrderIdFieldNumber = 85;
     private bool hasStagedOrderId;
-    private global::galrotor.Uuid stagedOrderId_;
+    private global::galrotor.order.Uuid stagedOrderId_;
     public bool HasStagedOrderId {
       get { return hasStagedOrderId; }
     }
-    public global::galrotor.Uuid StagedOrderId {
-      get { return stagedOrderId_ ?? global::galrotor.Uuid.DefaultInstance; }
+    public global::galrotor.order.Uuid StagedOrderId {
+      get { return stagedOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
 
     public const int PartiesFieldNumber = 86;
