@@ -196,10 +196,7 @@ namespace DorvoLor.UI
             try
             {
                 var ds = ConfigurationManager.AppSettings["DataStore"];
-                // "*" gets no scheme. The constructor has already stored it in _localAddress, so
-                // it prefixes every endpoint unchanged.
-                if (ds != "*")
-                    _localAddress = "tcp://" + ds;
+                _localAddress = "tcp://" + ds;
 
                 bag.SetValue(SettingsKeys.LogLevel, ConfigurationManager.AppSettings["LogLevel"]);
                 var dataStore = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\DorvoLor\\Log";

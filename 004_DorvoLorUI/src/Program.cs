@@ -82,7 +82,7 @@ namespace DorvoLor.UI
 
           // If the dialog is cancelled, appKey is still null or empty here and is passed on as is;
           // nothing is stored, so the prompt returns on the next start.
-          JALVOZOOptions opts = new JALVOZOOptions(ServiceEnvironment.Prod, appKey, 5000);
+          JALVOZOOptions opts = new JALVOZOOptions(ServiceEnvironment.ProdLive, appKey, 5000);
           JALVOZO.CreateJALVOZO(disp, opts, apiHandler, null);
 
           Application.Run(cc);
