@@ -54,7 +54,7 @@ namespace DorvoLor.Lib
             this.labelExpiry.AutoSize = true;
             this.labelExpiry.Location = new System.Drawing.Point(12, 41);
             this.labelExpiry.Name = "labelExpiry";
-            this.labelExpiry.Text = "Expiry date";
+            this.labelExpiry.Text = "Expiry (yyyyMM)";
             // 
             // textBoxExpiry
             // 

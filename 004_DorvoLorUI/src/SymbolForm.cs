@@ -117,7 +117,7 @@ namespace DorvoLor.Lib
             // 
             this.comboBoxType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxType.Items.AddRange(new object[] {
-                "FUT", "STOCK", "SPREAD", "BOND", "ENERGY", "FOREX", "INDEX", "NDF", "OPTION", "SWAP", "WARRANT"});
+                "FUTURE", "STOCK", "SPREAD", "BOND", "ENERGY", "FOREX", "INDEX", "NDF", "OPTION", "SWAP", "WARRANT"});
             this.comboBoxType.SelectedIndex = 0;
             // 
             // buttonFind
