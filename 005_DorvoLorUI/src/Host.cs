@@ -158,9 +158,9 @@ namespace DorvoLor.UI
                 // Trades
                 Task.Factory.StartNew(() =>
                 {
-                    // The subscription filter is built from the request id, so only trades for
-                    // this contract reach OnTradesReceiveReady.
-                    var tradeSubscriber = new SubscriptionListener(Utils.SetSubscription(_requestId));
+                    // Trades are published under the generic symbol and expiry date, so only trades
+                    // for this contract reach OnTradesReceiveReady.
+                    var tradeSubscriber = new SubscriptionListener(Utils.SetSubscription(symbol + expiryDate));
                     tradeSubscriber.ListnerUpdate += OnTradesReceiveReady;
                     tradeSubscriber.Run(bag.GetString(SettingsKeys.BusTradeInfoConsumerEndPoint));
                 });
@@ -464,7 +464,7 @@ namespace DorvoLor.UI
                 bag.SetValue(SettingsKeys.HeartBeat, content.GetElementValue("HeartBeat"));
 
                 // An empty LogPath falls back to DorvoLor\Log under the user's Personal folder.
-                bag.SetValue(SettingsKeys.Logger, content.GetElementValue("LogPath") != string.Empty ? content.GetElementValue("LogPath") : $"{Environment.GetFolderPath(Environment.SpecialFolder.Personal)}\\DorvoLor\\Log");
+                bag.SetValue(SettingsKeys.LogPath, content.GetElementValue("LogPath") != string.Empty ? content.GetElementValue("LogPath") : $"{Environment.GetFolderPath(Environment.SpecialFolder.Personal)}\\DorvoLor\\Log");
 
                 LoadConfigSettings(bag);
 
@@ -576,6 +576,12 @@ namespace DorvoLor.UI
             try
             {
                 var msgDictionary = message.ToMessageDictionary();
+                // A frame carries 87 only on bids, 88 only on asks and 86 only on trades; a field
+                // it lacks reads as 0.
+                foreach (var key in new[] { "7", "86", "87", "88" }.Where(k => !msgDictionary.ContainsKey(k)))
+                {
+                    msgDictionary[key] = "0";
+                }
                 // Invariant culture makes '.' the decimal separator whatever the Windows locale,
                 // so "4512.25" parses the same on every machine.
                 double px = double.Parse(msgDictionary["6"],
