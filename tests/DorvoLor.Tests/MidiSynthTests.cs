@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using DorvoLor.Core;
+using DorvoLor.Core.Logging;
+using MidiSynth;
+using StructureMap;
+using Xunit;
+using ZeroMQ;
+
+namespace DorvoLor.Tests
+{
+    /// <summary>
+    /// MidiSynth (003): the player as the programs register it, loading sound fonts and playing to
+    /// the sound device, whose stand-in writes each sound to the log.
+    /// </summary>
+    [Collection("ObjectFactory")]
+    public class MidiSynthTests : IDisposable
+    {
+        private readonly string _folder;
+        private readonly ConcurrentQueue<string> _log = new ConcurrentQueue<string>();
+        private readonly MidiSynthPlayer _player;
+
+        public MidiSynthTests()
+        {
+            // The container as Program.Main (004, 005) builds it.
+            var context = new ZContext();
+            ObjectFactory.Initialize(x =>
+            {
+                x.For<ZContext>().Singleton().Use(context);
+                x.For<SettingsBag>().Singleton().Use<SettingsBag>();
+                x.For<ILogger>().Singleton().Use<SimpleLogger>();
+                x.For<InstrumentManager>().Singleton().Use<InstrumentManager>();
+                x.For<MidiSynthPlayer>().Singleton().Use<MidiSynthPlayer>();
+            });
+            ObjectFactory.GetInstance<ILogger>().NewLogEvent += e => _log.Enqueue(e.LogMessage);
+            _player = ObjectFactory.GetInstance<MidiSynthPlayer>();
+            _folder = Path.Combine(Path.GetTempPath(), "dorvolor-midi-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            _player.Dispose();
+            ObjectFactory.GetInstance<ZContext>().Terminate();
+            Directory.Delete(_folder, true);
+        }
+
+        private string WriteDefaultSoundFont()
+        {
+            var path = Path.Combine(_folder, "custom.sf2");
+            using (var resource = typeof(MidiSynthPlayer).Assembly.GetManifestResourceStream("MidiSynth.Default.sf2"))
+            using (var file = File.Create(path))
+            {
+                resource.CopyTo(file);
+            }
+            return path;
+        }
+
+        private string[] DeviceLines()
+        {
+            return _log.Where(l => l.StartsWith("Alert:") || l.StartsWith("Note:")).ToArray();
+        }
+
+        [Fact]
+        public void LoadingASoundFontListsItsPresets()
+        {
+            Assert.True(_player.Initialize(""));
+            Assert.True(_player.IsInitialized);
+            var expected = new[] { "Sell Female", "Buy Female", "PriceAlert", "welcome", "check connection" };
+            Assert.Equal(expected, _player.Presets);
+
+            // A font loaded from a file into the running player: the Control Centre publishes
+            // these names as "93=p1,p2,…".
+            Assert.True(_player.LoadSoundFont(WriteDefaultSoundFont()));
+            Assert.Equal(expected, _player.Presets);
+        }
+
+        [Fact]
+        public void ABadSoundFontPathLeavesThePlayerUninitialisedAndReturnsFalse()
+        {
+            var notAFont = Path.Combine(_folder, "notes.sf2");
+            File.WriteAllText(notAFont, "not a sound font");
+
+            Assert.False(_player.Initialize(Path.Combine(_folder, "missing.sf2")));
+            Assert.False(_player.IsInitialized);
+            Assert.False(_player.Initialize(notAFont));
+            Assert.False(_player.IsInitialized);
+            Assert.False(_player.PlayAlert("welcome"));
+
+            // Loading a bad font into a running player fails and keeps the font it had.
+            Assert.True(_player.Initialize(""));
+            Assert.False(_player.LoadSoundFont(notAFont));
+            Assert.True(_player.IsInitialized);
+            Assert.Equal(5, _player.Presets.Count);
+            Assert.Empty(DeviceLines());
+        }
+
+        [Fact]
+        public void AlertsAndNotesReachTheDevice()
+        {
+            _player.Initialize("");
+
+            Assert.True(_player.PlayAlert("welcome"));
+            Assert.True(_player.PlayNote("Buy Female", 62, 70, 50, "Right"));
+            // A name the sound font lacks, and anything after Dispose, reach no device.
+            Assert.False(_player.PlayAlert("no such sound"));
+            _player.Dispose();
+            Assert.False(_player.PlayAlert("check connection"));
+
+            Assert.Equal(new[]
+            {
+                "Alert: preset 0:3 'welcome' pitch 60 volume 127 duration 1000ms speaker Both",
+                "Note: preset 0:1 'Buy Female' pitch 62 volume 70 duration 50ms speaker Right"
+            }, DeviceLines());
+        }
+    }
+}
