@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -68,9 +69,37 @@ namespace DorvoLor.Core
             }
         }
 
+        /// <summary>
+        /// The running processes of a program. Under Mono every other managed process is named
+        /// after the runtime (mono-sgen), so those whose command line runs name.exe are found too.
+        /// </summary>
+        public static Process[] GetProcessesByName(string name)
+        {
+            var processes = Process.GetProcessesByName(name).ToList();
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                foreach (var process in Process.GetProcesses())
+                {
+                    try
+                    {
+                        var commandLine = File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0');
+                        if (commandLine.Any(a => Path.GetFileName(a) == name + ".exe") && processes.All(p => p.Id != process.Id))
+                        {
+                            processes.Add(process);
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        // The process has ended, or the system has no /proc.
+                    }
+                }
+            }
+            return processes.ToArray();
+        }
+
         public static void KillProcesses(string name)
         {
-            foreach (var process in Process.GetProcessesByName(name))
+            foreach (var process in GetProcessesByName(name))
             {
                 try
                 {

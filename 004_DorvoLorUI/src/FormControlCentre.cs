@@ -872,7 +872,7 @@ namespace DorvoLor.UI
         {
             try
             {
-                return Process.GetProcesses().Where(p => p.ProcessName.Equals(name)).ToList();
+                return Utils.GetProcessesByName(name).ToList();
 
             }
             catch (Exception ex)

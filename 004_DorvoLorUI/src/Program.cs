@@ -134,7 +134,7 @@ namespace DorvoLor.UI
         Process curr = Process.GetCurrentProcess();
 
         // Get all processes by current process name.
-        return Process.GetProcessesByName(curr.ProcessName)
+        return Utils.GetProcessesByName(curr.ProcessName)
           // Filter out the current process.
           .FirstOrDefault(p => (p.Id != curr.Id && p.MainModule.FileName == curr.MainModule.FileName));
       }
