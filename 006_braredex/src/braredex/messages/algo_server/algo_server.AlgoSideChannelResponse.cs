@@ -4,14 +4,13 @@ using System.IO;
 using System.Collections.Concurrent;
 using Newtonsoft.Json;
 using braredex;
-using Google.ProtocolBuffers;
 
 namespace braredex.messages.algo_server
 {
     /// <summary>
     /// Response message from SideChannel
     /// </summary>
-    internal class AlgoSideChannelResponse : braredex.TTMessageType.ITTMessage
+    internal class AlgoSideChannelResponse : TTMessageType.ITTMessage
     {
         /// <summary>
         /// The text form is the wrapped JSON from AsJson, so logging an instance shows the type
@@ -71,8 +70,8 @@ namespace braredex.messages.algo_server
                             if (curr_name == "cl_ord_id") { cl_ord_id = new NullableUInt64(UInt64.Parse(val)); }
                             else if (curr_name == "user_id") { user_id = new NullableUInt64(UInt64.Parse(val)); }
                             else if (curr_name == "account_id") { account_id = new NullableUInt64(UInt64.Parse(val)); }
-                            else if (curr_name == "type") { type = (braredex.messages.algo_server.AlgoSideChannelRequestType?)UInt64.Parse(val); }
-                            else if (curr_name == "status") { status = (braredex.messages.algo_server.AlgoSideChannelRequestStatus?)UInt64.Parse(val); }
+                            else if (curr_name == "type") { type = (braredex.AlgoSideChannelRequestType?)UInt64.Parse(val); }
+                            else if (curr_name == "status") { status = (braredex.AlgoSideChannelRequestStatus?)UInt64.Parse(val); }
                         }
                         break;
                     // An explicit JSON null is kept as a wrapper holding null, which is different
@@ -86,8 +85,8 @@ namespace braredex.messages.algo_server
                             else if (curr_name == "cl_ord_id") { cl_ord_id = new NullableUInt64((UInt64?)null); }
                             else if (curr_name == "user_id") { user_id = new NullableUInt64((UInt64?)null); }
                             else if (curr_name == "account_id") { account_id = new NullableUInt64((UInt64?)null); }
-                            else if (curr_name == "type") { type = (braredex.messages.algo_server.AlgoSideChannelRequestType?)null; }
-                            else if (curr_name == "status") { status = (braredex.messages.algo_server.AlgoSideChannelRequestStatus?)null; }
+                            else if (curr_name == "type") { type = (braredex.AlgoSideChannelRequestType?)null; }
+                            else if (curr_name == "status") { status = (braredex.AlgoSideChannelRequestStatus?)null; }
                         }
                         break;
                 }
@@ -177,11 +176,11 @@ namespace braredex.messages.algo_server
         /// <summary>
         /// Generated output
         /// </summary>
-        public braredex.messages.algo_server.AlgoSideChannelRequestType? type { get; set; }
+        public braredex.AlgoSideChannelRequestType? type { get; set; }
         /// <summary>
         /// Generated output
         /// </summary>
-        public braredex.messages.algo_server.AlgoSideChannelRequestStatus? status { get; set; }
+        public braredex.AlgoSideChannelRequestStatus? status { get; set; }
         /// <summary>
         /// Generated output
         /// </summary>

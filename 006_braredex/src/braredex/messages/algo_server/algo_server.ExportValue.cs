@@ -4,14 +4,13 @@ using System.IO;
 using System.Collections.Concurrent;
 using Newtonsoft.Json;
 using braredex;
-using Google.ProtocolBuffers;
 
 namespace braredex.messages.algo_server
 {
     /// <summary>
     /// ExportValue to be exported
     /// </summary>
-    internal class ExportValue : braredex.TTMessageType.ITTMessage
+    internal class ExportValue : TTMessageType.ITTMessage
     {
         public override string ToString()
         {

@@ -5,14 +5,13 @@ using System.IO;
 using System.Collections.Concurrent;
 using Newtonsoft.Json;
 using braredex;
-using Google.ProtocolBuffers;
 
 namespace braredex.messages.algo_server
 {
     /// <summary>
     /// Values to be exported
     /// </summary>
-    internal class ExportValues : braredex.TTMessageType.ITTMessage
+    internal class ExportValues : TTMessageType.ITTMessage
     {
         public override string ToString()
         {

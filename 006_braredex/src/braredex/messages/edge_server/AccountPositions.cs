@@ -4,8 +4,6 @@ namespace braredex.messages.edge_server
     using System.Linq;
     using System.IO;
     using System.Collections.Generic;
-    using Google.ProtocolBuffers;
-    using Google.ProtocolBuffers.Collections;
     using Newtonsoft.Json;
     using braredex.messages;
 

@@ -3,8 +3,6 @@ namespace braredex.messages.edge_server
     using System;
     using System.Linq;
     using System.IO;
-    using Google.ProtocolBuffers;
-    using Google.ProtocolBuffers.Collections;
     using Newtonsoft.Json;
     using braredex.messages;
 

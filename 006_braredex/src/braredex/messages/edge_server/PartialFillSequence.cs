@@ -1,6 +1,3 @@
-using Google.ProtocolBuffers;
-using Google.ProtocolBuffers.Collections;
-using Google.ProtocolBuffers.Descriptors;
 using System;
 using System.IO;
 

@@ -2,9 +2,9 @@ using Newtonsoft.Json;
 using System;
 using System.IO;
 using System.Linq;
-using TTMessageType;
+using static braredex.messages.TTMessageType;
 using braredex.messages.edge_server;
-using static TradeData;
+using static braredex.messages.edge_server.TradeData;
 
 namespace braredex.messages.edge_server
 {

@@ -1,17 +1,15 @@
-using Google.ProtocolBuffers;
 using Newtonsoft.Json;
 using System;
 using System.IO;
 
 namespace braredex.messages.edge_server
 {
-    using pb = global::Google.ProtocolBuffers;
 
     /// <summary>
     /// Login request sent by the client. Every property is optional; a null property is left out of
     /// the JSON written by OutputAsJson.
     /// </summary>
-    internal class UserLoginRequest : braredex.TTMessageType.ITTMessage
+    internal class UserLoginRequest : TTMessageType.ITTMessage
     {
         /// <summary>
         /// Sent as its numeric value in "sender_client_type". NotSet is -1, so it is the only

@@ -1,11 +1,9 @@
-using Google.ProtocolBuffers;
 using Newtonsoft.Json;
 using System;
 using System.IO;
 
 namespace braredex.messages.edge_server
 {
-    using pb = global::Google.ProtocolBuffers;
 
     /// <summary>
     /// Login response from the server. Its parsing follows the same rules as UserLoginRequest. It

@@ -1,16 +1,14 @@
-using Google.ProtocolBuffers;
 using Newtonsoft.Json;
 using System;
 using System.IO;
 
 namespace braredex.messages.edge_server
 {
-    using pb = global::Google.ProtocolBuffers;
 
     /// <summary>
     /// Logout request with no fields. Its JSON body is always the empty object {}.
     /// </summary>
-    internal class UserLogoutRequest : braredex.TTMessageType.ITTMessage
+    internal class UserLogoutRequest : TTMessageType.ITTMessage
     {
 
         public override string ToString()

@@ -5,14 +5,13 @@ using System.IO;
 using System.Collections.Concurrent;
 using Newtonsoft.Json;
 using braredex;
-using Google.ProtocolBuffers;
 
 namespace braredex.messages.edge_server
 {
     /// <summary>
     /// For internal simulator testing only, modifies account position(s).
     /// </summary>
-    internal class AccountPositionModifications : braredex.TTMessageType.ITTMessage
+    internal class AccountPositionModifications : TTMessageType.ITTMessage
     {
         public override string ToString()
         {
@@ -58,7 +57,7 @@ namespace braredex.messages.edge_server
                     case JsonToken.Float:
                         {
                             if (curr_name == "account_id") { account_id = new NullableUInt64(UInt64.Parse(val)); }
-                            else if (curr_name == "modification_type") { modification_type = (braredex.messages.edge_server.ModificationType?)UInt64.Parse(val); }
+                            else if (curr_name == "modification_type") { modification_type = (braredex.ModificationType?)UInt64.Parse(val); }
                         }
                         break;
                     case JsonToken.Null:
@@ -67,7 +66,7 @@ namespace braredex.messages.edge_server
                             // array unchanged.
                             if (curr_name == "mock") { mock = (bool?)null; }
                             else if (curr_name == "account_id") { account_id = new NullableUInt64((UInt64?)null); }
-                            else if (curr_name == "modification_type") { modification_type = (braredex.messages.edge_server.ModificationType?)null; }
+                            else if (curr_name == "modification_type") { modification_type = (braredex.ModificationType?)null; }
                         }
                         break;
                     case JsonToken.StartArray:
@@ -144,7 +143,7 @@ namespace braredex.messages.edge_server
         /// <summary>
         /// Generated output
         /// </summary>
-        public braredex.messages.edge_server.ModificationType? modification_type { get; set; }
+        public braredex.ModificationType? modification_type { get; set; }
         /// <summary>
         /// Generated output
         /// </summary>

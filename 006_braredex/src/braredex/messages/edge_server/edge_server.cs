@@ -1,6 +1,5 @@
 using System;
 
-using TT.Utilities.Settings;
 
 namespace braredex.messages.edge_server
 {

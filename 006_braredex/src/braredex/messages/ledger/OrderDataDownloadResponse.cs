@@ -21,12 +21,12 @@ namespace braredex.messages.ledger
         /// <summary>
         /// OUT optional string request_id  [default = null]
         /// </summary>
-        public braredex.NullableString request_id { get; set; }
+        public NullableString request_id { get; set; }
 
         /// <summary>
         /// OUT optional string error  [default = null]
         /// </summary>
-        public braredex.NullableString error { get; set; }
+        public NullableString error { get; set; }
 
         /// <summary>
         /// OUT optional bool partial_result  [default = null]
@@ -36,17 +36,17 @@ namespace braredex.messages.ledger
         /// <summary>
         /// OUT optional string paging_info  [default = null]
         /// </summary>
-        public braredex.NullableString paging_info { get; set; }
+        public NullableString paging_info { get; set; }
 
         /// <summary>
         /// OUT optional int32 error_code  [default = null]
         /// </summary>
-        public braredex.NullableInt32 error_code { get; set; }
+        public NullableInt32 error_code { get; set; }
 
         /// <summary>
         /// OUT optional string onbehalf_request_id  [default = null]
         /// </summary>
-        public braredex.NullableString onbehalf_request_id { get; set; }
+        public NullableString onbehalf_request_id { get; set; }
 
         /// <summary>
         /// Gives the wrapped form from AsJson, not the bare object, so a log line shows the message
@@ -95,19 +95,19 @@ namespace braredex.messages.ledger
                     case Newtonsoft.Json.JsonToken.String:
                         if (lastSeen == "request_id")
                         {
-                            request_id = new braredex.NullableString(value);
+                            request_id = new NullableString(value);
                         }
                         else if (lastSeen == "error")
                         {
-                            error = new braredex.NullableString(value);
+                            error = new NullableString(value);
                         }
                         else if (lastSeen == "paging_info")
                         {
-                            paging_info = new braredex.NullableString(value);
+                            paging_info = new NullableString(value);
                         }
                         else if (lastSeen == "onbehalf_request_id")
                         {
-                            onbehalf_request_id = new braredex.NullableString(value);
+                            onbehalf_request_id = new NullableString(value);
                         }
                         break;
                     case Newtonsoft.Json.JsonToken.Boolean:
@@ -122,7 +122,7 @@ namespace braredex.messages.ledger
                     case Newtonsoft.Json.JsonToken.Float:
                         if (lastSeen == "error_code")
                         {
-                            error_code = new braredex.NullableInt32(int.Parse(value));
+                            error_code = new NullableInt32(int.Parse(value));
                         }
                         break;
                     // An explicit JSON null sets the field to a wrapper holding null, which is not
@@ -132,19 +132,19 @@ namespace braredex.messages.ledger
                     case Newtonsoft.Json.JsonToken.Null:
                         if (lastSeen == "request_id")
                         {
-                            request_id = new braredex.NullableString(default(string));
+                            request_id = new NullableString(default(string));
                         }
                         else if (lastSeen == "error")
                         {
-                            error = new braredex.NullableString(default(string));
+                            error = new NullableString(default(string));
                         }
                         else if (lastSeen == "paging_info")
                         {
-                            paging_info = new braredex.NullableString(default(string));
+                            paging_info = new NullableString(default(string));
                         }
                         else if (lastSeen == "onbehalf_request_id")
                         {
-                            onbehalf_request_id = new braredex.NullableString(default(string));
+                            onbehalf_request_id = new NullableString(default(string));
                         }
                         else if (lastSeen == "partial_result")
                         {
@@ -152,7 +152,7 @@ namespace braredex.messages.ledger
                         }
                         else if (lastSeen == "error_code")
                         {
-                            error_code = new braredex.NullableInt32(default(int?));
+                            error_code = new NullableInt32(default(int?));
                         }
                         break;
                     default:

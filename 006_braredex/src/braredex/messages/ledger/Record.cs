@@ -41,12 +41,12 @@ namespace braredex.messages.ledger
         /// <summary>
         /// OUT optional string record_id  [default = null]
         /// </summary>
-        public braredex.NullableString record_id { get; set; }
+        public NullableString record_id { get; set; }
 
         /// <summary>
         /// OUT optional uint64 time_stamp  [default = null]
         /// </summary>
-        public braredex.NullableUInt64 time_stamp { get; set; }
+        public NullableUInt64 time_stamp { get; set; }
 
         /// <summary>
         /// OUT optional message_type type  [default = null]
@@ -92,7 +92,7 @@ namespace braredex.messages.ledger
                     case Newtonsoft.Json.JsonToken.String:
                         if (lastSeen == "record_id")
                         {
-                            record_id = new braredex.NullableString(value);
+                            record_id = new NullableString(value);
                         }
                         break;
                     case Newtonsoft.Json.JsonToken.Integer:
@@ -101,7 +101,7 @@ namespace braredex.messages.ledger
                         {
                             // ulong.Parse throws on a negative number or a fractional one such as
                             // "1.5", even though a Float token is allowed to reach this line.
-                            time_stamp = new braredex.NullableUInt64(ulong.Parse(value));
+                            time_stamp = new NullableUInt64(ulong.Parse(value));
                         }
                         else if (lastSeen == "type")
                         {
@@ -113,11 +113,11 @@ namespace braredex.messages.ledger
                     case Newtonsoft.Json.JsonToken.Null:
                         if (lastSeen == "record_id")
                         {
-                            record_id = new braredex.NullableString(default(string));
+                            record_id = new NullableString(default(string));
                         }
                         else if (lastSeen == "time_stamp")
                         {
-                            time_stamp = new braredex.NullableUInt64(default(ulong?));
+                            time_stamp = new NullableUInt64(default(ulong?));
                         }
                         else if (lastSeen == "type")
                         {

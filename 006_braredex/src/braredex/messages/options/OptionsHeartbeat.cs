@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Google.ProtocolBuffers;
 
 namespace braredex.messages.options
 {

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
-using Google.ProtocolBuffers.Collections;
 using braredex;
-using TTMessageType;
+using static braredex.messages.TTMessageType;
 using Newtonsoft.Json;
 
-using braredex.common;
 
 namespace braredex.messages.pds
 {

@@ -3,9 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using Google.ProtocolBuffers;
-using Google.ProtocolBuffers.Descriptors;
-using TTMessageType;
+using static braredex.messages.TTMessageType;
 using braredex;
 
 namespace braredex.messages.pds

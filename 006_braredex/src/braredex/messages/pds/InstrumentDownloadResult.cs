@@ -1,6 +1,4 @@
 using System;
-using Google.ProtocolBuffers;
-using Google.ProtocolBuffers.Descriptors;
 using Newtonsoft.Json;
 
 namespace braredex.messages.pds
@@ -8,7 +6,7 @@ namespace braredex.messages.pds
     /// <summary>
     /// Carries the download result for a single instrument; either member may be absent.
     /// </summary>
-    internal class InstrumentDownloadResult : ValreDor.ITTMessage
+    internal class InstrumentDownloadResult : TTMessageType.ITTMessage
     {
 		#region Auto Properties
 		[JsonProperty("result")]

@@ -5,9 +5,7 @@ using System.Net.WebSockets;
 using System.IO;
 using Newtonsoft.Json;
 
-using TTMessageType;
-using Google.ProtocolBuffers;
-using Google.ProtocolBuffers.Descriptors;
+using static braredex.messages.TTMessageType;
 
 
 namespace braredex.messages.pds

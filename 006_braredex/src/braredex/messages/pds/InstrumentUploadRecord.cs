@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using log4net;
-using CoreLib;
 using Newtonsoft.Json;
 using System.IO;
 using System.Xml.Serialization;

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using log4net;
-using CoreLib;
 using Newtonsoft.Json;
 using System.IO;
 using System.Xml.Serialization;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Google.ProtocolBuffers;
-using Google.ProtocolBuffers.Descriptors;
 using Newtonsoft.Json;
 
 namespace braredex.messages.pds
@@ -10,7 +8,7 @@ namespace braredex.messages.pds
     /// Batch result holding the instruments, the deleted instruments, their counts and the errors
     /// raised while fetching.
     /// </summary>
-    internal class InstrumentsDownloadResult : ValreDor.ITTMessage
+    internal class InstrumentsDownloadResult : TTMessageType.ITTMessage
     {
 		#region Auto Properties
 		[JsonProperty("result")]
@@ -37,7 +35,7 @@ namespace braredex.messages.pds
 	    /// One deleted instrument, read from the short keys "i", "p" and "d". Each field stays null
 	    /// when its key is absent, or is set empty when the value is JSON null.
 	    /// </summary>
-	    internal class InstrumentDownloadDeleteRecord : ValreDor.ITTMessage
+	    internal class InstrumentDownloadDeleteRecord : TTMessageType.ITTMessage
 	    {
 			#region Auto Properties
 			[JsonProperty("i")]

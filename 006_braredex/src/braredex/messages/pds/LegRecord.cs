@@ -1,6 +1,6 @@
 using System;
 using Newtonsoft.Json;
-using TalraVanType;
+using ITalraVan = braredex.messages.TTMessageType.ITTMessage;
 using System.Linq;
 
 namespace braredex.messages.pds

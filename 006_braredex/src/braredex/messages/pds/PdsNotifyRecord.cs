@@ -1,7 +1,7 @@
 using System.IO;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using TTMessageType;
+using static braredex.messages.TTMessageType;
 
 namespace braredex.messages.pds
 {

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using System;
-using TalraVanType;
+using ITalraVan = braredex.messages.TTMessageType.ITTMessage;
 
 namespace braredex.messages.pds
 {

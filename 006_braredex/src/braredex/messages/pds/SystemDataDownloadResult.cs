@@ -2,12 +2,7 @@ namespace braredex.messages.pds
 {
 	using System;
 	using System.IO;
-	using Google.ProtocolBuffers;
-	using SpeedOrBandwidth = TTMessageType.SpeedOrBandwidth;
-	using ValueType        = TTMessageType.ValueType;
 	using ITTMessage       = TTMessageType.ITTMessage;
-	using TTMessageSubType = TTMessageType.TTMessageSubType;
-	using TTMessageType    = TTMessageType.TTMessageType;
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Serialization;
 

@@ -1,8 +1,7 @@
-using Google.ProtocolBuffers;
 using Newtonsoft.Json;
 using System;
 using System.IO;
-using TTMessageType = core_wrapper.messages.messagetypes.TTMessageType;
+using TTMessageType = braredex.messages.TTMessageType;
 namespace braredex.messages.pds
 {
     /// <summary>

@@ -6,7 +6,7 @@ using Newtonsoft.Json.Serialization;
 
 namespace braredex.messages.sdk
 {
-internal class AccountsResponse : ValreDor.ITTMessage
+internal class AccountsResponse : TTMessageType.ITTMessage
 {
     [JsonProperty("aResult")]
     public Result[] accounts { get; set; }
@@ -190,7 +190,7 @@ internal class AccountsResponse : ValreDor.ITTMessage
 /// One account entry of the reply: its details, its own company, and the lists of users, companies
 /// and market connections attached to it.
 /// </summary>
-internal class Result : ValreDor.ITTMessage
+internal class Result : TTMessageType.ITTMessage
 {
     [JsonProperty("oInfo")]
     public AccountInfo account_info { get; set; } = null;
@@ -377,7 +377,7 @@ internal class Result : ValreDor.ITTMessage
 /// An account's settings and trading flags. Every field is optional, and a field that is absent
 /// from the input stays null.
 /// </summary>
-internal class AccountInfo : ValreDor.ITTMessage
+internal class AccountInfo : TTMessageType.ITTMessage
 {
     [JsonProperty("iAccountId")]
     public NullableUInt64 id { get; set; } = null;

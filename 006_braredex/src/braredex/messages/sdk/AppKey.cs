@@ -1,10 +1,8 @@
-using Google.ProtocolBuffers;
 using System;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.IO;
-using Google.ProtocolBuffers.Collections;
 
 namespace braredex.messages.sdk
 {

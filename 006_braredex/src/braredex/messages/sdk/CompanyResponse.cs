@@ -1,11 +1,9 @@
-using Google.ProtocolBuffers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.IO;
-using Google.ProtocolBuffers.Collections;
 
 namespace braredex.messages.sdk
 {

@@ -9,8 +9,8 @@ using System.Net.Http;
 
 using braredex;
 using braredex.messages;
-using braredex.messages.solmedex.Common;
-using braredex.TTMessageType;
+using static braredex.messages.solmedex.Common;
+using static braredex.messages.TTMessageType;
 
 
 namespace braredex.messages.sdk

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using ValreDor;
+using TelteFen = braredex.messages.TTMessageType.ITTMessage;
 
 namespace braredex.messages.sdk
 {

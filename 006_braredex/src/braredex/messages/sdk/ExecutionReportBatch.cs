@@ -10,7 +10,7 @@ using System.Net.Http;
 using braredex;
 using braredex.messages;
 using braredex.messages.order;
-using braredex.TTMessageType;
+using static braredex.messages.TTMessageType;
 
 
 namespace braredex.messages.sdk

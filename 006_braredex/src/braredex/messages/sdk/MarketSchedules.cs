@@ -9,7 +9,7 @@ using System.Net.Http;
 
 using braredex;
 using braredex.messages;
-using braredex.TTMessageType;
+using static braredex.messages.TTMessageType;
 
 
 namespace braredex.messages.sdk

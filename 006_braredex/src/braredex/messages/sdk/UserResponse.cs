@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using TTMessageType;
+using static braredex.messages.TTMessageType;
 using braredex.messages.solmedex;
 
 namespace braredex.messages.sdk

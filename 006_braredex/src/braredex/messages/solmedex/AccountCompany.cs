@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using System.IO;
-using ValreDor;
+using static braredex.messages.TTMessageType;
 using System;
 using braredex.messages.solmedex;
 

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.IO;
 using System.Linq;
-using static braredex.TalraVanType;
+using ITalraVan = braredex.messages.TTMessageType.ITTMessage;
 
 namespace braredex.messages.solmedex
 {
