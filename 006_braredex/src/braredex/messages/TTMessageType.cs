@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using braredex.messages.edge_server;
-using braredex.messages.order;
 using braredex.messages.algo_server;
 using braredex.messages.pds;
 using braredex.messages.options;
@@ -17,7 +16,7 @@ namespace braredex.messages
     /// Registry of known message names. Each entry maps a name to the type to build and an optional
     /// handler.
     /// </summary>
-    class TTMessageType
+    partial class TTMessageType
     {
         /// <summary>
         /// Used only by the generic deserialiser: JSON nulls are kept, unknown members are skipped,
@@ -63,9 +62,6 @@ namespace braredex.messages
                 { "AuthTokenRefreshRequest",                                new TTMessageType(typeof(AuthTokenRefreshRequest)) },
                 { "OrderSubscriptionRequest",                               new TTMessageType(typeof(OrderSubscriptionRequest)) },
                 { "PriceSubscriptionRequest",                               new TTMessageType(typeof(PriceSubscriptionRequest)) },
-                { "NewOrderSingle",                                         new TTMessageType(typeof(NewOrderSingle)) },
-                { "OrderCancelRequest",                                     new TTMessageType(typeof(OrderCancelRequest)) },
-                { "OrderCancelReplaceRequest",                              new TTMessageType(typeof(OrderCancelReplaceRequest)) },
                 { "Pong",                                                   new TTMessageType(typeof(Pong)) },
                 { "TTNotifySubscriptionRequest",                            new TTMessageType(typeof(TTNotifySubscriptionRequest)) },
 
@@ -75,9 +71,6 @@ namespace braredex.messages
                 { "PriceSubscriptionResponse",                              new TTMessageType(typeof(PriceSubscriptionResponse)) },
                 { "PriceSnap",                                              new TTMessageType(typeof(PriceSnap)) },
                 { "PriceUpdate",                                            new TTMessageType(typeof(PriceUpdate)) },
-                { "ExecutionReport",                                        new TTMessageType(typeof(ExecutionReport)) },
-                { "ExecutionReportBatch",                                   new TTMessageType(typeof(messages.sdk.ExecutionReportBatch)) },
-                { "OrderCancelReject",                                      new TTMessageType(typeof(OrderCancelReject)) },
                 { "ErrorResponse",                                          new TTMessageType(typeof(ErrorResponse)) },
                 { "AccountPositions",                                       new TTMessageType(typeof(AccountPositions)) },
                 { "Ping",                                                   new TTMessageType(typeof(Ping)) },
@@ -90,8 +83,6 @@ namespace braredex.messages
                 { "OrderProfileTemplate",                                   new TTMessageType(typeof(solmedex.OrderProfileTemplate)) },
                 { "SOLMEDEXUpdate",                                             new TTMessageType(typeof(SOLMEDEXUpdate)) },
                 { "SOLMEDEXReconnect",                                          new TTMessageType(typeof(SOLMEDEXReconnect)) },
-                { "OrderFillUpdateResp",                                    new TTMessageType(typeof(OrderFillUpdateResp)) },
-                { "OrderDataDownloadResponse",                              new TTMessageType(typeof(ledger.OrderDataDownloadResponse)) },
                 { "AlgoSideChannelSubscriptionRequest",                     new TTMessageType(typeof(AlgoSideChannelSubscriptionRequest)) },
                 { "AlgoSideChannelSubscriptionResponse",                    new TTMessageType(typeof(AlgoSideChannelSubscriptionResponse)) },
 
@@ -101,8 +92,6 @@ namespace braredex.messages
                 { "PdsNotifyRecord",                                        new TTMessageType(typeof(pds.PdsNotifyRecord))},
 
                 // Options
-                { "LoginRequest",                                           new TTMessageType(typeof(options.LoginRequest)) },
-                { "LoginResponse",                                          new TTMessageType(typeof(options.LoginResponse)) },
                 { "TokenRefreshRequest",                                    new TTMessageType(typeof(options.TokenRefreshRequest)) },
                 { "TokenRefreshResponse",                                   new TTMessageType(typeof(options.TokenRefreshResponse)) },
                 { options.OptionsSubscriptionResponse.typeName,             new TTMessageType(typeof(options.OptionsSubscriptionResponse))},
@@ -113,19 +102,28 @@ namespace braredex.messages
                 { "Epiq",                                                   new TTMessageType(typeof(epiqs.Epiq)) },
 
                 // Multilateral Execution
-                { "SecurityDefinitionRequest",                              new TTMessageType(typeof(SecurityDefinitionRequest)) },
-                { "SecurityDefinition",                                     new TTMessageType(typeof(SecurityDefinition)) },
                 { "RFQSubscriptionRequest",                                 new TTMessageType(typeof(RFQSubscriptionRequest)) },
                 { "RFQSubscriptionResponse",                                new TTMessageType(typeof(RFQSubscriptionResponse)) },
                 { "RequestForQuote",                                        new TTMessageType(typeof(RequestForQuote)) },
-                { "QuoteRequest",                                           new TTMessageType(typeof(QuoteRequest)) },
-                { "QuoteRequestResponse",                                   new TTMessageType(typeof(QuoteRequestResponse)) },
 
                 // end Multilateral Execution
 
                 { "KillUserPriceSubscriptionsRequest",                      new TTMessageType(typeof(KillUserPriceSubscriptionsRequest)) },
                 { "KillUserPriceSubscriptionsResponse",                     new TTMessageType(typeof(KillUserPriceSubscriptionsResponse)) },
             };
+
+        /// <summary>
+        /// The rows for the order messages (messages/order) and for the messages of the SDK core are
+        /// added here from TTMessageType.order.cs and TTMessageType.core.cs.
+        /// </summary>
+        static TTMessageType()
+        {
+            AddOrderMessages(JsonMessages);
+            AddCoreMessages(JsonMessages);
+        }
+
+        static partial void AddOrderMessages(Dictionary<string, TTMessageType> messages);
+        static partial void AddCoreMessages(Dictionary<string, TTMessageType> messages);
 
 
         /// <summary>
@@ -174,6 +172,14 @@ namespace braredex.messages
             public override bool CanRead 
             {
                 get { return false; }
+            }
+
+            /// <summary>
+            /// Writes the message's own JSON text as it is.
+            /// </summary>
+            public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+            {
+                writer.WriteRawValue(((ITTMessage)value).OutputAsJson());
             }
 
             public override bool CanConvert(Type objectType)
@@ -242,7 +248,7 @@ namespace braredex.messages
                                 reader = new JsonTextReader(new StringReader(json));
                                 reader.Read();
 
-                                var ret = new messages.sdk.ExecutionReportBatch();
+                                var ret = (ITTMessage)Activator.CreateInstance(type);
                                 ret.LoadFromJson(ref reader);
                                 reader.Close();
                                 return ret;  // only dealing with one UpdateCollection message at a time
