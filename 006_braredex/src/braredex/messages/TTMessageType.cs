@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.IO;
 using System.Text;
-using braredex.util;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -39,7 +38,9 @@ namespace braredex.messages
             TTSetupSDK = 1,
         };
 
-        private static readonly CatLogger log = new CatLogger("TMsgTp");
+        // Logged through the SDK's CatLogger in TTMessageType.log.cs.
+        static partial void LogException(string heading, Exception exception);
+        static partial void LogError(string message);
 
         private Type type;
         private Action<ITTMessage> handler;
@@ -277,7 +278,7 @@ namespace braredex.messages
             {
                 // Exceptions are logged and turned into null, so a caller cannot tell bad JSON
                 // from an unknown name.
-                log.LogException("DeserializeTTJsonMessage: ", ex);
+                LogException("DeserializeTTJsonMessage: ", ex);
                 return null;
             }
         }
@@ -404,13 +405,13 @@ namespace braredex.messages
                         return heartbeatMsg_;
                     }
 
-                    log.Error("DeserializeTTOptionsMessage unknown message " + json);
+                    LogError("DeserializeTTOptionsMessage unknown message " + json);
                 }
                 return null;
             }
             catch (Exception ex) // likely exceptions in that the checking for incomplete packets due to incomplete sockets reads
             {
-                log.LogException("DeserializeTTOptionsMessage: ", ex);
+                LogException("DeserializeTTOptionsMessage: ", ex);
                 return null;
             }
         }
