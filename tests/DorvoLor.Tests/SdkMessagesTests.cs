@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using braredex.messages;
 using braredex.messages.edge_server;
+using braredex.messages.options;
 using Xunit;
 
 namespace DorvoLor.Tests
@@ -89,6 +90,21 @@ namespace DorvoLor.Tests
             Assert.Null(handler);
             // An unknown wrapper around a known message: the inner name is found.
             Assert.IsType<Ping>(TTMessageType.DeserializeTTJsonMessage("{\"Envelope\":{\"Ping\":{}}}"));
+        }
+
+        [Fact]
+        public void OptionsFramesAreFoundByTheirTypeMemberAndHeartbeatsShareOneMessage()
+        {
+            string json;
+            Action<TTMessageType.ITTMessage> handler;
+            var reply = TTMessageType.DeserializeTTOptionsMessage(
+                Frame("{\"type\":\"TokenRefreshResponse\",\"requestId\":\"rq-1\"}"), out json, out handler);
+            Assert.Equal("rq-1", (string)Assert.IsType<TokenRefreshResponse>(reply).request_id);
+
+            var beat = TTMessageType.DeserializeTTOptionsMessage(Frame("{\"activeSince\":1700000000}"), out json, out handler);
+            Assert.IsType<OptionsHeartbeat>(beat);
+            Assert.Same(beat, TTMessageType.DeserializeTTOptionsMessage(Frame("{\"activeSince\":1700000001}"), out json, out handler));
+            Assert.Null(TTMessageType.DeserializeTTOptionsMessage(Frame("{\"type\":\"NoSuchReply\"}"), out json, out handler));
         }
     }
 }
