@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Linq;
 using braredex.messages.pds;
 using braredex.util;
-using braredex.util.jsonutils.customproperties;
 
 namespace braredex
 {

@@ -7,8 +7,6 @@ using System.Collections.Concurrent;
 using System.Runtime.ExceptionServices;
 using braredex.messages;
 using braredex.messages.order;
-using braredex.pricecache;
-using braredex.pricecontroller;
 using braredex.subscription;
 using braredex.util;
 using static core_wrapper.CoreWrapper;

@@ -12,7 +12,6 @@ using braredex.messages.pds;
 using braredex.messages.sdk;
 using braredex.subscription;
 using braredex.util;
-using braredex.security_master;
 namespace braredex
 {
     internal class ExecutionBook : IDisposable

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using braredex.resource;
 using braredex.util;
 
 namespace braredex {

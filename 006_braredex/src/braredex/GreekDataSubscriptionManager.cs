@@ -7,7 +7,6 @@ using System.Diagnostics;
 using System.Linq;
 using braredex.messages;
 using braredex.messages.options;
-using braredex.protos;
 using braredex.subscription;
 using braredex.util;
 

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
-using braredex.protos;
 
 namespace braredex
 {

@@ -5,10 +5,8 @@ using System.Net;
 using Microsoft.CSharp;
 using TimeZoneConverter;
 
-using braredex.config.setting;
 using braredex.threading;
 using braredex.messages;
-using braredex.messages.symbolSecurityDefinition;
 using braredex.messages.pds;
 using System.Net.Http;
 using System.Threading;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using braredex.util;
-using braredex.messages.mds;
 
 namespace braredex {
     /// <summary>

@@ -1,21 +1,10 @@
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Descriptors;
-using Google.ProtocolBuffers.DescriptorProtos;
 using System;
 using System.Collections.Concurrent;
 using System.Dynamic;
 using System.IO;
-using global::braredex.plumbing;
 using Newtonsoft.Json;
-using global::braredex.messages.inner_classes;
-using global::braredex.messages.tt;
-using global::braredex.messages.tt_common;
-using global::braredex.messages.tt_environment;
-using global::braredex.messages.tt_user;
-using global::braredex.messages.tt_instrument;
-using global::braredex.messages.tt_market_data;
-using global::braredex.messages.tt_fix;
-using global::braredex.messages.md_data;
 
 
 namespace braredex {

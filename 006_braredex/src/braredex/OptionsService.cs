@@ -4,7 +4,6 @@ using System.Threading;
 using System.Collections.Generic;
 using System.Net.Http;
 
-using braredex.security;
 using braredex.util;
 using braredex.messages;
 using braredex.messages.options;

@@ -1,6 +1,4 @@
 using Google.ProtocolBuffers;
-using Com.Privetix.Ipe.API.Proto.BO.V1;
-using Com.Privetix.Ipe.API.Proto.Common.V1;
 using System;
 using System.Collections.Generic;
 

@@ -10,7 +10,6 @@ using braredex.messages.algo_server;
 using braredex.messages.edge_server;
 using braredex.messages.order;
 using braredex.util;
-using braredex.util.events;
 
 namespace braredex
 {

@@ -1,6 +1,4 @@
 using braredex;
-using braredex.entities;
-using dalnorix;
 
 namespace braredex.internals
 {

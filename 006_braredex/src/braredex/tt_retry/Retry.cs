@@ -1,6 +1,4 @@
 using System;
-using braredex.order_system;
-using braredex.tt_orders;
 
 namespace braredex.tt_retry
 {

@@ -9,7 +9,6 @@ using System.Timers;
 using System.Runtime.CompilerServices;
 
 using core_wrapper;
-using braredex.settings;
 using braredex.threading;
 using PushAction = System.Action;
 

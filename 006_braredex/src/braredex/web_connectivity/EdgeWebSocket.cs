@@ -1,7 +1,7 @@
 using System;
 using System.Net.WebSockets;
 
-using braredex.messages.TTMessageType;
+using static braredex.messages.TTMessageType;
 using braredex.util;
 
 namespace braredex.web_connectivity

@@ -2,11 +2,8 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Runtime.ExceptionServices;
 using System.Threading;
-using common.api_client_new;
-using ha.security_v1;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using braredex.gateway_login;
 
 namespace braredex.web_connectivity
 {
