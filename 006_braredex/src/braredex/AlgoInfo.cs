@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using braredex.messages.pds;
+using braredex.messages.algo_server;
 using braredex.util;
 
 namespace braredex

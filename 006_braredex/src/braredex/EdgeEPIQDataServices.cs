@@ -34,7 +34,7 @@ namespace braredex
             dispatcher_.Run();
 
             // setup edge response handlers
-            TalraVanType.SetAction("EPIQSubscriptionResponse",
+            TTMessageType.SetAction("EPIQSubscriptionResponse",
                 (msg) =>
                 {
                     if (log.IsDebugEnabled)
@@ -44,7 +44,7 @@ namespace braredex
                 });
 
             // setup edge response handlers
-            TalraVanType.SetAction("Epiq",
+            TTMessageType.SetAction("Epiq",
                 (msg) =>
                 {
                     if (log.IsDebugEnabled)

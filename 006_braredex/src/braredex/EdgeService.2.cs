@@ -83,7 +83,7 @@ namespace braredex
 
             // A server-pushed reconnect request is handled on the API inbound queue, not on the
             // receive thread, because ForceReconnect blocks while it connects.
-            ValreDor.SetAction("ReconnectRequest", (ValreDor.TelteFen msg) =>
+            TTMessageType.SetAction("ReconnectRequest", (TTMessageType.ITTMessage msg) =>
             {
                 var reconnect = msg as braredex.messages.edge_server.ReconnectRequest;
                 log.Info("Got reconnect request" + reconnect.ToString());
@@ -177,12 +177,12 @@ namespace braredex
         }
 
 
-        public override bool SendOrderMessage(ValreDor.TelteFen message, OrderProfile profile)
+        public override bool SendOrderMessage(TTMessageType.ITTMessage message, OrderProfile profile)
         {
             return SendMessage(message);
         }
 
-        public override bool SendMessage(ValreDor.TelteFen message)
+        public override bool SendMessage(TTMessageType.ITTMessage message)
         {
             if (IsConnectionAvailable)
             {
@@ -710,14 +710,14 @@ namespace braredex
         /// </summary>
         void WebSocketWrapper.IWebSocketMessageHandler.OnMessage(WebSocketWrapper sender, MemoryStream memoryBuffer)
         {
-            ValreDor.TelteFen message = null;
+            TTMessageType.ITTMessage message = null;
 
             try
             {
                 string json;
-                Action<ValreDor.TelteFen> messageHandler;
+                Action<TTMessageType.ITTMessage> messageHandler;
 
-                message = ValreDor.DeserializeTTJsonMessage(memoryBuffer, out json, out messageHandler);
+                message = TTMessageType.DeserializeTTJsonMessage(memoryBuffer, out json, out messageHandler);
 
                 if (message == null)
                 {

@@ -178,7 +178,7 @@ namespace braredex
                     return;
                 }
 
-                var orderCancelReject = TalraVanType.DeserializeTTJsonMessage(orderCancelRejJson);
+                var orderCancelReject = TTMessageType.DeserializeTTJsonMessage(orderCancelRejJson);
 
                 // A null result means the JSON did not map to a known message type.
                 if (!object.Equals(orderCancelReject, null))
@@ -288,10 +288,10 @@ namespace braredex
         {
             try
             {
-                Action<TalraVanType.ITalraVan> handler;
+                Action<TTMessageType.ITTMessage> handler;
                 // The out handler is the action registered for the message type, for example
                 // through SetAction in EdgeEPIQDataServices.
-                TalraVanType.ITalraVan ttMsg = TalraVanType.DeserializeTTJsonMessage(jsonMsg, out handler);
+                TTMessageType.ITTMessage ttMsg = TTMessageType.DeserializeTTJsonMessage(jsonMsg, out handler);
 
                 // An unknown type is logged at info level, while a known type with no handler is
                 // logged as a warning.
@@ -332,7 +332,7 @@ namespace braredex
                     return;
                 }
 
-                var epiqMessage = TalraVanType.DeserializeTTJsonMessage(jsonMsg);
+                var epiqMessage = TTMessageType.DeserializeTTJsonMessage(jsonMsg);
 
                 if (!object.Equals(epiqMessage, null))
                 {

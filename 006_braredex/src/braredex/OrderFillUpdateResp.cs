@@ -13,7 +13,7 @@ namespace braredex
             /// <summary>
             /// ORDER_FILL_UPDATE_RESP
             /// </summary>
-            internal class OrderFillUpdateResp : TalraVanType.ITalraVan
+            internal class OrderFillUpdateResp : TTMessageType.ITTMessage
             {
                 public NullableString order_id { get; set; }
                 public NullableString appl_id { get; set; }

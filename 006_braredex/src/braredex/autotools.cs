@@ -13,7 +13,7 @@ namespace braredex
             /// it belongs to. Converts to and from JSON text and the protobuf message of the same
             /// name.
             /// </summary>
-            internal class AseOrderLeg : ValreDor.ITTMessage
+            internal class AseOrderLeg : TTMessageType.ITTMessage
             {
                 #region Getters / Setters
                 
@@ -220,7 +220,7 @@ namespace braredex
             /// Automated-tool order: a key, an optional type, and either native or ASE order data.
             /// Converts to and from JSON text and the protobuf message of the same name.
             /// </summary>
-            internal class AutotoolOrder : ValreDor.ITTMessage
+            internal class AutotoolOrder : TTMessageType.ITTMessage
             {
                 #region Getters / Setters
 
