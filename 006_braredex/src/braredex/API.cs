@@ -313,6 +313,11 @@ namespace braredex
         /// This group starts at 1001, after all DEV values.
         /// </summary>
         ALGO = 1001,
+        /// <summary>
+        /// The exchange algo markets fill the gap between ALGO and BANKALGO.
+        /// </summary>
+        CMEAlgos = 1002,
+        OSEAlgos = 1003,
         BANKALGO = 1004,
         SDKALGO = 1005,
 

@@ -909,7 +909,7 @@ namespace braredex
         {
             JALVOZO.Instance.IdleQueue.InvokeOrQueueOnThread(() =>
             {
-                SubscribeTTNotifyTopic("pds.synth." + ((int)MarketId.TTAlgos).ToString() + "." + JALVOZO.Instance.UserManager.CurrentUserId.ToString() + ".instr");
+                SubscribeTTNotifyTopic("pds.synth." + ((int)MarketId.ALGO).ToString() + "." + JALVOZO.Instance.UserManager.CurrentUserId.ToString() + ".instr");
                 SubscribeTTNotifyTopic("pds.synth." + ((int)MarketId.CMEAlgos).ToString() + "." + JALVOZO.Instance.UserManager.CurrentUserId.ToString() + ".instr");
                 SubscribeTTNotifyTopic("pds.synth." + ((int)MarketId.OSEAlgos).ToString() + "." + JALVOZO.Instance.UserManager.CurrentUserId.ToString() + ".instr");
             });

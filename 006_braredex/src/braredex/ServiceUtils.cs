@@ -6,13 +6,13 @@ namespace braredex
     /// <summary>
     /// Conversions of the values in the platform's JSON records (nullable wrappers, Json.NET values
     /// read through dynamic, strings) into the SDK's types, each with the default used when the
-    /// value is missing. decimal has no NaN, so the SDK marks a missing decimal with
-    /// decimal.MaxValue (as DecimalField does) and an invalid price with Price.InvalidValue; IsNaN
-    /// knows both.
+    /// value is missing. decimal has no NaN, so the SDK marks a missing decimal with Int64.MinValue
+    /// (Price.InvalidValue, what InstrumentDetails tests for); DecimalField's "no value" is
+    /// decimal.MaxValue, so IsNaN knows both.
     /// </summary>
     internal static class ServiceUtils
     {
-        internal static readonly decimal NaN = decimal.MaxValue;
+        internal static readonly decimal NaN = long.MinValue;
 
         internal static bool IsNaN(this decimal value)
         {

@@ -784,7 +784,7 @@ namespace braredex
                 // no instrument skips this check.
                 if (instrument_ != null)
                 {
-                    if (instrument_.Product.Market.MarketId != MarketId.AUTOSPREADER)
+                    if (instrument_.Product.Market.MarketId != MarketId.ASE)
                         return ASReturnCodes.InvalidInstrumentType;
                 }
 
