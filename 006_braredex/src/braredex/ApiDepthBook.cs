@@ -310,7 +310,7 @@ namespace braredex
 
         // Detailed storage is allocated only for Detailed subscriptions; other modes get an empty
         // list so loops over details do nothing.
-        if (settings.PriceData == PriceSubscriptionType.Detailed)
+        if (settings.PriceData == PriceSubscriptionType.DetailedDepth)
         {
           pq.details = new List<DetailedDepth>(bookDetailedDepth);
           for (int j = 0; j < bookDetailedDepth; ++j)
@@ -337,7 +337,7 @@ namespace braredex
         pq.impliedQty = new QuantityField(instrument_, (uint)i, FieldId.ImpliedAskQuantity);
         pq.numOrders = new UInt64Field(instrument_, (uint)i, FieldId.MergedAskCount);
 
-        if (settings.PriceData == PriceSubscriptionType.Detailed)
+        if (settings.PriceData == PriceSubscriptionType.DetailedDepth)
         {
           pq.details = new List<DetailedDepth>(bookDetailedDepth);
           for (int j = 0; j < bookDetailedDepth; ++j)
@@ -548,7 +548,7 @@ namespace braredex
         { 
           DeleteAt(existing, index);
         }
-        else if ((braredex.messages.edge_server.MarketDepthUpdate.Action.Insert == mode))
+        else if ((braredex.messages.edge_server.MarketDepthUpdate.Action.Add == mode))
         {
           InsertAt(existing, index, i);
         }
@@ -736,7 +736,7 @@ namespace braredex
           tmpChangedDepthFids[index] = fidHash;
         }
         /// add the detailed depth field as well (only if within subscription settings - so we don't segfault)
-        if (settings.PriceData == PriceSubscriptionType.Detailed && detailedDepthLevel <= bookDetailedDepth)
+        if (settings.PriceData == PriceSubscriptionType.DetailedDepth && detailedDepthLevel <= bookDetailedDepth)
         {
           if (FieldInfo.HasDetailedDepth(fieldId))
           {
@@ -823,7 +823,7 @@ namespace braredex
       {
         return asks[(int)depth].numOrders;
       }
-      else if (settings.PriceData == PriceSubscriptionType.Detailed)
+      else if (settings.PriceData == PriceSubscriptionType.DetailedDepth)
       {
         if (fieldId == FieldId.BidDetailedDepthQuantity)
         {

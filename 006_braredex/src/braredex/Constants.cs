@@ -1970,6 +1970,16 @@ namespace braredex
         TransportDisruption = 26,
         ObdlTimeout = 27,
         ObdlError = 28,
+        /// <summary>
+        /// Statuses the subscriptions test for that the edge numbering above has no place for;
+        /// they follow it.
+        /// </summary>
+        Failed = 29,
+        ProductNotFound = 30,
+        NotAllowedOffline = 31,
+        ChamberOverride = 32,
+        Pending = 33,
+        Active = 34,
     }
 
     /// <summary>

@@ -779,7 +779,7 @@ namespace braredex
                 // The new Order is built from the reject on top of the current state. Assigning it
                 // moves the previous state into OldOrder and marks the holder Updated.
                 ourOrder = new Order(cancelReject, holder.CurrentOrder);
-                ourOrder.PreviousAction = op == null ? OrderAction.NotSet : op.Action;
+                ourOrder.PreviousAction = op == null ? OrderAction.None : op.Action;
                 holder.CurrentOrder = ourOrder;
 
                 log.Info("Parsed CancelReject updated order: " + ourOrder + " existing order: " + holder.CurrentOrder?.ToString());
@@ -851,7 +851,7 @@ namespace braredex
                     log.Info("Parsed new order " + ourOrder + " from error response ");
                 }
 
-                ourOrder.PreviousAction = op == null ? OrderAction.NotSet : op.Action;
+                ourOrder.PreviousAction = op == null ? OrderAction.None : op.Action;
 
                 log.Info("Orders now: " + orders_.Count.ToString());
                 if ((!inOrderDownload && !inSyntheticOrderDownload) || (!inOrderDownload && inSyntheticOrderDownload &&
@@ -1318,7 +1318,7 @@ namespace braredex
                     holder = new OrderHolder(ourOrder);
                 }
 
-                ourOrder.PreviousAction = op == null ? OrderAction.NotSet : op.Action;
+                ourOrder.PreviousAction = op == null ? OrderAction.None : op.Action;
 
                 // Remove if terminal status
                 if (RemoveOrder(holder.CurrentOrder.OrdStatus) ||
@@ -1479,7 +1479,7 @@ namespace braredex
                 {
                     addRes = AddFillToFillsByMarketKey(fill);
                     // Remove if not working anymore
-                    if (fill.FillType == FillType.New && fill.AllFillsReceived)
+                    if (fill.FillType == FillType.Full && fill.AllFillsReceived)
                     {
                         deadList_.TryAdd(orderId, holder.CurrentOrder);
                         orders_.TryRemove(orderId, out holder);

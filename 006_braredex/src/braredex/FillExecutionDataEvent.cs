@@ -10,7 +10,7 @@ namespace braredex
 
         internal FillExecutionDataEvent(Fill fill)
         {
-            eventSource = fill.IsHistorical ? ExecutionService.History : ExecutionService.Live;
+            eventSource = fill.IsHistorical ? ExecutionService.Historical : ExecutionService.RealTime;
             Fill = fill;
             ConfirmedFlagChanged = false;
             IsOrderFillUpdate = false;
@@ -19,7 +19,7 @@ namespace braredex
         internal FillExecutionDataEvent(Fill oldFill, Fill newFill, bool confirmedFlagChanged)
         {
             // The source is taken from the new fill, so newFill must not be null here.
-            eventSource = newFill.IsHistorical ? ExecutionService.History : ExecutionService.Live;
+            eventSource = newFill.IsHistorical ? ExecutionService.Historical : ExecutionService.RealTime;
             OriginalFill = oldFill;
             Fill = newFill;
             // This is an update only when both the old and the new fill are present; a null on

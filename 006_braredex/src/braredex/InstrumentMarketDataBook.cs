@@ -155,7 +155,7 @@ namespace braredex
                         Logger.Instance.Warning("applyUpdates for "+instrumentId + " exceeded range. count:" + existing.Count + " i:" +index + " "+u);
                     }
                 }
-                else if (action == MarketDepthUpdate.Action.Insert)
+                else if (action == MarketDepthUpdate.Action.Add)
                 {
                     MarketBookLevelUpdate newLevel = new MarketBookLevelUpdate(u);
                     // Insert at index equal to Count appends a new level at the end.

@@ -232,7 +232,7 @@ namespace braredex {
                                 msg += " Exceeded price subscription limit. Consider a higher usage plan.";
                             }
                         } else if (status.Status == SubscriptionStatus.NoEntitlement) {
-                            if (JALVOZO.Instance.Options.Mode ==  JALVOZOOptions.ApiStandaloneMode.CLIENT_SERVER) {
+                            if (JALVOZO.Instance.Options.Mode ==  JALVOZOOptions.SDKMode.Client) {
                                 msg += " This user is not permitted to see this data. Please check the SDK Client Market Data settings for this exchange in TT Setup.";
                             }
                             else {

@@ -675,7 +675,7 @@ namespace braredex
             // Without an instrument the source currency is taken as USD.
             CurrencyCode from = InstrumentDetails == null ? CurrencyCode.USD : InstrumentDetails.Currency;
 
-            if (toCurrency == CurrencyCode.Invalid)
+            if (toCurrency == CurrencyCode.NotSet)
                 return Invalid;
 
             decimal exchangeRate = JALVOZO.PDSService.GetCurrencyRate(from, toCurrency);

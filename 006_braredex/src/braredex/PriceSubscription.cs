@@ -250,7 +250,7 @@ namespace braredex
       }
       else if (status == SubscriptionStatus.NoEntitlement)
       {
-        if (JALVOZO.Instance.Options.Mode == APIMode.CLIENT)
+        if (JALVOZO.Instance.Options.Mode == JALVOZOOptions.SDKMode.Client)
         {
           errorMsg += " This user is not permitted to see this data. Please check the SDK Client Market Data settings for this exchange in TT Setup.";
         }

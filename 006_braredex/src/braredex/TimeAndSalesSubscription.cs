@@ -168,7 +168,7 @@ namespace braredex
                                 }
                                 else if (statusUpdate.Status == SubscriptionStatus.NoEntitlement)
                                 {
-                                    if (JALVOZO.Instance.Options.Mode == JALVOZOOptions.APIMode.EMBEDDED)
+                                    if (JALVOZO.Instance.Options.Mode == JALVOZOOptions.SDKMode.Client)
                                     {
                                         errorMessage += " This user is not permitted to see this data. Please check the SDK Client Market Data settings for this exchange in Admin Setup.";
                                     }

@@ -17,10 +17,10 @@ namespace braredex.internals
 
         internal static bool IsGreekFieldId(FieldId fieldId)
         {
-            // Relies on all option-sensitivity fields lying contiguously from DeltaTheoretical to
-            // RecentGammaVega in the FieldId enum; a field added outside that range is not
+            // Relies on all option-sensitivity fields lying contiguously from OptionType to
+            // SettlementFormattedTheoPrice in the FieldId enum; a field added outside that range is not
             // matched.
-            return (fieldId >= FieldId.DeltaTheoretical && fieldId <= FieldId.RecentGammaVega);
+            return (fieldId >= FieldId.OptionType && fieldId <= FieldId.SettlementFormattedTheoPrice);
         }
     }
 }
