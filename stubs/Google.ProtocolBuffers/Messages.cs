@@ -13,7 +13,6 @@ namespace Google.ProtocolBuffers
         bool IsInitialized { get; }
         int SerializedSize { get; }
         void WriteTo(ICodedOutputStream output);
-        void WriteTo(Stream output);
         byte[] ToByteArray();
         ByteString ToByteString();
         IBuilderLite WeakCreateBuilderForType();
@@ -69,13 +68,6 @@ namespace Google.ProtocolBuffers
         internal void SetUnknownFields(UnknownFieldSet fields)
         {
             unknownFields = fields ?? UnknownFieldSet.DefaultInstance;
-        }
-
-        public void WriteTo(Stream output)
-        {
-            CodedOutputStream coded = CodedOutputStream.CreateInstance(output);
-            WriteTo(coded);
-            coded.Flush();
         }
 
         public byte[] ToByteArray()
@@ -140,23 +132,23 @@ namespace Google.ProtocolBuffers
         }
     }
 
-    /// <summary>Writes the extension fields below a field number; the generated files declare no extensions, so there are none to write.</summary>
-    public sealed class ExtensionWriter
-    {
-        internal ExtensionWriter()
-        {
-        }
-
-        public void WriteUntil(int end, ICodedOutputStream output)
-        {
-        }
-    }
-
     /// <summary>A message with extension ranges. Fields in those ranges arrive as unknown fields and are written back with them.</summary>
     public abstract class ExtendableMessage<TMessage, TBuilder> : GeneratedMessage<TMessage, TBuilder>
         where TMessage : ExtendableMessage<TMessage, TBuilder>
         where TBuilder : ExtendableBuilder<TMessage, TBuilder>
     {
+        /// <summary>Writes the extension fields below a field number; the generated files declare no extensions, so there are none to write.</summary>
+        public sealed class ExtensionWriter
+        {
+            internal ExtensionWriter()
+            {
+            }
+
+            public void WriteUntil(int end, ICodedOutputStream output)
+            {
+            }
+        }
+
         protected bool ExtensionsAreInitialized
         {
             get { return true; }
@@ -350,5 +342,10 @@ namespace Google.ProtocolBuffers
         where TMessage : ExtendableMessage<TMessage, TBuilder>
         where TBuilder : ExtendableBuilder<TMessage, TBuilder>
     {
+        /// <summary>Merges the other message's extension fields; none are registered, so they travel with its unknown fields.</summary>
+        public TBuilder MergeExtensionFields(ExtendableMessage<TMessage, TBuilder> other)
+        {
+            return ThisBuilder;
+        }
     }
 }
