@@ -540,7 +540,7 @@ namespace braredex
     {
       foreach (var i in updates)
       {
-        // Any action other than Delete or Insert is treated as a change to the existing level.
+        // Any action other than Delete or Add is treated as a change to the existing level.
         var mode = i.UpdateAction;
         int index = (int)i.Index;
         
