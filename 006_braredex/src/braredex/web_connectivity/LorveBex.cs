@@ -52,6 +52,22 @@ namespace braredex.web_connectivity
             }
         }
 
+        /// <summary>
+        /// With a PlatformOverride environment variable holding a port (for example 5100), every
+        /// service address is pointed at this machine, as EdgeOverride does for the edge host:
+        /// https://pds-ext-prod-live.platform.example/api/1/ becomes
+        /// http://127.0.0.1:5100/pds-ext-prod-live/api/1/. Without it the address is returned as built.
+        /// </summary>
+        private static string Local(string url)
+        {
+            string localOverride = System.Environment.GetEnvironmentVariable("PlatformOverride");
+            if (string.IsNullOrEmpty(localOverride) || url.Length == 0)
+                return url;
+
+            var uri = new Uri(url);
+            return (uri.Scheme == "wss" ? "ws" : "http") + "://127.0.0.1:" + localOverride + "/" + uri.Host.Split('.')[0] + uri.PathAndQuery;
+        }
+
         public static string GetEnvirontmentName()
         {
             return serviceEnv_.ToString();
@@ -70,7 +86,7 @@ namespace braredex.web_connectivity
         public static string LoginUrl()
         {
             var baseURL = LoginUrlBase();
-            return "https://" + baseURL + "/oauth/token";
+            return Local("https://" + baseURL + "/oauth/token");
         }
 
         public static string ValidationUrl()
@@ -82,16 +98,16 @@ namespace braredex.web_connectivity
                 case ServiceEnvironment.ProdDelayed:
                 case ServiceEnvironment.StageSim:
                     // Stage sim uses the production gateway host, with "stage" as the path part.
-                    return "https://apigateway.platform.example/dotnetclient/" + baseEnvStr_ + "/";
+                    return Local("https://apigateway.platform.example/dotnetclient/" + baseEnvStr_ + "/");
                 default:
-                    return "https://apigateway.devplatform.example/dotnetclient/dev/";
+                    return Local("https://apigateway.devplatform.example/dotnetclient/dev/");
             }
         }
         
         public static string SOLMEDEXValidationUrl()
         {
             // Built from baseEnvStr_, so before SetEnvironment the path part is empty.
-            return "https://apigateway.platform.example/TTUSnetapi/" + baseEnvStr_ + "/";
+            return Local("https://apigateway.platform.example/TTUSnetapi/" + baseEnvStr_ + "/");
         }
         
         public static string LoginUrlBase()
@@ -111,17 +127,17 @@ namespace braredex.web_connectivity
 
         public static string RawOrderDownloadUrl()
         {
-            return "https://ledgerweb-" + baseUrlStr_ + ".platform.example/ledgerweb/1/";
+            return Local("https://ledgerweb-" + baseUrlStr_ + ".platform.example/ledgerweb/1/");
         }
 
         public static string RawFillDownloadUrl()
         {
-            return "https://ledgerweb-" + baseUrlStr_ + ".platform.example/ledgerweb/1/";
+            return Local("https://ledgerweb-" + baseUrlStr_ + ".platform.example/ledgerweb/1/");
         }
 
         public static string AccountUrl(string account)
         {
-            return "https://trade-" + baseEnvStr_ + ".platform.example/api/users/" + account + "?include=riskLimits,accounts";
+            return Local("https://trade-" + baseEnvStr_ + ".platform.example/api/users/" + account + "?include=riskLimits,accounts");
         }
 
         public static string GetRawUrl(GatewayRestService service)
@@ -129,16 +145,16 @@ namespace braredex.web_connectivity
             // Risk repeats the environment name in the path after the API version; other services
             // do not.
             if (service == GatewayRestService.Risk)
-                return "https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/api/1/" + baseUrlStr_ + "/";
+                return Local("https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/api/1/" + baseUrlStr_ + "/");
             if (service == GatewayRestService.Admin)
-                return "https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/api/1/";
+                return Local("https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/api/1/");
             if (service == GatewayRestService.Roe)
-                return "https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/roe/1/";
+                return Local("https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/roe/1/");
 
             // Delayed production reads schedules from the live production host.
             if (service == GatewayRestService.Schedules && serviceEnv_ == ServiceEnvironment.ProdDelayed)
-                return "https://" + service.ToString().ToLower() + "-ext-prod-live.platform.example/api/1/";
-            return "https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/api/1/";
+                return Local("https://" + service.ToString().ToLower() + "-ext-prod-live.platform.example/api/1/");
+            return Local("https://" + service.ToString().ToLower() + "-" + baseUrlStr_ + ".platform.example/api/1/");
         }
 
         public static string GetRestUrl(GatewayRestService service)
@@ -151,9 +167,9 @@ namespace braredex.web_connectivity
                 case ServiceEnvironment.StageSim:
                     // The path uses the raw description with underscores, unlike the host names,
                     // which use dashes.
-                    return "https://apigateway.platform.example/" + service.ToString().ToLower() + "/" + envStr_ + "/";
+                    return Local("https://apigateway.platform.example/" + service.ToString().ToLower() + "/" + envStr_ + "/");
                 default:
-                    return "https://apigateway.devplatform.example/" + service.ToString().ToLower() + "/" + envStr_ + "/";
+                    return Local("https://apigateway.devplatform.example/" + service.ToString().ToLower() + "/" + envStr_ + "/");
             }
         }
 
@@ -165,15 +181,15 @@ namespace braredex.web_connectivity
                 case ServiceEnvironment.ProdSim:
                 case ServiceEnvironment.ProdDelayed:
                 case ServiceEnvironment.StageSim:
-                    return "https://apigateway.platform.example";
+                    return Local("https://apigateway.platform.example");
                 default:
-                    return "https://apigateway.devplatform.example";
+                    return Local("https://apigateway.devplatform.example");
             }
         }
 
         public static string SOLMEDEXWebSocketUrl()
         {
-            return "wss://riskws-" + baseUrlStr_ + ".platform.example" ;
+            return Local("wss://riskws-" + baseUrlStr_ + ".platform.example");
         }
         
         public static string OptionsWebSocketUrl()
@@ -183,16 +199,16 @@ namespace braredex.web_connectivity
                 case ServiceEnvironment.ProdLive:
                 case ServiceEnvironment.ProdSim:
                 case ServiceEnvironment.ProdDelayed:
-                    return "wss://options-ext-prod-live.platform.example/options-websocket";
+                    return Local("wss://options-ext-prod-live.platform.example/options-websocket");
                 case ServiceEnvironment.StageCert:
                 case ServiceEnvironment.StageSim:
-                    return "wss://options-int-stage-sim.devplatform.example/options-websocket";
+                    return Local("wss://options-int-stage-sim.devplatform.example/options-websocket");
                 case ServiceEnvironment.UatCert:
-                    return "wss://options-ext-uat-cert.platform.example/options-websocket";
+                    return Local("wss://options-ext-uat-cert.platform.example/options-websocket");
                 case ServiceEnvironment.DevCert:
                 case ServiceEnvironment.DevSim:
                 case ServiceEnvironment.DevPerf:
-                    return "wss://options-int-dev-sim.devplatform.example/options-websocket";
+                    return Local("wss://options-int-dev-sim.devplatform.example/options-websocket");
                 // An empty string means no options socket is defined, for example when the
                 // environment is NotSet.
                 default:
@@ -207,16 +223,16 @@ namespace braredex.web_connectivity
                 case ServiceEnvironment.ProdLive:
                 case ServiceEnvironment.ProdSim:
                 case ServiceEnvironment.ProdDelayed:
-                    return "https://options-ext-prod-live.platform.example/options-analytics/options-calculator/graphql";
+                    return Local("https://options-ext-prod-live.platform.example/options-analytics/options-calculator/graphql");
                 case ServiceEnvironment.StageCert:
                 case ServiceEnvironment.StageSim:
-                    return "https://options-int-stage-sim.devplatform.example/options-analytics/options-calculator/graphql";
+                    return Local("https://options-int-stage-sim.devplatform.example/options-analytics/options-calculator/graphql");
                 case ServiceEnvironment.UatCert:
-                    return "https://options-ext-uat-cert.platform.example/options-analytics/options-calculator/graphql";
+                    return Local("https://options-ext-uat-cert.platform.example/options-analytics/options-calculator/graphql");
                 case ServiceEnvironment.DevCert:
                 case ServiceEnvironment.DevSim:
                 case ServiceEnvironment.DevPerf:
-                    return "https://options-int-dev-sim.devplatform.example/options-analytics/options-calculator/graphql";
+                    return Local("https://options-int-dev-sim.devplatform.example/options-analytics/options-calculator/graphql");
                 default:
                     return "";
             }

@@ -1,0 +1,330 @@
+// Stand-in for the trading platform (not the product's code): one edge websocket session
+// (subprotocol "json-1", frames {"TypeName":{...}}). It logs the user in with a token the REST
+// side issued, sends heartbeats, and answers price subscriptions with a PriceSnap and then a
+// PriceUpdate for each row of the feed file for that instrument (quotes as depth changes, trades
+// as trade data and time and sales), played again from the top when the rows run out.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.WebSockets;
+using System.Text;
+using System.Text.Json.Nodes;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Platform
+{
+    class EdgeSession
+    {
+        const int SubscriptionOk = 1;
+        const int SubscriptionInvalidId = 4;
+        const int ActionStop = 2;
+        const int LoggedIn = 1;
+        const int NotLoggedIn = 2;
+
+        readonly PlatformData data_;
+        readonly ConcurrentDictionary<string, AppKeyRecord> tokens_;
+        readonly int interval_;
+        readonly SemaphoreSlim sendLock_ = new SemaphoreSlim(1, 1);
+        readonly CancellationTokenSource closed_ = new CancellationTokenSource();
+        readonly Dictionary<ulong, CancellationTokenSource> feeds_ = new Dictionary<ulong, CancellationTokenSource>();
+        WebSocket ws_;
+        AppKeyRecord user_;
+
+        public EdgeSession(PlatformData data, ConcurrentDictionary<string, AppKeyRecord> tokens, int interval)
+        {
+            data_ = data;
+            tokens_ = tokens;
+            interval_ = interval;
+        }
+
+        public async Task Run(HttpListenerContext ctx)
+        {
+            var wsCtx = await ctx.AcceptWebSocketAsync("json-1");
+            ws_ = wsCtx.WebSocket;
+            Console.WriteLine("edge: connected " + ctx.Request.Url.PathAndQuery);
+
+            _ = Heartbeat();
+
+            var buffer = new byte[8192];
+            try
+            {
+                while (ws_.State == WebSocketState.Open)
+                {
+                    var msg = new List<byte>();
+                    WebSocketReceiveResult result;
+                    do
+                    {
+                        result = await ws_.ReceiveAsync(new ArraySegment<byte>(buffer), CancellationToken.None);
+                        if (result.MessageType == WebSocketMessageType.Close)
+                        {
+                            await ws_.CloseAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None);
+                            break;
+                        }
+                        msg.AddRange(new ArraySegment<byte>(buffer, 0, result.Count));
+                    } while (!result.EndOfMessage);
+
+                    if (result.MessageType == WebSocketMessageType.Text)
+                        await OnMessage(Encoding.UTF8.GetString(msg.ToArray()));
+                }
+            }
+            catch (WebSocketException ex)
+            {
+                Console.WriteLine("edge: " + ex.Message);
+            }
+            finally
+            {
+                closed_.Cancel();
+                Console.WriteLine("edge: disconnected");
+            }
+        }
+
+        async Task OnMessage(string json)
+        {
+            var frame = JsonNode.Parse(json) as JsonObject;
+            if (frame == null || frame.Count == 0)
+                return;
+
+            var type = frame.First().Key;
+            var msg = frame[type] as JsonObject ?? new JsonObject();
+            if (type != "Pong")
+                Console.WriteLine("edge in: " + json);
+
+            switch (type)
+            {
+                case "UserLoginRequest":
+                    await Login(msg);
+                    break;
+                case "UserLogoutRequest":
+                    StopFeeds();
+                    await ws_.CloseAsync(WebSocketCloseStatus.NormalClosure, "Logged out", CancellationToken.None);
+                    break;
+                case "AuthTokenRefreshRequest":
+                    bool known = tokens_.TryGetValue((string)msg["auth_token"] ?? "", out _);
+                    await Send("AuthTokenRefreshResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = known ? 1 : 2 });
+                    break;
+                case "Pong":
+                    break;
+                default:
+                    if (user_ == null)
+                    {
+                        Console.WriteLine("edge: " + type + " before login, ignored");
+                        break;
+                    }
+                    if (type == "PriceSubscriptionRequest")
+                        await PriceSubscription(msg);
+                    else if (type == "KillUserPriceSubscriptionsRequest")
+                        await Send("KillUserPriceSubscriptionsResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = 1 });
+                    else if (type == "TTNotifySubscriptionRequest")
+                        await Send("TTNotifySubscriptionResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = SubscriptionOk });
+                    break;
+            }
+        }
+
+        async Task Login(JsonObject msg)
+        {
+            var requestId = (string)msg["user_request_id"];
+            if (!tokens_.TryGetValue((string)msg["auth_token"] ?? "", out var key))
+            {
+                await Send("UserLoginResponse", new JsonObject { ["user_request_id"] = requestId, ["status"] = NotLoggedIn, ["status_text"] = "Invalid or expired token" });
+                return;
+            }
+
+            user_ = key;
+            await Send("UserLoginResponse", new JsonObject
+            {
+                ["user_request_id"] = requestId,
+                ["user_id"] = key.UserId,
+                ["status"] = LoggedIn,
+                ["status_text"] = "Logged in",
+                ["client_connection_id"] = Guid.NewGuid().ToString(),
+                ["server_id"] = "platform-stand-in"
+            });
+        }
+
+        async Task PriceSubscription(JsonObject msg)
+        {
+            var requestId = (string)msg["request_id"];
+            ulong instrumentId = msg["instrument_id"] != null ? (ulong)msg["instrument_id"] : 0;
+            int action = msg["action"] != null ? (int)msg["action"] : 1;
+
+            lock (feeds_)
+            {
+                if (feeds_.TryGetValue(instrumentId, out var old))
+                {
+                    old.Cancel();
+                    feeds_.Remove(instrumentId);
+                }
+            }
+
+            if (action == ActionStop)
+            {
+                await Send("PriceSubscriptionResponse", new JsonObject { ["request_id"] = requestId, ["instrument_id"] = instrumentId, ["status"] = SubscriptionOk });
+                return;
+            }
+
+            if (!data_.Instruments.Any(i => i.Id == instrumentId))
+            {
+                await Send("PriceSubscriptionResponse", new JsonObject { ["request_id"] = requestId, ["instrument_id"] = instrumentId, ["status"] = SubscriptionInvalidId });
+                return;
+            }
+
+            await Send("PriceSubscriptionResponse", new JsonObject { ["request_id"] = requestId, ["instrument_id"] = instrumentId, ["status"] = SubscriptionOk });
+
+            var book = new Book();
+            await Send("PriceSnap", new JsonObject
+            {
+                ["iid"] = instrumentId,
+                ["reqs"] = new JsonArray(requestId),
+                ["md"] = new JsonObject { ["iid"] = instrumentId, ["bid"] = new JsonArray(), ["ask"] = new JsonArray() },
+                ["td"] = new JsonObject { ["t"] = Now(), ["ttq"] = 0, ["sts"] = 1 }
+            });
+
+            var cts = CancellationTokenSource.CreateLinkedTokenSource(closed_.Token);
+            lock (feeds_)
+                feeds_[instrumentId] = cts;
+            _ = Play(instrumentId, book, cts.Token);
+        }
+
+        async Task Play(ulong instrumentId, Book book, CancellationToken ct)
+        {
+            var rows = data_.Feed.Where(r => r.InstrumentId == instrumentId).ToList();
+            if (rows.Count == 0)
+                return;
+
+            try
+            {
+                while (!ct.IsCancellationRequested)
+                {
+                    foreach (var row in rows)
+                    {
+                        await Task.Delay(interval_, ct);
+                        await Send("PriceUpdate", book.Apply(row, Now()));
+                    }
+                }
+            }
+            catch (OperationCanceledException)
+            {
+            }
+            catch (WebSocketException)
+            {
+            }
+        }
+
+        void StopFeeds()
+        {
+            lock (feeds_)
+            {
+                foreach (var f in feeds_.Values)
+                    f.Cancel();
+                feeds_.Clear();
+            }
+        }
+
+        /// <summary>
+        /// {"Ping":{}} is the 11-byte heartbeat frame the SDK answers with a Pong.
+        /// </summary>
+        async Task Heartbeat()
+        {
+            try
+            {
+                while (!closed_.IsCancellationRequested)
+                {
+                    await Task.Delay(5000, closed_.Token);
+                    await Send("Ping", new JsonObject());
+                }
+            }
+            catch (OperationCanceledException)
+            {
+            }
+            catch (WebSocketException)
+            {
+            }
+        }
+
+        async Task Send(string type, JsonObject body)
+        {
+            var json = new JsonObject { [type] = body }.ToJsonString();
+            var bytes = Encoding.UTF8.GetBytes(json);
+            await sendLock_.WaitAsync();
+            try
+            {
+                if (ws_.State == WebSocketState.Open)
+                    await ws_.SendAsync(new ArraySegment<byte>(bytes), WebSocketMessageType.Text, true, CancellationToken.None);
+            }
+            finally
+            {
+                sendLock_.Release();
+            }
+            if (type != "Ping" && type != "PriceUpdate")
+                Console.WriteLine("edge out: " + json);
+        }
+
+        static ulong Now()
+        {
+            return (ulong)(DateTime.UtcNow - DateTime.UnixEpoch).Ticks * 100UL;
+        }
+
+        /// <summary>
+        /// The depth of one subscription, best price first on each side, and its traded volume. Each
+        /// feed row changes it and gives the PriceUpdate body that describes the change.
+        /// </summary>
+        class Book
+        {
+            readonly List<decimal[]> bids_ = new List<decimal[]>();
+            readonly List<decimal[]> asks_ = new List<decimal[]>();
+            decimal volume_;
+            decimal high_;
+            decimal low_;
+
+            public JsonObject Apply(FeedRow row, ulong time)
+            {
+                var update = new JsonObject { ["iid"] = row.InstrumentId };
+
+                if (row.Kind == "trade")
+                {
+                    volume_ += row.Quantity;
+                    high_ = volume_ == row.Quantity ? row.Price : Math.Max(high_, row.Price);
+                    low_ = volume_ == row.Quantity ? row.Price : Math.Min(low_, row.Price);
+                    // Trade side: 1 = bid (buyer aggressed), 2 = ask (seller aggressed).
+                    int side = row.Side == "buy" ? 1 : row.Side == "sell" ? 2 : 0;
+                    update["td"] = new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["ttq"] = volume_, ["h"] = high_, ["l"] = low_ };
+                    update["tas"] = new JsonArray(new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["iid"] = row.InstrumentId });
+                    return update;
+                }
+
+                bool bid = row.Kind == "bid";
+                var levels = bid ? bids_ : asks_;
+                int index = levels.FindIndex(l => l[0] == row.Price);
+                int action;
+                if (index >= 0 && row.Quantity == 0)
+                {
+                    levels.RemoveAt(index);
+                    action = 1; // delete
+                }
+                else if (index >= 0)
+                {
+                    levels[index][1] = row.Quantity;
+                    action = 2; // modify
+                }
+                else
+                {
+                    if (row.Quantity == 0)
+                        return update;
+                    index = levels.FindIndex(l => bid ? l[0] < row.Price : l[0] > row.Price);
+                    if (index < 0)
+                        index = levels.Count;
+                    levels.Insert(index, new[] { row.Price, row.Quantity });
+                    action = 0; // add
+                }
+
+                var tier = new JsonObject { ["a"] = action, ["i"] = index, ["p"] = row.Price, ["q"] = row.Quantity };
+                update["md"] = new JsonObject { [bid ? "bid" : "ask"] = new JsonArray(tier) };
+                update["et"] = time;
+                return update;
+            }
+        }
+    }
+}

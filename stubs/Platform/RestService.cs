@@ -1,0 +1,286 @@
+// Stand-in for the trading platform (not the product's code): the REST side. With the SDK's
+// PlatformOverride setting, a service host such as pds-ext-prod-live.platform.example becomes the
+// first path part (/pds-ext-prod-live/...), so requests are routed on it. Replies use the JSON
+// keys the SDK's message classes read.
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.Json.Nodes;
+using System.Web;
+
+namespace Platform
+{
+    class RestService
+    {
+        readonly PlatformData data_;
+        readonly ConcurrentDictionary<string, AppKeyRecord> tokens_;
+        readonly int port_;
+
+        public RestService(PlatformData data, ConcurrentDictionary<string, AppKeyRecord> tokens, int port)
+        {
+            data_ = data;
+            tokens_ = tokens;
+            port_ = port;
+        }
+
+        public void Handle(HttpListenerContext ctx)
+        {
+            var req = ctx.Request;
+            string body;
+            using (var reader = new StreamReader(req.InputStream, Encoding.UTF8))
+                body = reader.ReadToEnd();
+
+            var parts = req.Url.AbsolutePath.Trim('/').Split('/');
+            string service = parts[0];
+            string path = string.Join("/", parts.Skip(1));
+            var query = HttpUtility.ParseQueryString(req.Url.Query);
+
+            int status;
+            JsonNode reply;
+
+            if (service == "id" || service.StartsWith("id-"))
+                reply = Token(req.HttpMethod, path, body, out status);
+            else if (service == "edge")
+                reply = Reply(200, new JsonObject { ["status"] = "ok" }, out status); // access line health check
+            else if (service == "apigateway" && path.Contains("dotnetclient/") && path.EndsWith("version"))
+                reply = Version(body, out status);
+            else if (service == "apigateway" && path.Contains("dotnetclient/") && path.EndsWith("defaults"))
+                reply = Reply(200, new JsonObject(), out status);
+            else if (!Authorized(req, out var key))
+                reply = Reply(401, new JsonObject { ["error"] = "invalid_token", ["error_description"] = "The access token is missing, unknown or expired." }, out status);
+            else if (service.StartsWith("pds-"))
+                reply = Pds(path, query, out status);
+            else if (service.StartsWith("risk-"))
+                reply = Risk(path, key, out status);
+            else if (service.StartsWith("schedules-"))
+                reply = Reply(200, new JsonObject { ["marketLevelSchedules"] = new JsonArray() }, out status);
+            else
+                reply = Reply(404, new JsonObject { ["error"] = "not_found" }, out status);
+
+            Console.WriteLine(req.HttpMethod + " " + req.Url.PathAndQuery + " -> " + status);
+
+            var bytes = Encoding.UTF8.GetBytes(reply.ToJsonString());
+            ctx.Response.StatusCode = status;
+            ctx.Response.ContentType = "application/json";
+            ctx.Response.ContentLength64 = bytes.Length;
+            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            ctx.Response.OutputStream.Close();
+        }
+
+        static JsonNode Reply(int code, JsonNode node, out int status)
+        {
+            status = code;
+            return node;
+        }
+
+        bool Authorized(HttpListenerRequest req, out AppKeyRecord key)
+        {
+            key = null;
+            var auth = req.Headers["Authorization"];
+            return auth != null && auth.StartsWith("Bearer ") && tokens_.TryGetValue(auth.Substring(7), out key);
+        }
+
+        /// <summary>
+        /// OAuth token for an app key: grant_type=user_app&amp;app_key=&lt;key:secret&gt;. Only the secrets
+        /// listed in appkeys.csv get a token.
+        /// </summary>
+        JsonNode Token(string method, string path, string body, out int status)
+        {
+            if (method != "POST" || path != "oauth/token")
+                return Reply(404, new JsonObject { ["error"] = "not_found" }, out status);
+
+            var form = HttpUtility.ParseQueryString(body);
+            if (form["grant_type"] != "user_app")
+                return Reply(400, new JsonObject { ["error"] = "unsupported_grant_type" }, out status);
+
+            var key = data_.AppKeys.FirstOrDefault(k => k.Secret == form["app_key"]);
+            if (key == null)
+                return Reply(401, new JsonObject { ["error"] = "invalid_client", ["error_description"] = "Unknown app key or secret." }, out status);
+
+            var token = Guid.NewGuid().ToString("N");
+            tokens_[token] = key;
+            return Reply(200, new JsonObject
+            {
+                ["access_token"] = token,
+                ["token_type"] = "bearer",
+                ["expires_in"] = 86400
+            }, out status);
+        }
+
+        static JsonNode Version(string body, out int status)
+        {
+            var req = JsonNode.Parse(body)?["APIVersionRequest"];
+            if (req == null)
+                return Reply(400, new JsonObject { ["error"] = "APIVersionRequest expected" }, out status);
+
+            string version = req["major"] + "." + req["minor"] + "." + req["build"] + "." + req["revision"];
+            return Reply(200, new JsonObject
+            {
+                ["newVersionAvailable"] = false,
+                ["newVersionRequired"] = false,
+                ["version"] = version,
+                ["message"] = "Version " + version + " accepted."
+            }, out status);
+        }
+
+        static JsonObject OkResult()
+        {
+            return new JsonObject { ["status"] = new JsonObject { ["stat"] = 1 } };
+        }
+
+        JsonNode Pds(string path, System.Collections.Specialized.NameValueCollection query, out int status)
+        {
+            if (path.StartsWith("api/1/"))
+                path = path.Substring("api/1/".Length);
+
+            if (path == "systemdata")
+            {
+                var markets = new JsonArray(data_.Markets.Select(m => (JsonNode)new JsonObject { ["i"] = m.Id, ["n"] = m.Name, ["rx"] = 100 }).ToArray());
+                // One tick table per instrument, its id the instrument id: a single row from price 0.
+                var ticks = new JsonArray(data_.Instruments.Select(i => (JsonNode)new JsonObject { ["m"] = i.MarketId, ["i"] = i.Id, ["p"] = 0, ["fp"] = 0, ["ts"] = i.TickSize }).ToArray());
+                return Reply(200, new JsonObject
+                {
+                    ["result"] = OkResult(),
+                    ["data"] = new JsonObject
+                    {
+                        ["globalData"] = new JsonObject { ["markets"] = markets, ["counterParty"] = new JsonArray() },
+                        ["instrumentData"] = new JsonObject { ["tickTables"] = ticks }
+                    }
+                }, out status);
+            }
+
+            if (path.StartsWith("instruments/"))
+            {
+                var inst = data_.Instruments.FirstOrDefault(i => i.Id.ToString() == path.Substring("instruments/".Length));
+                if (inst == null)
+                    return Reply(404, new JsonObject { ["result"] = new JsonObject { ["status"] = new JsonObject { ["stat"] = 2, ["msg"] = "Instrument not found" } } }, out status);
+                return Reply(200, new JsonObject { ["result"] = OkResult(), ["instrument"] = Instrument(inst) }, out status);
+            }
+
+            if (path == "instruments")
+            {
+                var found = data_.Instruments.Where(i =>
+                    (query["alias"] == null || string.Equals(i.Alias, query["alias"], StringComparison.OrdinalIgnoreCase)) &&
+                    (query["name"] == null || string.Equals(i.Name, query["name"], StringComparison.OrdinalIgnoreCase)) &&
+                    (query["marketIds"] == null || query["marketIds"].Split(',').Contains(i.MarketId.ToString())) &&
+                    (query["productIds"] == null || query["productIds"].Split(',').Contains(i.ProductId.ToString())) &&
+                    (query["instrumentIds"] == null || query["instrumentIds"].Split(',').Contains(i.Id.ToString()))).ToList();
+                return Reply(200, new JsonObject
+                {
+                    ["result"] = OkResult(),
+                    ["instruments"] = new JsonArray(found.Select(i => (JsonNode)Instrument(i)).ToArray()),
+                    ["instrumentsCount"] = found.Count
+                }, out status);
+            }
+
+            if (path == "products")
+            {
+                var found = data_.Instruments.Where(i => query["marketIds"] == null || query["marketIds"].Split(',').Contains(i.MarketId.ToString()))
+                    .GroupBy(i => i.ProductId).Select(g => (JsonNode)Product(g.First())).ToArray();
+                return Reply(200, new JsonObject { ["result"] = OkResult(), ["products"] = new JsonArray(found), ["productsCount"] = found.Length }, out status);
+            }
+
+            if (path == "spreadrules")
+                return Reply(200, new JsonObject { ["result"] = OkResult(), ["rules"] = new JsonArray() }, out status);
+
+            return Reply(404, new JsonObject { ["result"] = new JsonObject { ["status"] = new JsonObject { ["stat"] = 2, ["msg"] = "Unknown request " + path } } }, out status);
+        }
+
+        static JsonObject Product(InstrumentRecord i)
+        {
+            return new JsonObject
+            {
+                ["i"] = i.ProductId,
+                ["m"] = i.MarketId,
+                ["s"] = i.Product,
+                ["n"] = i.Product,
+                ["a"] = i.Product,
+                ["t"] = i.ProductType
+            };
+        }
+
+        static JsonObject Instrument(InstrumentRecord i)
+        {
+            ulong expiryNs = (ulong)(i.Expiry - DateTime.UnixEpoch).Ticks * 100UL;
+            return new JsonObject
+            {
+                ["i"] = i.Id,
+                ["n"] = i.Name,
+                ["a"] = i.Alias,
+                ["p"] = i.ProductId,
+                ["m"] = i.MarketId,
+                ["pt"] = i.ProductType,
+                ["ps"] = i.Product,
+                ["s"] = i.Product,
+                ["ts"] = i.TickSize,
+                ["tv"] = i.TickSize * i.PointValue,
+                ["v"] = i.PointValue,
+                ["tk"] = i.Id,
+                ["e"] = expiryNs,
+                ["exp"] = expiryNs,
+                ["term"] = i.Expiry.ToString("MMMyy", System.Globalization.CultureInfo.InvariantCulture),
+                ["product"] = Product(i)
+            };
+        }
+
+        /// <summary>
+        /// The user and account services. The user records (user info, admin user info with its app
+        /// keys, and access lines) share one reply shape, so every user request gets the full record.
+        /// </summary>
+        JsonNode Risk(string path, AppKeyRecord key, out int status)
+        {
+            var lower = path.ToLowerInvariant();
+
+            if (lower.Contains("account"))
+            {
+                var accounts = data_.Accounts.Where(a => a.UserId == key.UserId).Select(a => (JsonNode)new JsonObject
+                {
+                    ["oInfo"] = new JsonObject { ["iAccountId"] = a.Id, ["sAccountName"] = a.Name, ["bTradingAllowed"] = true }
+                }).ToArray();
+                return Reply(200, new JsonObject { ["aResult"] = new JsonArray(accounts), ["bLastPage"] = true, ["iRequestVersion"] = 1, ["iReqUserId"] = key.UserId }, out status);
+            }
+
+            if (lower.Contains("profile") || lower.Contains("tag"))
+                return Reply(200, new JsonObject { ["aResult"] = new JsonArray(), ["bLastPage"] = true }, out status);
+
+            if (lower.Contains("connection") || lower.Contains("common"))
+                return Reply(200, new JsonObject { ["aResult"] = new JsonArray(new JsonObject { ["aConnectionTypes"] = new JsonArray() }), ["bLastPage"] = true }, out status);
+
+            if (lower.Contains("compan"))
+                return Reply(200, new JsonObject { ["aResult"] = new JsonArray(), ["bLastPage"] = true }, out status);
+
+            if (lower.Contains("user"))
+            {
+                var keys = data_.AppKeys.Where(k => k.UserId == key.UserId).Select(k => (JsonNode)new JsonObject
+                {
+                    ["sAppKeyValue"] = k.Key,
+                    ["sAppKeyName"] = k.UserAlias,
+                    ["iAppKeyTypeId"] = k.KeyType,
+                    ["bAppKeyInactive"] = false
+                }).ToArray();
+                var user = new JsonObject
+                {
+                    ["oInfo"] = new JsonObject { ["iUserId"] = key.UserId, ["sAlias"] = key.UserAlias, ["bUserActive"] = true },
+                    ["aAppKeys"] = new JsonArray(keys),
+                    ["oAccessLines"] = new JsonObject
+                    {
+                        ["aLines"] = new JsonArray(new JsonObject
+                        {
+                            ["sUrl"] = "ws://127.0.0.1:" + port_ + "/edge",
+                            ["sHealthUrl"] = "http://127.0.0.1:" + port_ + "/edge/health",
+                            ["bIsPrivate"] = true,
+                            ["bIsSpecific"] = true,
+                            ["iWeight"] = 1
+                        })
+                    }
+                };
+                return Reply(200, new JsonObject { ["aResult"] = new JsonArray(user), ["bLastPage"] = true, ["iRequestVersion"] = 1, ["iReqUserId"] = key.UserId }, out status);
+            }
+
+            return Reply(404, new JsonObject { ["error"] = "not_found" }, out status);
+        }
+    }
+}
