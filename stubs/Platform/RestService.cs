@@ -271,8 +271,8 @@ namespace Platform
                         {
                             ["sUrl"] = "ws://127.0.0.1:" + port_ + "/edge",
                             ["sHealthUrl"] = "http://127.0.0.1:" + port_ + "/edge/health",
-                            ["bIsPrivate"] = true,
-                            ["bIsSpecific"] = true,
+                            ["bPrivate"] = true,
+                            ["bSpecific"] = true,
                             ["iWeight"] = 1
                         })
                     }
