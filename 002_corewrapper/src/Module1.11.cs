@@ -1,3 +1,4 @@
+using braredex;
 using core_wrapper;
 
 internal unsafe partial class Module1

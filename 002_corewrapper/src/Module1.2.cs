@@ -6,27 +6,27 @@ internal unsafe partial class Module1
 	/// The C++ exception runtime entry points below are declared with cdecl to match the native
 	/// runtime's calling convention.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern int __CxxQueryExceptionSize();
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern int __CxxDetectRethrow(void* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
@@ -35,23 +35,23 @@ internal unsafe partial class Module1
 	/// Raises a native C++ exception from the given object and its throw information; control does
 	/// not return normally.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void _CxxThrowException(void* exceptionObject, _s__ThrowInfo* throwInfo);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void __ExceptionPtrCopy(void* destination, void* source);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void __ExceptionPtrDestroy(void* exceptionPtr);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void __std_exception_destroy(__std_exception_data* data);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void __std_exception_copy(__std_exception_data* source, __std_exception_data* destination);
 

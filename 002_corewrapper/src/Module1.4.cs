@@ -15,12 +15,12 @@ internal unsafe partial class Module1
 	/// Filter used while unwinding native frames; it receives the exception pointers of the
 	/// exception in flight.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern void** __current_exception_context();

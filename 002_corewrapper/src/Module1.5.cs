@@ -5,7 +5,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Ends the process through the C++ runtime rather than returning to the caller.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("ucrtbase.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern void terminate();
@@ -13,7 +13,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Returns a pointer to the slot that holds the exception currently being handled.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern void** __current_exception();

@@ -61,12 +61,12 @@ internal unsafe partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void NativeShutdown();
+	internal static partial void NativeShutdown();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern bool IsNativeFlagSet(ulong value);
+	internal static partial bool IsNativeFlagSet(ulong value);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -79,7 +79,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern ttsdk.IOrderEventHandler.SendCode SendOrder(uint accountId, sbyte* text, uint quantity, ulong instrumentId, ttsdk.OrderSide side);
+	internal static partial ttsdk.IOrderEventHandler.SendCode SendOrder(uint messageType, sbyte* data, uint length, ulong instrumentId, ttsdk.OrderSide side);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -88,7 +88,7 @@ internal unsafe partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern ttsdk.IOrderEventHandler.SendCode SendOrderWithKey(uint accountId, std.dn* key, ulong instrumentId, ttsdk.OrderSide side);
+	internal static partial ttsdk.IOrderEventHandler.SendCode SendOrderWithKey(uint messageType, std.dn* message, ulong instrumentId, ttsdk.OrderSide side);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -99,23 +99,23 @@ internal unsafe partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern ulong SubscribeTimeAndSales(ulong instrumentId, [MarshalAs(UnmanagedType.U1)] bool flag, ttsdk.ITimeSalesEventHandler* handler);
+	internal static partial ulong SubscribeTimeAndSales(ulong instrumentId, [MarshalAs(UnmanagedType.U1)] bool flag, ttsdk.ITimeSalesEventHandler* handler);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void ReleaseSubscription(ulong subscriptionId);
+	internal static partial void ReleaseSubscription(ulong subscriptionId);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern ulong SubscribePrices(ulong instrumentId, ushort depth, [MarshalAs(UnmanagedType.U1)] bool firstFlag, [MarshalAs(UnmanagedType.U1)] bool secondFlag, [MarshalAs(UnmanagedType.U1)] bool thirdFlag, ttsdk.IPriceEventHandler* handler);
+	internal static partial ulong SubscribePrices(ulong instrumentId, ushort depth, [MarshalAs(UnmanagedType.U1)] bool firstFlag, [MarshalAs(UnmanagedType.U1)] bool secondFlag, [MarshalAs(UnmanagedType.U1)] bool thirdFlag, ttsdk.IPriceEventHandler* handler);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void SetNativeFlag([MarshalAs(UnmanagedType.U1)] bool value);
+	internal static partial void SetNativeFlag([MarshalAs(UnmanagedType.U1)] bool value);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void NativeStartup();
+	internal static partial void NativeStartup();
 
 	/// <summary>
 	/// Returns false when SDK initialization fails; the options and both handlers are passed to
@@ -124,11 +124,11 @@ internal unsafe partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern bool InitializeSdk(ttsdk.TTSDKOptions* options, ttsdk.IEventHandler* eventHandler, ttsdk.ISDKMessageEventHandler* messageHandler);
+	internal static partial bool InitializeSdk(ttsdk.TTSDKOptions* options, ttsdk.IEventHandler* eventHandler, ttsdk.ISDKMessageEventHandler* messageHandler);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void LogNativeMessage(ttsdk.LogLevel level, sbyte* file, sbyte* message);
+	internal static partial void LogNativeMessage(ttsdk.LogLevel level, sbyte* file, sbyte* message);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -138,15 +138,15 @@ internal unsafe partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void* AllocateMemory(ulong size);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("ucrtbase.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern sbyte* strncpy(sbyte* destination, sbyte* source, ulong count);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("ucrtbase.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void FreeString(sbyte* text);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("ucrtbase.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _invalid_parameter_noinfo_noreturn();
 
@@ -165,7 +165,7 @@ internal unsafe partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void delete(void* memory, ulong size);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("vcruntime140.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void* memmove(void* destination, void* source, ulong count);
 

@@ -13,7 +13,7 @@ internal unsafe partial class Module1
 	/// <param name="lpWideCharStr">Pointer to the buffer that receives the converted string.</param>
 	/// <param name="cchWideChar">Size, in characters, of the buffer indicated by the lpWideCharStr parameter. If this value is 0, the function returns the required buffer size, in characters, and makes no use of the output buffer pointed to by lpWideCharStr.</param>
 	/// <returns>If the function succeeds and cchWideChar is a nonzero value, the return value is the number of characters written.</returns>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern int MultiByteToWideChar(uint CodePage, uint dwFlags, sbyte* lpMultiByteStr, int cbMultiByte, char* lpWideCharStr, int cchWideChar);
@@ -30,7 +30,7 @@ internal unsafe partial class Module1
 	/// <param name="lpDefaultChar">Pointer to the character to be used if an explicit conversion cannot be made. When this parameter is NULL, a system default value is used. If dwFlags includes WC_NO_BEST_FIT_CHARS, this parameter must be NULL.</param>
 	/// <param name="lpUsedDefaultChar">Pointer to a flag that indicates if a default character was used. The flag is set to TRUE if one or more characters in the source string cannot be represented in the specified code page. Otherwise, the flag is set to FALSE. If dwFlags includes WC_NO_BEST_FIT_CHARS, this parameter must be NULL. This parameter can be NULL.</param>
 	/// <returns>If the function succeeds and cbMultiByte is a nonzero value, the return value is the number of bytes written to the buffer pointed to by lpMultiByteStr.</returns>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Security.SecurityCritical(System.Security.SecurityCriticalScope.Everything)]
 	internal static extern int WideCharToMultiByte(uint CodePage, uint dwFlags, char* lpWideCharStr, int cchWideChar, sbyte* lpMultiByteStr, int cbMultiByte, sbyte* lpDefaultChar, int* lpUsedDefaultChar);

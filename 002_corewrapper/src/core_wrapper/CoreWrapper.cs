@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using ttappapi;
+using braredex;
 
 
 namespace core_wrapper
@@ -303,6 +303,13 @@ namespace core_wrapper
             MsgTtexCliResponse = 2201,
             MsgTtintCliRequest = 2300,
             MsgTtintCliResponse = 2301,
+            /// <summary>
+            /// The names the order senders give the order messages they hand to the engine.
+            /// </summary>
+            TT_FROM_WORLD_NEW_ORDER = MsgNewOrderSingle,
+            TT_FROM_WORLD_CANCEL_ORDER = MsgOrderCancelRequest,
+            TT_FROM_WORLD_REPLACE_ORDER = MsgOrderCancelReplaceRequest,
+            TT_FROM_WORLD_SMALL_PQ_ORDER = MsgOrderSmallPriceQtyRequest,
         };
     }
 
@@ -375,7 +382,7 @@ namespace core_wrapper
     /// Managed side of the SDK instance. Price and time-and-sales handler maps are held as native
     /// pointers, and each pair of maps is guarded by its own lock.
     /// </summary>
-    internal class CoreSDK
+    internal partial class CoreSDK
     {
         unsafe ttsdk.IEventHandler* handler_;
         unsafe ttsdk.ISDKMessageEventHandler* ttMessageHandler_;
@@ -395,7 +402,7 @@ namespace core_wrapper
         public unsafe void Shutdown()
         {
             // Runs before either lock is taken.
-            Module1.NativeStartup();
+            Module1.NativeShutdown();
             lock (priceLock_)
             {
                 // The map pointer is cast to the list type that the native clear routine expects.
@@ -447,7 +454,7 @@ namespace core_wrapper
         /// </summary>
         public static void RollLogFile()
         {
-            Module1.NativeShutdown();
+            Module1.NativeStartup();
         }
 
 

@@ -1,4 +1,6 @@
 using System;
+using braredex;
+using TradeSide = global::braredex.messages.edge_server.TradeData.TradeSide;
 
 namespace core_wrapper.messages {
 
