@@ -37,6 +37,12 @@ namespace ttsdk
         }
 
         private static readonly object lock_ = new object();
+        /// <summary>
+        /// Held while a subscription's handler is called, and while subscriptions are dropped, so
+        /// no handler is called once its subscription is gone.
+        /// </summary>
+        private static readonly object deliverLock_ = new object();
+        private static readonly object logLock_ = new object();
         private static bool running_;
         private static bool connectWanted_;
         private static IEventHandler* events_;
@@ -87,6 +93,7 @@ namespace ttsdk
         /// </summary>
         internal static void Shutdown()
         {
+            lock (deliverLock_)
             lock (lock_)
             {
                 if (!running_)
@@ -154,7 +161,7 @@ namespace ttsdk
             {
                 file = "CoreEngine-" + System.Diagnostics.Process.GetCurrentProcess().Id + ".log";
             }
-            lock (lock_)
+            lock (logLock_)
             {
                 if (log_ == null)
                 {
@@ -165,7 +172,7 @@ namespace ttsdk
 
         private static void CloseLog()
         {
-            lock (lock_)
+            lock (logLock_)
             {
                 log_?.Dispose();
                 log_ = null;
@@ -178,7 +185,7 @@ namespace ttsdk
         /// </summary>
         internal static void RollLog()
         {
-            lock (lock_)
+            lock (logLock_)
             {
                 CloseLog();
                 OpenLog();
@@ -190,9 +197,9 @@ namespace ttsdk
         /// </summary>
         internal static void Log(LogLevel level, string category, string message)
         {
-            OpenLog();
-            lock (lock_)
+            lock (logLock_)
             {
+                OpenLog();
                 log_.WriteLine(DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss.fffffff") + " | " + level + " | " + category + " | " + message);
                 log_.Flush();
             }
@@ -285,17 +292,20 @@ namespace ttsdk
         /// </summary>
         internal static void Release(ulong subId)
         {
-            Subscription sub;
-            lock (lock_)
+            lock (deliverLock_)
             {
-                if (!subs_.TryGetValue(subId, out sub))
+                Subscription sub;
+                lock (lock_)
                 {
-                    return;
+                    if (!subs_.TryGetValue(subId, out sub))
+                    {
+                        return;
+                    }
+                    subs_.Remove(subId);
+                    edge_.Send(SubscriptionRequest(sub, 2));
                 }
-                subs_.Remove(subId);
-                edge_.Send(SubscriptionRequest(sub, 2));
+                Module1.HandleUnsubscribed(sub.handler);
             }
-            Module1.HandleUnsubscribed(sub.handler);
         }
 
         private static JObject SubscriptionRequest(Subscription sub, int action)
@@ -352,14 +362,17 @@ namespace ttsdk
         {
             Post(() =>
             {
-                lock (lock_)
+                lock (deliverLock_)
                 {
-                    if (!subs_.ContainsKey(sub.id))
+                    lock (lock_)
                     {
-                        return;
+                        if (!subs_.ContainsKey(sub.id))
+                        {
+                            return;
+                        }
                     }
+                    deliver((IntPtr)sub.handler);
                 }
-                deliver((IntPtr)sub.handler);
             });
         }
 
