@@ -65,14 +65,22 @@ namespace core_wrapper
                 sendSnap = false;
                 handler = Module1.NewPriceHandler(priceHandler_, requestId, instrumentId, false);
                 handler->subId = Module1.SubscribePrices(instrumentId, depth, includeImplieds, conflate, includeTrades, (ttsdk.IPriceEventHandler*)handler);
-                if (handler->subId == 0)
-                {
-                    Module1.FreePriceHandler(handler);
-                    return 0;
-                }
-                Module1.GetSubscriptionList((NativeBlock8*)priceSubs_).Add((IntPtr)handler);
-                return handler->subId;
+                return Keep((NativeBlock8*)priceSubs_, handler);
             }
+        }
+
+        /// <summary>
+        /// Lists the handler of a subscription the engine opened; frees it when it refused.
+        /// </summary>
+        private static unsafe ulong Keep(NativeBlock8* subs, BasePriceHandlerCPP* handler)
+        {
+            if (handler->subId == 0)
+            {
+                Module1.FreePriceHandler(handler);
+                return 0;
+            }
+            Module1.GetSubscriptionList(subs).Add((IntPtr)handler);
+            return handler->subId;
         }
 
         public unsafe void UnsubscribePrices(string requestId, ulong instrumentId)
@@ -95,13 +103,7 @@ namespace core_wrapper
 
                 handler = Module1.NewPriceHandler(priceHandler_, requestId, instrumentId, true);
                 handler->subId = Module1.SubscribeTimeAndSales(instrumentId, unconflated, (ttsdk.ITimeSalesEventHandler*)handler);
-                if (handler->subId == 0)
-                {
-                    Module1.FreePriceHandler(handler);
-                    return 0;
-                }
-                Module1.GetSubscriptionList((NativeBlock8*)tasSubs_).Add((IntPtr)handler);
-                return handler->subId;
+                return Keep((NativeBlock8*)tasSubs_, handler);
             }
         }
 
