@@ -308,7 +308,7 @@ namespace ttsdk
             {
                 Engine.Log(LogLevel.ERROR, "CoreEngine", "Edge refused the login: " + body);
                 Engine.PostStatus(CoreSDKEventHandlerStatus.STATUS_NOT_AUTHORIZED);
-                Drop();
+                Stop();
             }
         }
 
