@@ -115,7 +115,7 @@ namespace DorvoLor.Tests
         }
 
         [Fact]
-        public void CoreSdkStartsReceivesPricesAndShutsDown()
+        public void CoreSdkSignsInReceivesPricesAndShutsDown()
         {
             int port = FreePort();
             Process platform = StartPlatform(port);
@@ -126,6 +126,12 @@ namespace DorvoLor.Tests
                 var status = new StatusHandler();
                 var prices = new PriceHandler();
                 var sdk = new CoreSDK(status, prices, new MessageHandler());
+
+                // A key the platform does not list is refused.
+                Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = "unknown:key" }));
+                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_NOT_AUTHORIZED, NextStatus(status));
+                sdk.Shutdown();
+                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
 
                 Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = AppKey() }));
                 Assert.Equal(CoreSDKEventHandlerStatus.STATUS_INITIALIZED, NextStatus(status));
