@@ -33,29 +33,42 @@ namespace Platform
             using (var reader = new StreamReader(req.InputStream, Encoding.UTF8))
                 body = reader.ReadToEnd();
 
-            var parts = req.Url.AbsolutePath.Trim('/').Split('/');
-            string service = parts[0];
-            string path = string.Join("/", parts.Skip(1));
+            // The first path part is the service host's first label: id, apigateway, pds-<env>,
+            // risk-<env>, ... The gateway host carries the service in its path instead:
+            // apigateway/dotnetclient/<env>/, apigateway/TTUSnetapi/<env>/, apigateway/<service>/<env>/.
+            var parts = req.Url.AbsolutePath.Trim('/').Split('/').ToList();
+            string service = parts[0].Split('-')[0];
+            parts.RemoveAt(0);
+            if (service == "apigateway" && parts.Count >= 2)
+            {
+                service = parts[0] == "TTUSnetapi" ? "risk" : parts[0];
+                parts.RemoveRange(0, 2);
+            }
+            else if (parts.Count >= 2 && parts[0] == "api" && parts[1] == "1")
+            {
+                parts.RemoveRange(0, 2);
+            }
+            string path = string.Join("/", parts);
             var query = HttpUtility.ParseQueryString(req.Url.Query);
 
             int status;
             JsonNode reply;
 
-            if (service == "id" || service.StartsWith("id-"))
+            if (service == "id")
                 reply = Token(req.HttpMethod, path, body, out status);
             else if (service == "edge")
                 reply = Reply(200, new JsonObject { ["status"] = "ok" }, out status); // access line health check
-            else if (service == "apigateway" && path.Contains("dotnetclient/") && path.EndsWith("version"))
+            else if (service == "dotnetclient" && path == "version")
                 reply = Version(body, out status);
-            else if (service == "apigateway" && path.Contains("dotnetclient/") && path.EndsWith("defaults"))
+            else if (service == "dotnetclient" && path == "defaults")
                 reply = Reply(200, new JsonObject(), out status);
             else if (!Authorized(req, out var key))
                 reply = Reply(401, new JsonObject { ["error"] = "invalid_token", ["error_description"] = "The access token is missing, unknown or expired." }, out status);
-            else if (service.StartsWith("pds-"))
+            else if (service == "pds")
                 reply = Pds(path, query, out status);
-            else if (service.StartsWith("risk-"))
+            else if (service == "risk")
                 reply = Risk(path, key, out status);
-            else if (service.StartsWith("schedules-"))
+            else if (service == "schedules")
                 reply = Reply(200, new JsonObject { ["marketLevelSchedules"] = new JsonArray() }, out status);
             else
                 reply = Reply(404, new JsonObject { ["error"] = "not_found" }, out status);
@@ -133,9 +146,6 @@ namespace Platform
 
         JsonNode Pds(string path, System.Collections.Specialized.NameValueCollection query, out int status)
         {
-            if (path.StartsWith("api/1/"))
-                path = path.Substring("api/1/".Length);
-
             if (path == "systemdata")
             {
                 var markets = new JsonArray(data_.Markets.Select(m => (JsonNode)new JsonObject { ["i"] = m.Id, ["n"] = m.Name, ["rx"] = 100 }).ToArray());
