@@ -1,5 +1,4 @@
 using core_wrapper;
-using core_wrapper.enums;
 using core_wrapper.messages;
 using Google.ProtocolBuffers;
 using System;
@@ -9,7 +8,6 @@ using braredex.messages;
 using braredex.messages.order;
 using braredex.subscription;
 using braredex.util;
-using static core_wrapper.CoreWrapper;
 
 namespace braredex
 {

@@ -56,6 +56,19 @@ namespace braredex
             SetDetail(tier.detail);
         }
 
+        /// <summary>
+        /// A level of the core engine's book; a NaN double is a value it did not send.
+        /// </summary>
+        internal MarketBookLevelUpdate(MarketDepthUpdate.Action action, uint index, double price, double quantity, double impliedQuantity, ulong numOrders)
+        {
+            UpdateAction = action;
+            Index = index;
+            Price = double.IsNaN(price) ? ServiceUtils.NaN : (decimal)price;
+            Quantity = double.IsNaN(quantity) ? ServiceUtils.NaN : (decimal)quantity;
+            ImpliedQuantity = double.IsNaN(impliedQuantity) ? ServiceUtils.NaN : (decimal)impliedQuantity;
+            NumberOfOrders = (long)numOrders;
+        }
+
         internal MarketBookLevelUpdate(MarketBookLevelUpdate other)
         {
             UpdateAction = other.UpdateAction;
