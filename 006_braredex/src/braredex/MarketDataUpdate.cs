@@ -234,7 +234,7 @@ namespace braredex
 
         internal MarketDataUpdate()
         {
-            SeqNum = Interlocked.Increment(ref seqCounter_);
+            SeqNum = Interlocked.Add(ref seqCounter_, 2);
             Bids = new List<MarketBookLevelUpdate>();
             Asks = new List<MarketBookLevelUpdate>();
             TradeData = new MarketBookTradeData();
@@ -395,7 +395,7 @@ namespace braredex
             return result;
         }
 
-        internal long SeqNum { get; private set; }
+        internal long SeqNum { get; set; }
         internal ulong InstrumentId { get; set; }
         internal bool IsSnaphsot { get; set; }
         internal bool IsStatusMsg { get; set; }
