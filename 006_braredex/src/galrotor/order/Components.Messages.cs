@@ -92,9 +92,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InstrumentParties.Descriptor; }
-        }
         public override InstrumentParties DefaultInstanceForType {
           get { return InstrumentParties.DefaultInstance; }
         }
@@ -105,23 +102,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InstrumentParties) {
-            return MergeFrom((InstrumentParties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(InstrumentParties other) {
           if (other == InstrumentParties.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -335,9 +321,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return FillsGrp.Descriptor; }
-        }
         public override FillsGrp DefaultInstanceForType {
           get { return FillsGrp.DefaultInstance; }
         }
@@ -347,14 +330,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is FillsGrp) {
-            return MergeFrom((FillsGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(FillsGrp other) {
           if (other == FillsGrp.DefaultInstance) return this;
@@ -379,9 +354,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -645,9 +617,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NestedParties.Descriptor; }
-        }
         public override NestedParties DefaultInstanceForType {
           get { return NestedParties.DefaultInstance; }
         }
@@ -658,23 +627,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NestedParties) {
-            return MergeFrom((NestedParties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NestedParties other) {
           if (other == NestedParties.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -798,9 +756,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return LegStipulations.Descriptor; }
-        }
         public override LegStipulations DefaultInstanceForType {
           get { return LegStipulations.DefaultInstance; }
         }
@@ -811,23 +766,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is LegStipulations) {
-            return MergeFrom((LegStipulations) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(LegStipulations other) {
           if (other == LegStipulations.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -951,9 +895,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UndInstrmtGrp.Descriptor; }
-        }
         public override UndInstrmtGrp DefaultInstanceForType {
           get { return UndInstrmtGrp.DefaultInstance; }
         }
@@ -964,23 +905,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UndInstrmtGrp) {
-            return MergeFrom((UndInstrmtGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UndInstrmtGrp other) {
           if (other == UndInstrmtGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1104,9 +1034,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NstdPtys4SubGrp.Descriptor; }
-        }
         public override NstdPtys4SubGrp DefaultInstanceForType {
           get { return NstdPtys4SubGrp.DefaultInstance; }
         }
@@ -1117,23 +1044,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NstdPtys4SubGrp) {
-            return MergeFrom((NstdPtys4SubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NstdPtys4SubGrp other) {
           if (other == NstdPtys4SubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1257,9 +1173,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PegInstructions.Descriptor; }
-        }
         public override PegInstructions DefaultInstanceForType {
           get { return PegInstructions.DefaultInstance; }
         }
@@ -1270,23 +1183,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PegInstructions) {
-            return MergeFrom((PegInstructions) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(PegInstructions other) {
           if (other == PegInstructions.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1410,9 +1312,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NstdPtysSubGrp.Descriptor; }
-        }
         public override NstdPtysSubGrp DefaultInstanceForType {
           get { return NstdPtysSubGrp.DefaultInstance; }
         }
@@ -1423,23 +1322,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NstdPtysSubGrp) {
-            return MergeFrom((NstdPtysSubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NstdPtysSubGrp other) {
           if (other == NstdPtysSubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1563,9 +1451,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return DiscretionInstructions.Descriptor; }
-        }
         public override DiscretionInstructions DefaultInstanceForType {
           get { return DiscretionInstructions.DefaultInstance; }
         }
@@ -1576,23 +1461,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is DiscretionInstructions) {
-            return MergeFrom((DiscretionInstructions) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(DiscretionInstructions other) {
           if (other == DiscretionInstructions.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1746,9 +1620,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return DisplayInstruction.Descriptor; }
-        }
         public override DisplayInstruction DefaultInstanceForType {
           get { return DisplayInstruction.DefaultInstance; }
         }
@@ -1758,14 +1629,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is DisplayInstruction) {
-            return MergeFrom((DisplayInstruction) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(DisplayInstruction other) {
           if (other == DisplayInstruction.DefaultInstance) return this;
@@ -1778,9 +1641,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -1949,9 +1809,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return CommissionData.Descriptor; }
-        }
         public override CommissionData DefaultInstanceForType {
           get { return CommissionData.DefaultInstance; }
         }
@@ -1962,23 +1819,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is CommissionData) {
-            return MergeFrom((CommissionData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(CommissionData other) {
           if (other == CommissionData.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2117,9 +1963,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return TrdgSesGrp.Descriptor; }
-        }
         public override TrdgSesGrp DefaultInstanceForType {
           get { return TrdgSesGrp.DefaultInstance; }
         }
@@ -2130,14 +1973,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is TrdgSesGrp) {
-            return MergeFrom((TrdgSesGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(TrdgSesGrp other) {
           if (other == TrdgSesGrp.DefaultInstance) return this;
           PrepareBuilder();
@@ -2146,9 +1981,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2302,9 +2134,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ComplexEvents.Descriptor; }
-        }
         public override ComplexEvents DefaultInstanceForType {
           get { return ComplexEvents.DefaultInstance; }
         }
@@ -2315,23 +2144,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ComplexEvents) {
-            return MergeFrom((ComplexEvents) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ComplexEvents other) {
           if (other == ComplexEvents.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2455,9 +2273,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return MiscFeesGrp.Descriptor; }
-        }
         public override MiscFeesGrp DefaultInstanceForType {
           get { return MiscFeesGrp.DefaultInstance; }
         }
@@ -2468,23 +2283,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is MiscFeesGrp) {
-            return MergeFrom((MiscFeesGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(MiscFeesGrp other) {
           if (other == MiscFeesGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2608,9 +2412,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UndSecAltIDGrp.Descriptor; }
-        }
         public override UndSecAltIDGrp DefaultInstanceForType {
           get { return UndSecAltIDGrp.DefaultInstance; }
         }
@@ -2621,23 +2422,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UndSecAltIDGrp) {
-            return MergeFrom((UndSecAltIDGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UndSecAltIDGrp other) {
           if (other == UndSecAltIDGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2761,9 +2551,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UndlyInstrumentParties.Descriptor; }
-        }
         public override UndlyInstrumentParties DefaultInstanceForType {
           get { return UndlyInstrumentParties.DefaultInstance; }
         }
@@ -2774,23 +2561,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UndlyInstrumentParties) {
-            return MergeFrom((UndlyInstrumentParties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UndlyInstrumentParties other) {
           if (other == UndlyInstrumentParties.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -2914,9 +2690,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ComplexEventDates.Descriptor; }
-        }
         public override ComplexEventDates DefaultInstanceForType {
           get { return ComplexEventDates.DefaultInstance; }
         }
@@ -2927,23 +2700,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ComplexEventDates) {
-            return MergeFrom((ComplexEventDates) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ComplexEventDates other) {
           if (other == ComplexEventDates.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3067,9 +2829,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return FinancingDetails.Descriptor; }
-        }
         public override FinancingDetails DefaultInstanceForType {
           get { return FinancingDetails.DefaultInstance; }
         }
@@ -3080,23 +2839,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is FinancingDetails) {
-            return MergeFrom((FinancingDetails) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(FinancingDetails other) {
           if (other == FinancingDetails.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3220,9 +2968,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PreAllocGrp.Descriptor; }
-        }
         public override PreAllocGrp DefaultInstanceForType {
           get { return PreAllocGrp.DefaultInstance; }
         }
@@ -3233,23 +2978,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PreAllocGrp) {
-            return MergeFrom((PreAllocGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(PreAllocGrp other) {
           if (other == PreAllocGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3373,9 +3107,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return SpreadOrBenchmarkCurveData.Descriptor; }
-        }
         public override SpreadOrBenchmarkCurveData DefaultInstanceForType {
           get { return SpreadOrBenchmarkCurveData.DefaultInstance; }
         }
@@ -3386,23 +3117,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is SpreadOrBenchmarkCurveData) {
-            return MergeFrom((SpreadOrBenchmarkCurveData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(SpreadOrBenchmarkCurveData other) {
           if (other == SpreadOrBenchmarkCurveData.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3526,9 +3246,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NstdPtys2SubGrp.Descriptor; }
-        }
         public override NstdPtys2SubGrp DefaultInstanceForType {
           get { return NstdPtys2SubGrp.DefaultInstance; }
         }
@@ -3539,23 +3256,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NstdPtys2SubGrp) {
-            return MergeFrom((NstdPtys2SubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NstdPtys2SubGrp other) {
           if (other == NstdPtys2SubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3679,9 +3385,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NstdPtys3SubGrp.Descriptor; }
-        }
         public override NstdPtys3SubGrp DefaultInstanceForType {
           get { return NstdPtys3SubGrp.DefaultInstance; }
         }
@@ -3692,23 +3395,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NstdPtys3SubGrp) {
-            return MergeFrom((NstdPtys3SubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NstdPtys3SubGrp other) {
           if (other == NstdPtys3SubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -3847,9 +3539,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ApplicationSequenceControl.Descriptor; }
-        }
         public override ApplicationSequenceControl DefaultInstanceForType {
           get { return ApplicationSequenceControl.DefaultInstance; }
         }
@@ -3860,14 +3549,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ApplicationSequenceControl) {
-            return MergeFrom((ApplicationSequenceControl) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ApplicationSequenceControl other) {
           if (other == ApplicationSequenceControl.DefaultInstance) return this;
           PrepareBuilder();
@@ -3876,9 +3557,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4049,9 +3727,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UndlyInstrumentPtysSubGrp.Descriptor; }
-        }
         public override UndlyInstrumentPtysSubGrp DefaultInstanceForType {
           get { return UndlyInstrumentPtysSubGrp.DefaultInstance; }
         }
@@ -4062,23 +3737,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UndlyInstrumentPtysSubGrp) {
-            return MergeFrom((UndlyInstrumentPtysSubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UndlyInstrumentPtysSubGrp other) {
           if (other == UndlyInstrumentPtysSubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4202,9 +3866,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RateSourceComponent.Descriptor; }
-        }
         public override RateSourceComponent DefaultInstanceForType {
           get { return RateSourceComponent.DefaultInstance; }
         }
@@ -4215,23 +3876,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RateSourceComponent) {
-            return MergeFrom((RateSourceComponent) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(RateSourceComponent other) {
           if (other == RateSourceComponent.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4296,6 +3946,15 @@ namespace galrotor.order {
     public global::galrotor.order.enums.ExchangeCode MarketId {
       get { return marketId_; }
     }
+    public const int ProductIdFieldNumber = 10002;
+    private bool hasProductId;
+    private int productId_ = 0;
+    public bool HasProductId {
+      get { return hasProductId; }
+    }
+    public int ProductId {
+      get { return productId_; }
+    }
     public const int InstrumentIdFieldNumber = 10004;
     private bool hasInstrumentId;
     private int instrumentId_ = 0;
@@ -4315,6 +3974,9 @@ namespace galrotor.order {
         if (hasMarketId) {
           output.WriteEnum(1301, "market_id", (int) MarketId, MarketId);
         }
+        if (hasProductId) {
+          output.WriteInt32(10002, "product_id", ProductId);
+        }
         if (hasInstrumentId) {
           output.WriteInt32(10004, "instrument_id", InstrumentId);
         }
@@ -4325,6 +3987,9 @@ namespace galrotor.order {
           int size = 0;
             if (hasMarketId) {
               size += pb::CodedOutputStream.ComputeEnumSize(1301, (int) MarketId);
+            }
+            if (hasProductId) {
+              size += pb::CodedOutputStream.ComputeInt32Size(10002, ProductId);
             }
             if (hasInstrumentId) {
               size += pb::CodedOutputStream.ComputeInt32Size(10004, InstrumentId);
@@ -4385,9 +4050,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InternalInstrumentData.Descriptor; }
-        }
         public override InternalInstrumentData DefaultInstanceForType {
           get { return InternalInstrumentData.DefaultInstance; }
         }
@@ -4398,28 +4060,20 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InternalInstrumentData) {
-            return MergeFrom((InternalInstrumentData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(InternalInstrumentData other) {
           if (other == InternalInstrumentData.DefaultInstance) return this;
           PrepareBuilder();
           if (other.HasMarketId) {
             MarketId = other.MarketId;
           }
+          if (other.HasProductId) {
+            ProductId = other.ProductId;
+          }
           if (other.HasInstrumentId) {
             InstrumentId = other.InstrumentId;
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4456,6 +4110,10 @@ namespace galrotor.order {
               }
               break;
             }
+            case 80016: {
+              result.hasProductId = input.ReadInt32(ref result.productId_);
+              break;
+            }
             case 80032: {
               result.hasInstrumentId = input.ReadInt32(ref result.instrumentId_);
               break;
@@ -4484,6 +4142,25 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasMarketId = false;
           result.marketId_ = global::galrotor.order.enums.ExchangeCode.EXCHANGE_CODE_UNKNOWN;
+          return this;
+        }
+        public bool HasProductId {
+          get { return result.hasProductId; }
+        }
+        public int ProductId {
+          get { return result.ProductId; }
+          set { SetProductId(value); }
+        }
+        public Builder SetProductId(int value) {
+          PrepareBuilder();
+          result.hasProductId = true;
+          result.productId_ = value;
+          return this;
+        }
+        public Builder ClearProductId() {
+          PrepareBuilder();
+          result.hasProductId = false;
+          result.productId_ = 0;
           return this;
         }
         public bool HasInstrumentId {
@@ -4596,9 +4273,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return TrdRegTimestamps.Descriptor; }
-        }
         public override TrdRegTimestamps DefaultInstanceForType {
           get { return TrdRegTimestamps.DefaultInstance; }
         }
@@ -4609,23 +4283,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is TrdRegTimestamps) {
-            return MergeFrom((TrdRegTimestamps) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(TrdRegTimestamps other) {
           if (other == TrdRegTimestamps.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4749,9 +4412,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RootSubParties.Descriptor; }
-        }
         public override RootSubParties DefaultInstanceForType {
           get { return RootSubParties.DefaultInstance; }
         }
@@ -4762,23 +4422,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RootSubParties) {
-            return MergeFrom((RootSubParties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(RootSubParties other) {
           if (other == RootSubParties.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4834,6 +4483,15 @@ namespace galrotor.order {
     protected override pb::FieldAccess.FieldAccessorTable<EvntGrp, EvntGrp.Builder> InternalFieldAccessors {
       get { return global::galrotor.order.Components.internal__static_galrotor_order_EvntGrp__FieldAccessorTable; }
     }
+    public const int EventTypeFieldNumber = 865;
+    private bool hasEventType;
+    private global::galrotor.order.enums.EventType eventType_ = global::galrotor.order.enums.EventType.EVENT_TYPE_PUT;
+    public bool HasEventType {
+      get { return hasEventType; }
+    }
+    public global::galrotor.order.enums.EventType EventType {
+      get { return eventType_; }
+    }
     public override bool IsInitialized {
       get {
         // No required fields.
@@ -4841,11 +4499,17 @@ namespace galrotor.order {
       }
     }
     public override void WriteTo(pb::ICodedOutputStream output) {
+        if (hasEventType) {
+          output.WriteEnum(865, "event_type", (int) EventType, EventType);
+        }
         UnknownFields.WriteTo(output);
     }
     public override int SerializedSize {
       get {
           int size = 0;
+            if (hasEventType) {
+              size += pb::CodedOutputStream.ComputeEnumSize(865, (int) EventType);
+            }
             size += UnknownFields.SerializedSize;
           return size;
       }
@@ -4902,9 +4566,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return EvntGrp.Descriptor; }
-        }
         public override EvntGrp DefaultInstanceForType {
           get { return EvntGrp.DefaultInstance; }
         }
@@ -4915,23 +4576,14 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is EvntGrp) {
-            return MergeFrom((EvntGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(EvntGrp other) {
           if (other == EvntGrp.DefaultInstance) return this;
           PrepareBuilder();
-
+          if (other.HasEventType) {
+            EventType = other.EventType;
+          }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -4956,12 +4608,42 @@ namespace galrotor.order {
                 ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
                 break;
               }
-
+            case 6920: {
+              object unknown;
+              if(input.ReadEnum(ref result.eventType_, out unknown)) {
+                result.hasEventType = true;
+              } else if(unknown is int) {
+                if (unknownFields == null) {
+                  unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                }
+                unknownFields.MergeVarintField(865, (ulong)(int)unknown);
+              }
+              break;
+            }
             }
           }
           if (unknownFields != null) {
             this.UnknownFields = unknownFields.Build();
           }
+          return this;
+        }
+        public bool HasEventType {
+          get { return result.hasEventType; }
+        }
+        public global::galrotor.order.enums.EventType EventType {
+          get { return result.EventType; }
+          set { SetEventType(value); }
+        }
+        public Builder SetEventType(global::galrotor.order.enums.EventType value) {
+          PrepareBuilder();
+          result.hasEventType = true;
+          result.eventType_ = value;
+          return this;
+        }
+        public Builder ClearEventType() {
+          PrepareBuilder();
+          result.hasEventType = false;
+          result.eventType_ = global::galrotor.order.enums.EventType.EVENT_TYPE_PUT;
           return this;
         }
     }
@@ -5055,9 +4737,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return TriggeringInstruction.Descriptor; }
-        }
         public override TriggeringInstruction DefaultInstanceForType {
           get { return TriggeringInstruction.DefaultInstance; }
         }
@@ -5068,23 +4747,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is TriggeringInstruction) {
-            return MergeFrom((TriggeringInstruction) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(TriggeringInstruction other) {
           if (other == TriggeringInstruction.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5208,9 +4876,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return SecAltIDGrp.Descriptor; }
-        }
         public override SecAltIDGrp DefaultInstanceForType {
           get { return SecAltIDGrp.DefaultInstance; }
         }
@@ -5221,23 +4886,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is SecAltIDGrp) {
-            return MergeFrom((SecAltIDGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(SecAltIDGrp other) {
           if (other == SecAltIDGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5361,9 +5015,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return LegPreAllocGrp.Descriptor; }
-        }
         public override LegPreAllocGrp DefaultInstanceForType {
           get { return LegPreAllocGrp.DefaultInstance; }
         }
@@ -5374,23 +5025,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is LegPreAllocGrp) {
-            return MergeFrom((LegPreAllocGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(LegPreAllocGrp other) {
           if (other == LegPreAllocGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5514,9 +5154,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return SecurityXML.Descriptor; }
-        }
         public override SecurityXML DefaultInstanceForType {
           get { return SecurityXML.DefaultInstance; }
         }
@@ -5527,23 +5164,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is SecurityXML) {
-            return MergeFrom((SecurityXML) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(SecurityXML other) {
           if (other == SecurityXML.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5667,9 +5293,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return Stipulations.Descriptor; }
-        }
         public override Stipulations DefaultInstanceForType {
           get { return Stipulations.DefaultInstance; }
         }
@@ -5680,23 +5303,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is Stipulations) {
-            return MergeFrom((Stipulations) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(Stipulations other) {
           if (other == Stipulations.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5820,9 +5432,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ContAmtGrp.Descriptor; }
-        }
         public override ContAmtGrp DefaultInstanceForType {
           get { return ContAmtGrp.DefaultInstance; }
         }
@@ -5833,23 +5442,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ContAmtGrp) {
-            return MergeFrom((ContAmtGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ContAmtGrp other) {
           if (other == ContAmtGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -5973,9 +5571,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UnderlyingInstrument.Descriptor; }
-        }
         public override UnderlyingInstrument DefaultInstanceForType {
           get { return UnderlyingInstrument.DefaultInstance; }
         }
@@ -5986,23 +5581,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UnderlyingInstrument) {
-            return MergeFrom((UnderlyingInstrument) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UnderlyingInstrument other) {
           if (other == UnderlyingInstrument.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6126,9 +5710,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ComplexEventTimes.Descriptor; }
-        }
         public override ComplexEventTimes DefaultInstanceForType {
           get { return ComplexEventTimes.DefaultInstance; }
         }
@@ -6139,23 +5720,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ComplexEventTimes) {
-            return MergeFrom((ComplexEventTimes) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ComplexEventTimes other) {
           if (other == ComplexEventTimes.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6279,9 +5849,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InstrumentPtysSubGrp.Descriptor; }
-        }
         public override InstrumentPtysSubGrp DefaultInstanceForType {
           get { return InstrumentPtysSubGrp.DefaultInstance; }
         }
@@ -6292,23 +5859,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InstrumentPtysSubGrp) {
-            return MergeFrom((InstrumentPtysSubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(InstrumentPtysSubGrp other) {
           if (other == InstrumentPtysSubGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6432,9 +5988,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return LegSecAltIDGrp.Descriptor; }
-        }
         public override LegSecAltIDGrp DefaultInstanceForType {
           get { return LegSecAltIDGrp.DefaultInstance; }
         }
@@ -6445,23 +5998,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is LegSecAltIDGrp) {
-            return MergeFrom((LegSecAltIDGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(LegSecAltIDGrp other) {
           if (other == LegSecAltIDGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6585,9 +6127,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NestedParties4.Descriptor; }
-        }
         public override NestedParties4 DefaultInstanceForType {
           get { return NestedParties4.DefaultInstance; }
         }
@@ -6598,23 +6137,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NestedParties4) {
-            return MergeFrom((NestedParties4) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NestedParties4 other) {
           if (other == NestedParties4.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6738,9 +6266,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NestedParties3.Descriptor; }
-        }
         public override NestedParties3 DefaultInstanceForType {
           get { return NestedParties3.DefaultInstance; }
         }
@@ -6751,23 +6276,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NestedParties3) {
-            return MergeFrom((NestedParties3) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NestedParties3 other) {
           if (other == NestedParties3.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -6891,9 +6405,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return NestedParties2.Descriptor; }
-        }
         public override NestedParties2 DefaultInstanceForType {
           get { return NestedParties2.DefaultInstance; }
         }
@@ -6904,23 +6415,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is NestedParties2) {
-            return MergeFrom((NestedParties2) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(NestedParties2 other) {
           if (other == NestedParties2.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -7074,9 +6574,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InternalConfigData.Descriptor; }
-        }
         public override InternalConfigData DefaultInstanceForType {
           get { return InternalConfigData.DefaultInstance; }
         }
@@ -7086,14 +6583,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InternalConfigData) {
-            return MergeFrom((InternalConfigData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(InternalConfigData other) {
           if (other == InternalConfigData.DefaultInstance) return this;
@@ -7106,9 +6595,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -7277,9 +6763,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ContraGrp.Descriptor; }
-        }
         public override ContraGrp DefaultInstanceForType {
           get { return ContraGrp.DefaultInstance; }
         }
@@ -7290,23 +6773,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ContraGrp) {
-            return MergeFrom((ContraGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ContraGrp other) {
           if (other == ContraGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -7389,6 +6861,33 @@ namespace galrotor.order {
     public string SecurityDesc {
       get { return securityDesc_; }
     }
+    public const int StrikePriceFieldNumber = 202;
+    private bool hasStrikePrice;
+    private double strikePrice_ = 0D;
+    public bool HasStrikePrice {
+      get { return hasStrikePrice; }
+    }
+    public double StrikePrice {
+      get { return strikePrice_; }
+    }
+    public const int ProductFieldNumber = 460;
+    private bool hasProduct;
+    private global::galrotor.order.enums.Product product_ = global::galrotor.order.enums.Product.PRODUCT_AGENCY;
+    public bool HasProduct {
+      get { return hasProduct; }
+    }
+    public global::galrotor.order.enums.Product Product {
+      get { return product_; }
+    }
+    public const int MaturityDateFieldNumber = 541;
+    private bool hasMaturityDate;
+    private ulong maturityDate_ = 0UL;
+    public bool HasMaturityDate {
+      get { return hasMaturityDate; }
+    }
+    public ulong MaturityDate {
+      get { return maturityDate_; }
+    }
     public override bool IsInitialized {
       get {
         // No required fields.
@@ -7405,6 +6904,15 @@ namespace galrotor.order {
         if (hasSecurityDesc) {
           output.WriteString(107, "security_desc", SecurityDesc);
         }
+        if (hasStrikePrice) {
+          output.WriteDouble(202, "strike_price", StrikePrice);
+        }
+        if (hasProduct) {
+          output.WriteEnum(460, "product", (int) Product, Product);
+        }
+        if (hasMaturityDate) {
+          output.WriteFixed64(541, "maturity_date", MaturityDate);
+        }
         UnknownFields.WriteTo(output);
     }
     public override int SerializedSize {
@@ -7418,6 +6926,15 @@ namespace galrotor.order {
             }
             if (hasSecurityDesc) {
               size += pb::CodedOutputStream.ComputeStringSize(107, SecurityDesc);
+            }
+            if (hasStrikePrice) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(202, StrikePrice);
+            }
+            if (hasProduct) {
+              size += pb::CodedOutputStream.ComputeEnumSize(460, (int) Product);
+            }
+            if (hasMaturityDate) {
+              size += pb::CodedOutputStream.ComputeFixed64Size(541, MaturityDate);
             }
             size += UnknownFields.SerializedSize;
           return size;
@@ -7475,9 +6992,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return Instrument.Descriptor; }
-        }
         public override Instrument DefaultInstanceForType {
           get { return Instrument.DefaultInstance; }
         }
@@ -7487,14 +7001,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is Instrument) {
-            return MergeFrom((Instrument) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(Instrument other) {
           if (other == Instrument.DefaultInstance) return this;
@@ -7508,11 +7014,17 @@ namespace galrotor.order {
           if (other.HasSecurityDesc) {
             SecurityDesc = other.SecurityDesc;
           }
+          if (other.HasStrikePrice) {
+            StrikePrice = other.StrikePrice;
+          }
+          if (other.HasProduct) {
+            Product = other.Product;
+          }
+          if (other.HasMaturityDate) {
+            MaturityDate = other.MaturityDate;
+          }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -7555,6 +7067,26 @@ namespace galrotor.order {
             }
             case 858: {
               result.hasSecurityDesc = input.ReadString(ref result.securityDesc_);
+              break;
+            }
+            case 1617: {
+              result.hasStrikePrice = input.ReadDouble(ref result.strikePrice_);
+              break;
+            }
+            case 3680: {
+              object unknown;
+              if(input.ReadEnum(ref result.product_, out unknown)) {
+                result.hasProduct = true;
+              } else if(unknown is int) {
+                if (unknownFields == null) {
+                  unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                }
+                unknownFields.MergeVarintField(460, (ulong)(int)unknown);
+              }
+              break;
+            }
+            case 4329: {
+              result.hasMaturityDate = input.ReadFixed64(ref result.maturityDate_);
               break;
             }
             }
@@ -7621,6 +7153,63 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasSecurityDesc = false;
           result.securityDesc_ = "";
+          return this;
+        }
+        public bool HasStrikePrice {
+          get { return result.hasStrikePrice; }
+        }
+        public double StrikePrice {
+          get { return result.StrikePrice; }
+          set { SetStrikePrice(value); }
+        }
+        public Builder SetStrikePrice(double value) {
+          PrepareBuilder();
+          result.hasStrikePrice = true;
+          result.strikePrice_ = value;
+          return this;
+        }
+        public Builder ClearStrikePrice() {
+          PrepareBuilder();
+          result.hasStrikePrice = false;
+          result.strikePrice_ = 0D;
+          return this;
+        }
+        public bool HasProduct {
+          get { return result.hasProduct; }
+        }
+        public global::galrotor.order.enums.Product Product {
+          get { return result.Product; }
+          set { SetProduct(value); }
+        }
+        public Builder SetProduct(global::galrotor.order.enums.Product value) {
+          PrepareBuilder();
+          result.hasProduct = true;
+          result.product_ = value;
+          return this;
+        }
+        public Builder ClearProduct() {
+          PrepareBuilder();
+          result.hasProduct = false;
+          result.product_ = global::galrotor.order.enums.Product.PRODUCT_AGENCY;
+          return this;
+        }
+        public bool HasMaturityDate {
+          get { return result.hasMaturityDate; }
+        }
+        public ulong MaturityDate {
+          get { return result.MaturityDate; }
+          set { SetMaturityDate(value); }
+        }
+        public Builder SetMaturityDate(ulong value) {
+          PrepareBuilder();
+          result.hasMaturityDate = true;
+          result.maturityDate_ = value;
+          return this;
+        }
+        public Builder ClearMaturityDate() {
+          PrepareBuilder();
+          result.hasMaturityDate = false;
+          result.maturityDate_ = 0UL;
           return this;
         }
     }
@@ -7774,9 +7363,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InstrumentLegExec.Descriptor; }
-        }
         public override InstrumentLegExec DefaultInstanceForType {
           get { return InstrumentLegExec.DefaultInstance; }
         }
@@ -7786,14 +7372,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InstrumentLegExec) {
-            return MergeFrom((InstrumentLegExec) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(InstrumentLegExec other) {
           if (other == InstrumentLegExec.DefaultInstance) return this;
@@ -7812,9 +7390,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -8052,9 +7627,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return OrderQtyData.Descriptor; }
-        }
         public override OrderQtyData DefaultInstanceForType {
           get { return OrderQtyData.DefaultInstance; }
         }
@@ -8065,14 +7637,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is OrderQtyData) {
-            return MergeFrom((OrderQtyData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(OrderQtyData other) {
           if (other == OrderQtyData.DefaultInstance) return this;
           PrepareBuilder();
@@ -8081,9 +7645,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -8229,9 +7790,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return YieldData.Descriptor; }
-        }
         public override YieldData DefaultInstanceForType {
           get { return YieldData.DefaultInstance; }
         }
@@ -8242,23 +7800,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is YieldData) {
-            return MergeFrom((YieldData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(YieldData other) {
           if (other == YieldData.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -8382,9 +7929,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UnderlyingStipulations.Descriptor; }
-        }
         public override UnderlyingStipulations DefaultInstanceForType {
           get { return UnderlyingStipulations.DefaultInstance; }
         }
@@ -8395,23 +7939,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UnderlyingStipulations) {
-            return MergeFrom((UnderlyingStipulations) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UnderlyingStipulations other) {
           if (other == UnderlyingStipulations.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -8535,9 +8068,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RootParties.Descriptor; }
-        }
         public override RootParties DefaultInstanceForType {
           get { return RootParties.DefaultInstance; }
         }
@@ -8548,23 +8078,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RootParties) {
-            return MergeFrom((RootParties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(RootParties other) {
           if (other == RootParties.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -8780,9 +8299,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return Parties.Descriptor; }
-        }
         public override Parties DefaultInstanceForType {
           get { return Parties.DefaultInstance; }
         }
@@ -8792,14 +8308,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is Parties) {
-            return MergeFrom((Parties) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(Parties other) {
           if (other == Parties.DefaultInstance) return this;
@@ -8824,9 +8332,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -9136,9 +8641,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PendingApprovalData.Descriptor; }
-        }
         public override PendingApprovalData DefaultInstanceForType {
           get { return PendingApprovalData.DefaultInstance; }
         }
@@ -9149,23 +8651,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PendingApprovalData) {
-            return MergeFrom((PendingApprovalData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(PendingApprovalData other) {
           if (other == PendingApprovalData.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -9289,9 +8780,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PendingApprovalFieldValue.Descriptor; }
-        }
         public override PendingApprovalFieldValue DefaultInstanceForType {
           get { return PendingApprovalFieldValue.DefaultInstance; }
         }
@@ -9302,23 +8790,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PendingApprovalFieldValue) {
-            return MergeFrom((PendingApprovalFieldValue) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(PendingApprovalFieldValue other) {
           if (other == PendingApprovalFieldValue.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -9472,9 +8949,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PtysSubGrp.Descriptor; }
-        }
         public override PtysSubGrp DefaultInstanceForType {
           get { return PtysSubGrp.DefaultInstance; }
         }
@@ -9484,14 +8958,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PtysSubGrp) {
-            return MergeFrom((PtysSubGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(PtysSubGrp other) {
           if (other == PtysSubGrp.DefaultInstance) return this;
@@ -9504,9 +8970,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -9744,9 +9207,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InstrumentLeg.Descriptor; }
-        }
         public override InstrumentLeg DefaultInstanceForType {
           get { return InstrumentLeg.DefaultInstance; }
         }
@@ -9756,14 +9216,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InstrumentLeg) {
-            return MergeFrom((InstrumentLeg) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(InstrumentLeg other) {
           if (other == InstrumentLeg.DefaultInstance) return this;
@@ -9782,9 +9234,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -10007,9 +9456,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return StrategyParametersGrp.Descriptor; }
-        }
         public override StrategyParametersGrp DefaultInstanceForType {
           get { return StrategyParametersGrp.DefaultInstance; }
         }
@@ -10020,23 +9466,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is StrategyParametersGrp) {
-            return MergeFrom((StrategyParametersGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(StrategyParametersGrp other) {
           if (other == StrategyParametersGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -10529,9 +9964,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UserParameter.Descriptor; }
-        }
         public override UserParameter DefaultInstanceForType {
           get { return UserParameter.DefaultInstance; }
         }
@@ -10541,14 +9973,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UserParameter) {
-            return MergeFrom((UserParameter) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(UserParameter other) {
           if (other == UserParameter.DefaultInstance) return this;
@@ -10627,9 +10051,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -11370,9 +10791,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return UserParameters.Descriptor; }
-        }
         public override UserParameters DefaultInstanceForType {
           get { return UserParameters.DefaultInstance; }
         }
@@ -11383,14 +10801,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is UserParameters) {
-            return MergeFrom((UserParameters) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(UserParameters other) {
           if (other == UserParameters.DefaultInstance) return this;
           PrepareBuilder();
@@ -11399,9 +10809,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -11738,9 +11145,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ScoreParameter.Descriptor; }
-        }
         public override ScoreParameter DefaultInstanceForType {
           get { return ScoreParameter.DefaultInstance; }
         }
@@ -11750,14 +11154,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ScoreParameter) {
-            return MergeFrom((ScoreParameter) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ScoreParameter other) {
           if (other == ScoreParameter.DefaultInstance) return this;
@@ -11797,9 +11193,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -12222,9 +11615,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ScoreParameters.Descriptor; }
-        }
         public override ScoreParameters DefaultInstanceForType {
           get { return ScoreParameters.DefaultInstance; }
         }
@@ -12235,23 +11625,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ScoreParameters) {
-            return MergeFrom((ScoreParameters) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ScoreParameters other) {
           if (other == ScoreParameters.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -12527,9 +11906,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return TrayportParameter.Descriptor; }
-        }
         public override TrayportParameter DefaultInstanceForType {
           get { return TrayportParameter.DefaultInstance; }
         }
@@ -12539,14 +11915,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is TrayportParameter) {
-            return MergeFrom((TrayportParameter) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(TrayportParameter other) {
           if (other == TrayportParameter.DefaultInstance) return this;
@@ -12583,9 +11951,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -12960,9 +12325,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return TrayportParameters.Descriptor; }
-        }
         public override TrayportParameters DefaultInstanceForType {
           get { return TrayportParameters.DefaultInstance; }
         }
@@ -12973,23 +12335,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is TrayportParameters) {
-            return MergeFrom((TrayportParameters) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(TrayportParameters other) {
           if (other == TrayportParameters.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -13158,9 +12509,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return SecurityDefinitionRequestLeg.Descriptor; }
-        }
         public override SecurityDefinitionRequestLeg DefaultInstanceForType {
           get { return SecurityDefinitionRequestLeg.DefaultInstance; }
         }
@@ -13170,14 +12518,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is SecurityDefinitionRequestLeg) {
-            return MergeFrom((SecurityDefinitionRequestLeg) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(SecurityDefinitionRequestLeg other) {
           if (other == SecurityDefinitionRequestLeg.DefaultInstance) return this;
@@ -13193,9 +12533,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -13395,9 +12732,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return MiscFee.Descriptor; }
-        }
         public override MiscFee DefaultInstanceForType {
           get { return MiscFee.DefaultInstance; }
         }
@@ -13408,23 +12742,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is MiscFee) {
-            return MergeFrom((MiscFee) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(MiscFee other) {
           if (other == MiscFee.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -13507,6 +12830,15 @@ namespace galrotor.order {
     public double Price {
       get { return price_; }
     }
+    public const int QtyFieldNumber = 7;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
+    }
     public override bool IsInitialized {
       get {
         // No required fields.
@@ -13523,6 +12855,9 @@ namespace galrotor.order {
         if (hasPrice) {
           output.WriteDouble(6, "price", Price);
         }
+        if (hasQty) {
+          output.WriteDouble(7, "qty", Qty);
+        }
         UnknownFields.WriteTo(output);
     }
     public override int SerializedSize {
@@ -13536,6 +12871,9 @@ namespace galrotor.order {
             }
             if (hasPrice) {
               size += pb::CodedOutputStream.ComputeDoubleSize(6, Price);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(7, Qty);
             }
             size += UnknownFields.SerializedSize;
           return size;
@@ -13593,9 +12931,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return BasisInstrument.Descriptor; }
-        }
         public override BasisInstrument DefaultInstanceForType {
           get { return BasisInstrument.DefaultInstance; }
         }
@@ -13605,14 +12940,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is BasisInstrument) {
-            return MergeFrom((BasisInstrument) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(BasisInstrument other) {
           if (other == BasisInstrument.DefaultInstance) return this;
@@ -13626,11 +12953,11 @@ namespace galrotor.order {
           if (other.HasPrice) {
             Price = other.Price;
           }
+          if (other.HasQty) {
+            Qty = other.Qty;
+          }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -13673,6 +13000,10 @@ namespace galrotor.order {
             }
             case 49: {
               result.hasPrice = input.ReadDouble(ref result.price_);
+              break;
+            }
+            case 57: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             }
@@ -13740,6 +13071,25 @@ namespace galrotor.order {
           result.price_ = 0D;
           return this;
         }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
+          return this;
+        }
     }
   }
 }
@@ -13771,6 +13121,15 @@ namespace galrotor.order {
     }
     public global::galrotor.order.enums.Side Side {
       get { return side_; }
+    }
+    public const int QtyFieldNumber = 2;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
     }
     public const int PriceFieldNumber = 4;
     private bool hasPrice;
@@ -13854,6 +13213,9 @@ namespace galrotor.order {
         if (hasSide) {
           output.WriteEnum(1, "side", (int) Side, Side);
         }
+        if (hasQty) {
+          output.WriteDouble(2, "qty", Qty);
+        }
         if (hasPrice) {
           output.WriteDouble(4, "price", Price);
         }
@@ -13885,6 +13247,9 @@ namespace galrotor.order {
           int size = 0;
             if (hasSide) {
               size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Side);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(2, Qty);
             }
             if (hasPrice) {
               size += pb::CodedOutputStream.ComputeDoubleSize(4, Price);
@@ -13966,9 +13331,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return QuoteSide.Descriptor; }
-        }
         public override QuoteSide DefaultInstanceForType {
           get { return QuoteSide.DefaultInstance; }
         }
@@ -13979,19 +13341,14 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is QuoteSide) {
-            return MergeFrom((QuoteSide) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(QuoteSide other) {
           if (other == QuoteSide.DefaultInstance) return this;
           PrepareBuilder();
           if (other.HasSide) {
             Side = other.Side;
+          }
+          if (other.HasQty) {
+            Qty = other.Qty;
           }
           if (other.HasPrice) {
             Price = other.Price;
@@ -14019,9 +13376,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -14056,6 +13410,10 @@ namespace galrotor.order {
                 }
                 unknownFields.MergeVarintField(1, (ulong)(int)unknown);
               }
+              break;
+            }
+            case 17: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             case 33: {
@@ -14122,6 +13480,25 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasSide = false;
           result.side_ = global::galrotor.order.enums.Side.SIDE_BUY;
+          return this;
+        }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
           return this;
         }
         public bool HasPrice {
@@ -14442,9 +13819,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RetryInstructions.Descriptor; }
-        }
         public override RetryInstructions DefaultInstanceForType {
           get { return RetryInstructions.DefaultInstance; }
         }
@@ -14454,14 +13828,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RetryInstructions) {
-            return MergeFrom((RetryInstructions) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(RetryInstructions other) {
           if (other == RetryInstructions.DefaultInstance) return this;
@@ -14483,9 +13849,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -14723,9 +14086,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return InstrumentExtension.Descriptor; }
-        }
         public override InstrumentExtension DefaultInstanceForType {
           get { return InstrumentExtension.DefaultInstance; }
         }
@@ -14736,23 +14096,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is InstrumentExtension) {
-            return MergeFrom((InstrumentExtension) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(InstrumentExtension other) {
           if (other == InstrumentExtension.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -14876,9 +14225,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return RelatedTradeGrp.Descriptor; }
-        }
         public override RelatedTradeGrp DefaultInstanceForType {
           get { return RelatedTradeGrp.DefaultInstance; }
         }
@@ -14889,23 +14235,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is RelatedTradeGrp) {
-            return MergeFrom((RelatedTradeGrp) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(RelatedTradeGrp other) {
           if (other == RelatedTradeGrp.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -15059,9 +14394,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return OrderAttributes.Descriptor; }
-        }
         public override OrderAttributes DefaultInstanceForType {
           get { return OrderAttributes.DefaultInstance; }
         }
@@ -15071,14 +14403,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is OrderAttributes) {
-            return MergeFrom((OrderAttributes) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(OrderAttributes other) {
           if (other == OrderAttributes.DefaultInstance) return this;
@@ -15091,9 +14415,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -15346,9 +14667,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return PriceReasonabilityInfo.Descriptor; }
-        }
         public override PriceReasonabilityInfo DefaultInstanceForType {
           get { return PriceReasonabilityInfo.DefaultInstance; }
         }
@@ -15358,14 +14676,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is PriceReasonabilityInfo) {
-            return MergeFrom((PriceReasonabilityInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(PriceReasonabilityInfo other) {
           if (other == PriceReasonabilityInfo.DefaultInstance) return this;
@@ -15387,9 +14697,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -15585,6 +14892,15 @@ namespace galrotor.order {
     public ulong OrderSequence {
       get { return orderSequence_; }
     }
+    public const int QtyFieldNumber = 3;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
+    }
     public override bool IsInitialized {
       get {
         // No required fields.
@@ -15598,6 +14914,9 @@ namespace galrotor.order {
         if (hasOrderSequence) {
           output.WriteUInt64(2, "order_sequence", OrderSequence);
         }
+        if (hasQty) {
+          output.WriteDouble(3, "qty", Qty);
+        }
         UnknownFields.WriteTo(output);
     }
     public override int SerializedSize {
@@ -15608,6 +14927,9 @@ namespace galrotor.order {
             }
             if (hasOrderSequence) {
               size += pb::CodedOutputStream.ComputeUInt64Size(2, OrderSequence);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(3, Qty);
             }
             size += UnknownFields.SerializedSize;
           return size;
@@ -15665,9 +14987,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return AllocationInfo.Descriptor; }
-        }
         public override AllocationInfo DefaultInstanceForType {
           get { return AllocationInfo.DefaultInstance; }
         }
@@ -15678,14 +14997,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is AllocationInfo) {
-            return MergeFrom((AllocationInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(AllocationInfo other) {
           if (other == AllocationInfo.DefaultInstance) return this;
           PrepareBuilder();
@@ -15695,11 +15006,11 @@ namespace galrotor.order {
           if (other.HasOrderSequence) {
             OrderSequence = other.OrderSequence;
           }
+          if (other.HasQty) {
+            Qty = other.Qty;
+          }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -15735,6 +15046,10 @@ namespace galrotor.order {
             }
             case 16: {
               result.hasOrderSequence = input.ReadUInt64(ref result.orderSequence_);
+              break;
+            }
+            case 25: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             }
@@ -15802,6 +15117,25 @@ namespace galrotor.order {
           result.orderSequence_ = 0UL;
           return this;
         }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
+          return this;
+        }
     }
   }
 }
@@ -15843,6 +15177,15 @@ namespace galrotor.order {
     public ulong OrderSequence {
       get { return orderSequence_; }
     }
+    public const int QtyFieldNumber = 3;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
+    }
     public const int ExecIdFieldNumber = 6;
     private bool hasExecId;
     private string execId_ = "";
@@ -15865,6 +15208,9 @@ namespace galrotor.order {
         if (hasOrderSequence) {
           output.WriteUInt64(2, "order_sequence", OrderSequence);
         }
+        if (hasQty) {
+          output.WriteDouble(3, "qty", Qty);
+        }
         if (hasExecId) {
           output.WriteString(6, "exec_id", ExecId);
         }
@@ -15878,6 +15224,9 @@ namespace galrotor.order {
             }
             if (hasOrderSequence) {
               size += pb::CodedOutputStream.ComputeUInt64Size(2, OrderSequence);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(3, Qty);
             }
             if (hasExecId) {
               size += pb::CodedOutputStream.ComputeStringSize(6, ExecId);
@@ -15938,9 +15287,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ReleaseInfo.Descriptor; }
-        }
         public override ReleaseInfo DefaultInstanceForType {
           get { return ReleaseInfo.DefaultInstance; }
         }
@@ -15951,14 +15297,6 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ReleaseInfo) {
-            return MergeFrom((ReleaseInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(ReleaseInfo other) {
           if (other == ReleaseInfo.DefaultInstance) return this;
           PrepareBuilder();
@@ -15968,14 +15306,14 @@ namespace galrotor.order {
           if (other.HasOrderSequence) {
             OrderSequence = other.OrderSequence;
           }
+          if (other.HasQty) {
+            Qty = other.Qty;
+          }
           if (other.HasExecId) {
             ExecId = other.ExecId;
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -16011,6 +15349,10 @@ namespace galrotor.order {
             }
             case 16: {
               result.hasOrderSequence = input.ReadUInt64(ref result.orderSequence_);
+              break;
+            }
+            case 25: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             case 50: {
@@ -16080,6 +15422,25 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasOrderSequence = false;
           result.orderSequence_ = 0UL;
+          return this;
+        }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
           return this;
         }
         public bool HasExecId {
@@ -16152,6 +15513,15 @@ namespace galrotor.order {
     public global::galrotor.order.enums.Side Side {
       get { return side_; }
     }
+    public const int QtyFieldNumber = 4;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
+    }
     public const int PriceFieldNumber = 5;
     private bool hasPrice;
     private double price_ = 0D;
@@ -16177,6 +15547,9 @@ namespace galrotor.order {
         if (hasSide) {
           output.WriteEnum(3, "side", (int) Side, Side);
         }
+        if (hasQty) {
+          output.WriteDouble(4, "qty", Qty);
+        }
         if (hasPrice) {
           output.WriteDouble(5, "price", Price);
         }
@@ -16193,6 +15566,9 @@ namespace galrotor.order {
             }
             if (hasSide) {
               size += pb::CodedOutputStream.ComputeEnumSize(3, (int) Side);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(4, Qty);
             }
             if (hasPrice) {
               size += pb::CodedOutputStream.ComputeDoubleSize(5, Price);
@@ -16253,9 +15629,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return ManualLegFillInfo.Descriptor; }
-        }
         public override ManualLegFillInfo DefaultInstanceForType {
           get { return ManualLegFillInfo.DefaultInstance; }
         }
@@ -16265,14 +15638,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is ManualLegFillInfo) {
-            return MergeFrom((ManualLegFillInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(ManualLegFillInfo other) {
           if (other == ManualLegFillInfo.DefaultInstance) return this;
@@ -16286,14 +15651,14 @@ namespace galrotor.order {
           if (other.HasSide) {
             Side = other.Side;
           }
+          if (other.HasQty) {
+            Qty = other.Qty;
+          }
           if (other.HasPrice) {
             Price = other.Price;
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -16336,6 +15701,10 @@ namespace galrotor.order {
                 }
                 unknownFields.MergeVarintField(3, (ulong)(int)unknown);
               }
+              break;
+            }
+            case 33: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             case 41: {
@@ -16404,6 +15773,25 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasSide = false;
           result.side_ = global::galrotor.order.enums.Side.SIDE_BUY;
+          return this;
+        }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
           return this;
         }
         public bool HasPrice {
@@ -16546,9 +15934,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return EchoClientData.Descriptor; }
-        }
         public override EchoClientData DefaultInstanceForType {
           get { return EchoClientData.DefaultInstance; }
         }
@@ -16558,14 +15943,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is EchoClientData) {
-            return MergeFrom((EchoClientData) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(EchoClientData other) {
           if (other == EchoClientData.DefaultInstance) return this;
@@ -16578,9 +15955,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -16698,6 +16072,15 @@ namespace galrotor.order {
     public global::galrotor.order.Uuid OrderId {
       get { return orderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
+    public const int QtyFieldNumber = 2;
+    private bool hasQty;
+    private double qty_ = 0D;
+    public bool HasQty {
+      get { return hasQty; }
+    }
+    public double Qty {
+      get { return qty_; }
+    }
     public const int AccountFieldNumber = 4;
     private bool hasAccount;
     private string account_ = "";
@@ -16726,6 +16109,9 @@ namespace galrotor.order {
         if (hasOrderId) {
           output.WriteMessage(1, "order_id", OrderId);
         }
+        if (hasQty) {
+          output.WriteDouble(2, "qty", Qty);
+        }
         if (hasAccount) {
           output.WriteString(4, "account", Account);
         }
@@ -16739,6 +16125,9 @@ namespace galrotor.order {
           int size = 0;
             if (hasOrderId) {
               size += pb::CodedOutputStream.ComputeMessageSize(1, OrderId);
+            }
+            if (hasQty) {
+              size += pb::CodedOutputStream.ComputeDoubleSize(2, Qty);
             }
             if (hasAccount) {
               size += pb::CodedOutputStream.ComputeStringSize(4, Account);
@@ -16802,9 +16191,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return FillReleaseInfo.Descriptor; }
-        }
         public override FillReleaseInfo DefaultInstanceForType {
           get { return FillReleaseInfo.DefaultInstance; }
         }
@@ -16815,19 +16201,14 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is FillReleaseInfo) {
-            return MergeFrom((FillReleaseInfo) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(FillReleaseInfo other) {
           if (other == FillReleaseInfo.DefaultInstance) return this;
           PrepareBuilder();
           if (other.HasOrderId) {
             MergeOrderId(other.OrderId);
+          }
+          if (other.HasQty) {
+            Qty = other.Qty;
           }
           if (other.HasAccount) {
             Account = other.Account;
@@ -16837,9 +16218,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -16871,6 +16249,10 @@ namespace galrotor.order {
               }
               input.ReadMessage(subBuilder, extensionRegistry);
               OrderId = subBuilder.BuildPartial();
+              break;
+            }
+            case 17: {
+              result.hasQty = input.ReadDouble(ref result.qty_);
               break;
             }
             case 34: {
@@ -16925,6 +16307,25 @@ namespace galrotor.order {
           PrepareBuilder();
           result.hasOrderId = false;
           result.orderId_ = null;
+          return this;
+        }
+        public bool HasQty {
+          get { return result.hasQty; }
+        }
+        public double Qty {
+          get { return result.Qty; }
+          set { SetQty(value); }
+        }
+        public Builder SetQty(double value) {
+          PrepareBuilder();
+          result.hasQty = true;
+          result.qty_ = value;
+          return this;
+        }
+        public Builder ClearQty() {
+          PrepareBuilder();
+          result.hasQty = false;
+          result.qty_ = 0D;
           return this;
         }
         public bool HasAccount {
@@ -17102,9 +16503,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return AllocOrders.Descriptor; }
-        }
         public override AllocOrders DefaultInstanceForType {
           get { return AllocOrders.DefaultInstance; }
         }
@@ -17114,14 +16512,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is AllocOrders) {
-            return MergeFrom((AllocOrders) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(AllocOrders other) {
           if (other == AllocOrders.DefaultInstance) return this;
@@ -17137,9 +16527,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -17333,9 +16720,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return MiscFees.Descriptor; }
-        }
         public override MiscFees DefaultInstanceForType {
           get { return MiscFees.DefaultInstance; }
         }
@@ -17346,23 +16730,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is MiscFees) {
-            return MergeFrom((MiscFees) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(MiscFees other) {
           if (other == MiscFees.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -17486,9 +16859,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return Allocs.Descriptor; }
-        }
         public override Allocs DefaultInstanceForType {
           get { return Allocs.DefaultInstance; }
         }
@@ -17499,23 +16869,12 @@ namespace galrotor.order {
           resultIsReadOnly = true;
           return result.MakeReadOnly();
         }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is Allocs) {
-            return MergeFrom((Allocs) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
-        }
         public override Builder MergeFrom(Allocs other) {
           if (other == Allocs.DefaultInstance) return this;
           PrepareBuilder();
 
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
@@ -17684,9 +17043,6 @@ namespace galrotor.order {
             return new Builder().MergeFrom(result);
           }
         }
-        public override pbd::MessageDescriptor DescriptorForType {
-          get { return Execs.Descriptor; }
-        }
         public override Execs DefaultInstanceForType {
           get { return Execs.DefaultInstance; }
         }
@@ -17696,14 +17052,6 @@ namespace galrotor.order {
           }
           resultIsReadOnly = true;
           return result.MakeReadOnly();
-        }
-        public override Builder MergeFrom(pb::IMessage other) {
-          if (other is Execs) {
-            return MergeFrom((Execs) other);
-          } else {
-            base.MergeFrom(other);
-            return this;
-          }
         }
         public override Builder MergeFrom(Execs other) {
           if (other == Execs.DefaultInstance) return this;
@@ -17719,9 +17067,6 @@ namespace galrotor.order {
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
-        }
-        public override Builder MergeFrom(pb::ICodedInputStream input) {
-          return MergeFrom(input, pb::ExtensionRegistry.Empty);
         }
         public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
           PrepareBuilder();
