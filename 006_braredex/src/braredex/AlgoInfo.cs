@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using braredex.messages.pds;
-using braredex.messages.algo_server;
 using braredex.util;
 
 namespace braredex

@@ -917,7 +917,7 @@ namespace braredex
 
                     foreach (braredex.messages.algo_server.ExportValue kvp in msg.export_values.content)
                     {
-                        foreach (braredex.messages.algo_server.ExportValue export in order.Algo?.AlgoInfo.ExportValues)
+                        foreach (braredex.ExportValue export in order.Algo?.AlgoInfo.ExportValues)
                         {
                             // Only the first typed value that is set is used, checked in the order
                             // double, bool, int, string, timestamp. Timestamps are stored as uint.
@@ -986,7 +986,7 @@ namespace braredex
 
                     foreach (braredex.messages.algo_server.Alert kvp in msg.alerts.content)
                     {
-                        foreach (braredex.messages.algo_server.Alert alert in order.Algo?.AlgoInfo.Alerts)
+                        foreach (braredex.Alert alert in order.Algo?.AlgoInfo.Alerts)
                         {
                             if (alert.guid_.Equals((string)kvp.id) && kvp.value != null)
                             {

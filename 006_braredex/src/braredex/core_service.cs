@@ -146,7 +146,7 @@ namespace braredex
       {
         Logger.Info("Initializing core sdk.");
         CoreOptions coreOptions = new CoreOptions();
-        coreOptions.environment_ = JALVOZO.Instance.Options.Environment;
+        coreOptions.environment_ = (core_wrapper.Environment)JALVOZO.Instance.Options.Environment;
         coreOptions.appKeySecret_ = JALVOZO.Instance.Options.AppSecretKey;
         coreOptions.useOnload_ = false;
         coreOptions.lbmAffinity_ = 0;
@@ -304,7 +304,7 @@ namespace braredex
             // New orders and small price/quantity requests go out as protobuf bytes. Replace and
             // cancel requests go out as JSON.
             var nosBytes = nos.LoadToProtobuf(builder).ToByteArray();
-            status = coreSDK_.SendProtoOrderMessage(Header.MessageType.TT_FROM_WORLD_NEW_ORDER, nosBytes, (uint)nosBytes.Length, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
+            status = coreSDK_.SendProtoOrderMessage(core_wrapper.Header.MessageType.TT_FROM_WORLD_NEW_ORDER, nosBytes, (uint)nosBytes.Length, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
           }
           else if (messageType == typeof(OrderCancelReplaceRequest))
           {
@@ -318,13 +318,13 @@ namespace braredex
               nos.client_ip = (uint)ApiSettings.IpAddressAsInt;
 
             string orderJson = nos.AsJson();
-            status = coreSDK_.SendOrderMessage(Header.MessageType.TT_FROM_WORLD_REPLACE_ORDER, orderJson, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
+            status = coreSDK_.SendOrderMessage(core_wrapper.Header.MessageType.TT_FROM_WORLD_REPLACE_ORDER, orderJson, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
           }
           else if (messageType == typeof(OrderSmallPriceQtyRequest))
           {
             galrotor.order.OrderSmallPriceQtyRequest.Builder builder = galrotor.order.OrderSmallPriceQtyRequest.CreateBuilder();
             var nosBytes = ((OrderSmallPriceQtyRequest)message).LoadToProtobuf(builder).ToByteArray();
-            status = coreSDK_.SendProtoOrderMessage(Header.MessageType.TT_FROM_WORLD_SMALL_PQ_ORDER, nosBytes, (uint)nosBytes.Length, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
+            status = coreSDK_.SendProtoOrderMessage(core_wrapper.Header.MessageType.TT_FROM_WORLD_SMALL_PQ_ORDER, nosBytes, (uint)nosBytes.Length, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
           }
           else if (messageType == typeof(OrderCancelRequest))
           {
@@ -338,7 +338,7 @@ namespace braredex
               nos.client_ip = (uint)ApiSettings.IpAddressAsInt;
 
             string orderJson = nos.AsJson();
-            status = coreSDK_.SendOrderMessage(Header.MessageType.TT_FROM_WORLD_CANCEL_ORDER, orderJson, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
+            status = coreSDK_.SendOrderMessage(core_wrapper.Header.MessageType.TT_FROM_WORLD_CANCEL_ORDER, orderJson, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
           }
           else
           {
@@ -640,14 +640,14 @@ namespace braredex
         response.account_id = accountConnections.account_id;
         // Arrays are sized from the reported count, and the loop assumes connections holds at
         // least that many entries.
-        response.connection_stats = new ConnectionStatus[accountConnections.count];
+        response.connection_stats = new braredex.messages.edge_server.ConnectionStatus[accountConnections.count];
         for (ulong i = 0; i < accountConnections.count; i++)
         {
-          response.connection_stats[i] = new ConnectionStatus();
-          Connection connStatus = accountConnections.connections[i];
+          response.connection_stats[i] = new braredex.messages.edge_server.ConnectionStatus();
+          core_wrapper.messages.Connection connStatus = accountConnections.connections[i];
           response.connection_stats[i].connection_id = connStatus.id;
           response.connection_stats[i].market_id = (ulong)connStatus.market_id;
-          response.connection_stats[i].status = connStatus.status;
+          response.connection_stats[i].status = (braredex.messages.edge_server.ConnectionStatus.StatusCode)connStatus.status;
         }
         server_.OnEdgeMessage(response.AsJson());
       }
