@@ -2752,7 +2752,7 @@ namespace braredex
 
                 // Checks each locally known spread rule against the server list and raises Delete
                 // for rules the server no longer returns.
-                foreach (var rule in AutospreaderManager.GetSpreadRules())
+                foreach (var rule in JALVOZO.AutospreaderManager.GetSpreadRules())
                 {
                     bool deleted = false;
 
