@@ -69,6 +69,10 @@ namespace braredex
 
         internal AlgoInfo AlgoInfo { get { return algoInfo_; } }
 
+        internal AlgoCategory AlgoCategory { get { return algoInfo_.Category; } }
+
+        internal AlgoType AlgoType { get { return algoInfo_.AlgoType; } }
+
         /// <summary>
         /// The parameter definition document of the algo (JSON), empty when it has none.
         /// </summary>

@@ -81,12 +81,16 @@ namespace braredex
         }
 
         /// <summary>
-        /// That version of the rule, downloaded when it is not known yet; null when it cannot be
-        /// had.
+        /// That version of the rule (the latest when no version is given), downloaded when it is
+        /// not known yet; null when it cannot be had.
         /// </summary>
-        internal SpreadRule GetSpreadRule(ulong ruleId, ulong version)
+        internal SpreadRule GetSpreadRule(ulong ruleId, ulong? version)
         {
-            string key = ruleId.ToString() + ":" + version.ToString();
+            if (!version.HasValue)
+            {
+                return GetSpreadRule(ruleId);
+            }
+            string key = ruleId.ToString() + ":" + version.Value.ToString();
             lock (lock_)
             {
                 SpreadRule rule;

@@ -9,13 +9,14 @@ namespace braredex
     {
         internal static readonly DateTime Epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
-        internal static long ToEpochNanos(DateTime dt)
+        internal static ulong ToEpochNanos(DateTime dt)
         {
             if (dt.Kind == DateTimeKind.Local)
             {
                 dt = dt.ToUniversalTime();
             }
-            return (dt.Ticks - Epoch.Ticks) * 100;
+            long ticks = dt.Ticks - Epoch.Ticks;
+            return ticks < 0 ? 0UL : (ulong)ticks * 100UL;
         }
 
         internal static DateTime FromEpochNanos(ulong nanos)
@@ -28,8 +29,7 @@ namespace braredex
         /// </summary>
         internal static ulong ConvertToUnixTimestamp(DateTime dt)
         {
-            long nanos = ToEpochNanos(dt);
-            return nanos < 0 ? 0UL : (ulong)nanos;
+            return ToEpochNanos(dt);
         }
 
         /// <summary>

@@ -925,7 +925,7 @@ namespace braredex
                             {
                                 if (kvp.v_double != null)
                                 {
-                                    mergedExports[export.name_] = System.Convert.ToDouble((double)kvp.v_double);
+                                    mergedExports[export.name_] = System.Convert.ToDouble((double)kvp.v_double.Value.Value);
                                 }
                                 else if (kvp.v_bool != null)
                                 {

@@ -148,7 +148,7 @@ namespace braredex
         /// Deletes every level of both sides, so a snapshot's levels land on an empty book and
         /// the cleared levels count as changed.
         /// </summary>
-        private void clearBook(long seqNum)
+        private void clearBook(ulong seqNum)
         {
             var clear = new MarketDataUpdate();
             clear.SeqNum = seqNum;
@@ -156,8 +156,8 @@ namespace braredex
             clear.Asks = new List<MarketBookLevelUpdate>();
             for (int i = 0; i < book_.BookDepth; ++i)
             {
-                clear.Bids.Add(new MarketBookLevelUpdate(messages.edge_server.MarketDepthUpdate.Action.Delete, 0, double.NaN, double.NaN, double.NaN, 0));
-                clear.Asks.Add(new MarketBookLevelUpdate(messages.edge_server.MarketDepthUpdate.Action.Delete, 0, double.NaN, double.NaN, double.NaN, 0));
+                clear.Bids.Add(new MarketBookLevelUpdate(messages.edge_server.MarketDepthUpdate.Action.Delete, 0, double.NaN, double.NaN, double.NaN, ulong.MaxValue));
+                clear.Asks.Add(new MarketBookLevelUpdate(messages.edge_server.MarketDepthUpdate.Action.Delete, 0, double.NaN, double.NaN, double.NaN, ulong.MaxValue));
             }
             book_.UpdateBook(clear);
         }
@@ -307,9 +307,9 @@ namespace braredex
             return new TypedField<object>(instrument_, depth, fieldId, detailedDepth, null);
         }
 
-        internal T GetField<T>(FieldId fieldId, uint depth = 0) where T : Field
+        internal T GetField<T>(FieldId fieldId, uint depth = 0, uint detailedDepth = 0) where T : Field
         {
-            return GetField(fieldId, depth, 0) as T ?? Field.CreateEmpty<T>(instrument_, depth, fieldId, 0);
+            return GetField(fieldId, depth, detailedDepth) as T ?? Field.CreateEmpty<T>(instrument_, depth, fieldId, detailedDepth);
         }
 
         internal int GetLargestCurrentDepthLevel()

@@ -41,6 +41,11 @@ namespace braredex
                    marketId == MarketId.CMEAlgos || marketId == MarketId.OSEAlgos;
         }
 
+        internal static bool IsSynthetic(int marketId)
+        {
+            return IsSynthetic((MarketId)marketId);
+        }
+
         internal static bool IsSynthetic(MarketId marketId)
         {
             return marketId == MarketId.ASE || marketId == MarketId.AGGREGATOR || IsAlgo(marketId);

@@ -27,8 +27,8 @@ namespace braredex
     /// <summary>
     /// One price level of a book side as the edge sends it: in a snapshot every level is an Add at
     /// its index; in an update each level says whether it is added, deleted or modified. Values the
-    /// update leaves out are ServiceUtils.NaN (NumberOfOrders: Int64.MinValue, which converts to
-    /// it), so ModifyLevel changes only what was sent.
+    /// update leaves out are ServiceUtils.NaN (NumberOfOrders: UInt64.MaxValue, the "no value" of
+    /// UInt64Field), so ModifyLevel changes only what was sent.
     /// </summary>
     internal class MarketBookLevelUpdate
     {
@@ -41,7 +41,7 @@ namespace braredex
             Price = ServiceUtils.d(tier.price);
             Quantity = ServiceUtils.d(tier.quantity);
             ImpliedQuantity = ServiceUtils.d(tier.implied_quantity);
-            NumberOfOrders = ServiceUtils.l(tier.num_orders, long.MinValue);
+            NumberOfOrders = ServiceUtils.ul(tier.num_orders, ulong.MaxValue);
             SetDetail(tier.detail);
         }
 
@@ -52,7 +52,7 @@ namespace braredex
             Price = ServiceUtils.d(tier.price);
             Quantity = ServiceUtils.d(tier.quantity);
             ImpliedQuantity = ServiceUtils.d(tier.implied_quantity);
-            NumberOfOrders = ServiceUtils.l(tier.num_orders, long.MinValue);
+            NumberOfOrders = ServiceUtils.ul(tier.num_orders, ulong.MaxValue);
             SetDetail(tier.detail);
         }
 
@@ -66,7 +66,7 @@ namespace braredex
             Price = double.IsNaN(price) ? ServiceUtils.NaN : (decimal)price;
             Quantity = double.IsNaN(quantity) ? ServiceUtils.NaN : (decimal)quantity;
             ImpliedQuantity = double.IsNaN(impliedQuantity) ? ServiceUtils.NaN : (decimal)impliedQuantity;
-            NumberOfOrders = (long)numOrders;
+            NumberOfOrders = numOrders;
         }
 
         internal MarketBookLevelUpdate(MarketBookLevelUpdate other)
@@ -95,7 +95,7 @@ namespace braredex
         internal decimal Price { get; private set; }
         internal decimal Quantity { get; private set; }
         internal decimal ImpliedQuantity { get; private set; }
-        internal long NumberOfOrders { get; private set; }
+        internal ulong NumberOfOrders { get; private set; }
         internal bool HasDetailedDepthUpdate { get; private set; }
         internal List<MarketBookDetailedDepth> DetailedDepth { get { return detailedDepth_; } }
 
@@ -107,7 +107,7 @@ namespace braredex
             if (!update.Price.IsNaN()) Price = update.Price;
             if (!update.Quantity.IsNaN()) Quantity = update.Quantity;
             if (!update.ImpliedQuantity.IsNaN()) ImpliedQuantity = update.ImpliedQuantity;
-            if (update.NumberOfOrders != long.MinValue) NumberOfOrders = update.NumberOfOrders;
+            if (update.NumberOfOrders != ulong.MaxValue) NumberOfOrders = update.NumberOfOrders;
             if (update.HasDetailedDepthUpdate)
             {
                 HasDetailedDepthUpdate = true;

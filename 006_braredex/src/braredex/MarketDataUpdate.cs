@@ -36,7 +36,7 @@ namespace braredex
         internal decimal AlternateLastTradedPrice = ServiceUtils.NaN;
         internal decimal AlternateLastTradedQty = ServiceUtils.NaN;
         internal ulong SettlementTime = 0;
-        internal ulong Timestamp = 0;
+        internal DateTime Timestamp = DateTime.MinValue;
         internal ulong AlternateTimestamp = 0;
         internal EdgeTradeData.TradeSide TradingSide = EdgeTradeData.TradeSide.NotSet;
         internal ExchSupportedOTCTypes OtcType = ExchSupportedOTCTypes.ExchSupportedOtcNone;
@@ -77,7 +77,7 @@ namespace braredex
             AlternateLastTradedPrice = ServiceUtils.d(td.alternate_last_traded_price);
             AlternateLastTradedQty = ServiceUtils.d(td.alternate_last_traded_quantity);
             SettlementTime = ServiceUtils.ul(td.settlement_time, 0);
-            Timestamp = ServiceUtils.ul(td.time_stamp, 0);
+            Timestamp = ServiceUtils.datetime(td.time_stamp);
             AlternateTimestamp = ServiceUtils.ul(td.alternate_time_stamp, 0);
             TradingSide = td.side ?? EdgeTradeData.TradeSide.NotSet;
             OtcType = td.otc_trade_type ?? ExchSupportedOTCTypes.ExchSupportedOtcNone;
@@ -125,7 +125,7 @@ namespace braredex
             LastTradedQty = ServiceUtils.d(ts.last_traded_quantity);
             AlternateLastTradedPrice = ServiceUtils.d(ts.alternate_last_traded_price);
             AlternateLastTradedQty = ServiceUtils.d(ts.alternate_last_traded_quantity);
-            Timestamp = ServiceUtils.ul(ts.time_stamp, 0);
+            Timestamp = ServiceUtils.datetime(ts.time_stamp);
             AlternateTimestamp = ServiceUtils.ul(ts.alternate_time_stamp, 0);
             TradingSide = ts.side ?? EdgeTradeData.TradeSide.NotSet;
             OtcType = ts.otc_trade_type ?? ExchSupportedOTCTypes.ExchSupportedOtcNone;
@@ -185,7 +185,7 @@ namespace braredex
             merge(ref AlternateLastTradedPrice, u.AlternateLastTradedPrice);
             merge(ref AlternateLastTradedQty, u.AlternateLastTradedQty);
             if (u.SettlementTime != 0) SettlementTime = u.SettlementTime;
-            if (u.Timestamp != 0) Timestamp = u.Timestamp;
+            if (u.Timestamp != DateTime.MinValue) Timestamp = u.Timestamp;
             if (u.AlternateTimestamp != 0) AlternateTimestamp = u.AlternateTimestamp;
             if (u.TradingSide != EdgeTradeData.TradeSide.NotSet) TradingSide = u.TradingSide;
             if (u.Status.HasValue) Status = u.Status;
@@ -234,7 +234,7 @@ namespace braredex
 
         internal MarketDataUpdate()
         {
-            SeqNum = Interlocked.Add(ref seqCounter_, 2);
+            SeqNum = (ulong)Interlocked.Add(ref seqCounter_, 2);
             Bids = new List<MarketBookLevelUpdate>();
             Asks = new List<MarketBookLevelUpdate>();
             TradeData = new MarketBookTradeData();
@@ -390,12 +390,12 @@ namespace braredex
             // Deleting at index count repeatedly removes the levels past the new end.
             for (int i = count; i < prevLevels; ++i)
             {
-                result.Add(new MarketBookLevelUpdate(MarketDepthUpdate.Action.Delete, (uint)count, double.NaN, double.NaN, double.NaN, 0));
+                result.Add(new MarketBookLevelUpdate(MarketDepthUpdate.Action.Delete, (uint)count, double.NaN, double.NaN, double.NaN, ulong.MaxValue));
             }
             return result;
         }
 
-        internal long SeqNum { get; set; }
+        internal ulong SeqNum { get; set; }
         internal ulong InstrumentId { get; set; }
         internal bool IsSnaphsot { get; set; }
         internal bool IsStatusMsg { get; set; }

@@ -67,6 +67,11 @@ namespace braredex
             return v == null ? defaultValue : Convert.ToBoolean(v, System.Globalization.CultureInfo.InvariantCulture);
         }
 
+        internal static string s(this NullableString value, string defaultValue)
+        {
+            return s((object)value, defaultValue);
+        }
+
         internal static string s(object value, string defaultValue = "")
         {
             var v = raw(value);
@@ -111,9 +116,9 @@ namespace braredex
             return new Date(datetime(value));
         }
 
-        internal static ulong ulongDate(DateTime value)
+        internal static ulong? ulongDate(DateTime? value)
         {
-            return DateUtils.ConvertToUnixTimestamp(value);
+            return value.HasValue ? DateUtils.ConvertToUnixTimestamp(value.Value) : (ulong?)null;
         }
 
         internal static DateTime ParseMarketDataUpdateTimestamp(object value)

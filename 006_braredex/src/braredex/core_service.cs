@@ -450,7 +450,7 @@ namespace braredex
                     }
                     else
                     {
-                      PriceSubscriptionResponse resp = new PriceSubscriptionResponse();
+                      braredex.messages.edge_server.PriceSubscriptionResponse resp = new braredex.messages.edge_server.PriceSubscriptionResponse();
                       resp.request_id = request.request_id;
                       resp.instrument_id = request.instrument_id;
                       resp.status = SubscriptionStatus.Ok;
@@ -467,7 +467,7 @@ namespace braredex
                 var instrId2 = request.instrument_id.Value.Value;
                 coreSDK_.UnsubscribePrices(request.request_id, instrId2);
 
-                PriceSubscriptionResponse resp2 = new PriceSubscriptionResponse();
+                braredex.messages.edge_server.PriceSubscriptionResponse resp2 = new braredex.messages.edge_server.PriceSubscriptionResponse();
                 resp2.request_id = request.request_id;
                 resp2.instrument_id = request.instrument_id;
                 resp2.status = SubscriptionStatus.Ok;

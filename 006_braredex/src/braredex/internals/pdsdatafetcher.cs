@@ -541,7 +541,7 @@ namespace braredex.internals
         /// later '&amp;' parameters attach straight to the path, so callers should always pass a
         /// query.
         /// </summary>
-        internal InstrumentSearchResult SearchInstruments(string urlParams, string query, List<MarketId> marketIds, ProductType productTypeId, int startIndex, out HttpStatusCode responseCode)
+        internal messages.pds.InstrumentSearchResult SearchInstruments(string urlParams, string query, List<MarketId> marketIds, ProductType productTypeId, int startIndex, out HttpStatusCode responseCode)
         {
             if (!string.IsNullOrEmpty(query))
             {
@@ -574,7 +574,7 @@ namespace braredex.internals
             // startIdx=50 and endIdx=75. Whether the end is inclusive is up to the server.
             urlParams += "&startIdx=" + startIndex + "&endIdx=" + (startIndex + 25);
             urlParams += "&request_id=" + ApiUtils.GenerateRequestIdForRestCalls();
-            InstrumentSearchResult searchResult = ApiUtils.DeserializeJson<InstrumentSearchResult>(RestRetriever.MakeApiGatewayRequest(
+            messages.pds.InstrumentSearchResult searchResult = ApiUtils.DeserializeJson<messages.pds.InstrumentSearchResult>(RestRetriever.MakeApiGatewayRequest(
                 gatewayUrl_,urlParams, JALVOZO.Instance.AuthToken, out responseCode, true, 3u));
 
             if (responseCode != HttpStatusCode.OK)

@@ -130,7 +130,7 @@ namespace braredex.util
             return JsonConvert.SerializeObject(obj);
         }
 
-        internal static string CollectionToString<T>(IEnumerable<T> items)
+        internal static string CollectionToString<T>(this IEnumerable<T> items)
         {
             if (items == null)
             {
