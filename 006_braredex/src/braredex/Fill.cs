@@ -375,10 +375,10 @@ namespace braredex
             // A missing price keeps Price.Empty. Quantity and liquidity indicator likewise keep
             // their defaults when absent.
             if (fgMsg.fill_px != null && fgMsg.fill_px.HasValue)
-                this.price_ = Price.FromDecimal(i, fgMsg.fill_px.Value, Rounding.None);
+                this.price_ = Price.FromDecimal(i, fgMsg.fill_px.Value.Value, Rounding.None);
 
             if (fgMsg.fill_qty != null && fgMsg.fill_qty.HasValue)
-                this.quantity_ = Quantity.FromDecimal(i, fgMsg.fill_qty.Value, Rounding.None);
+                this.quantity_ = Quantity.FromDecimal(i, fgMsg.fill_qty.Value.Value, Rounding.None);
 
             if (fgMsg.fill_liquidity_ind != null && fgMsg.fill_liquidity_ind.HasValue)
                 this.liquidityInd_ = fgMsg.fill_liquidity_ind.Value;

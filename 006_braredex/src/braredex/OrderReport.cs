@@ -95,6 +95,11 @@ namespace braredex
         internal Price limitPrice_ = Price.Empty;
         internal Price stopPrice_ = Price.Empty;
         internal Price avgPrice_ = Price.Empty;
+        internal Price lastPrice_ = Price.Empty;
+        internal Quantity lastQty_ = Quantity.Empty;
+        internal ulong legFillSequence_;
+        internal MultiLegReportingType multiLegReportingType_ = MultiLegReportingType.NotSet;
+        internal bool confirmed_;
 
         internal bool isRejected_;
         internal bool isStaged_;
@@ -244,6 +249,14 @@ namespace braredex
             setPrice(ref limitPrice_, er.price);
             setPrice(ref stopPrice_, er.stop_px);
             setPrice(ref avgPrice_, er.avg_px);
+            // The last fill's price and quantity belong to this report alone.
+            lastPrice_ = Price.Empty;
+            lastQty_ = Quantity.Empty;
+            setPrice(ref lastPrice_, er.last_px);
+            setQuantity(ref lastQty_, er.last_qty);
+            legFillSequence_ = ServiceUtils.ul(er.leg_fill_sequence, 0);
+            multiLegReportingType_ = er.multi_leg_reporting_type ?? MultiLegReportingType.NotSet;
+            confirmed_ = er.confirmed ?? false;
 
             setString(ref text_, er.text);
             setString(ref textTT_, er.text_tt);

@@ -120,7 +120,7 @@ namespace braredex
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void HandleExecutionReport(ExecutionReport execReport)
     {
-      edgeExecutionService_.ExecutionBook.ProcessExecutionReport(execReport, synchronizing: false, forceToUpdate: false);
+      edgeExecutionService_.ExecutionBook.ProcessExecutionReport(execReport, false, false);
     }
 
     /// <summary>

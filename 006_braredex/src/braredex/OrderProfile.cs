@@ -1,0 +1,98 @@
+using System;
+
+namespace braredex
+{
+    /// <summary>
+    /// An order request: the order state to send (new order, change, cancel and the other actions)
+    /// with what the SDK adds on the way (the trade subscription that sends it, the time sent).
+    /// Made from an order's report (its current state, or a copy that becomes a new order).
+    /// </summary>
+    public class OrderProfile
+    {
+        private OrderReport orderRpt_;
+
+        /// <summary>
+        /// With createCopy the profile works on a copy with a new order id (a new order like the
+        /// existing one); otherwise it works on a copy of the order's state under the same id.
+        /// </summary>
+        internal OrderProfile(OrderReport rpt, bool createCopy)
+        {
+            orderRpt_ = new OrderReport(rpt, true);
+            if (createCopy)
+            {
+                orderRpt_.SetNewOrderId();
+                Action = OrderAction.Add;
+                OriginalOrder = null;
+            }
+            else
+            {
+                Action = OrderAction.Change;
+                OriginalOrder = new Order(rpt);
+            }
+        }
+
+        /// <summary>
+        /// A copy of another profile, as the execution book keeps it while it is in flight.
+        /// </summary>
+        internal OrderProfile(OrderProfile other)
+        {
+            copyFrom(other);
+        }
+
+        private void copyFrom(OrderProfile other)
+        {
+            orderRpt_ = new OrderReport(other.orderRpt_, true);
+            Action = other.Action;
+            OriginalOrder = other.OriginalOrder;
+            TradeSubscription = other.TradeSubscription;
+            TimeSent = other.TimeSent;
+        }
+
+        /// <summary>
+        /// A later request for the same order while this one waits: the queued request becomes
+        /// the later one.
+        /// </summary>
+        internal void QueueProfile(OrderProfile newer)
+        {
+            copyFrom(newer);
+        }
+
+        internal OrderReport OrderReport { get { return orderRpt_; } }
+
+        public OrderAction Action { get; set; }
+
+        public Account Account { get { return orderRpt_.account_; } }
+
+        public Instrument Instrument { get { return orderRpt_.instrument_; } }
+
+        public OrderSide Side { get { return orderRpt_.side_; } }
+
+        public string SiteOrderKey { get { return orderRpt_.siteOrderKey_; } }
+
+        /// <summary>
+        /// The order the profile was made from; null for a new order.
+        /// </summary>
+        public Order OriginalOrder { get; private set; }
+
+        internal TradeSubscription TradeSubscription { get; set; }
+
+        /// <summary>
+        /// When the request went out (UTC); DateTime.MinValue before.
+        /// </summary>
+        public DateTime TimeSent { get; internal set; } = DateTime.MinValue;
+
+        /// <summary>
+        /// The order as rejected by the SDK before it reached the platform.
+        /// </summary>
+        internal Order RejectedOrder(OrderRejectReason reason, RejectSource source, string message)
+        {
+            return new Order(new OrderReport(orderRpt_, true), reason, source, message);
+        }
+
+        public override string ToString()
+        {
+            return Action.ToString() + " " + SiteOrderKey + " " + Side.ToString() + " " + orderRpt_.quantity_.ToString() + "@" + orderRpt_.limitPrice_.ToString() +
+                   " " + (Instrument == null ? string.Empty : Instrument.ToString()) + " " + Account.ToString();
+        }
+    }
+}
