@@ -14,8 +14,10 @@ namespace DorvoLor.Tests
 {
     /// <summary>
     /// 002 core_wrapper: CoreSDK as server mode drives it, over the engine stand-in and the local
-    /// platform stand-in.
+    /// platform stand-in. The PlatformOverride setting is process-wide, so tests that set it share
+    /// one collection and do not run side by side.
     /// </summary>
+    [Collection("PlatformOverride")]
     public class CoreWrapperTests
     {
         private static readonly TimeSpan Wait = TimeSpan.FromSeconds(20);
