@@ -245,7 +245,8 @@ namespace ttsdk
             }
             foreach (JProperty message in frame.Properties())
             {
-                if (message.Name != "Ping")
+                // Heartbeats and price updates are too many to log.
+                if (message.Name != "Ping" && message.Name != "PriceUpdate")
                 {
                     Engine.Log(LogLevel.DEBUG, "EDGE  IN", json);
                 }

@@ -75,7 +75,7 @@ namespace ttsdk
                 connectWanted_ = true;
                 events_ = events;
                 messages_ = messages;
-                appKey_ = options->app_key == null ? string.Empty : new string(options->app_key);
+                appKey_ = Module1.FromNative(options->app_key) ?? string.Empty;
                 OpenLog();
                 callbacks_ = new BlockingCollection<Action>();
                 BlockingCollection<Action> callbacks = callbacks_;
