@@ -458,28 +458,36 @@ namespace ttsdk
             return snap;
         }
 
+        /// <summary>
+        /// The trade data held for the instrument; a price the edge has not sent is NaN.
+        /// </summary>
         private static TradeData ToTradeData(JObject td)
         {
             TradeData trade = new TradeData();
-            if (td["tp"] != null) trade.last_traded_price = (double)td["tp"];
-            if (td["tq"] != null) trade.last_traded_quantity = (double)td["tq"];
-            if (td["ttq"] != null) trade.total_traded_quantity = (double)td["ttq"];
-            if (td["ctq"] != null) trade.cumulated_last_traded_quantity = (double)td["ctq"];
-            if (td["h"] != null) trade.high = (double)td["h"];
-            if (td["l"] != null) trade.low = (double)td["l"];
-            if (td["o"] != null) trade.open = (double)td["o"];
-            if (td["c"] != null) trade.close = (double)td["c"];
-            if (td["s"] != null) trade.settlement = (double)td["s"];
+            trade.last_traded_price = Price(td, "tp");
+            trade.last_traded_quantity = Price(td, "tq");
+            trade.total_traded_quantity = Price(td, "ttq");
+            trade.cumulated_last_traded_quantity = Price(td, "ctq");
+            trade.high = Price(td, "h");
+            trade.low = Price(td, "l");
+            trade.open = Price(td, "o");
+            trade.close = Price(td, "c");
+            trade.settlement = Price(td, "s");
+            trade.open_interest = Price(td, "oi");
+            trade.indicative_settlement = Price(td, "is");
+            trade.indicative_price = Price(td, "ip");
+            trade.indicative_quantity = Price(td, "iq");
+            trade.indicative_ask_price = Price(td, "iap");
+            trade.indicative_bid_price = Price(td, "ibp");
             if (td["st"] != null) trade.settlement_time = (ulong)td["st"];
-            if (td["oi"] != null) trade.open_interest = (double)td["oi"];
-            if (td["is"] != null) trade.indicative_settlement = (double)td["is"];
-            if (td["ip"] != null) trade.indicative_price = (double)td["ip"];
-            if (td["iq"] != null) trade.indicative_quantity = (double)td["iq"];
-            if (td["iap"] != null) trade.indicative_ask_price = (double)td["iap"];
-            if (td["ibp"] != null) trade.indicative_bid_price = (double)td["ibp"];
             if (td["sts"] != null) trade.status = (TradingStatus)(int)td["sts"];
             if (td["it"] != null) trade.isimpliedtrade = (bool)td["it"];
             return trade;
+        }
+
+        private static double Price(JObject o, string key)
+        {
+            return o[key] != null ? (double)o[key] : double.NaN;
         }
 
         private static Trade ToTrade(JObject t)
