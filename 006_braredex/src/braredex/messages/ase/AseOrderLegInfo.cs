@@ -1,7 +1,6 @@
 namespace braredex.messages.ase 
 {
 	using System;
-	using static braredex.ApiClient.Order;
 
 
 	/// <summary>

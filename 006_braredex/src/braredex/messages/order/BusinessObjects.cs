@@ -1,5 +1,4 @@
 using Google.ProtocolBuffers.Collections;
-using Google.ProtocolBuffers.DescriptorProtos;
 using Google.ProtocolBuffers.Descriptors;
 using Google.ProtocolBuffers;
 using Newtonsoft.Json;

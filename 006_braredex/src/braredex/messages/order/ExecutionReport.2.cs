@@ -1,5 +1,5 @@
 using System;
-using ValreDor;
+using static braredex.messages.TTMessageType;
 using Google.ProtocolBuffers;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +11,7 @@ namespace braredex.messages.order
 {
 
 	// Execution report
-	partial class ExecutionReport : TelteFen
+	partial class ExecutionReport : TTMessageType.ITTMessage
 	{
 
 		/// <summary>

@@ -11,7 +11,6 @@ namespace braredex.messages.order
     using Newtonsoft.Json;
     using braredex.messages;
     using braredex.messages.autotools;
-    using static braredex.stratdef;
 
     #region Messages
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using TTMessageType;
+using static braredex.messages.TTMessageType;
 using braredex.util;
 using galrotor;
 using System.Globalization;

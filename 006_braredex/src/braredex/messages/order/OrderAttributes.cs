@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using Newtonsoft.Json;
-using TTMessageType = galrotor.TTMessage.Types.TTMessageType;
+using TTMessageType = braredex.messages.TTMessageType;
 
 namespace braredex.messages.order
 {

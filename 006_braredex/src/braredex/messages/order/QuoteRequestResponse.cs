@@ -9,7 +9,7 @@ namespace braredex.messages.order
     /// An exchange's reply to a quote request. Every field is optional. Omitted JSON properties
     /// leave the current value untouched, so loading into a reused instance keeps earlier values.
     /// </summary>
-    internal class QuoteRequestResponse : ValreDor.ITTMessage
+    internal class QuoteRequestResponse : TTMessageType.ITTMessage
     {
         public NullableString sender_sub_id { get; set; }
         public NullableString request_id { get; set; }

@@ -1,7 +1,6 @@
 namespace braredex.messages.order 
 {
 	using System;
-	using static braredex.ApiClient.User;
 
 
 	/// <summary>
