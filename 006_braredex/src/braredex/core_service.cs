@@ -10,7 +10,6 @@ using braredex.messages.algo_server;
 using braredex.messages.edge_server;
 using braredex.messages.order;
 using braredex.util;
-using braredex.util.events;
 
 namespace braredex
 {
@@ -23,7 +22,7 @@ namespace braredex
   {
     private CoreSDKEventHandlerCallback coreSDKEventHandler_;
     private PriceEventHandlerCallback priceEventHandler_;
-    private TTMessageHandlerCallback messageEventHandler_;
+    private TalraVanHandlerCallback messageEventHandler_;
     private CoreSDK coreSDK_;
     private ManualResetEventSlim eventShutdown = new ManualResetEventSlim();
     /// <summary>
@@ -51,7 +50,7 @@ namespace braredex
     {
       coreSDKEventHandler_ = new CoreSDKEventHandlerCallback(this);
       priceEventHandler_ = new PriceEventHandlerCallback(this);
-      messageEventHandler_ = new TTMessageHandlerCallback(this);
+      messageEventHandler_ = new TalraVanHandlerCallback(this);
 
       // The engine takes its callbacks at construction, so all three handlers must exist before
       // this line.
@@ -121,7 +120,7 @@ namespace braredex
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void HandleExecutionReport(ExecutionReport execReport)
     {
-      edgeExecutionService_.ExecutionBook.ProcessExecutionReport(execReport, synchronizing: false, forceToUpdate: false);
+      edgeExecutionService_.ExecutionBook.ProcessExecutionReport(execReport, false, false);
     }
 
     /// <summary>
@@ -147,7 +146,7 @@ namespace braredex
       {
         Logger.Info("Initializing core sdk.");
         CoreOptions coreOptions = new CoreOptions();
-        coreOptions.environment_ = JALVOZO.Instance.Options.Environment;
+        coreOptions.environment_ = (core_wrapper.Environment)JALVOZO.Instance.Options.Environment;
         coreOptions.appKeySecret_ = JALVOZO.Instance.Options.AppSecretKey;
         coreOptions.useOnload_ = false;
         coreOptions.lbmAffinity_ = 0;
@@ -305,7 +304,7 @@ namespace braredex
             // New orders and small price/quantity requests go out as protobuf bytes. Replace and
             // cancel requests go out as JSON.
             var nosBytes = nos.LoadToProtobuf(builder).ToByteArray();
-            status = coreSDK_.SendProtoOrderMessage(Header.MessageType.TT_FROM_WORLD_NEW_ORDER, nosBytes, (uint)nosBytes.Length, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
+            status = coreSDK_.SendProtoOrderMessage(core_wrapper.Header.MessageType.TT_FROM_WORLD_NEW_ORDER, nosBytes, (uint)nosBytes.Length, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
           }
           else if (messageType == typeof(OrderCancelReplaceRequest))
           {
@@ -319,13 +318,13 @@ namespace braredex
               nos.client_ip = (uint)ApiSettings.IpAddressAsInt;
 
             string orderJson = nos.AsJson();
-            status = coreSDK_.SendOrderMessage(Header.MessageType.TT_FROM_WORLD_REPLACE_ORDER, orderJson, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
+            status = coreSDK_.SendOrderMessage(core_wrapper.Header.MessageType.TT_FROM_WORLD_REPLACE_ORDER, orderJson, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
           }
           else if (messageType == typeof(OrderSmallPriceQtyRequest))
           {
             galrotor.order.OrderSmallPriceQtyRequest.Builder builder = galrotor.order.OrderSmallPriceQtyRequest.CreateBuilder();
             var nosBytes = ((OrderSmallPriceQtyRequest)message).LoadToProtobuf(builder).ToByteArray();
-            status = coreSDK_.SendProtoOrderMessage(Header.MessageType.TT_FROM_WORLD_SMALL_PQ_ORDER, nosBytes, (uint)nosBytes.Length, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
+            status = coreSDK_.SendProtoOrderMessage(core_wrapper.Header.MessageType.TT_FROM_WORLD_SMALL_PQ_ORDER, nosBytes, (uint)nosBytes.Length, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
           }
           else if (messageType == typeof(OrderCancelRequest))
           {
@@ -339,7 +338,7 @@ namespace braredex
               nos.client_ip = (uint)ApiSettings.IpAddressAsInt;
 
             string orderJson = nos.AsJson();
-            status = coreSDK_.SendOrderMessage(Header.MessageType.TT_FROM_WORLD_CANCEL_ORDER, orderJson, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
+            status = coreSDK_.SendOrderMessage(core_wrapper.Header.MessageType.TT_FROM_WORLD_CANCEL_ORDER, orderJson, profile.Instrument.InstrumentDetails.Id, profile.Side, ref errorMsg);
           }
           else
           {
@@ -451,7 +450,7 @@ namespace braredex
                     }
                     else
                     {
-                      PriceSubscriptionResponse resp = new PriceSubscriptionResponse();
+                      braredex.messages.edge_server.PriceSubscriptionResponse resp = new braredex.messages.edge_server.PriceSubscriptionResponse();
                       resp.request_id = request.request_id;
                       resp.instrument_id = request.instrument_id;
                       resp.status = SubscriptionStatus.Ok;
@@ -468,7 +467,7 @@ namespace braredex
                 var instrId2 = request.instrument_id.Value.Value;
                 coreSDK_.UnsubscribePrices(request.request_id, instrId2);
 
-                PriceSubscriptionResponse resp2 = new PriceSubscriptionResponse();
+                braredex.messages.edge_server.PriceSubscriptionResponse resp2 = new braredex.messages.edge_server.PriceSubscriptionResponse();
                 resp2.request_id = request.request_id;
                 resp2.instrument_id = request.instrument_id;
                 resp2.status = SubscriptionStatus.Ok;
@@ -641,14 +640,14 @@ namespace braredex
         response.account_id = accountConnections.account_id;
         // Arrays are sized from the reported count, and the loop assumes connections holds at
         // least that many entries.
-        response.connection_stats = new ConnectionStatus[accountConnections.count];
+        response.connection_stats = new braredex.messages.edge_server.ConnectionStatus[accountConnections.count];
         for (ulong i = 0; i < accountConnections.count; i++)
         {
-          response.connection_stats[i] = new ConnectionStatus();
-          Connection connStatus = accountConnections.connections[i];
+          response.connection_stats[i] = new braredex.messages.edge_server.ConnectionStatus();
+          core_wrapper.messages.Connection connStatus = accountConnections.connections[i];
           response.connection_stats[i].connection_id = connStatus.id;
           response.connection_stats[i].market_id = (ulong)connStatus.market_id;
-          response.connection_stats[i].status = connStatus.status;
+          response.connection_stats[i].status = (braredex.messages.edge_server.ConnectionStatus.StatusCode)connStatus.status;
         }
         server_.OnEdgeMessage(response.AsJson());
       }
