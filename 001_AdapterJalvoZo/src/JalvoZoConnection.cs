@@ -163,9 +163,9 @@ namespace AdapterJalvoZo
 			try
 			{
 				_logger.AddLog(LogEntryType.Note, "TT API instrument requested update.");
-				// A lookup succeeds only with a resolved instrument and a Success event. IsFinal
+				// A lookup succeeds only with a resolved instrument and a Found event. IsFinal
 				// without success means no more data will arrive for that key.
-				if ((e.InstrumentLookup.Instrument != null) && (e.Event == ProductDataEvent.Success))
+				if ((e.InstrumentLookup.Instrument != null) && (e.Event == ProductDataEvent.Found))
 				{
 					_logger.AddLog(LogEntryType.Note, $"TT API Found instrument from symbol table: {e.InstrumentLookup.ProductName}");
 					// Price and time-and-sales subscriptions bind to Dispatcher.Current, so they
@@ -340,15 +340,15 @@ namespace AdapterJalvoZo
 					case "FUTURE":
 						return ProductType.Future;
 					case "STOCK":
-						return ProductType.Stock;
+						return ProductType.CommonStock;
 					case "AUTOSPREADER":
-						return ProductType.Spread;
+						return ProductType.MultilegInstrument;
 					case "BOND":
-						return ProductType.Bond;
+						return ProductType.CorporateBond;
 					case "ENERGY":
-						return ProductType.Energy;
+						return ProductType.Future;
 					case "FOREX":
-						return ProductType.Forex;
+						return ProductType.ForeignExchangeContract;
 					case "INDEX":
 						return ProductType.Index;
 					case "NDF":
@@ -356,9 +356,9 @@ namespace AdapterJalvoZo
 					case "OPTION":
 						return ProductType.Option;
 					case "SPREAD":
-						return ProductType.Spread;
+						return ProductType.MultilegInstrument;
 					case "SWAP":
-						return ProductType.Swap;
+						return ProductType.InterestRateSwap;
 					case "WARRANT":
 						return ProductType.Warrant;
 					default:
@@ -369,7 +369,7 @@ namespace AdapterJalvoZo
 			{
 				_logger.AddLog(LogEntryType.Debug, MethodBase.GetCurrentMethod(), ex);
 			}
-			return ProductType.All;	 //should never happen
+			return ProductType.NotSet;	 //should never happen
 		}
 		
 		private void FindInstrument(string instrument, string expiry, MarketId marketKey, ProductType prodType)
@@ -433,7 +433,7 @@ namespace AdapterJalvoZo
 		{
 			try
 			{
-				if (ttUpdate.UpdateType != UpdateType.Unknown)
+				if (ttUpdate.Error == null)
 				{
 					ProcessInsideMarketUpdateMsg(ttUpdate);
 				}
@@ -488,10 +488,10 @@ namespace AdapterJalvoZo
 					string tickDirectionStr;
 					switch (timeSalesData.Direction)
 					{
-						case TradeDirection.Up:
+						case TradeDirection.Take:
 							tickDirectionStr = "1";
 							break;
-						case TradeDirection.Down:
+						case TradeDirection.Hit:
 							tickDirectionStr = "0";
 							break;
 						default:
@@ -597,7 +597,7 @@ namespace AdapterJalvoZo
 						}
 						else if ((fieldId == FieldId.LastTradedPrice
 								|| fieldId == FieldId.LastTradedQuantity
-								|| fieldId == FieldId.LastTradeTradingDateTime) && isSpread)
+								|| fieldId == FieldId.TotalTradedQuantity) && isSpread)
 						{
 							decimal lastPrice = ttUpdate.Fields.GetLastTradedPriceField().Value.ToDecimal();
 							decimal lastQuant = ttUpdate.Fields.GetLastTradedQuantityField().Value.ToDecimal();
