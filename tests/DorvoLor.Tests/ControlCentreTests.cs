@@ -1,0 +1,422 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DorvoLor.Core;
+using DorvoLor.Core.Logging;
+using DorvoLor.Lib;
+using DorvoLor.Lib.SettingsHandler;
+using DorvoLor.UI;
+using MidiSynth;
+using StructureMap;
+using Xunit;
+using ZeroMQ;
+
+namespace DorvoLor.Tests
+{
+    /// <summary>
+    /// The Control Centre (004): its window built as Program.Main builds it, on a UI thread of its
+    /// own under Xvfb, with the bus on free loopback ports. Price windows are real DorvoLor_SA
+    /// processes; the test answers their instrument request as the adapter does. Modal dialogs
+    /// are answered through their own buttons.
+    /// </summary>
+    [Collection("ObjectFactory")]
+    public class ControlCentreTests : IDisposable
+    {
+        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
+
+        private readonly ZContext _context;
+        private readonly SettingsBag _bag;
+        private readonly string _folder;
+        private readonly ConcurrentQueue<string> _log = new ConcurrentQueue<string>();
+        private readonly FormControlCentre _form;
+        private readonly Thread _ui;
+        private readonly Task _instrumentService;
+        private readonly List<Process> _windows = new List<Process>();
+
+        public ControlCentreTests()
+        {
+            _folder = Path.Combine(Path.GetTempPath(), "dorvolor-cc-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_folder);
+            // Workspaces live under LocalUserAppDataPath, which follows XDG_DATA_HOME under Mono.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(_folder, "data"));
+            WriteAppSettings(FreeBasePort());
+
+            // The container as Program.Main builds it.
+            _context = new ZContext();
+            var context = _context;
+            ObjectFactory.Initialize(x =>
+            {
+                x.For<ZContext>().Singleton().Use(context);
+                x.For<SettingsBag>().Singleton().Use<SettingsBag>();
+                x.For<ILogger>().Singleton().Use<SimpleLogger>();
+                x.For<InstrumentManager>().Singleton().Use<InstrumentManager>();
+                x.For<MidiSynthPlayer>().Singleton().Use<MidiSynthPlayer>();
+            });
+            _bag = ObjectFactory.GetInstance<SettingsBag>();
+            ObjectFactory.GetInstance<ILogger>().NewLogEvent += e => _log.Enqueue(e.LogMessage);
+
+            var created = new ManualResetEventSlim();
+            _ui = new Thread(() =>
+            {
+                var form = new FormControlCentre();
+                form.Show();
+                _formHolder = form;
+                created.Set();
+                Application.Run(form);
+            });
+            _ui.SetApartmentState(ApartmentState.STA);
+            _ui.IsBackground = true;
+            _ui.Start();
+            Assert.True(created.Wait(Timeout), "the window was not built");
+            _form = _formHolder;
+            _instrumentService = Task.Factory.StartNew(AnswerInstrumentRequests, TaskCreationOptions.LongRunning);
+        }
+
+        private FormControlCentre _formHolder;
+
+        public void Dispose()
+        {
+            // The window logs into its list until the process ends; this process goes on, so its
+            // handler is taken off the logger before the window goes.
+            var newLogEvent = typeof(ILogger).GetEvent("NewLogEvent");
+            newLogEvent.RemoveEventHandler(ObjectFactory.GetInstance<ILogger>(), Delegate.CreateDelegate(newLogEvent.EventHandlerType, _form, "OnNewLogEvent"));
+            foreach (var window in _windows.Where(w => !w.HasExited))
+            {
+                window.Kill();
+            }
+            _context.Terminate();
+            if (_ui.IsAlive)
+            {
+                _form.BeginInvoke(new MethodInvoker(() => _form.Dispose()));
+            }
+            Assert.True(_ui.Join(Timeout), "the UI thread did not end");
+            Assert.True(_instrumentService.Wait(Timeout), "the instrument service did not end");
+            ObjectFactory.GetInstance<MidiSynthPlayer>().Dispose();
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+            Directory.Delete(_folder, true);
+        }
+
+        /// <summary>
+        /// 17 ports after the base, all free on loopback.
+        /// </summary>
+        private static int FreeBasePort()
+        {
+            var random = new Random();
+            while (true)
+            {
+                var basePort = random.Next(20000, 60000);
+                var listeners = new List<TcpListener>();
+                try
+                {
+                    for (var offset = 1; offset <= 17; offset++)
+                    {
+                        var listener = new TcpListener(IPAddress.Loopback, basePort + offset);
+                        listener.Start();
+                        listeners.Add(listener);
+                    }
+                    return basePort;
+                }
+                catch (SocketException)
+                {
+                }
+                finally
+                {
+                    listeners.ForEach(l => l.Stop());
+                }
+            }
+        }
+
+        /// <summary>
+        /// The keys of 004's App.config, on free ports, with the DorvoLor folder in the test's own.
+        /// </summary>
+        private void WriteAppSettings(int basePort)
+        {
+            var shipped = XDocument.Load(Path.Combine(RepoRoot(), "004_DorvoLorUI", "App.config"));
+            var map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            var config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+            var settings = config.AppSettings.Settings;
+            foreach (var add in shipped.Descendants("appSettings").Elements("add"))
+            {
+                settings.Remove(add.Attribute("key").Value);
+                settings.Add(add.Attribute("key").Value, add.Attribute("value").Value);
+            }
+            settings["BasePort"].Value = basePort.ToString();
+            settings["PsFolderPath"].Value = _folder + Path.DirectorySeparatorChar;
+            settings["LogPath"].Value = Path.Combine(_folder, "Log");
+            config.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
+        }
+
+        private static string RepoRoot()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "DorvoLor.sln")))
+            {
+                dir = dir.Parent;
+            }
+            return dir.FullName;
+        }
+
+        /// <summary>
+        /// The worker behind the "InsReq" router, answering a price window's request as the adapter
+        /// does, with the contract from the instrument file.
+        /// </summary>
+        private void AnswerInstrumentRequests()
+        {
+            using (var worker = new ZSocket(_context, ZSocketType.REP))
+            {
+                worker.Connect(_bag.GetString(SettingsKeys.IRequestOut));
+                try
+                {
+                    while (true)
+                    {
+                        var request = worker.ReceiveFrame().ReadString().ToMessageDictionary();
+                        var contract = ObjectFactory.GetInstance<InstrumentManager>().GetInstruments()
+                            .First(c => c.GenericSymbol == request["genericSymbol"]);
+                        var reply = string.Format("2=ESH7|1=ESH7|26={0}|27={1}|22={2}|23={3}|24=0|25={4}|44={5}|77={6}|78={7}",
+                            contract.ExpiryCode, contract.ExpiryDate, contract.Increment, contract.Multiplier,
+                            contract.Digits, contract.GenericSymbol, contract.RthOpen, contract.RthClose);
+                        worker.Send(new ZFrame(reply, Encoding.UTF8));
+                    }
+                }
+                catch (ZException)
+                {
+                    worker.Linger = TimeSpan.Zero;
+                }
+            }
+        }
+
+        private T Control<T>(string name) where T : Control
+        {
+            return (T)_form.Controls.Find(name, true).Single();
+        }
+
+        private void OnUi(Action action)
+        {
+            _form.Invoke(new MethodInvoker(() => action()));
+        }
+
+        private void WaitFor(Func<bool> condition, string what)
+        {
+            var deadline = DateTime.Now + Timeout;
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < deadline, what + "; log: " + string.Join(" / ", _log));
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>
+        /// Clicks a button of the program on the UI thread, and the button of the modal dialog it
+        /// opens (an InputBox, a MessageBox) once the dialog is up.
+        /// </summary>
+        private void ClickThroughDialog(string button, string dialogButton, Action<Form> fill = null)
+        {
+            AnswerDialog(() => Control<Button>(button).PerformClick(), dialogButton, fill);
+        }
+
+        private void AnswerDialog(Action open, string dialogButton, Action<Form> fill = null)
+        {
+            var known = new HashSet<Form>();
+            OnUi(() => known.UnionWith(Application.OpenForms.Cast<Form>()));
+            _form.BeginInvoke(new MethodInvoker(() => open()));
+            Form dialog = null;
+            WaitFor(() =>
+            {
+                OnUi(() => dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !known.Contains(f) && f.Visible));
+                return dialog != null;
+            }, "no dialog opened");
+            OnUi(() =>
+            {
+                fill?.Invoke(dialog);
+                dialog.Controls.OfType<Button>().Single(b => b.Text == dialogButton).PerformClick();
+            });
+        }
+
+        private static string CommandLine(Process p)
+        {
+            try
+            {
+                return File.ReadAllText("/proc/" + p.Id + "/cmdline").Replace('\0', ' ');
+            }
+            catch (Exception)
+            {
+                return string.Empty;
+            }
+        }
+
+        private Process LaunchWindowForFirstMarket()
+        {
+            var markets = Control<ListBox>("listBoxMarkets");
+            WaitFor(() => { var n = 0; OnUi(() => n = markets.Items.Count); return n > 0; }, "no markets listed");
+            OnUi(() => markets.SetSelected(0, true));
+            OnUi(() => Control<Button>("buttonRequest").PerformClick());
+            Process window = null;
+            WaitFor(() => (window = Utils.GetProcessesByName("DorvoLor_SA").FirstOrDefault(p => !_windows.Contains(p) && CommandLine(p).Contains(">" + BasePort() + "<"))) != null, "no price window started");
+            _windows.Add(window);
+            return window;
+        }
+
+        private string BasePort()
+        {
+            return ConfigurationManager.AppSettings["BasePort"];
+        }
+
+        [Fact]
+        public void StartBuildsTheBusAndListsTheMarketsOfTheInstrumentFile()
+        {
+            var markets = Control<ListBox>("listBoxMarkets");
+            KeyValuePair<string, string> first = default(KeyValuePair<string, string>);
+            WaitFor(() => { var n = 0; OnUi(() => n = markets.Items.Count); return n > 0; }, "no markets listed");
+            OnUi(() => first = (KeyValuePair<string, string>)markets.Items[0]);
+            Assert.Equal("ES", first.Key);
+            Assert.Equal("(202703)  E-mini S&P 500", first.Value);
+
+            // The log list holds "T=type|time : message", which its drawing colours by type.
+            string firstLog = null;
+            OnUi(() => firstLog = (string)Control<ListBox>("listBoxLog").Items[0]);
+            Assert.StartsWith("T=Note|", firstLog);
+            Assert.EndsWith(" : Initializing...", firstLog);
+
+            // The AppMsg broker carries what is published to ApplicationMsgsOut to its subscribers.
+            var received = new BlockingCollection<string>();
+            var listening = Task.Factory.StartNew(() =>
+            {
+                var listener = new SubscriptionListener();
+                listener.ListnerUpdate += received.Add;
+                listener.Run(_bag.GetString(SettingsKeys.ControlCenterRequests));
+            }, TaskCreationOptions.LongRunning);
+            using (var publisher = new ZSocket(_context, ZSocketType.PUB))
+            {
+                publisher.Connect(_bag.GetString(SettingsKeys.ApplicationMsgsOut));
+                string message;
+                var deadline = DateTime.Now + Timeout;
+                do
+                {
+                    publisher.Send(new ZFrame("95=u|7=c|8=CONNECT", Encoding.UTF8));
+                } while (!received.TryTake(out message, 100) && DateTime.Now < deadline);
+                Assert.Equal("95=u|7=c|8=CONNECT", message);
+                publisher.Linger = TimeSpan.Zero;
+            }
+        }
+
+        [Fact]
+        public void WorkspacesAreAddedSavedFromTheWindowsOpenedMadeDefaultAndDeleted()
+        {
+            var window = LaunchWindowForFirstMarket();
+            var workspaces = Control<ListBox>("listBox1");
+            var name = "WS" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+
+            // Add asks for a name and saves the running windows' "2=75" replies into the file.
+            ClickThroughDialog("buttonAdd", "OK", d => d.Controls.OfType<TextBox>().Single().Text = name.ToLower());
+            var path = Path.Combine(Application.LocalUserAppDataPath, name + ".ws");
+            XElement saved = null;
+            var asked = DateTime.Now;
+            WaitFor(() =>
+            {
+                try
+                {
+                    saved = XElement.Parse(File.ReadAllText(path));
+                    return true;
+                }
+                catch (Exception)
+                {
+                    // A window that was still starting missed the request: Save asks again.
+                    if (DateTime.Now - asked > TimeSpan.FromSeconds(2))
+                    {
+                        OnUi(() => Control<Button>("buttonSave").PerformClick());
+                        asked = DateTime.Now;
+                    }
+                    return false;
+                }
+            }, "the workspace was not saved");
+            var collection = saved.Elements("ApplicationSettingCollection").Single();
+            Assert.Contains("ES", collection.ToString());
+
+            // Default renames it to .wsx and marks it.
+            OnUi(() => Control<Button>("buttonDefault").PerformClick());
+            Assert.True(File.Exists(path + "x"));
+            Assert.False(File.Exists(path));
+            string key = null;
+            OnUi(() => key = workspaces.Items.Cast<KeyValuePair<string, string>>().Single(i => i.Value == path + "x").Key);
+            Assert.Equal(name + " <default>", key);
+
+            // Open kills the running windows and launches those of the workspace.
+            OnUi(() => workspaces.SelectedIndex = workspaces.Items.Cast<KeyValuePair<string, string>>().ToList().FindIndex(i => i.Value == path + "x"));
+            OnUi(() => Control<Button>("buttonOpen").PerformClick());
+            Assert.True(window.WaitForExit((int)Timeout.TotalMilliseconds), "the running window was not killed");
+            Process reopened = null;
+            WaitFor(() => (reopened = Utils.GetProcessesByName("DorvoLor_SA").FirstOrDefault(p => p.Id != window.Id && CommandLine(p).Contains(">" + BasePort() + "<"))) != null, "the workspace's window was not launched");
+            _windows.Add(reopened);
+
+            // Delete asks first, then removes the file and the entry.
+            ClickThroughDialog("buttonDelete", "OK");
+            WaitFor(() => !File.Exists(path + "x"), "the workspace was not deleted");
+            var count = -1;
+            OnUi(() => count = workspaces.Items.Count);
+            Assert.Equal(0, count);
+        }
+
+        [Fact]
+        public void HotkeyMessagesOfTheWindowsUpdateSettingsXml()
+        {
+            var name = "Mute" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var settings = DorvoLorSettingsClass.GetDorvoLorSavedXmlSettings();
+            settings.GlobalHotkeys.Add(new HotkeySerializable { Name = name, Sequence = "Ctrl+F5" });
+            DorvoLorSettingsClass.SaveSettingsToXml(settings);
+            Func<HotkeySerializable> saved = () => DorvoLorSettingsClass.GetDorvoLorSavedXmlSettings().GlobalHotkeys.FirstOrDefault(h => h.Name == name);
+
+            using (var publisher = new ZSocket(_context, ZSocketType.PUB))
+            {
+                publisher.Connect(_bag.GetString(SettingsKeys.ApplicationMsgsOut));
+                publisher.Linger = TimeSpan.Zero;
+
+                // "90=name:sequence" binds the key; where the system has no global hotkeys (Mono
+                // on Linux) the binding fails, is logged, and the saved one stays.
+                var failed = "Failed to register global hotkey: Ctrl+F6 as " + name;
+                WaitFor(() =>
+                {
+                    publisher.Send(new ZFrame("90=" + name + ":Ctrl+F6", Encoding.UTF8));
+                    return _log.Contains(failed);
+                }, "the 90 message was not handled");
+                Assert.Equal("Ctrl+F5", saved().Sequence);
+
+                // "92=name" drops the binding from settings.xml.
+                WaitFor(() =>
+                {
+                    publisher.Send(new ZFrame("92=" + name, Encoding.UTF8));
+                    return saved() == null;
+                }, "the 92 message did not remove the hotkey");
+            }
+        }
+
+        [Fact]
+        public void ClosingAsksThenKillsTheWindowsAndClosesTheWindow()
+        {
+            var window = LaunchWindowForFirstMarket();
+            var closed = new ManualResetEventSlim();
+            OnUi(() => _form.FormClosed += (s, e) => closed.Set());
+
+            // Cancel keeps everything running.
+            AnswerDialog(() => _form.Close(), "Cancel");
+            Thread.Sleep(500);
+            Assert.False(window.HasExited);
+            Assert.False(closed.IsSet);
+
+            AnswerDialog(() => _form.Close(), "OK");
+            Assert.True(window.WaitForExit((int)Timeout.TotalMilliseconds), "the window was not killed");
+            Assert.True(closed.Wait(Timeout), "the Control Centre did not close after the SDK shut down");
+        }
+    }
+}
