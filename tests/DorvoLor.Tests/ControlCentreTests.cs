@@ -94,6 +94,7 @@ namespace DorvoLor.Tests
             foreach (var window in _windows.Where(w => !w.HasExited))
             {
                 window.Kill();
+                window.WaitForExit();
             }
             _context.Terminate();
             if (_ui.IsAlive)
@@ -138,7 +139,8 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// The keys of 004's App.config, on free ports, with the DorvoLor folder in the test's own.
+        /// The keys of 004's App.config, on free ports, with the DorvoLor folder in the test's own;
+        /// the log goes where the program's goes.
         /// </summary>
         private void WriteAppSettings(int basePort)
         {
@@ -153,7 +155,6 @@ namespace DorvoLor.Tests
             }
             settings["BasePort"].Value = basePort.ToString();
             settings["PsFolderPath"].Value = _folder + Path.DirectorySeparatorChar;
-            settings["LogPath"].Value = Path.Combine(_folder, "Log");
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
         }
