@@ -19,7 +19,7 @@ namespace AdapterJalvoZo
 {
 	internal class JalvoZoPriceFeed : IDisposable, IPriceFeed
 	{
-		private static readonly MessageQueueHandler QueueHandler;
+		private static MessageQueueHandler QueueHandler => JalvoZoConnection.QueueHandler;
 		private static ILogger _logger;
 		private static readonly BlockingCollection<QuoteContainer> RawQueue = new BlockingCollection<QuoteContainer>();
 		private readonly ZSocket _socketInstrRequests;
@@ -67,7 +67,7 @@ namespace AdapterJalvoZo
 				_connection = ObjectFactory.GetInstance<IConnection>() as JalvoZoConnection;
 				var context = ObjectFactory.GetInstance<ZContext>();
 				_socketIn = new ZSocket(context, ZSocketType.REP);
-				_socketIn.Connect(settings.GetString(SettingsKeys.STREAM_PUB_ADDR));
+				_socketIn.Connect(settings.GetString(SettingsKeys.IRequestOut));
 
 				// A REP socket must answer every request before it can receive the next one. A
 				// request whose instrument is found nowhere gets only a warning and no reply,
@@ -201,6 +201,8 @@ namespace AdapterJalvoZo
 				str = AddValuePair(str, item.Contract.PriceCorrection.ToString(), "24");
 				str = AddValuePair(str, item.Contract.Digits.ToString(), "25");
 				str = AddValuePair(str, item.Contract.GenericSymbol, "44");
+				str = AddValuePair(str, item.Contract.RthOpen, "77");
+				str = AddValuePair(str, item.Contract.RthClose, "78");
 
 				// Each pair is written as "tag=value " with a trailing space, so trimming removes
 				// the last separator and every remaining space becomes "|", e.g. "2=ESZ 1=ESZ"

@@ -43,8 +43,5 @@ namespace DorvoLor.Core
         public const string InstrumentDataReqEndpoint = "InstrumentDataReqEndpoint";
         public const string MidiSynthProducerEndpoint = "MidiSynthProducerEndpoint";
         public const string MidiSynthConsumerEndpoint = "MidiSynthConsumerEndpoint";
-
-        // Adapter side: where the instrument request worker (REP) connects.
-        public const string STREAM_PUB_ADDR = "STREAM_PUB_ADDR";
     }
 }
