@@ -19,6 +19,7 @@ using DorvoLor.Core.Logging;
 using MidiSynth;
 using StructureMap;
 using Xunit;
+using static DorvoLor.Tests.PlatformStandIn;
 using Xunit.Abstractions;
 using Xunit.Sdk;
 using ZeroMQ;
@@ -162,55 +163,6 @@ namespace DorvoLor.Tests
         {
             _session = session;
             Assert.True(session.Ready.IsSet, "the connection never became ready");
-        }
-
-        private static string RepoRoot()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "DorvoLor.sln")))
-                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            return dir;
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        /// <summary>
-        /// Starts the platform stand-in on a loopback port and waits until it listens.
-        /// </summary>
-        private static Process StartPlatform(int port)
-        {
-            string dll = Path.Combine(RepoRoot(), "stubs", "Platform", "bin", "Debug", "net10.0", "Platform.dll");
-            var platform = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --interval 50")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                CreateNoWindow = true
-            });
-            string line;
-            while ((line = platform.StandardOutput.ReadLine()) != null && !line.Contains("listening"))
-            {
-            }
-            // Keeps reading so the platform never blocks on a full pipe.
-            new Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
-            return platform;
-        }
-
-        /// <summary>
-        /// The first app key secret the platform's data file lists.
-        /// </summary>
-        private static string AppKey()
-        {
-            return File.ReadLines(Path.Combine(RepoRoot(), "stubs", "Platform", "data", "appkeys.csv"))
-                .Where(l => !l.StartsWith("#") && !l.StartsWith("app_secret"))
-                .Select(l => l.Split(',')[0])
-                .First();
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ using System.Net.Sockets;
 using core_wrapper;
 using core_wrapper.messages;
 using Xunit;
+using static DorvoLor.Tests.PlatformStandIn;
 using Environment = System.Environment;
 
 namespace DorvoLor.Tests
@@ -15,9 +16,10 @@ namespace DorvoLor.Tests
     /// <summary>
     /// 002 core_wrapper: CoreSDK as server mode drives it, over the engine stand-in and the local
     /// platform stand-in. The PlatformOverride setting is process-wide, so tests that set it share
-    /// one collection and do not run side by side.
+    /// one collection and do not run side by side: the adapter tests set it along with
+    /// ObjectFactory, so that collection is ObjectFactory's.
     /// </summary>
-    [Collection("PlatformOverride")]
+    [Collection("ObjectFactory")]
     public class CoreWrapperTests
     {
         private static readonly TimeSpan Wait = TimeSpan.FromSeconds(20);
@@ -58,55 +60,6 @@ namespace DorvoLor.Tests
             public void OnTalraVan(string jsonMsg) { }
             public void OnUnsubscribed() { }
             public void OnEpiqUpdate(string jsonMsg) { }
-        }
-
-        private static string RepoRoot()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "DorvoLor.sln")))
-                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            return dir;
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        /// <summary>
-        /// Starts the platform stand-in on a free loopback port and waits until it listens.
-        /// </summary>
-        private static Process StartPlatform(int port)
-        {
-            string dll = Path.Combine(RepoRoot(), "stubs", "Platform", "bin", "Debug", "net10.0", "Platform.dll");
-            var platform = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --interval 50")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                CreateNoWindow = true
-            });
-            string line;
-            while ((line = platform.StandardOutput.ReadLine()) != null && !line.Contains("listening"))
-            {
-            }
-            // Keeps reading so the platform never blocks on a full pipe.
-            new System.Threading.Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
-            return platform;
-        }
-
-        /// <summary>
-        /// The first app key secret the platform's data file lists.
-        /// </summary>
-        private static string AppKey()
-        {
-            return File.ReadLines(Path.Combine(RepoRoot(), "stubs", "Platform", "data", "appkeys.csv"))
-                .Where(l => !l.StartsWith("#") && !l.StartsWith("app_secret"))
-                .Select(l => l.Split(',')[0])
-                .First();
         }
 
         private static CoreSDKEventHandlerStatus NextStatus(StatusHandler handler)
