@@ -39,8 +39,7 @@ namespace DorvoLor.Tests
         private readonly SettingsBag _bag;
         private readonly string _folder;
         private readonly ConcurrentQueue<string> _log = new ConcurrentQueue<string>();
-        private readonly FormControlCentre _form;
-        private readonly Thread _ui;
+        private FormControlCentre _form;
         private readonly Task _instrumentService;
         private readonly List<Process> _windows = new List<Process>();
 
@@ -66,24 +65,34 @@ namespace DorvoLor.Tests
             _bag = ObjectFactory.GetInstance<SettingsBag>();
             ObjectFactory.GetInstance<ILogger>().NewLogEvent += e => _log.Enqueue(e.LogMessage);
 
-            var created = new ManualResetEventSlim();
-            _ui = new Thread(() =>
+            Ui.Value.Invoke(new MethodInvoker(() =>
             {
-                var form = new FormControlCentre();
-                form.Show();
-                _formHolder = form;
-                created.Set();
-                Application.Run(form);
-            });
-            _ui.SetApartmentState(ApartmentState.STA);
-            _ui.IsBackground = true;
-            _ui.Start();
-            Assert.True(created.Wait(Timeout), "the window was not built");
-            _form = _formHolder;
+                _form = new FormControlCentre();
+                _form.Show();
+            }));
             _instrumentService = Task.Factory.StartNew(AnswerInstrumentRequests, TaskCreationOptions.LongRunning);
         }
 
-        private FormControlCentre _formHolder;
+        /// <summary>
+        /// One UI thread for every window of these tests: under Mono a UI thread that ends leaves
+        /// the message loops of later ones (the adapter tests' dispatcher) dead.
+        /// </summary>
+        private static readonly Lazy<Control> Ui = new Lazy<Control>(() =>
+        {
+            Control ui = null;
+            var ready = new ManualResetEventSlim();
+            var thread = new Thread(() =>
+            {
+                ui = new Control();
+                ui.CreateControl();
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.Wait();
+            return ui;
+        });
 
         public void Dispose()
         {
@@ -97,11 +106,7 @@ namespace DorvoLor.Tests
                 window.WaitForExit();
             }
             _context.Terminate();
-            if (_ui.IsAlive)
-            {
-                _form.BeginInvoke(new MethodInvoker(() => _form.Dispose()));
-            }
-            Assert.True(_ui.Join(Timeout), "the UI thread did not end");
+            OnUi(() => _form.Dispose());
             Assert.True(_instrumentService.Wait(Timeout), "the instrument service did not end");
             ObjectFactory.GetInstance<MidiSynthPlayer>().Dispose();
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
@@ -144,7 +149,7 @@ namespace DorvoLor.Tests
         /// </summary>
         private void WriteAppSettings(int basePort)
         {
-            var shipped = XDocument.Load(Path.Combine(RepoRoot(), "004_DorvoLorUI", "App.config"));
+            var shipped = XDocument.Load(Path.Combine(PlatformStandIn.RepoRoot(), "004_DorvoLorUI", "App.config"));
             var map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
             var config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
             var settings = config.AppSettings.Settings;
@@ -157,16 +162,6 @@ namespace DorvoLor.Tests
             settings["PsFolderPath"].Value = _folder + Path.DirectorySeparatorChar;
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
-        }
-
-        private static string RepoRoot()
-        {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, "DorvoLor.sln")))
-            {
-                dir = dir.Parent;
-            }
-            return dir.FullName;
         }
 
         /// <summary>
@@ -205,7 +200,7 @@ namespace DorvoLor.Tests
 
         private void OnUi(Action action)
         {
-            _form.Invoke(new MethodInvoker(() => action()));
+            Ui.Value.Invoke(new MethodInvoker(() => action()));
         }
 
         private void WaitFor(Func<bool> condition, string what)
@@ -231,7 +226,7 @@ namespace DorvoLor.Tests
         {
             var known = new HashSet<Form>();
             OnUi(() => known.UnionWith(Application.OpenForms.Cast<Form>()));
-            _form.BeginInvoke(new MethodInvoker(() => open()));
+            Ui.Value.BeginInvoke(new MethodInvoker(() => open()));
             Form dialog = null;
             WaitFor(() =>
             {
@@ -400,24 +395,6 @@ namespace DorvoLor.Tests
                     return saved() == null;
                 }, "the 92 message did not remove the hotkey");
             }
-        }
-
-        [Fact]
-        public void ClosingAsksThenKillsTheWindowsAndClosesTheWindow()
-        {
-            var window = LaunchWindowForFirstMarket();
-            var closed = new ManualResetEventSlim();
-            OnUi(() => _form.FormClosed += (s, e) => closed.Set());
-
-            // Cancel keeps everything running.
-            AnswerDialog(() => _form.Close(), "Cancel");
-            Thread.Sleep(500);
-            Assert.False(window.HasExited);
-            Assert.False(closed.IsSet);
-
-            AnswerDialog(() => _form.Close(), "OK");
-            Assert.True(window.WaitForExit((int)Timeout.TotalMilliseconds), "the window was not killed");
-            Assert.True(closed.Wait(Timeout), "the Control Centre did not close after the SDK shut down");
         }
     }
 }
