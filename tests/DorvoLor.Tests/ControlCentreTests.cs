@@ -96,6 +96,8 @@ namespace DorvoLor.Tests
 
         public void Dispose()
         {
+            // Setup writes the instrument file into the folder; it has ended once the markets show.
+            WaitFor(() => { var n = 0; OnUi(() => n = Control<ListBox>("listBoxMarkets").Items.Count); return n > 0; }, "no markets listed");
             // The window logs into its list until the process ends; this process goes on, so its
             // handler is taken off the logger before the window goes.
             var newLogEvent = typeof(ILogger).GetEvent("NewLogEvent");
