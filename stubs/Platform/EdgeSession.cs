@@ -173,7 +173,10 @@ namespace Platform
 
             await Send("PriceSubscriptionResponse", new JsonObject { ["request_id"] = requestId, ["instrument_id"] = instrumentId, ["status"] = SubscriptionOk });
 
-            var book = new Book();
+            // Depth is sent down to maximum_depth levels; time and sales only when asked for.
+            int depth = msg["maximum_depth"] != null && (int)msg["maximum_depth"] > 0 ? (int)msg["maximum_depth"] : 10;
+            bool timeAndSales = msg["unconflated_time_sales_data"] != null && (bool)msg["unconflated_time_sales_data"];
+            var book = new Book(depth, timeAndSales);
             await Send("PriceSnap", new JsonObject
             {
                 ["iid"] = instrumentId,
@@ -201,7 +204,9 @@ namespace Platform
                     foreach (var row in rows)
                     {
                         await Task.Delay(interval_, ct);
-                        await Send("PriceUpdate", book.Apply(row, Now()));
+                        var update = book.Apply(row, Now());
+                        if (update.Count > 1)
+                            await Send("PriceUpdate", update);
                     }
                 }
             }
@@ -269,15 +274,27 @@ namespace Platform
 
         /// <summary>
         /// The depth of one subscription, best price first on each side, and its traded volume. Each
-        /// feed row changes it and gives the PriceUpdate body that describes the change.
+        /// feed row changes it and gives the PriceUpdate body that describes the change: the levels
+        /// within the subscribed depth that changed (modify, add at the end, delete past the new
+        /// end), or the trade.
         /// </summary>
         class Book
         {
+            const int Add = 0, Delete = 1, Modify = 2;
+
+            readonly int depth_;
+            readonly bool timeAndSales_;
             readonly List<decimal[]> bids_ = new List<decimal[]>();
             readonly List<decimal[]> asks_ = new List<decimal[]>();
             decimal volume_;
             decimal high_;
             decimal low_;
+
+            public Book(int depth, bool timeAndSales)
+            {
+                depth_ = depth;
+                timeAndSales_ = timeAndSales;
+            }
 
             public JsonObject Apply(FeedRow row, ulong time)
             {
@@ -291,39 +308,49 @@ namespace Platform
                     // Trade side: 1 = bid (buyer aggressed), 2 = ask (seller aggressed).
                     int side = row.Side == "buy" ? 1 : row.Side == "sell" ? 2 : 0;
                     update["td"] = new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["ttq"] = volume_, ["h"] = high_, ["l"] = low_ };
-                    update["tas"] = new JsonArray(new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["iid"] = row.InstrumentId });
+                    if (timeAndSales_)
+                        update["tas"] = new JsonArray(new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["iid"] = row.InstrumentId });
                     return update;
                 }
 
                 bool bid = row.Kind == "bid";
                 var levels = bid ? bids_ : asks_;
+                var before = levels.Take(depth_).Select(l => (decimal[])l.Clone()).ToList();
+
                 int index = levels.FindIndex(l => l[0] == row.Price);
-                int action;
                 if (index >= 0 && row.Quantity == 0)
-                {
                     levels.RemoveAt(index);
-                    action = 1; // delete
-                }
                 else if (index >= 0)
-                {
                     levels[index][1] = row.Quantity;
-                    action = 2; // modify
-                }
-                else
+                else if (row.Quantity != 0)
                 {
-                    if (row.Quantity == 0)
-                        return update;
                     index = levels.FindIndex(l => bid ? l[0] < row.Price : l[0] > row.Price);
-                    if (index < 0)
-                        index = levels.Count;
-                    levels.Insert(index, new[] { row.Price, row.Quantity });
-                    action = 0; // add
+                    levels.Insert(index < 0 ? levels.Count : index, new[] { row.Price, row.Quantity });
                 }
 
-                var tier = new JsonObject { ["a"] = action, ["i"] = index, ["p"] = row.Price, ["q"] = row.Quantity };
-                update["md"] = new JsonObject { [bid ? "bid" : "ask"] = new JsonArray(tier) };
-                update["et"] = time;
+                var after = levels.Take(depth_).ToList();
+                var tiers = new JsonArray();
+                for (int i = 0; i < after.Count; i++)
+                {
+                    if (i >= before.Count)
+                        tiers.Add(Tier(Add, i, after[i]));
+                    else if (before[i][0] != after[i][0] || before[i][1] != after[i][1])
+                        tiers.Add(Tier(Modify, i, after[i]));
+                }
+                for (int i = after.Count; i < before.Count; i++)
+                    tiers.Add(new JsonObject { ["a"] = Delete, ["i"] = after.Count });
+
+                if (tiers.Count > 0)
+                {
+                    update["md"] = new JsonObject { [bid ? "bid" : "ask"] = tiers };
+                    update["et"] = time;
+                }
                 return update;
+            }
+
+            static JsonObject Tier(int action, int index, decimal[] level)
+            {
+                return new JsonObject { ["a"] = action, ["i"] = index, ["p"] = level[0], ["q"] = level[1] };
             }
         }
     }
