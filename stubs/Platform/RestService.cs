@@ -93,7 +93,11 @@ namespace Platform
         {
             key = null;
             var auth = req.Headers["Authorization"];
-            return auth != null && auth.StartsWith("Bearer ") && tokens_.TryGetValue(auth.Substring(7), out key);
+            if (auth == null || !auth.StartsWith("Bearer ") || !tokens_.TryGetValue(auth.Substring(7), out key))
+                return false;
+            // A request naming an app key (x-api-key) must name the key the token was issued for.
+            var apiKey = req.Headers["x-api-key"];
+            return apiKey == null || apiKey == key.Key;
         }
 
         /// <summary>
@@ -237,14 +241,13 @@ namespace Platform
         }
 
         /// <summary>
-        /// The user and account services. The user records (user info, admin user info with its app
-        /// keys, and access lines) share one reply shape, so every user request gets the full record.
+        /// The user and account service (apigateway/TTUSnetapi/&lt;env&gt;/). The user records (user,
+        /// user/&lt;id&gt;, user/admin, user/admin/appkeys, user/accesslines) share one reply shape, so
+        /// each gets the signed-in user's full record.
         /// </summary>
         JsonNode Risk(string path, AppKeyRecord key, out int status)
         {
-            var lower = path.ToLowerInvariant();
-
-            if (lower.Contains("account"))
+            if (path == "accounts")
             {
                 var accounts = data_.Accounts.Where(a => a.UserId == key.UserId).Select(a => (JsonNode)new JsonObject
                 {
@@ -253,16 +256,13 @@ namespace Platform
                 return Reply(200, new JsonObject { ["aResult"] = new JsonArray(accounts), ["bLastPage"] = true, ["iRequestVersion"] = 1, ["iReqUserId"] = key.UserId }, out status);
             }
 
-            if (lower.Contains("profile") || lower.Contains("tag"))
+            if (path == "ordertagdefaults/profiles")
                 return Reply(200, new JsonObject { ["aResult"] = new JsonArray(), ["bLastPage"] = true }, out status);
 
-            if (lower.Contains("connection") || lower.Contains("common"))
+            if (path == "common/connectiontypes")
                 return Reply(200, new JsonObject { ["aResult"] = new JsonArray(new JsonObject { ["aConnectionTypes"] = new JsonArray() }), ["bLastPage"] = true }, out status);
 
-            if (lower.Contains("compan"))
-                return Reply(200, new JsonObject { ["aResult"] = new JsonArray(), ["bLastPage"] = true }, out status);
-
-            if (lower.Contains("user"))
+            if (path == "user" || path.StartsWith("user/"))
             {
                 var keys = data_.AppKeys.Where(k => k.UserId == key.UserId).Select(k => (JsonNode)new JsonObject
                 {
