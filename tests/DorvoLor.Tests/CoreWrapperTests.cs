@@ -5,10 +5,14 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using braredex;
 using core_wrapper;
 using core_wrapper.messages;
 using Xunit;
 using Environment = System.Environment;
+using LogLevel = core_wrapper.LogLevel;
 
 namespace DorvoLor.Tests
 {
@@ -80,10 +84,11 @@ namespace DorvoLor.Tests
         /// <summary>
         /// Starts the platform stand-in on a free loopback port and waits until it listens.
         /// </summary>
-        private static Process StartPlatform(int port)
+        private static Process StartPlatform(int port, string dataDir = null)
         {
             string dll = Path.Combine(RepoRoot(), "stubs", "Platform", "bin", "Debug", "net10.0", "Platform.dll");
-            var platform = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --interval 50")
+            string data = dataDir == null ? "" : " --data \"" + dataDir + "\"";
+            var platform = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --interval 50" + data)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -94,7 +99,7 @@ namespace DorvoLor.Tests
             {
             }
             // Keeps reading so the platform never blocks on a full pipe.
-            new System.Threading.Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            new Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
             return platform;
         }
 
@@ -164,6 +169,93 @@ namespace DorvoLor.Tests
             {
                 platform.Kill();
                 platform.WaitForExit(5000);
+            }
+        }
+
+        private static bool Pump(Func<bool> done)
+        {
+            var deadline = DateTime.UtcNow + Wait;
+            while (!done() && DateTime.UtcNow < deadline)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return done();
+        }
+
+        /// <summary>
+        /// The SDK in server mode, as a client program creates and starts it: it comes up through
+        /// CoreService and the core engine, prices of an instrument reach a price subscription, its
+        /// log lines go to the engine's log, and it shuts down. Server mode takes a server SDK key
+        /// (type 2), so the platform runs on a copy of its data that lists one.
+        /// </summary>
+        [Fact]
+        public void JalvozoInServerModeRunsOnTheCoreEngine()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "platform-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(RepoRoot(), "stubs", "Platform", "data")))
+                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
+            const string serverKey = "core-test:server-secret";
+            File.AppendAllText(Path.Combine(data, "appkeys.csv"), serverKey + ",2,1001,trader1\n");
+
+            int port = FreePort();
+            Process platform = StartPlatform(port, data);
+            string log = Path.GetTempFileName();
+            try
+            {
+                Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
+                Environment.SetEnvironmentVariable("CoreEngineLogFile", log);
+                using (Dispatcher disp = Dispatcher.AttachUIDispatcher())
+                {
+                    JALVOZO api = null;
+                    ApiCreationException error = null;
+                    JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(JALVOZOOptions.SDKMode.Server, ServiceEnvironment.ProdLive, serverKey, 5000), (a, e) => { api = a; error = e; }, null);
+                    Assert.True(Pump(() => api != null || error != null), "no answer to CreateJALVOZO");
+                    Assert.Null(error);
+
+                    bool? ready = null;
+                    api.JALVOZOStatusUpdate += (s, e) => ready = e.IsReady;
+                    api.Start();
+                    Assert.True(Pump(() => ready != null), "no status after Start");
+                    Assert.True(ready);
+
+                    Instrument instrument = null;
+                    var lookup = new InstrumentLookupSubscription(Dispatcher.Current, new InstrumentKey(100001));
+                    lookup.OnData += (s, e) => instrument = e.InstrumentLookup.Instrument;
+                    lookup.Start();
+                    Assert.True(Pump(() => instrument != null), "instrument not found");
+
+                    string bid = null;
+                    var prices = new PriceSubscription(instrument, Dispatcher.Current) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket) };
+                    prices.FieldsUpdated += (s, e) =>
+                    {
+                        if (e.Fields.GetBestBidPriceField().HasValidValue)
+                            bid = e.Fields.GetBestBidPriceField().FormattedValue;
+                    };
+                    prices.Start();
+                    // The feed's first row bids 12 at 5120.00.
+                    Assert.True(Pump(() => bid != null), "no prices");
+                    Assert.Equal("5120.00", bid);
+
+                    bool stopped = false;
+                    JALVOZO.ShutdownCompleted += (s, e) => stopped = true;
+                    JALVOZO.Shutdown();
+                    Assert.True(Pump(() => stopped), "no ShutdownCompleted");
+                }
+
+                string lines;
+                using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                    lines = reader.ReadToEnd();
+                // The SDK's own line for the subscription, written through CoreSDK.Log.
+                Assert.Contains("EDGE OUT: {\"PriceSubscriptionRequest\"", lines);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PlatformOverride", null);
+                platform.Kill();
+                platform.WaitForExit(5000);
+                Directory.Delete(data, true);
             }
         }
 
