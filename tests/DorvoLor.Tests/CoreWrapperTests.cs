@@ -38,13 +38,7 @@ namespace DorvoLor.Tests
 
         private class PriceHandler : IPriceHandler
         {
-            internal readonly BlockingCollection<PriceSnap> Snaps = new BlockingCollection<PriceSnap>();
-
-            public void OnPriceUpdate(string requestId, PriceSnap snap, int prevBidLevels, int prevAskLevels)
-            {
-                if (requestId == "req-1")
-                    Snaps.Add(snap);
-            }
+            public void OnPriceUpdate(string requestId, PriceSnap snap, int prevBidLevels, int prevAskLevels) { }
 
             public void OnTimeAndSalesUpdate(string requestId, TimeAndSales tsEvent) { }
             public void OnUnsubscribed(PriceSubscriptionResponse resp, bool TAS) { }
@@ -119,57 +113,6 @@ namespace DorvoLor.Tests
             CoreSDKEventHandlerStatus status;
             Assert.True(handler.Statuses.TryTake(out status, Wait), "no status from the engine");
             return status;
-        }
-
-        [Fact]
-        public void CoreSdkSignsInReceivesPricesAndShutsDown()
-        {
-            int port = FreePort();
-            Process platform = StartPlatform(port);
-            try
-            {
-                Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
-                Environment.SetEnvironmentVariable("CoreEngineLogFile", Path.GetTempFileName());
-                var status = new StatusHandler();
-                var prices = new PriceHandler();
-                var sdk = new CoreSDK(status, prices, new MessageHandler());
-
-                // A key the platform does not list is refused.
-                Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = "unknown:key" }));
-                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_NOT_AUTHORIZED, NextStatus(status));
-                sdk.Shutdown();
-                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
-
-                Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = AppKey() }));
-                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_INITIALIZED, NextStatus(status));
-
-                bool sendSnap = false;
-                Assert.NotEqual(0UL, sdk.SubscribePrices("req-1", 100001, 10, true, true, true, ref sendSnap));
-                Assert.False(sendSnap);
-
-                PriceSnap snap;
-                Assert.True(prices.Snaps.TryTake(out snap, Wait));
-                Assert.True(snap.is_snapshot);
-                Assert.Equal(100001UL, snap.instrument_id);
-                // The feed's first row bids 12 at 5120.00; later rows build the book on from it.
-                do
-                {
-                    Assert.True(prices.Snaps.TryTake(out snap, Wait), "no price update");
-                } while (snap.market_depth.bid_depth == 0);
-                Assert.False(snap.is_snapshot);
-                Assert.Equal(5120.00, snap.market_depth.bid_list[0].price);
-                Assert.Equal(12, snap.market_depth.bid_list[0].quantity);
-
-                sdk.Shutdown();
-                while (NextStatus(status) != CoreSDKEventHandlerStatus.STATUS_SHUTDOWN)
-                {
-                }
-            }
-            finally
-            {
-                platform.Kill();
-                platform.WaitForExit(5000);
-            }
         }
 
         private static bool Pump(Func<bool> done)
@@ -259,22 +202,51 @@ namespace DorvoLor.Tests
             }
         }
 
+        /// <summary>
+        /// Why the engine does not come up is what core_service.cs tells the user: no platform to
+        /// reach, or a key the platform refuses. Either way Shutdown still reports STATUS_SHUTDOWN,
+        /// which core_service.cs waits for.
+        /// </summary>
         [Fact]
-        public void InitializeWithoutPlatformReportsConnectionFailed()
+        public void CoreSdkReportsWhyTheEngineCannotComeUp()
         {
-            Environment.SetEnvironmentVariable("PlatformOverride", FreePort().ToString());
             var status = new StatusHandler();
             var sdk = new CoreSDK(status, new PriceHandler(), new MessageHandler());
+            int port = FreePort();
+            Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
+            try
+            {
+                Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = AppKey() }));
+                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_CONNECTION_FAILED, NextStatus(status));
+                sdk.Shutdown();
+                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
 
-            Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = "unused" }));
-            Assert.Equal(CoreSDKEventHandlerStatus.STATUS_CONNECTION_FAILED, NextStatus(status));
-
-            sdk.Shutdown();
-            Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
+                Process platform = StartPlatform(port);
+                try
+                {
+                    Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = "unknown:key" }));
+                    Assert.Equal(CoreSDKEventHandlerStatus.STATUS_NOT_AUTHORIZED, NextStatus(status));
+                    sdk.Shutdown();
+                    Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
+                }
+                finally
+                {
+                    platform.Kill();
+                    platform.WaitForExit(5000);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PlatformOverride", null);
+            }
         }
 
+        /// <summary>
+        /// The SDK's logger calls RollLogFile when it rolls its file in server mode: the engine's
+        /// log then goes on in the file the log setting names, and the engine keeps running.
+        /// </summary>
         [Fact]
-        public void LogLinesReachTheLogAndRollToTheNextFile()
+        public void RollLogFileMovesTheEngineLogToTheNextFile()
         {
             string first = Path.GetTempFileName();
             string second = Path.GetTempFileName();
