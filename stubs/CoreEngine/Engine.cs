@@ -59,8 +59,8 @@ namespace ttsdk
         internal static string AppKey => appKey_;
 
         /// <summary>
-        /// Starts the engine and its connection to the edge server; false when it is already
-        /// running. The event handler hears STATUS_INITIALIZED once the engine is logged in, or
+        /// Starts the engine, its log (in the file the log setting names now) and its connection
+        /// to the edge server; false when it is already running. The event handler hears STATUS_INITIALIZED once the engine is logged in, or
         /// STATUS_CONNECTION_FAILED.
         /// </summary>
         internal static bool Initialize(TTSDKOptions* options, IEventHandler* events, ISDKMessageEventHandler* messages)
@@ -76,7 +76,7 @@ namespace ttsdk
                 events_ = events;
                 messages_ = messages;
                 appKey_ = Module1.FromNative(options->app_key) ?? string.Empty;
-                OpenLog();
+                RollLog();
                 callbacks_ = new BlockingCollection<Action>();
                 BlockingCollection<Action> callbacks = callbacks_;
                 new Thread(() => RunCallbacks(callbacks)) { IsBackground = true, Name = "CoreEngine callbacks" }.Start();
