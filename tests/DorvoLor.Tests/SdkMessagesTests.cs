@@ -82,7 +82,7 @@ namespace DorvoLor.Tests
         }
 
         [Fact]
-        public void RegistryLoadsTheFirstKnownNameAndIgnoresUnknownFrames()
+        public void RegistryLoadsTheFirstKnownNameAndDropsUnknownOrCutFrames()
         {
             Action<TTMessageType.ITTMessage> handler;
             // Not a registered name: no message, no handler.
@@ -90,6 +90,8 @@ namespace DorvoLor.Tests
             Assert.Null(handler);
             // An unknown wrapper around a known message: the inner name is found.
             Assert.IsType<Ping>(TTMessageType.DeserializeTTJsonMessage("{\"Envelope\":{\"Ping\":{}}}"));
+            // A frame cut short by a partial socket read is logged and dropped, not thrown.
+            Assert.Null(TTMessageType.DeserializeTTJsonMessage("{\"UserLoginResponse\":{\"user_id\":12,\"status_text\":\"lo"));
         }
 
         [Fact]
