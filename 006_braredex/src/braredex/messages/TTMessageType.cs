@@ -1,10 +1,12 @@
 using Newtonsoft.Json;
 using System.IO;
 using System.Text;
+using braredex.util;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using braredex.messages.edge_server;
+using braredex.messages.order;
 using braredex.messages.algo_server;
 using braredex.messages.pds;
 using braredex.messages.options;
@@ -15,7 +17,7 @@ namespace braredex.messages
     /// Registry of known message names. Each entry maps a name to the type to build and an optional
     /// handler.
     /// </summary>
-    partial class TTMessageType
+    class TTMessageType
     {
         /// <summary>
         /// Used only by the generic deserialiser: JSON nulls are kept, unknown members are skipped,
@@ -38,9 +40,7 @@ namespace braredex.messages
             TTSetupSDK = 1,
         };
 
-        // Logged through the SDK's CatLogger in TTMessageType.log.cs.
-        static partial void LogException(string heading, Exception exception);
-        static partial void LogError(string message);
+        private static readonly CatLogger log = new CatLogger("TMsgTp");
 
         private Type type;
         private Action<ITTMessage> handler;
@@ -63,6 +63,9 @@ namespace braredex.messages
                 { "AuthTokenRefreshRequest",                                new TTMessageType(typeof(AuthTokenRefreshRequest)) },
                 { "OrderSubscriptionRequest",                               new TTMessageType(typeof(OrderSubscriptionRequest)) },
                 { "PriceSubscriptionRequest",                               new TTMessageType(typeof(PriceSubscriptionRequest)) },
+                { "NewOrderSingle",                                         new TTMessageType(typeof(NewOrderSingle)) },
+                { "OrderCancelRequest",                                     new TTMessageType(typeof(OrderCancelRequest)) },
+                { "OrderCancelReplaceRequest",                              new TTMessageType(typeof(OrderCancelReplaceRequest)) },
                 { "Pong",                                                   new TTMessageType(typeof(Pong)) },
                 { "TTNotifySubscriptionRequest",                            new TTMessageType(typeof(TTNotifySubscriptionRequest)) },
 
@@ -72,6 +75,9 @@ namespace braredex.messages
                 { "PriceSubscriptionResponse",                              new TTMessageType(typeof(PriceSubscriptionResponse)) },
                 { "PriceSnap",                                              new TTMessageType(typeof(PriceSnap)) },
                 { "PriceUpdate",                                            new TTMessageType(typeof(PriceUpdate)) },
+                { "ExecutionReport",                                        new TTMessageType(typeof(ExecutionReport)) },
+                { "ExecutionReportBatch",                                   new TTMessageType(typeof(messages.sdk.ExecutionReportBatch)) },
+                { "OrderCancelReject",                                      new TTMessageType(typeof(OrderCancelReject)) },
                 { "ErrorResponse",                                          new TTMessageType(typeof(ErrorResponse)) },
                 { "AccountPositions",                                       new TTMessageType(typeof(AccountPositions)) },
                 { "Ping",                                                   new TTMessageType(typeof(Ping)) },
@@ -84,6 +90,8 @@ namespace braredex.messages
                 { "OrderProfileTemplate",                                   new TTMessageType(typeof(solmedex.OrderProfileTemplate)) },
                 { "SOLMEDEXUpdate",                                             new TTMessageType(typeof(SOLMEDEXUpdate)) },
                 { "SOLMEDEXReconnect",                                          new TTMessageType(typeof(SOLMEDEXReconnect)) },
+                { "OrderFillUpdateResp",                                    new TTMessageType(typeof(OrderFillUpdateResp)) },
+                { "OrderDataDownloadResponse",                              new TTMessageType(typeof(ledger.OrderDataDownloadResponse)) },
                 { "AlgoSideChannelSubscriptionRequest",                     new TTMessageType(typeof(AlgoSideChannelSubscriptionRequest)) },
                 { "AlgoSideChannelSubscriptionResponse",                    new TTMessageType(typeof(AlgoSideChannelSubscriptionResponse)) },
 
@@ -93,6 +101,8 @@ namespace braredex.messages
                 { "PdsNotifyRecord",                                        new TTMessageType(typeof(pds.PdsNotifyRecord))},
 
                 // Options
+                { "LoginRequest",                                           new TTMessageType(typeof(options.LoginRequest)) },
+                { "LoginResponse",                                          new TTMessageType(typeof(options.LoginResponse)) },
                 { "TokenRefreshRequest",                                    new TTMessageType(typeof(options.TokenRefreshRequest)) },
                 { "TokenRefreshResponse",                                   new TTMessageType(typeof(options.TokenRefreshResponse)) },
                 { options.OptionsSubscriptionResponse.typeName,             new TTMessageType(typeof(options.OptionsSubscriptionResponse))},
@@ -103,28 +113,19 @@ namespace braredex.messages
                 { "Epiq",                                                   new TTMessageType(typeof(epiqs.Epiq)) },
 
                 // Multilateral Execution
+                { "SecurityDefinitionRequest",                              new TTMessageType(typeof(SecurityDefinitionRequest)) },
+                { "SecurityDefinition",                                     new TTMessageType(typeof(SecurityDefinition)) },
                 { "RFQSubscriptionRequest",                                 new TTMessageType(typeof(RFQSubscriptionRequest)) },
                 { "RFQSubscriptionResponse",                                new TTMessageType(typeof(RFQSubscriptionResponse)) },
                 { "RequestForQuote",                                        new TTMessageType(typeof(RequestForQuote)) },
+                { "QuoteRequest",                                           new TTMessageType(typeof(QuoteRequest)) },
+                { "QuoteRequestResponse",                                   new TTMessageType(typeof(QuoteRequestResponse)) },
 
                 // end Multilateral Execution
 
                 { "KillUserPriceSubscriptionsRequest",                      new TTMessageType(typeof(KillUserPriceSubscriptionsRequest)) },
                 { "KillUserPriceSubscriptionsResponse",                     new TTMessageType(typeof(KillUserPriceSubscriptionsResponse)) },
             };
-
-        /// <summary>
-        /// The rows for the order messages (messages/order) and for the messages of the SDK core are
-        /// added here from TTMessageType.order.cs and TTMessageType.core.cs.
-        /// </summary>
-        static TTMessageType()
-        {
-            AddOrderMessages(JsonMessages);
-            AddCoreMessages(JsonMessages);
-        }
-
-        static partial void AddOrderMessages(Dictionary<string, TTMessageType> messages);
-        static partial void AddCoreMessages(Dictionary<string, TTMessageType> messages);
 
 
         /// <summary>
@@ -249,7 +250,7 @@ namespace braredex.messages
                                 reader = new JsonTextReader(new StringReader(json));
                                 reader.Read();
 
-                                var ret = (ITTMessage)Activator.CreateInstance(type);
+                                var ret = new messages.sdk.ExecutionReportBatch();
                                 ret.LoadFromJson(ref reader);
                                 reader.Close();
                                 return ret;  // only dealing with one UpdateCollection message at a time
@@ -278,7 +279,7 @@ namespace braredex.messages
             {
                 // Exceptions are logged and turned into null, so a caller cannot tell bad JSON
                 // from an unknown name.
-                LogException("DeserializeTTJsonMessage: ", ex);
+                log.LogException("DeserializeTTJsonMessage: ", ex);
                 return null;
             }
         }
@@ -405,13 +406,13 @@ namespace braredex.messages
                         return heartbeatMsg_;
                     }
 
-                    LogError("DeserializeTTOptionsMessage unknown message " + json);
+                    log.Error("DeserializeTTOptionsMessage unknown message " + json);
                 }
                 return null;
             }
             catch (Exception ex) // likely exceptions in that the checking for incomplete packets due to incomplete sockets reads
             {
-                LogException("DeserializeTTOptionsMessage: ", ex);
+                log.LogException("DeserializeTTOptionsMessage: ", ex);
                 return null;
             }
         }
