@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.WebSockets;
@@ -314,24 +315,27 @@ namespace ttsdk
         }
 
         /// <summary>
-        /// A refused subscription is reported to its handler; an accepted one needs no report,
-        /// since its prices follow.
+        /// A refused subscription is reported to the handlers of the instrument's subscriptions;
+        /// an accepted one needs no report, since its prices follow.
         /// </summary>
         private void OnSubscriptionResponse(JObject body)
         {
-            Engine.Subscription sub = Engine.SubscriptionByRequestId((string)body["request_id"]);
             SubscriptionStatus status = (SubscriptionStatus)((int?)body["status"] ?? (int)SubscriptionStatus.Unknown);
-            if (sub == null || status == SubscriptionStatus.Ok)
+            ulong instrumentId = (ulong?)body["instrument_id"] ?? 0;
+            if (status == SubscriptionStatus.Ok || (string)body["request_id"] != Engine.RequestId(instrumentId))
             {
                 return;
             }
             SubscriptionError code = ToError(status);
-            ulong instrumentId = sub.instrumentId;
-            Engine.PostToSubscription(sub, handler =>
+            foreach (Engine.Subscription sub in Engine.SubscriptionsFor(instrumentId, false).Concat(Engine.SubscriptionsFor(instrumentId, true)))
             {
-                Dictionary instrument = new Dictionary { instrument_id = instrumentId };
-                Module1.HandleSubscriptionError((BasePriceHandlerCPP*)handler, sub.id, &instrument, code, null);
-            });
+                ulong subId = sub.id;
+                Engine.PostToSubscription(sub, handler =>
+                {
+                    Dictionary instrument = new Dictionary { instrument_id = instrumentId };
+                    Module1.HandleSubscriptionError((BasePriceHandlerCPP*)handler, subId, &instrument, code, null);
+                });
+            }
         }
 
         private static SubscriptionError ToError(SubscriptionStatus status)
@@ -378,8 +382,7 @@ namespace ttsdk
                 book.trade.Merge(trade);
             }
 
-            JArray requestIds = body["reqs"] as JArray;
-            foreach (Engine.Subscription sub in Engine.SubscriptionsFor(instrumentId, requestIds, false))
+            foreach (Engine.Subscription sub in Engine.SubscriptionsFor(instrumentId, false))
             {
                 PriceSnap snap = NewSnap(instrumentId, book, body, snapshot);
                 Engine.PostToSubscription(sub, handler => Module1.HandlePriceUpdate((BasePriceHandlerCPP*)handler, snap));
@@ -396,7 +399,7 @@ namespace ttsdk
                 {
                     tas.trades[i] = ToTrade((JObject)trades[i]);
                 }
-                foreach (Engine.Subscription sub in Engine.SubscriptionsFor(instrumentId, requestIds, true))
+                foreach (Engine.Subscription sub in Engine.SubscriptionsFor(instrumentId, true))
                 {
                     Engine.PostToSubscription(sub, handler => Module1.HandleTimeAndSales((BasePriceHandlerCPP*)handler, tas));
                 }

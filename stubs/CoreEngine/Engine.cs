@@ -31,9 +31,9 @@ namespace ttsdk
         {
             internal ulong id;
             internal ulong instrumentId;
+            internal int depth;
             internal bool tas;
             internal BasePriceHandlerCPP* handler;
-            internal string RequestId => "core-" + id;
         }
 
         private static readonly object lock_ = new object();
@@ -247,9 +247,9 @@ namespace ttsdk
                 {
                     return;
                 }
-                foreach (Subscription sub in subs_.Values)
+                foreach (ulong instrumentId in subs_.Values.Select(sub => sub.instrumentId).Distinct())
                 {
-                    edge.Send(SubscriptionRequest(sub, 1));
+                    edge.Send(InstrumentRequest(instrumentId));
                 }
                 foreach (ulong account in accounts_)
                 {
@@ -267,7 +267,9 @@ namespace ttsdk
         #region Subscriptions
         /// <summary>
         /// Opens a price (or time-and-sales) subscription for the handler and returns its id, 0
-        /// when the engine is not running.
+        /// when the engine is not running. The engine holds one edge subscription per instrument,
+        /// asked again with the deepest depth and time and sales if any of its subscriptions want
+        /// them, and hands what comes to each.
         /// </summary>
         internal static ulong Subscribe(ulong instrumentId, int depth, bool tas, BasePriceHandlerCPP* handler)
         {
@@ -277,18 +279,16 @@ namespace ttsdk
                 {
                     return 0;
                 }
-                Subscription sub = new Subscription { id = ++lastSubId_, instrumentId = instrumentId, tas = tas, handler = handler };
+                Subscription sub = new Subscription { id = ++lastSubId_, instrumentId = instrumentId, depth = depth, tas = tas, handler = handler };
                 subs_[sub.id] = sub;
-                JObject request = SubscriptionRequest(sub, 1);
-                request["PriceSubscriptionRequest"]["maximum_depth"] = depth;
-                edge_.Send(request);
+                edge_.Send(InstrumentRequest(instrumentId));
                 return sub.id;
             }
         }
 
         /// <summary>
         /// Closes the subscription; its handler hears OnUnsubscribed before this returns, and
-        /// nothing after.
+        /// nothing after. The instrument's edge subscription stops with its last subscription.
         /// </summary>
         internal static void Release(ulong subId)
         {
@@ -302,56 +302,45 @@ namespace ttsdk
                         return;
                     }
                     subs_.Remove(subId);
-                    edge_.Send(SubscriptionRequest(sub, 2));
+                    edge_.Send(InstrumentRequest(sub.instrumentId));
                 }
                 Module1.HandleUnsubscribed(sub.handler);
             }
         }
 
-        private static JObject SubscriptionRequest(Subscription sub, int action)
+        internal static string RequestId(ulong instrumentId)
         {
-            JObject request = new JObject { ["request_id"] = sub.RequestId, ["action"] = action, ["instrument_id"] = sub.instrumentId };
-            if (sub.tas && action == 1)
+            return "core-" + instrumentId;
+        }
+
+        /// <summary>
+        /// The edge request for what the instrument's subscriptions want now: a start with the
+        /// deepest depth, and time and sales if any wants them, or a stop when none is left.
+        /// </summary>
+        private static JObject InstrumentRequest(ulong instrumentId)
+        {
+            List<Subscription> subs = subs_.Values.Where(sub => sub.instrumentId == instrumentId).ToList();
+            JObject request = new JObject { ["request_id"] = RequestId(instrumentId), ["action"] = subs.Count > 0 ? 1 : 2, ["instrument_id"] = instrumentId };
+            if (subs.Count > 0)
             {
-                request["unconflated_time_sales_data"] = true;
+                request["maximum_depth"] = subs.Max(sub => sub.depth);
+                if (subs.Any(sub => sub.tas))
+                {
+                    request["unconflated_time_sales_data"] = true;
+                }
             }
             return new JObject { ["PriceSubscriptionRequest"] = request };
         }
 
         /// <summary>
-        /// The open subscriptions a price message is for: the ones it names, or else every one
-        /// on its instrument of the given kind.
+        /// The open subscriptions of the given kind on the instrument.
         /// </summary>
-        internal static List<Subscription> SubscriptionsFor(ulong instrumentId, JArray requestIds, bool tas)
-        {
-            List<Subscription> found = new List<Subscription>();
-            lock (lock_)
-            {
-                foreach (Subscription sub in subs_.Values)
-                {
-                    bool named = requestIds == null || requestIds.Count == 0 || requestIds.Values<string>().Contains(sub.RequestId);
-                    if (sub.instrumentId == instrumentId && sub.tas == tas && named)
-                    {
-                        found.Add(sub);
-                    }
-                }
-            }
-            return found;
-        }
-
-        internal static Subscription SubscriptionByRequestId(string requestId)
+        internal static List<Subscription> SubscriptionsFor(ulong instrumentId, bool tas)
         {
             lock (lock_)
             {
-                foreach (Subscription sub in subs_.Values)
-                {
-                    if (sub.RequestId == requestId)
-                    {
-                        return sub;
-                    }
-                }
+                return subs_.Values.Where(sub => sub.instrumentId == instrumentId && sub.tas == tas).ToList();
             }
-            return null;
         }
 
         /// <summary>

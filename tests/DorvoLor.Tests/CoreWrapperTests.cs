@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -176,10 +177,16 @@ namespace DorvoLor.Tests
                         if (e.Fields.GetBestBidPriceField().HasValidValue)
                             bid = e.Fields.GetBestBidPriceField().FormattedValue;
                     };
+                    // Time and sales of the same instrument beside its prices, as the adapter asks.
+                    var trades = new List<TimeAndSalesData>();
+                    var timeAndSales = new TimeAndSalesSubscription(instrument, Dispatcher.Current);
+                    timeAndSales.Update += (s, e) => { if (e.Data != null) trades.AddRange(e.Data); };
                     prices.Start();
-                    // The feed's first row bids 12 at 5120.00.
-                    Assert.True(Pump(() => bid != null), "no prices");
+                    timeAndSales.Start();
+                    // The feed's first row bids 12 at 5120.00, its fifth trades 3 at 5120.25.
+                    Assert.True(Pump(() => bid != null && trades.Count > 0), "no prices or no trades");
                     Assert.Equal("5120.00", bid);
+                    Assert.Equal(5120.25m, trades[0].TradePrice.Value);
 
                     bool stopped = false;
                     JALVOZO.ShutdownCompleted += (s, e) => stopped = true;
