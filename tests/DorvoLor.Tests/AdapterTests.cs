@@ -59,10 +59,12 @@ namespace DorvoLor.Tests
             internal readonly ManualResetEventSlim Ready = new ManualResetEventSlim();
             internal readonly List<Task> Workers = new List<Task>();
             internal JalvoZoConnection Connection;
-            internal SynchronizationContext Ui;
+            // Work for the UI thread goes through a control made on it (the Control Centre's form).
+            internal Control Ui;
             private readonly string _folder;
             private readonly Process _platform;
             private readonly Thread _uiThread;
+            private volatile bool _stop;
 
             public Session()
             {
@@ -99,7 +101,8 @@ namespace DorvoLor.Tests
                 {
                     using (Dispatcher disp = Dispatcher.AttachUIDispatcher())
                     {
-                        Ui = SynchronizationContext.Current;
+                        Ui = new Control();
+                        Ui.CreateControl();
                         started.Set();
                         var opts = new JALVOZOOptions(ServiceEnvironment.ProdLive, AppKey(), 5000);
                         JALVOZO.CreateJALVOZO(disp, opts, (api, ex) =>
@@ -110,7 +113,12 @@ namespace DorvoLor.Tests
                             Connection.JalvoZoStartConnection(ObjectFactory.GetInstance<InstrumentManager>().GetInstruments());
                             Connection.InstrumentsEventHandler += (s, e) => Ready.Set();
                         }, null);
-                        Application.Run();
+                        // The UI thread's message loop, until Dispose ends it.
+                        while (!_stop)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(10);
+                        }
                     }
                 }) { IsBackground = true };
                 _uiThread.SetApartmentState(ApartmentState.STA);
@@ -124,13 +132,13 @@ namespace DorvoLor.Tests
                 try
                 {
                     var completed = new ManualResetEventSlim();
-                    Ui?.Post(_ =>
+                    Ui?.BeginInvoke(new Action(() =>
                     {
                         JALVOZO.ShutdownCompleted += (s, e) => completed.Set();
                         JALVOZO.Shutdown();
-                    }, null);
+                    }));
                     completed.Wait(Timeout);
-                    Ui?.Post(_ => Application.ExitThread(), null);
+                    _stop = true;
                     _uiThread.Join(Timeout);
                 }
                 finally
@@ -278,11 +286,11 @@ namespace DorvoLor.Tests
             Assert.NotNull(NextFrame(trades, f => true));
 
             var done = new ManualResetEventSlim();
-            _session.Ui.Post(_ =>
+            _session.Ui.BeginInvoke(new Action(() =>
             {
                 _session.Connection.Shutdown();
                 done.Set();
-            }, null);
+            }));
             Assert.True(done.Wait(Timeout));
 
             // Frames already on their way may still arrive; then the feed falls silent.

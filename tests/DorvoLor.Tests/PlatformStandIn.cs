@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 
 namespace DorvoLor.Tests
 {
@@ -30,10 +31,11 @@ namespace DorvoLor.Tests
         /// <summary>
         /// Starts the platform stand-in on a free loopback port and waits until it listens.
         /// </summary>
-        internal static Process StartPlatform(int port)
+        internal static Process StartPlatform(int port, string dataDir = null)
         {
             string dll = Path.Combine(RepoRoot(), "stubs", "Platform", "bin", "Debug", "net10.0", "Platform.dll");
-            var platform = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --interval 50")
+            string data = dataDir == null ? "" : " --data \"" + dataDir + "\"";
+            var platform = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --interval 50" + data)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -44,7 +46,7 @@ namespace DorvoLor.Tests
             {
             }
             // Keeps reading so the platform never blocks on a full pipe.
-            new System.Threading.Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            new Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
             return platform;
         }
 
