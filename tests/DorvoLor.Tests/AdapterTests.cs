@@ -17,19 +17,20 @@ using DorvoLor.Core.Logging;
 using MidiSynth;
 using StructureMap;
 using Xunit;
-using static DorvoLor.Tests.PlatformStandIn;
 using Xunit.Abstractions;
 using Xunit.Sdk;
 using ZeroMQ;
+using static DorvoLor.Tests.PlatformStandIn;
 using Dispatcher = braredex.Dispatcher;
 
 namespace DorvoLor.Tests
 {
     /// <summary>
     /// 001 AdapterJalvoZo between the SDK, signed in to the platform stand-in, and the bus the
-    /// Control Centre runs. It sets up ObjectFactory and the process-wide PlatformOverride setting,
-    /// so it shares the ObjectFactory collection. The SDK is created once per process, as
-    /// Program.Main does, so the tests share one session and run in source order, Shutdown last.
+    /// Control Centre runs. ObjectFactory, JALVOZO and the PlatformOverride setting are
+    /// process-wide, so these tests share the ObjectFactory collection (with the core_wrapper
+    /// tests). The SDK is created once, as Program.Main does, so the tests share one session and
+    /// run in source order, Shutdown last.
     /// </summary>
     [Collection("ObjectFactory")]
     [TestCaseOrderer("DorvoLor.Tests.AdapterTests+InSourceOrder", "DorvoLor.Tests")]
