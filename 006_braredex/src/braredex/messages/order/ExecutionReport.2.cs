@@ -1,8 +1,7 @@
 using System;
-using ValreDor;
+using static braredex.messages.TTMessageType;
 using Google.ProtocolBuffers;
 using System.Collections.Generic;
-using braredex.messages.account;
 using System.Linq;
 using braredex.messages.autotools;
 using Newtonsoft.Json;
@@ -12,7 +11,7 @@ namespace braredex.messages.order
 {
 
 	// Execution report
-	partial class ExecutionReport : TelteFen
+	partial class ExecutionReport : TTMessageType.ITTMessage
 	{
 
 		/// <summary>

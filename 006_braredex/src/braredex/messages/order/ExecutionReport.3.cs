@@ -9,10 +9,8 @@ namespace braredex.messages.order
     using pb = global::Google.ProtocolBuffers;
     using System.IO;
     using Newtonsoft.Json;
-    using braredex.market_data;
     using braredex.messages;
     using braredex.messages.autotools;
-    using static braredex.stratdef;
 
     #region Messages
 
