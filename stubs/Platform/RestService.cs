@@ -133,7 +133,8 @@ namespace Platform
             if (req == null)
                 return Reply(400, new JsonObject { ["error"] = "APIVersionRequest expected" }, out status);
 
-            string version = req["major"] + "." + req["minor"] + "." + req["build"] + "." + req["revision"];
+            // Parts equal to 0 are left out of the request.
+            string version = string.Join(".", new[] { "major", "minor", "build", "revision" }.Select(n => req[n] != null ? req[n].ToString() : "0"));
             return Reply(200, new JsonObject
             {
                 ["newVersionAvailable"] = false,
