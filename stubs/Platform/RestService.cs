@@ -198,6 +198,10 @@ namespace Platform
                 return Reply(200, new JsonObject { ["result"] = OkResult(), ["products"] = new JsonArray(found), ["productsCount"] = found.Length }, out status);
             }
 
+            // The stand-in holds no currency rates (its data has no such file).
+            if (path.StartsWith("currencyrates"))
+                return Reply(200, new JsonObject { ["result"] = OkResult(), ["records"] = new JsonArray() }, out status);
+
             if (path == "spreadrules")
                 return Reply(200, new JsonObject { ["result"] = OkResult(), ["rules"] = new JsonArray() }, out status);
 
