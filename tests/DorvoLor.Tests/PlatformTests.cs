@@ -27,6 +27,7 @@ namespace DorvoLor.Tests
         private const string UnlistedSecret = "0c4d1e2f-3a4b-4c5d-8e6f-7a8b9c0d1e2f:1a2b3c4d-5e6f-4a7b-8c9d-0e1f2a3b4c5d";
 
         private readonly Process platform_;
+        private bool ready_;
 
         public PlatformTests()
         {
@@ -95,17 +96,18 @@ namespace DorvoLor.Tests
         /// Creates the SDK with the given secret and starts it once the handler reports success, as
         /// the adapter does. Returns the handler's error (null on success).
         /// </summary>
-        private static ApiCreationException Create(Dispatcher disp, string secret, Func<bool> isReady, Action<JALVOZO> onCreated)
+        private ApiCreationException Create(Dispatcher disp, string secret)
         {
             int calls = 0;
             ApiCreationException error = null;
+            ready_ = false;
             ApiInitializeHandler handler = (api, ex) =>
             {
                 calls++;
                 error = ex;
                 if (ex == null)
                 {
-                    onCreated(api);
+                    api.JALVOZOStatusUpdate += (s, e) => { if (e.IsReady) ready_ = true; };
                     api.Start();
                 }
             };
@@ -113,6 +115,15 @@ namespace DorvoLor.Tests
 
             Assert.True(Pump(() => calls > 0), "the creation handler was not called");
             return error;
+        }
+
+        /// <summary>
+        /// Signs in with the listed key and waits for JALVOZOStatusUpdate with IsReady.
+        /// </summary>
+        private void CreateReady(Dispatcher disp)
+        {
+            Assert.Null(Create(disp, ListedSecret));
+            Assert.True(Pump(() => ready_), "JALVOZOStatusUpdate with IsReady was not raised");
         }
 
         private static void Shutdown()
@@ -142,17 +153,14 @@ namespace DorvoLor.Tests
         {
             using (Dispatcher disp = AttachUIDispatcher())
             {
-                bool ready = false;
-                var error = Create(disp, ListedSecret, () => ready, api => api.JALVOZOStatusUpdate += (s, e) => { if (e.IsReady) ready = true; });
-                Assert.Null(error);
-                Assert.True(Pump(() => ready), "JALVOZOStatusUpdate with IsReady was not raised");
+                CreateReady(disp);
                 Shutdown();
                 Assert.Null(JALVOZO.Instance);
             }
 
             using (Dispatcher disp = AttachUIDispatcher())
             {
-                var error = Create(disp, UnlistedSecret, () => false, api => { });
+                var error = Create(disp, UnlistedSecret);
                 Assert.NotNull(error);
                 Assert.Equal(ApiCreationException.ApiCreationError.InvalidAppKey, error.Code);
                 Shutdown();
@@ -169,10 +177,7 @@ namespace DorvoLor.Tests
         {
             using (Dispatcher disp = AttachUIDispatcher())
             {
-                bool ready = false;
-                var error = Create(disp, ListedSecret, () => ready, api => api.JALVOZOStatusUpdate += (s, e) => { if (e.IsReady) ready = true; });
-                Assert.Null(error);
-                Assert.True(Pump(() => ready), "JALVOZOStatusUpdate with IsReady was not raised");
+                CreateReady(disp);
 
                 Instrument instrument = null;
                 var lookup = new InstrumentLookupSubscription(Dispatcher.Current, new InstrumentKey(MarketId.CME, ProductType.Future, "ES", "ES Mar27"));
