@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -34,6 +38,151 @@ namespace DorvoLor.Tests
             return port;
         }
 
+        private static string RepoRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "DorvoLor.sln")))
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            return dir;
+        }
+
+        /// <summary>
+        /// Starts the platform stand-in on a free loopback port and waits until it listens.
+        /// </summary>
+        private static Process StartPlatform(int port)
+        {
+            string dll = Path.Combine(RepoRoot(), "stubs", "Platform", "bin", "Debug", "net10.0", "Platform.dll");
+            var platform = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --interval 50")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                CreateNoWindow = true
+            });
+            string line;
+            while ((line = platform.StandardOutput.ReadLine()) != null && !line.Contains("listening"))
+            {
+            }
+            new Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            return platform;
+        }
+
+        /// <summary>
+        /// The first app key secret the platform's data file lists.
+        /// </summary>
+        private static string AppKey()
+        {
+            return File.ReadLines(Path.Combine(RepoRoot(), "stubs", "Platform", "data", "appkeys.csv"))
+                .Where(l => !l.StartsWith("#") && !l.StartsWith("app_secret"))
+                .Select(l => l.Split(',')[0])
+                .First();
+        }
+
+        /// <summary>
+        /// Pumps the UI dispatcher's messages until done holds or the time is up.
+        /// </summary>
+        private static bool PumpUntil(Func<bool> done, int seconds)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(seconds);
+            while (!done() && DateTime.UtcNow < deadline)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return done();
+        }
+
+        /// <summary>
+        /// Against the platform stand-in the SDK signs in, starts and reports itself ready; then
+        /// the adapter's path: the instrument looked up by its key, its inside market (the feed's
+        /// first bid and ask) and its trades delivered on the dispatcher. Shutdown completes.
+        /// </summary>
+        [Fact]
+        public void SdkSignsInToThePlatformAndDeliversInsideMarketAndTrades()
+        {
+            int port = FreePort();
+            Process platform = StartPlatform(port);
+            Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
+            try
+            {
+                using (Dispatcher disp = Dispatcher.AttachUIDispatcher())
+                {
+                    JALVOZO api = null;
+                    ApiCreationException error = null;
+                    int calls = 0;
+                    bool ready = false;
+                    JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(ServiceEnvironment.ProdLive, AppKey(), 5000), (created, ex) =>
+                    {
+                        calls++;
+                        api = created;
+                        error = ex;
+                        if (created != null && ex == null)
+                        {
+                            created.JALVOZOStatusUpdate += (s, e) => ready |= e.IsReady;
+                            created.Start();
+                        }
+                    }, null);
+
+                    Assert.True(PumpUntil(() => ready, 40), "the SDK did not report ready: calls " + calls + " api " + (api != null) + " " + error);
+                    Assert.Equal(1, calls);
+                    Assert.Null(error);
+                    Assert.Same(api, JALVOZO.Instance);
+
+                    Instrument instrument = null;
+                    ProductDataEvent lookupEvent = ProductDataEvent.InvalidRequest;
+                    var lookup = new InstrumentLookupSubscription(disp, new InstrumentKey(MarketId.CME, ProductType.Future, "ES", "ES Mar27"));
+                    lookup.OnData += (s, e) => { lookupEvent = e.Event; instrument = e.InstrumentLookup.Instrument; };
+                    lookup.Start();
+                    Assert.True(PumpUntil(() => instrument != null, 15), "lookup: " + lookupEvent);
+                    Assert.Equal(ProductDataEvent.Found, lookupEvent);
+                    Assert.Equal("ES Mar27", instrument.Name);
+                    Assert.Equal("ES", instrument.Key.ProductKey.Name);
+
+                    string bid = null, ask = null;
+                    var updateTypes = new List<UpdateType>();
+                    var prices = new PriceSubscription(instrument, disp) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket, int.MaxValue) };
+                    prices.FieldsUpdated += (s, e) =>
+                    {
+                        Assert.Null(e.Error);
+                        updateTypes.Add(e.UpdateType);
+                        if (e.Fields.GetBestBidPriceField().HasValidValue) bid = e.Fields.GetBestBidPriceField().FormattedValue;
+                        if (e.Fields.GetBestAskPriceField().HasValidValue) ask = e.Fields.GetBestAskPriceField().FormattedValue;
+                    };
+                    prices.Start();
+
+                    var trades = new List<TimeAndSalesData>();
+                    var tas = new TimeAndSalesSubscription(instrument, disp);
+                    tas.Update += (s, e) => trades.AddRange(e.Data);
+                    tas.Start();
+
+                    Assert.True(PumpUntil(() => bid != null && ask != null && trades.Count > 0, 15), "bid " + bid + " ask " + ask + " trades " + trades.Count);
+                    Assert.Equal(UpdateType.Snapshot, updateTypes[0]);
+                    Assert.Equal("5120.00", bid);
+                    Assert.Equal("5120.25", ask);
+                    // The feed's first trade of the instrument.
+                    var trade = File.ReadLines(Path.Combine(RepoRoot(), "stubs", "Platform", "data", "feed.csv"))
+                        .Select(l => l.Split(','))
+                        .First(f => f[0] == instrument.InstrumentDetails.Id.ToString() && f[1] == "trade");
+                    Assert.Equal(decimal.Parse(trade[2], System.Globalization.CultureInfo.InvariantCulture), trades[0].TradePrice.ToDecimal());
+                    Assert.Equal(decimal.Parse(trade[3], System.Globalization.CultureInfo.InvariantCulture), trades[0].TradeQuantity.ToDecimal());
+
+                    prices.Dispose();
+                    tas.Dispose();
+                    lookup.Dispose();
+                    bool shutdown = false;
+                    JALVOZO.ShutdownCompleted += (s, e) => shutdown = true;
+                    JALVOZO.Shutdown();
+                    Assert.True(PumpUntil(() => shutdown && UIDispatcher.UIContext == null, 30), "shutdown did not complete");
+                    Assert.Null(JALVOZO.Instance);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PlatformOverride", null);
+                platform.Kill();
+                platform.WaitForExit(5000);
+            }
+        }
+
         /// <summary>
         /// The service addresses point at a loopback port nobody listens on, so the creation path
         /// runs to its first request (the version check), and the handler hears of the failure
@@ -56,18 +205,14 @@ namespace DorvoLor.Tests
 
                         JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(ServiceEnvironment.ProdLive, "app-key:secret", 5000), handler, null);
 
-                        var deadline = DateTime.UtcNow.AddSeconds(30);
-                        while (calls == 0 && DateTime.UtcNow < deadline)
-                        {
-                            Application.DoEvents();
-                            Thread.Sleep(10);
-                        }
-
+                        PumpUntil(() => calls > 0, 30);
                         Assert.Equal(1, calls);
                         Assert.Null(sender);
                         Assert.NotNull(error);
                         Assert.Equal(ApiCreationException.ApiCreationError.UnableToValidateVersion, error.Code);
                         Assert.Null(JALVOZO.Instance);
+                        // The failed creation shuts its dispatcher down (the UI context closes).
+                        Assert.True(PumpUntil(() => UIDispatcher.UIContext == null, 10));
                     }
                 }
             }
