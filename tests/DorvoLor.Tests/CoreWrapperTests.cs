@@ -64,7 +64,7 @@ namespace DorvoLor.Tests
             public void OnEpiqUpdate(string jsonMsg) { }
         }
 
-        private static string RepoRoot()
+        internal static string RepoRoot()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "DorvoLor.sln")))
@@ -72,7 +72,7 @@ namespace DorvoLor.Tests
             return dir;
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -84,7 +84,7 @@ namespace DorvoLor.Tests
         /// <summary>
         /// Starts the platform stand-in on a free loopback port and waits until it listens.
         /// </summary>
-        private static Process StartPlatform(int port, string dataDir = null)
+        internal static Process StartPlatform(int port, string dataDir = null)
         {
             string dll = Path.Combine(RepoRoot(), "stubs", "Platform", "bin", "Debug", "net10.0", "Platform.dll");
             string data = dataDir == null ? "" : " --data \"" + dataDir + "\"";
@@ -106,7 +106,7 @@ namespace DorvoLor.Tests
         /// <summary>
         /// The first app key secret the platform's data file lists.
         /// </summary>
-        private static string AppKey()
+        internal static string AppKey()
         {
             return File.ReadLines(Path.Combine(RepoRoot(), "stubs", "Platform", "data", "appkeys.csv"))
                 .Where(l => !l.StartsWith("#") && !l.StartsWith("app_secret"))
@@ -172,7 +172,7 @@ namespace DorvoLor.Tests
             }
         }
 
-        private static bool Pump(Func<bool> done)
+        internal static bool Pump(Func<bool> done)
         {
             var deadline = DateTime.UtcNow + Wait;
             while (!done() && DateTime.UtcNow < deadline)

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using braredex;
@@ -29,68 +27,6 @@ namespace DorvoLor.Tests
     [Collection("PlatformOverride")]
     public class SdkTests
     {
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        private static string RepoRoot()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "DorvoLor.sln")))
-                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            return dir;
-        }
-
-        /// <summary>
-        /// Starts the platform stand-in on a free loopback port and waits until it listens.
-        /// </summary>
-        private static Process StartPlatform(int port)
-        {
-            string dll = Path.Combine(RepoRoot(), "stubs", "Platform", "bin", "Debug", "net10.0", "Platform.dll");
-            var platform = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --interval 50")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                CreateNoWindow = true
-            });
-            string line;
-            while ((line = platform.StandardOutput.ReadLine()) != null && !line.Contains("listening"))
-            {
-            }
-            new Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
-            return platform;
-        }
-
-        /// <summary>
-        /// The first app key secret the platform's data file lists.
-        /// </summary>
-        private static string AppKey()
-        {
-            return File.ReadLines(Path.Combine(RepoRoot(), "stubs", "Platform", "data", "appkeys.csv"))
-                .Where(l => !l.StartsWith("#") && !l.StartsWith("app_secret"))
-                .Select(l => l.Split(',')[0])
-                .First();
-        }
-
-        /// <summary>
-        /// Pumps the UI dispatcher's messages until done holds or the time is up.
-        /// </summary>
-        private static bool PumpUntil(Func<bool> done, int seconds)
-        {
-            var deadline = DateTime.UtcNow.AddSeconds(seconds);
-            while (!done() && DateTime.UtcNow < deadline)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return done();
-        }
-
         /// <summary>
         /// Against the platform stand-in the SDK signs in, starts and reports itself ready; then
         /// the adapter's path: the instrument looked up by its key, its inside market (the feed's
@@ -99,8 +35,8 @@ namespace DorvoLor.Tests
         [Fact]
         public void SdkSignsInToThePlatformAndDeliversInsideMarketAndTrades()
         {
-            int port = FreePort();
-            Process platform = StartPlatform(port);
+            int port = CoreWrapperTests.FreePort();
+            Process platform = CoreWrapperTests.StartPlatform(port);
             Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
             try
             {
@@ -110,7 +46,7 @@ namespace DorvoLor.Tests
                     ApiCreationException error = null;
                     int calls = 0;
                     bool ready = false;
-                    JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(ServiceEnvironment.ProdLive, AppKey(), 5000), (created, ex) =>
+                    JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(ServiceEnvironment.ProdLive, CoreWrapperTests.AppKey(), 5000), (created, ex) =>
                     {
                         calls++;
                         api = created;
@@ -122,7 +58,7 @@ namespace DorvoLor.Tests
                         }
                     }, null);
 
-                    Assert.True(PumpUntil(() => ready, 40), "the SDK did not report ready: calls " + calls + " api " + (api != null) + " " + error);
+                    Assert.True(CoreWrapperTests.Pump(() => ready), "the SDK did not report ready: calls " + calls + " api " + (api != null) + " " + error);
                     Assert.Equal(1, calls);
                     Assert.Null(error);
                     Assert.Same(api, JALVOZO.Instance);
@@ -132,7 +68,7 @@ namespace DorvoLor.Tests
                     var lookup = new InstrumentLookupSubscription(disp, new InstrumentKey(MarketId.CME, ProductType.Future, "ES", "ES Mar27"));
                     lookup.OnData += (s, e) => { lookupEvent = e.Event; instrument = e.InstrumentLookup.Instrument; };
                     lookup.Start();
-                    Assert.True(PumpUntil(() => instrument != null, 15), "lookup: " + lookupEvent);
+                    Assert.True(CoreWrapperTests.Pump(() => instrument != null), "lookup: " + lookupEvent);
                     Assert.Equal(ProductDataEvent.Found, lookupEvent);
                     Assert.Equal("ES Mar27", instrument.Name);
                     Assert.Equal("ES", instrument.Key.ProductKey.Name);
@@ -154,12 +90,12 @@ namespace DorvoLor.Tests
                     tas.Update += (s, e) => trades.AddRange(e.Data);
                     tas.Start();
 
-                    Assert.True(PumpUntil(() => bid != null && ask != null && trades.Count > 0, 15), "bid " + bid + " ask " + ask + " trades " + trades.Count);
+                    Assert.True(CoreWrapperTests.Pump(() => bid != null && ask != null && trades.Count > 0), "bid " + bid + " ask " + ask + " trades " + trades.Count);
                     Assert.Equal(UpdateType.Snapshot, updateTypes[0]);
                     Assert.Equal("5120.00", bid);
                     Assert.Equal("5120.25", ask);
                     // The feed's first trade of the instrument.
-                    var trade = File.ReadLines(Path.Combine(RepoRoot(), "stubs", "Platform", "data", "feed.csv"))
+                    var trade = File.ReadLines(Path.Combine(CoreWrapperTests.RepoRoot(), "stubs", "Platform", "data", "feed.csv"))
                         .Select(l => l.Split(','))
                         .First(f => f[0] == instrument.InstrumentDetails.Id.ToString() && f[1] == "trade");
                     Assert.Equal(decimal.Parse(trade[2], System.Globalization.CultureInfo.InvariantCulture), trades[0].TradePrice.ToDecimal());
@@ -171,7 +107,7 @@ namespace DorvoLor.Tests
                     bool shutdown = false;
                     JALVOZO.ShutdownCompleted += (s, e) => shutdown = true;
                     JALVOZO.Shutdown();
-                    Assert.True(PumpUntil(() => shutdown && UIDispatcher.UIContext == null, 30), "shutdown did not complete");
+                    Assert.True(CoreWrapperTests.Pump(() => shutdown && UIDispatcher.UIContext == null), "shutdown did not complete");
                     Assert.Null(JALVOZO.Instance);
                 }
             }
@@ -191,7 +127,7 @@ namespace DorvoLor.Tests
         [Fact]
         public void CreateJalvozoReachesTheVersionCheckAndReportsItsFailureToTheHandler()
         {
-            Environment.SetEnvironmentVariable("PlatformOverride", FreePort().ToString());
+            Environment.SetEnvironmentVariable("PlatformOverride", CoreWrapperTests.FreePort().ToString());
             try
             {
                 for (int attempt = 0; attempt < 2; attempt++)
@@ -205,14 +141,14 @@ namespace DorvoLor.Tests
 
                         JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(ServiceEnvironment.ProdLive, "app-key:secret", 5000), handler, null);
 
-                        PumpUntil(() => calls > 0, 30);
+                        CoreWrapperTests.Pump(() => calls > 0);
                         Assert.Equal(1, calls);
                         Assert.Null(sender);
                         Assert.NotNull(error);
                         Assert.Equal(ApiCreationException.ApiCreationError.UnableToValidateVersion, error.Code);
                         Assert.Null(JALVOZO.Instance);
                         // The failed creation shuts its dispatcher down (the UI context closes).
-                        Assert.True(PumpUntil(() => UIDispatcher.UIContext == null, 10));
+                        Assert.True(CoreWrapperTests.Pump(() => UIDispatcher.UIContext == null));
                     }
                 }
             }
