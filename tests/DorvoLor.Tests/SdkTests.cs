@@ -30,7 +30,8 @@ namespace DorvoLor.Tests
         /// <summary>
         /// Against the platform stand-in the SDK signs in, starts and reports itself ready; then
         /// the adapter's path: the instrument looked up by its key, its inside market (the feed's
-        /// first bid and ask) and its trades delivered on the dispatcher. Shutdown completes.
+        /// first bid and ask), its book levels in price order and its trades delivered on the
+        /// dispatcher. Shutdown completes.
         /// </summary>
         [Fact]
         public void SdkSignsInToThePlatformAndDeliversInsideMarketAndTrades()
@@ -85,15 +86,28 @@ namespace DorvoLor.Tests
                     };
                     prices.Start();
 
+                    // The same instrument with its book: the levels stay in price order.
+                    string[] levels = null;
+                    var depth = new PriceSubscription(instrument, disp) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.MarketDepth, int.MaxValue) };
+                    depth.FieldsUpdated += (s, e) =>
+                    {
+                        var f = e.Fields;
+                        if (f.GetBestBidPriceField(1).HasValidValue && f.GetBestAskPriceField(1).HasValidValue)
+                            levels = new[] { f.GetBestBidPriceField(0).FormattedValue, f.GetBestBidPriceField(1).FormattedValue,
+                                             f.GetBestAskPriceField(0).FormattedValue, f.GetBestAskPriceField(1).FormattedValue };
+                    };
+                    depth.Start();
+
                     var trades = new List<TimeAndSalesData>();
                     var tas = new TimeAndSalesSubscription(instrument, disp);
                     tas.Update += (s, e) => trades.AddRange(e.Data);
                     tas.Start();
 
-                    Assert.True(CoreWrapperTests.Pump(() => bid != null && ask != null && trades.Count > 0), "bid " + bid + " ask " + ask + " trades " + trades.Count);
+                    Assert.True(CoreWrapperTests.Pump(() => bid != null && ask != null && trades.Count > 0 && levels != null), "bid " + bid + " ask " + ask + " trades " + trades.Count + " depth " + (levels != null));
                     Assert.Equal(UpdateType.Snapshot, updateTypes[0]);
                     Assert.Equal("5120.00", bid);
                     Assert.Equal("5120.25", ask);
+                    Assert.Equal(new[] { "5120.00", "5119.75", "5120.25", "5120.50" }, levels);
                     // The feed's first trade of the instrument.
                     var trade = File.ReadLines(Path.Combine(CoreWrapperTests.RepoRoot(), "stubs", "Platform", "data", "feed.csv"))
                         .Select(l => l.Split(','))
@@ -102,6 +116,7 @@ namespace DorvoLor.Tests
                     Assert.Equal(decimal.Parse(trade[3], System.Globalization.CultureInfo.InvariantCulture), trades[0].TradeQuantity.ToDecimal());
 
                     prices.Dispose();
+                    depth.Dispose();
                     tas.Dispose();
                     lookup.Dispose();
                     bool shutdown = false;
