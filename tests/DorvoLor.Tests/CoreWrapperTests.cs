@@ -1,14 +1,19 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using braredex;
 using core_wrapper;
 using core_wrapper.messages;
 using Xunit;
 using Environment = System.Environment;
+using LogLevel = core_wrapper.LogLevel;
 
 namespace DorvoLor.Tests
 {
@@ -34,13 +39,7 @@ namespace DorvoLor.Tests
 
         private class PriceHandler : IPriceHandler
         {
-            internal readonly BlockingCollection<PriceSnap> Snaps = new BlockingCollection<PriceSnap>();
-
-            public void OnPriceUpdate(string requestId, PriceSnap snap, int prevBidLevels, int prevAskLevels)
-            {
-                if (requestId == "req-1")
-                    Snaps.Add(snap);
-            }
+            public void OnPriceUpdate(string requestId, PriceSnap snap, int prevBidLevels, int prevAskLevels) { }
 
             public void OnTimeAndSalesUpdate(string requestId, TimeAndSales tsEvent) { }
             public void OnUnsubscribed(PriceSubscriptionResponse resp, bool TAS) { }
@@ -60,7 +59,7 @@ namespace DorvoLor.Tests
             public void OnEpiqUpdate(string jsonMsg) { }
         }
 
-        private static string RepoRoot()
+        internal static string RepoRoot()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "DorvoLor.sln")))
@@ -68,7 +67,7 @@ namespace DorvoLor.Tests
             return dir;
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -80,10 +79,11 @@ namespace DorvoLor.Tests
         /// <summary>
         /// Starts the platform stand-in on a free loopback port and waits until it listens.
         /// </summary>
-        private static Process StartPlatform(int port)
+        internal static Process StartPlatform(int port, string dataDir = null)
         {
             string dll = Path.Combine(RepoRoot(), "stubs", "Platform", "bin", "Debug", "net10.0", "Platform.dll");
-            var platform = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --interval 50")
+            string data = dataDir == null ? "" : " --data \"" + dataDir + "\"";
+            var platform = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port + " --interval 50" + data)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -94,14 +94,14 @@ namespace DorvoLor.Tests
             {
             }
             // Keeps reading so the platform never blocks on a full pipe.
-            new System.Threading.Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            new Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
             return platform;
         }
 
         /// <summary>
         /// The first app key secret the platform's data file lists.
         /// </summary>
-        private static string AppKey()
+        internal static string AppKey()
         {
             return File.ReadLines(Path.Combine(RepoRoot(), "stubs", "Platform", "data", "appkeys.csv"))
                 .Where(l => !l.StartsWith("#") && !l.StartsWith("app_secret"))
@@ -116,73 +116,144 @@ namespace DorvoLor.Tests
             return status;
         }
 
-        [Fact]
-        public void CoreSdkSignsInReceivesPricesAndShutsDown()
+        internal static bool Pump(Func<bool> done)
         {
+            var deadline = DateTime.UtcNow + Wait;
+            while (!done() && DateTime.UtcNow < deadline)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return done();
+        }
+
+        /// <summary>
+        /// The SDK in server mode, as a client program creates and starts it: it comes up through
+        /// CoreService and the core engine, prices of an instrument reach a price subscription, its
+        /// log lines go to the engine's log, and it shuts down. Server mode takes a server SDK key
+        /// (type 2), so the platform runs on a copy of its data that lists one.
+        /// </summary>
+        [Fact]
+        public void JalvozoInServerModeRunsOnTheCoreEngine()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "platform-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(RepoRoot(), "stubs", "Platform", "data")))
+                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
+            const string serverKey = "core-test:server-secret";
+            File.AppendAllText(Path.Combine(data, "appkeys.csv"), serverKey + ",2,1001,trader1\n");
+
             int port = FreePort();
-            Process platform = StartPlatform(port);
+            Process platform = StartPlatform(port, data);
+            string log = Path.GetTempFileName();
             try
             {
                 Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
-                Environment.SetEnvironmentVariable("CoreEngineLogFile", Path.GetTempFileName());
-                var status = new StatusHandler();
-                var prices = new PriceHandler();
-                var sdk = new CoreSDK(status, prices, new MessageHandler());
+                Environment.SetEnvironmentVariable("CoreEngineLogFile", log);
+                using (Dispatcher disp = Dispatcher.AttachUIDispatcher())
+                {
+                    JALVOZO api = null;
+                    ApiCreationException error = null;
+                    JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(JALVOZOOptions.SDKMode.Server, ServiceEnvironment.ProdLive, serverKey, 5000), (a, e) => { api = a; error = e; }, null);
+                    Assert.True(Pump(() => api != null || error != null), "no answer to CreateJALVOZO");
+                    Assert.Null(error);
 
-                // A key the platform does not list is refused.
-                Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = "unknown:key" }));
-                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_NOT_AUTHORIZED, NextStatus(status));
+                    bool? ready = null;
+                    api.JALVOZOStatusUpdate += (s, e) => ready = e.IsReady;
+                    api.Start();
+                    Assert.True(Pump(() => ready != null), "no status after Start");
+                    Assert.True(ready);
+
+                    Instrument instrument = null;
+                    var lookup = new InstrumentLookupSubscription(Dispatcher.Current, new InstrumentKey(100001));
+                    lookup.OnData += (s, e) => instrument = e.InstrumentLookup.Instrument;
+                    lookup.Start();
+                    Assert.True(Pump(() => instrument != null), "instrument not found");
+
+                    string bid = null;
+                    var prices = new PriceSubscription(instrument, Dispatcher.Current) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket) };
+                    prices.FieldsUpdated += (s, e) =>
+                    {
+                        if (e.Fields.GetBestBidPriceField().HasValidValue)
+                            bid = e.Fields.GetBestBidPriceField().FormattedValue;
+                    };
+                    // Time and sales of the same instrument beside its prices, as the adapter asks.
+                    var trades = new List<TimeAndSalesData>();
+                    var timeAndSales = new TimeAndSalesSubscription(instrument, Dispatcher.Current);
+                    timeAndSales.Update += (s, e) => { if (e.Data != null) trades.AddRange(e.Data); };
+                    prices.Start();
+                    timeAndSales.Start();
+                    // The feed's first row bids 12 at 5120.00, its fifth trades 3 at 5120.25.
+                    Assert.True(Pump(() => bid != null && trades.Count > 0), "no prices or no trades");
+                    Assert.Equal("5120.00", bid);
+                    Assert.Equal(5120.25m, trades[0].TradePrice.Value);
+
+                    bool stopped = false;
+                    JALVOZO.ShutdownCompleted += (s, e) => stopped = true;
+                    JALVOZO.Shutdown();
+                    Assert.True(Pump(() => stopped), "no ShutdownCompleted");
+                }
+
+                string lines;
+                using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                    lines = reader.ReadToEnd();
+                // The SDK's own line for the subscription, written through CoreSDK.Log.
+                Assert.Contains("EDGE OUT: {\"PriceSubscriptionRequest\"", lines);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PlatformOverride", null);
+                platform.Kill();
+                platform.WaitForExit(5000);
+                Directory.Delete(data, true);
+            }
+        }
+
+        /// <summary>
+        /// Why the engine does not come up is what core_service.cs tells the user: no platform to
+        /// reach, or a key the platform refuses. Either way Shutdown still reports STATUS_SHUTDOWN,
+        /// which core_service.cs waits for.
+        /// </summary>
+        [Fact]
+        public void CoreSdkReportsWhyTheEngineCannotComeUp()
+        {
+            var status = new StatusHandler();
+            var sdk = new CoreSDK(status, new PriceHandler(), new MessageHandler());
+            int port = FreePort();
+            Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
+            try
+            {
+                Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = AppKey() }));
+                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_CONNECTION_FAILED, NextStatus(status));
                 sdk.Shutdown();
                 Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
 
-                Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = AppKey() }));
-                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_INITIALIZED, NextStatus(status));
-
-                bool sendSnap = false;
-                Assert.NotEqual(0UL, sdk.SubscribePrices("req-1", 100001, 10, true, true, true, ref sendSnap));
-                Assert.False(sendSnap);
-
-                PriceSnap snap;
-                Assert.True(prices.Snaps.TryTake(out snap, Wait));
-                Assert.True(snap.is_snapshot);
-                Assert.Equal(100001UL, snap.instrument_id);
-                // The feed's first row bids 12 at 5120.00; later rows build the book on from it.
-                do
+                Process platform = StartPlatform(port);
+                try
                 {
-                    Assert.True(prices.Snaps.TryTake(out snap, Wait), "no price update");
-                } while (snap.market_depth.bid_depth == 0);
-                Assert.False(snap.is_snapshot);
-                Assert.Equal(5120.00, snap.market_depth.bid_list[0].price);
-                Assert.Equal(12, snap.market_depth.bid_list[0].quantity);
-
-                sdk.Shutdown();
-                while (NextStatus(status) != CoreSDKEventHandlerStatus.STATUS_SHUTDOWN)
+                    Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = "unknown:key" }));
+                    Assert.Equal(CoreSDKEventHandlerStatus.STATUS_NOT_AUTHORIZED, NextStatus(status));
+                    sdk.Shutdown();
+                    Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
+                }
+                finally
                 {
+                    platform.Kill();
+                    platform.WaitForExit(5000);
                 }
             }
             finally
             {
-                platform.Kill();
-                platform.WaitForExit(5000);
+                Environment.SetEnvironmentVariable("PlatformOverride", null);
             }
         }
 
+        /// <summary>
+        /// The SDK's logger calls RollLogFile when it rolls its file in server mode: the engine's
+        /// log then goes on in the file the log setting names, and the engine keeps running.
+        /// </summary>
         [Fact]
-        public void InitializeWithoutPlatformReportsConnectionFailed()
-        {
-            Environment.SetEnvironmentVariable("PlatformOverride", FreePort().ToString());
-            var status = new StatusHandler();
-            var sdk = new CoreSDK(status, new PriceHandler(), new MessageHandler());
-
-            Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = "unused" }));
-            Assert.Equal(CoreSDKEventHandlerStatus.STATUS_CONNECTION_FAILED, NextStatus(status));
-
-            sdk.Shutdown();
-            Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
-        }
-
-        [Fact]
-        public void LogLinesReachTheLogAndRollToTheNextFile()
+        public void RollLogFileMovesTheEngineLogToTheNextFile()
         {
             string first = Path.GetTempFileName();
             string second = Path.GetTempFileName();
