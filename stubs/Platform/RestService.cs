@@ -154,8 +154,9 @@ namespace Platform
             if (path == "systemdata")
             {
                 var markets = new JsonArray(data_.Markets.Select(m => (JsonNode)new JsonObject { ["i"] = m.Id, ["n"] = m.Name, ["rx"] = 100 }).ToArray());
-                // One tick table per instrument, its id the instrument id: a single row from price 0.
-                var ticks = new JsonArray(data_.Instruments.Select(i => (JsonNode)new JsonObject { ["m"] = i.MarketId, ["i"] = i.Id, ["p"] = 0, ["fp"] = 0, ["ts"] = i.TickSize }).ToArray());
+                // One tick table per instrument, its id the instrument id: a single row, whose price is the
+                // upper bound of its tick size, covering every price.
+                var ticks = new JsonArray(data_.Instruments.Select(i => (JsonNode)new JsonObject { ["m"] = i.MarketId, ["i"] = i.Id, ["p"] = int.MaxValue, ["fp"] = int.MaxValue, ["ts"] = i.TickSize }).ToArray());
                 return Reply(200, new JsonObject
                 {
                     ["result"] = OkResult(),
