@@ -261,6 +261,7 @@ namespace DorvoLor.UI
                     // Reinitialises around the last bid, so the new form starts near the market
                     // instead of at zero.
                     InitializeDorvoLor(_lastBidPrice);
+                    _ps.Show();
                     // The new form is not wired to SettingsChanged, so window size and position
                     // changes after a restart no longer update _formSize or _formLocation.
                     _restart = false;
@@ -317,10 +318,11 @@ namespace DorvoLor.UI
                         {
                             lock (this._padLock)
                             {
-                                // BeginInvoke queues Cleanup on the UI thread and returns at once.
-                                // The lock only covers the queuing, not Cleanup itself, and Close
-                                // below runs on this thread.
-                                this._ps.BeginInvoke(new MethodInvoker(() => { this._ps.Cleanup(); }));
+                                // BeginInvoke queues Cleanup and Close on the UI thread and returns
+                                // at once. The lock only covers the queuing, not the work itself.
+                                // Closing raises FormClosed. With _restart set, PsFormClosed creates
+                                // and initialises a new form.
+                                this._ps.BeginInvoke(new MethodInvoker(() => { this._ps.Cleanup(); this._ps.Close(); }));
                             }
                         }
                         else
@@ -329,10 +331,8 @@ namespace DorvoLor.UI
                             {
                                 this._ps.Cleanup();
                             }
+                            this._ps.Close();
                         }
-                        // Closing raises FormClosed. With _restart set, PsFormClosed creates and
-                        // initialises a new form.
-                        this._ps.Close();
                     }
                 }
             }
