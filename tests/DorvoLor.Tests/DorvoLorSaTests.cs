@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -96,15 +97,16 @@ namespace DorvoLor.Tests
             _tradesOut.Linger = TimeSpan.Zero;
             _tradesOut.Close();
             _context.Terminate();
+            Assert.True(Task.WaitAll(_background.ToArray(), Timeout), "a relay did not end");
             if (Directory.Exists(_folder))
             {
                 Directory.Delete(_folder, true);
             }
         }
 
-        private static void Background(Action action)
+        private void Background(Action action)
         {
-            Task.Factory.StartNew(() =>
+            _background.Add(Task.Factory.StartNew(() =>
             {
                 try
                 {
@@ -113,7 +115,7 @@ namespace DorvoLor.Tests
                 catch (ZException)
                 {
                 }
-            }, TaskCreationOptions.LongRunning);
+            }, TaskCreationOptions.LongRunning));
         }
 
         private static int FreeBasePort()
