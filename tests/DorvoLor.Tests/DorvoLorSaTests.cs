@@ -42,6 +42,7 @@ namespace DorvoLor.Tests
         private readonly BlockingCollection<string> _appMessages = new BlockingCollection<string>();
         private readonly ZSocket _appOut;
         private readonly ZSocket _tradesOut;
+        private readonly List<Task> _background = new List<Task>();
 
         public DorvoLorSaTests()
         {

@@ -1,5 +1,5 @@
-namespace pridalin.messaging.order {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+using pb = global::Google.ProtocolBuffers;
+namespace galrotor.order {
   public sealed partial class ExecutionReport : pb::ExtendableMessage<ExecutionReport, ExecutionReport.Builder> {
     /// <summary>
     /// Writes this execution report in wire form: every known field whose presence flag is set,
