@@ -382,6 +382,7 @@ namespace DorvoLor.Lib
         {
             dataGridViewLadder.Rows.Clear();
             dataGridViewLadder.Rows.Add(2 * HalfRows + 1);
+            dataGridViewLadder.ClearSelection();
             RefreshLadder();
         }
 
@@ -442,7 +443,7 @@ namespace DorvoLor.Lib
             buttonResetVp.Click += (s, e) => ResetVp();
             buttonHotkeys = new Button { Text = "Hotkeys", AutoSize = true };
             buttonHotkeys.Click += ButtonHotkeysClick;
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 32 };
+            var buttons = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
             buttons.Controls.AddRange(new Control[] { buttonCenter, buttonMute, buttonAckAlerts, buttonResetVp, buttonHotkeys });
 
             dataGridViewLadder = new DataGridView

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -150,9 +151,9 @@ namespace DorvoLor.Tests
         /// The settings XML as the Control Centre's Launcher passes it: quotes as ', the
         /// connection fields filled in.
         /// </summary>
-        private string Settings()
+        private string Settings(string symbol = "ES")
         {
-            return ("<ApplicationSettingCollection SettingsName=\"W1\"><Symbol>ES</Symbol><ExpiryDate>20270319</ExpiryDate>" +
+            return ($"<ApplicationSettingCollection SettingsName=\"W1\"><Symbol>{symbol}</Symbol><ExpiryDate>20270319</ExpiryDate>" +
                     $"<BaseIp>127.0.0.1</BaseIp><BasePort>{_basePort}</BasePort><HeartBeat>1000</HeartBeat><LogPath>{_folder}</LogPath>" +
                     "<UserAlerts><AlertPrice>4513</AlertPrice></UserAlerts></ApplicationSettingCollection>").Replace('"', '\'');
         }
@@ -229,9 +230,9 @@ namespace DorvoLor.Tests
         /// The Control Centre's settings request, repeated until the window answers; after it the
         /// app bus carries each message both ways.
         /// </summary>
-        private string SettingsReply()
+        private string SettingsReply(int timeoutFactor = 1)
         {
-            var deadline = DateTime.Now + Timeout;
+            var deadline = DateTime.Now + TimeSpan.FromTicks(Timeout.Ticks * timeoutFactor);
             string message;
             do
             {
@@ -397,6 +398,110 @@ namespace DorvoLor.Tests
                 Thread.Sleep(50);
                 return LabelText(second, "Last") == "Last 4512.5 x 2";
             }, "a trade in the new window");
+        }
+
+        [Fact]
+        public void ClosingTheWindowEndsTheProcess()
+        {
+            // The program itself, as the Control Centre's Launcher starts it; its own title keeps it
+            // apart from the windows of this process.
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DorvoLor_SA.exe");
+            var child = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" \"{Settings("NQ")}\"") { UseShellExecute = false });
+            try
+            {
+                // A new process starts slower than a window in this one.
+                Assert.StartsWith($"2=75|73={child.Id}|", SettingsReply(3));
+
+                // The window manager's close: WM_DELETE_WINDOW to the window titled by Host.
+                var display = X11.XOpenDisplay(IntPtr.Zero);
+                try
+                {
+                    IntPtr window = IntPtr.Zero;
+                    WaitFor(() => (window = X11.Find(display, X11.XDefaultRootWindow(display), "NQ20270319")) != IntPtr.Zero, "the window");
+                    X11.Close(display, window);
+                }
+                finally
+                {
+                    X11.XCloseDisplay(display);
+                }
+
+                // Its last word on the bus: the MIDI port it used.
+                Assert.StartsWith("94=0", NextAppMessage("94"));
+                Assert.True(child.WaitForExit((int)Timeout.TotalMilliseconds), "the process did not end");
+            }
+            finally
+            {
+                if (!child.HasExited)
+                {
+                    child.Kill();
+                }
+            }
+        }
+
+        private static class X11
+        {
+            [StructLayout(LayoutKind.Sequential)]
+            private struct ClientMessage
+            {
+                public int Type;
+                public IntPtr Serial;
+                public int SendEvent;
+                public IntPtr Display;
+                public IntPtr Window;
+                public IntPtr MessageType;
+                public int Format;
+                [MarshalAs(UnmanagedType.ByValArray, SizeConst = 17)]
+                public IntPtr[] Data; // five longs, then the rest of the 24-long XEvent
+            }
+
+            [DllImport("libX11")] public static extern IntPtr XOpenDisplay(IntPtr name);
+            [DllImport("libX11")] public static extern IntPtr XDefaultRootWindow(IntPtr display);
+            [DllImport("libX11")] public static extern int XCloseDisplay(IntPtr display);
+            [DllImport("libX11")] private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+            [DllImport("libX11")] private static extern int XFetchName(IntPtr display, IntPtr window, out IntPtr name);
+            [DllImport("libX11")] private static extern int XFree(IntPtr data);
+            [DllImport("libX11")] private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+            [DllImport("libX11")] private static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, ref ClientMessage e);
+            [DllImport("libX11")] private static extern int XFlush(IntPtr display);
+
+            public static IntPtr Find(IntPtr display, IntPtr window, string title)
+            {
+                if (XFetchName(display, window, out var name) != 0)
+                {
+                    var found = Marshal.PtrToStringAnsi(name) == title;
+                    XFree(name);
+                    if (found)
+                    {
+                        return window;
+                    }
+                }
+                XQueryTree(display, window, out _, out _, out var children, out var count);
+                var result = IntPtr.Zero;
+                for (int i = 0; i < count && result == IntPtr.Zero; i++)
+                {
+                    result = Find(display, Marshal.ReadIntPtr(children, i * IntPtr.Size), title);
+                }
+                if (children != IntPtr.Zero)
+                {
+                    XFree(children);
+                }
+                return result;
+            }
+
+            public static void Close(IntPtr display, IntPtr window)
+            {
+                var message = new ClientMessage
+                {
+                    Type = 33, // ClientMessage
+                    Window = window,
+                    MessageType = XInternAtom(display, "WM_PROTOCOLS", false),
+                    Format = 32,
+                    Data = new IntPtr[17]
+                };
+                message.Data[0] = XInternAtom(display, "WM_DELETE_WINDOW", false);
+                XSendEvent(display, window, false, IntPtr.Zero, ref message);
+                XFlush(display);
+            }
         }
     }
 }
