@@ -382,7 +382,6 @@ namespace DorvoLor.Lib
         {
             dataGridViewLadder.Rows.Clear();
             dataGridViewLadder.Rows.Add(2 * HalfRows + 1);
-            dataGridViewLadder.ClearSelection();
             RefreshLadder();
         }
 

@@ -16,7 +16,6 @@ using DorvoLor.Core;
 using DorvoLor.Core.Logging;
 using DorvoLor.Lib;
 using DorvoLor.UI;
-using MidiSynth;
 using StructureMap;
 using Xunit;
 using ZeroMQ;
@@ -47,17 +46,7 @@ namespace DorvoLor.Tests
 
         public DorvoLorSaTests()
         {
-            // The container as Program.Main (005) builds it.
-            _context = new ZContext();
-            var context = _context;
-            ObjectFactory.Initialize(x =>
-            {
-                x.For<ZContext>().Singleton().Use(context);
-                x.For<SettingsBag>().Singleton().Use<SettingsBag>();
-                x.For<ILogger>().Singleton().Use<SimpleLogger>();
-                x.For<InstrumentManager>().Singleton().Use<InstrumentManager>();
-                x.For<MidiSynthPlayer>().Singleton().Use<MidiSynthPlayer>();
-            });
+            _context = MidiSynthTests.InitializeAsMain();
             ObjectFactory.GetInstance<ILogger>().NewLogEvent += e => _log.Enqueue(e.LogMessage);
             _folder = Path.Combine(Path.GetTempPath(), "dorvolor-sa-" + Guid.NewGuid().ToString("N"));
 
@@ -218,12 +207,17 @@ namespace DorvoLor.Tests
         /// </summary>
         private void FirstPrice(Host host)
         {
+            TradeUntil("7=10|4=0|87=4512|6=4512", () => OnUi(host.Instance, () => host.Instance.IsInitialized), "the first price");
+        }
+
+        private void TradeUntil(string fields, Func<bool> condition, string what)
+        {
             WaitFor(() =>
             {
-                Trade("7=10|4=0|87=4512|6=4512");
+                Trade(fields);
                 Thread.Sleep(50);
-                return OnUi(host.Instance, () => host.Instance.IsInitialized);
-            }, "the first price");
+                return condition();
+            }, what);
         }
 
         /// <summary>
@@ -392,12 +386,7 @@ namespace DorvoLor.Tests
             WaitFor(() => first.IsDisposed, "the old window gone");
 
             // The new window's first price initialises it again; the next ones show.
-            WaitFor(() =>
-            {
-                Trade("7=2|4=2|6=4512.5|86=1");
-                Thread.Sleep(50);
-                return LabelText(second, "Last") == "Last 4512.5 x 2";
-            }, "a trade in the new window");
+            TradeUntil("7=2|4=2|6=4512.5|86=1", () => LabelText(second, "Last") == "Last 4512.5 x 2", "a trade in the new window");
         }
 
         [Fact]

@@ -24,7 +24,18 @@ namespace DorvoLor.Tests
 
         public MidiSynthTests()
         {
-            // The container as Program.Main (004, 005) builds it.
+            InitializeAsMain();
+            ObjectFactory.GetInstance<ILogger>().NewLogEvent += e => _log.Enqueue(e.LogMessage);
+            _player = ObjectFactory.GetInstance<MidiSynthPlayer>();
+            _folder = Path.Combine(Path.GetTempPath(), "dorvolor-midi-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_folder);
+        }
+
+        /// <summary>
+        /// The container as Program.Main (004, 005) builds it.
+        /// </summary>
+        internal static ZContext InitializeAsMain()
+        {
             var context = new ZContext();
             ObjectFactory.Initialize(x =>
             {
@@ -34,10 +45,7 @@ namespace DorvoLor.Tests
                 x.For<InstrumentManager>().Singleton().Use<InstrumentManager>();
                 x.For<MidiSynthPlayer>().Singleton().Use<MidiSynthPlayer>();
             });
-            ObjectFactory.GetInstance<ILogger>().NewLogEvent += e => _log.Enqueue(e.LogMessage);
-            _player = ObjectFactory.GetInstance<MidiSynthPlayer>();
-            _folder = Path.Combine(Path.GetTempPath(), "dorvolor-midi-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(_folder);
+            return context;
         }
 
         public void Dispose()
