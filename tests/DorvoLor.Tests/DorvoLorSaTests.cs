@@ -293,6 +293,9 @@ namespace DorvoLor.Tests
             WaitFor(() => LabelText(host.Instance, "Last") == "Last 4512 x 25", "the trades");
             Assert.Equal("Bid 4512 (10)   Ask 4512.25 (12)", LabelText(host.Instance, "Bid"));
 
+            // The window logs into the LogPath it was given.
+            Assert.NotEmpty(Directory.GetFiles(_folder, "*.log"));
+
             // A buy a tick above the centre, small; a big sell at the centre.
             Assert.Equal(new[]
             {
