@@ -196,10 +196,7 @@ namespace DorvoLor.UI
             try
             {
                 var ds = ConfigurationManager.AppSettings["DataStore"];
-                // "*" gets no scheme. The constructor has already stored it in _localAddress, so
-                // it prefixes every endpoint unchanged.
-                if (ds != "*")
-                    _localAddress = "tcp://" + ds;
+                _localAddress = "tcp://" + ds;
 
                 bag.SetValue(SettingsKeys.LogLevel, ConfigurationManager.AppSettings["LogLevel"]);
                 var dataStore = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\DorvoLor\\Log";
@@ -875,7 +872,7 @@ namespace DorvoLor.UI
         {
             try
             {
-                return Process.GetProcesses().Where(p => p.ProcessName.Equals(name)).ToList();
+                return Utils.GetProcessesByName(name).ToList();
 
             }
             catch (Exception ex)

@@ -1,5 +1,4 @@
 using core_wrapper;
-using core_wrapper.enums;
 using core_wrapper.messages;
 using Google.ProtocolBuffers;
 using System;
@@ -7,11 +6,8 @@ using System.Collections.Concurrent;
 using System.Runtime.ExceptionServices;
 using braredex.messages;
 using braredex.messages.order;
-using braredex.pricecache;
-using braredex.pricecontroller;
 using braredex.subscription;
 using braredex.util;
-using static core_wrapper.CoreWrapper;
 
 namespace braredex
 {
@@ -180,7 +176,7 @@ namespace braredex
                     return;
                 }
 
-                var orderCancelReject = TalraVanType.DeserializeTTJsonMessage(orderCancelRejJson);
+                var orderCancelReject = TTMessageType.DeserializeTTJsonMessage(orderCancelRejJson);
 
                 // A null result means the JSON did not map to a known message type.
                 if (!object.Equals(orderCancelReject, null))
@@ -290,10 +286,10 @@ namespace braredex
         {
             try
             {
-                Action<TalraVanType.ITalraVan> handler;
+                Action<TTMessageType.ITTMessage> handler;
                 // The out handler is the action registered for the message type, for example
                 // through SetAction in EdgeEPIQDataServices.
-                TalraVanType.ITalraVan ttMsg = TalraVanType.DeserializeTTJsonMessage(jsonMsg, out handler);
+                TTMessageType.ITTMessage ttMsg = TTMessageType.DeserializeTTJsonMessage(jsonMsg, out handler);
 
                 // An unknown type is logged at info level, while a known type with no handler is
                 // logged as a warning.
@@ -334,7 +330,7 @@ namespace braredex
                     return;
                 }
 
-                var epiqMessage = TalraVanType.DeserializeTTJsonMessage(jsonMsg);
+                var epiqMessage = TTMessageType.DeserializeTTJsonMessage(jsonMsg);
 
                 if (!object.Equals(epiqMessage, null))
                 {

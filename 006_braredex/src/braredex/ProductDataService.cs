@@ -909,7 +909,7 @@ namespace braredex
         {
             JALVOZO.Instance.IdleQueue.InvokeOrQueueOnThread(() =>
             {
-                SubscribeTTNotifyTopic("pds.synth." + ((int)MarketId.TTAlgos).ToString() + "." + JALVOZO.Instance.UserManager.CurrentUserId.ToString() + ".instr");
+                SubscribeTTNotifyTopic("pds.synth." + ((int)MarketId.ALGO).ToString() + "." + JALVOZO.Instance.UserManager.CurrentUserId.ToString() + ".instr");
                 SubscribeTTNotifyTopic("pds.synth." + ((int)MarketId.CMEAlgos).ToString() + "." + JALVOZO.Instance.UserManager.CurrentUserId.ToString() + ".instr");
                 SubscribeTTNotifyTopic("pds.synth." + ((int)MarketId.OSEAlgos).ToString() + "." + JALVOZO.Instance.UserManager.CurrentUserId.ToString() + ".instr");
             });
@@ -2752,7 +2752,7 @@ namespace braredex
 
                 // Checks each locally known spread rule against the server list and raises Delete
                 // for rules the server no longer returns.
-                foreach (var rule in AutospreaderManager.GetSpreadRules())
+                foreach (var rule in JALVOZO.AutospreaderManager.GetSpreadRules())
                 {
                     bool deleted = false;
 

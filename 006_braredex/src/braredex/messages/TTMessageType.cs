@@ -176,6 +176,14 @@ namespace braredex.messages
                 get { return false; }
             }
 
+            /// <summary>
+            /// Writes the message's own JSON text as it is.
+            /// </summary>
+            public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+            {
+                writer.WriteRawValue(((ITTMessage)value).OutputAsJson());
+            }
+
             public override bool CanConvert(Type objectType)
             {
                 // Accepts any type; the converter is only used where it is named explicitly.
