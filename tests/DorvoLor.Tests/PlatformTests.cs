@@ -23,8 +23,8 @@ namespace DorvoLor.Tests
         [Fact]
         public void UnlistedAppKeyIsRefusedAtSignIn()
         {
-            int port = CoreWrapperTests.FreePort();
-            Process platform = CoreWrapperTests.StartPlatform(port);
+            int port = PlatformStandIn.FreePort();
+            Process platform = PlatformStandIn.StartPlatform(port);
             Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
             try
             {

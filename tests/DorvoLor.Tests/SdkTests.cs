@@ -36,8 +36,8 @@ namespace DorvoLor.Tests
         [Fact]
         public void SdkSignsInToThePlatformAndDeliversInsideMarketAndTrades()
         {
-            int port = CoreWrapperTests.FreePort();
-            Process platform = CoreWrapperTests.StartPlatform(port);
+            int port = PlatformStandIn.FreePort();
+            Process platform = PlatformStandIn.StartPlatform(port);
             Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
             try
             {
@@ -47,7 +47,7 @@ namespace DorvoLor.Tests
                     ApiCreationException error = null;
                     int calls = 0;
                     bool ready = false;
-                    JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(ServiceEnvironment.ProdLive, CoreWrapperTests.AppKey(), 5000), (created, ex) =>
+                    JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(ServiceEnvironment.ProdLive, PlatformStandIn.AppKey(), 5000), (created, ex) =>
                     {
                         calls++;
                         api = created;
@@ -109,7 +109,7 @@ namespace DorvoLor.Tests
                     Assert.Equal("5120.25", ask);
                     Assert.Equal(new[] { "5120.00", "5119.75", "5120.25", "5120.50" }, levels);
                     // The feed's first trade of the instrument.
-                    var trade = File.ReadLines(Path.Combine(CoreWrapperTests.RepoRoot(), "stubs", "Platform", "data", "feed.csv"))
+                    var trade = File.ReadLines(Path.Combine(PlatformStandIn.RepoRoot(), "stubs", "Platform", "data", "feed.csv"))
                         .Select(l => l.Split(','))
                         .First(f => f[0] == instrument.InstrumentDetails.Id.ToString() && f[1] == "trade");
                     Assert.Equal(decimal.Parse(trade[2], System.Globalization.CultureInfo.InvariantCulture), trades[0].TradePrice.ToDecimal());
@@ -142,7 +142,7 @@ namespace DorvoLor.Tests
         [Fact]
         public void CreateJalvozoReachesTheVersionCheckAndReportsItsFailureToTheHandler()
         {
-            Environment.SetEnvironmentVariable("PlatformOverride", CoreWrapperTests.FreePort().ToString());
+            Environment.SetEnvironmentVariable("PlatformOverride", PlatformStandIn.FreePort().ToString());
             try
             {
                 for (int attempt = 0; attempt < 2; attempt++)
