@@ -133,7 +133,8 @@ namespace Platform
             if (req == null)
                 return Reply(400, new JsonObject { ["error"] = "APIVersionRequest expected" }, out status);
 
-            string version = req["major"] + "." + req["minor"] + "." + req["build"] + "." + req["revision"];
+            // Parts equal to 0 are left out of the request.
+            string version = string.Join(".", new[] { "major", "minor", "build", "revision" }.Select(n => req[n] != null ? req[n].ToString() : "0"));
             return Reply(200, new JsonObject
             {
                 ["newVersionAvailable"] = false,
@@ -153,8 +154,9 @@ namespace Platform
             if (path == "systemdata")
             {
                 var markets = new JsonArray(data_.Markets.Select(m => (JsonNode)new JsonObject { ["i"] = m.Id, ["n"] = m.Name, ["rx"] = 100 }).ToArray());
-                // One tick table per instrument, its id the instrument id: a single row from price 0.
-                var ticks = new JsonArray(data_.Instruments.Select(i => (JsonNode)new JsonObject { ["m"] = i.MarketId, ["i"] = i.Id, ["p"] = 0, ["fp"] = 0, ["ts"] = i.TickSize }).ToArray());
+                // One tick table per instrument, its id the instrument id: a single row, whose price is the
+                // upper bound of its tick size, covering every price.
+                var ticks = new JsonArray(data_.Instruments.Select(i => (JsonNode)new JsonObject { ["m"] = i.MarketId, ["i"] = i.Id, ["p"] = int.MaxValue, ["fp"] = int.MaxValue, ["ts"] = i.TickSize }).ToArray());
                 return Reply(200, new JsonObject
                 {
                     ["result"] = OkResult(),
@@ -196,6 +198,10 @@ namespace Platform
                     .GroupBy(i => i.ProductId).Select(g => (JsonNode)Product(g.First())).ToArray();
                 return Reply(200, new JsonObject { ["result"] = OkResult(), ["products"] = new JsonArray(found), ["productsCount"] = found.Length }, out status);
             }
+
+            // The stand-in holds no currency rates (its data has no such file).
+            if (path.StartsWith("currencyrates"))
+                return Reply(200, new JsonObject { ["result"] = OkResult(), ["records"] = new JsonArray() }, out status);
 
             if (path == "spreadrules")
                 return Reply(200, new JsonObject { ["result"] = OkResult(), ["rules"] = new JsonArray() }, out status);

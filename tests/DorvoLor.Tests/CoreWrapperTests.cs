@@ -66,7 +66,7 @@ namespace DorvoLor.Tests
             return status;
         }
 
-        private static bool Pump(Func<bool> done)
+        internal static bool Pump(Func<bool> done)
         {
             var deadline = DateTime.UtcNow + Wait;
             while (!done() && DateTime.UtcNow < deadline)
