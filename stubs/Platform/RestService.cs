@@ -93,7 +93,11 @@ namespace Platform
         {
             key = null;
             var auth = req.Headers["Authorization"];
-            return auth != null && auth.StartsWith("Bearer ") && tokens_.TryGetValue(auth.Substring(7), out key);
+            if (auth == null || !auth.StartsWith("Bearer ") || !tokens_.TryGetValue(auth.Substring(7), out key))
+                return false;
+            // A request naming an app key (x-api-key) must name the key the token was issued for.
+            var apiKey = req.Headers["x-api-key"];
+            return apiKey == null || apiKey == key.Key;
         }
 
         /// <summary>
@@ -129,7 +133,8 @@ namespace Platform
             if (req == null)
                 return Reply(400, new JsonObject { ["error"] = "APIVersionRequest expected" }, out status);
 
-            string version = req["major"] + "." + req["minor"] + "." + req["build"] + "." + req["revision"];
+            // Parts equal to 0 are left out of the request.
+            string version = string.Join(".", new[] { "major", "minor", "build", "revision" }.Select(n => req[n] != null ? req[n].ToString() : "0"));
             return Reply(200, new JsonObject
             {
                 ["newVersionAvailable"] = false,
@@ -149,8 +154,9 @@ namespace Platform
             if (path == "systemdata")
             {
                 var markets = new JsonArray(data_.Markets.Select(m => (JsonNode)new JsonObject { ["i"] = m.Id, ["n"] = m.Name, ["rx"] = 100 }).ToArray());
-                // One tick table per instrument, its id the instrument id: a single row from price 0.
-                var ticks = new JsonArray(data_.Instruments.Select(i => (JsonNode)new JsonObject { ["m"] = i.MarketId, ["i"] = i.Id, ["p"] = 0, ["fp"] = 0, ["ts"] = i.TickSize }).ToArray());
+                // One tick table per instrument, its id the instrument id: a single row, whose price is the
+                // upper bound of its tick size, covering every price.
+                var ticks = new JsonArray(data_.Instruments.Select(i => (JsonNode)new JsonObject { ["m"] = i.MarketId, ["i"] = i.Id, ["p"] = int.MaxValue, ["fp"] = int.MaxValue, ["ts"] = i.TickSize }).ToArray());
                 return Reply(200, new JsonObject
                 {
                     ["result"] = OkResult(),
@@ -192,6 +198,10 @@ namespace Platform
                     .GroupBy(i => i.ProductId).Select(g => (JsonNode)Product(g.First())).ToArray();
                 return Reply(200, new JsonObject { ["result"] = OkResult(), ["products"] = new JsonArray(found), ["productsCount"] = found.Length }, out status);
             }
+
+            // The stand-in holds no currency rates (its data has no such file).
+            if (path.StartsWith("currencyrates"))
+                return Reply(200, new JsonObject { ["result"] = OkResult(), ["records"] = new JsonArray() }, out status);
 
             if (path == "spreadrules")
                 return Reply(200, new JsonObject { ["result"] = OkResult(), ["rules"] = new JsonArray() }, out status);
@@ -237,14 +247,13 @@ namespace Platform
         }
 
         /// <summary>
-        /// The user and account services. The user records (user info, admin user info with its app
-        /// keys, and access lines) share one reply shape, so every user request gets the full record.
+        /// The user and account service (apigateway/TTUSnetapi/&lt;env&gt;/). The user records (user,
+        /// user/&lt;id&gt;, user/admin, user/admin/appkeys, user/accesslines) share one reply shape, so
+        /// each gets the signed-in user's full record.
         /// </summary>
         JsonNode Risk(string path, AppKeyRecord key, out int status)
         {
-            var lower = path.ToLowerInvariant();
-
-            if (lower.Contains("account"))
+            if (path == "accounts")
             {
                 var accounts = data_.Accounts.Where(a => a.UserId == key.UserId).Select(a => (JsonNode)new JsonObject
                 {
@@ -253,16 +262,13 @@ namespace Platform
                 return Reply(200, new JsonObject { ["aResult"] = new JsonArray(accounts), ["bLastPage"] = true, ["iRequestVersion"] = 1, ["iReqUserId"] = key.UserId }, out status);
             }
 
-            if (lower.Contains("profile") || lower.Contains("tag"))
+            if (path == "ordertagdefaults/profiles")
                 return Reply(200, new JsonObject { ["aResult"] = new JsonArray(), ["bLastPage"] = true }, out status);
 
-            if (lower.Contains("connection") || lower.Contains("common"))
+            if (path == "common/connectiontypes")
                 return Reply(200, new JsonObject { ["aResult"] = new JsonArray(new JsonObject { ["aConnectionTypes"] = new JsonArray() }), ["bLastPage"] = true }, out status);
 
-            if (lower.Contains("compan"))
-                return Reply(200, new JsonObject { ["aResult"] = new JsonArray(), ["bLastPage"] = true }, out status);
-
-            if (lower.Contains("user"))
+            if (path == "user" || path.StartsWith("user/"))
             {
                 var keys = data_.AppKeys.Where(k => k.UserId == key.UserId).Select(k => (JsonNode)new JsonObject
                 {

@@ -5,8 +5,6 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -19,19 +17,20 @@ using DorvoLor.Core.Logging;
 using MidiSynth;
 using StructureMap;
 using Xunit;
-using static DorvoLor.Tests.PlatformStandIn;
 using Xunit.Abstractions;
 using Xunit.Sdk;
 using ZeroMQ;
+using static DorvoLor.Tests.PlatformStandIn;
 using Dispatcher = braredex.Dispatcher;
 
 namespace DorvoLor.Tests
 {
     /// <summary>
     /// 001 AdapterJalvoZo between the SDK, signed in to the platform stand-in, and the bus the
-    /// Control Centre runs. It sets up ObjectFactory and the process-wide PlatformOverride setting,
-    /// so it shares the ObjectFactory collection. The SDK is created once per process, as
-    /// Program.Main does, so the tests share one session and run in source order, Shutdown last.
+    /// Control Centre runs. ObjectFactory, JALVOZO and the PlatformOverride setting are
+    /// process-wide, so these tests share the ObjectFactory collection (with the core_wrapper
+    /// tests). The SDK is created once, as Program.Main does, so the tests share one session and
+    /// run in source order, Shutdown last.
     /// </summary>
     [Collection("ObjectFactory")]
     [TestCaseOrderer("DorvoLor.Tests.AdapterTests+InSourceOrder", "DorvoLor.Tests")]
@@ -59,10 +58,12 @@ namespace DorvoLor.Tests
             internal readonly ManualResetEventSlim Ready = new ManualResetEventSlim();
             internal readonly List<Task> Workers = new List<Task>();
             internal JalvoZoConnection Connection;
-            internal SynchronizationContext Ui;
+            // Work for the UI thread goes through a control made on it (the Control Centre's form).
+            internal Control Ui;
             private readonly string _folder;
             private readonly Process _platform;
             private readonly Thread _uiThread;
+            private volatile bool _stop;
 
             public Session()
             {
@@ -99,7 +100,8 @@ namespace DorvoLor.Tests
                 {
                     using (Dispatcher disp = Dispatcher.AttachUIDispatcher())
                     {
-                        Ui = SynchronizationContext.Current;
+                        Ui = new Control();
+                        Ui.CreateControl();
                         started.Set();
                         var opts = new JALVOZOOptions(ServiceEnvironment.ProdLive, AppKey(), 5000);
                         JALVOZO.CreateJALVOZO(disp, opts, (api, ex) =>
@@ -110,7 +112,12 @@ namespace DorvoLor.Tests
                             Connection.JalvoZoStartConnection(ObjectFactory.GetInstance<InstrumentManager>().GetInstruments());
                             Connection.InstrumentsEventHandler += (s, e) => Ready.Set();
                         }, null);
-                        Application.Run();
+                        // The UI thread's message loop, until Dispose ends it.
+                        while (!_stop)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(10);
+                        }
                     }
                 }) { IsBackground = true };
                 _uiThread.SetApartmentState(ApartmentState.STA);
@@ -124,13 +131,13 @@ namespace DorvoLor.Tests
                 try
                 {
                     var completed = new ManualResetEventSlim();
-                    Ui?.Post(_ =>
+                    Ui?.BeginInvoke(new Action(() =>
                     {
                         JALVOZO.ShutdownCompleted += (s, e) => completed.Set();
                         JALVOZO.Shutdown();
-                    }, null);
+                    }));
                     completed.Wait(Timeout);
-                    Ui?.Post(_ => Application.ExitThread(), null);
+                    _stop = true;
                     _uiThread.Join(Timeout);
                 }
                 finally
@@ -278,11 +285,11 @@ namespace DorvoLor.Tests
             Assert.NotNull(NextFrame(trades, f => true));
 
             var done = new ManualResetEventSlim();
-            _session.Ui.Post(_ =>
+            _session.Ui.BeginInvoke(new Action(() =>
             {
                 _session.Connection.Shutdown();
                 done.Set();
-            }, null);
+            }));
             Assert.True(done.Wait(Timeout));
 
             // Frames already on their way may still arrive; then the feed falls silent.

@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -40,6 +42,7 @@ namespace DorvoLor.Tests
         private readonly string _folder;
         private readonly ConcurrentQueue<string> _log = new ConcurrentQueue<string>();
         private FormControlCentre _form;
+        private readonly Dictionary<string, string> _config = new Dictionary<string, string>();
         private readonly Task _instrumentService;
         private readonly List<Process> _windows = new List<Process>();
 
@@ -112,6 +115,7 @@ namespace DorvoLor.Tests
             Assert.True(_instrumentService.Wait(Timeout), "the instrument service did not end");
             ObjectFactory.GetInstance<MidiSynthPlayer>().Dispose();
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+            SetAppSettings(_config);
             Directory.Delete(_folder, true);
         }
 
@@ -147,23 +151,40 @@ namespace DorvoLor.Tests
 
         /// <summary>
         /// The keys of 004's App.config, on free ports, with the DorvoLor folder in the test's own;
-        /// the log goes where the program's goes.
+        /// the log goes where the program's goes. They are set in the loaded settings (the file
+        /// is the price window's, which other tests read).
         /// </summary>
         private void WriteAppSettings(int basePort)
         {
             var shipped = XDocument.Load(Path.Combine(PlatformStandIn.RepoRoot(), "004_DorvoLorUI", "App.config"));
-            var map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
-            var config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-            var settings = config.AppSettings.Settings;
-            foreach (var add in shipped.Descendants("appSettings").Elements("add"))
+            var values = shipped.Descendants("appSettings").Elements("add")
+                .ToDictionary(a => a.Attribute("key").Value, a => a.Attribute("value").Value);
+            values["BasePort"] = basePort.ToString();
+            values["PsFolderPath"] = _folder + Path.DirectorySeparatorChar;
+            foreach (var key in values.Keys)
             {
-                settings.Remove(add.Attribute("key").Value);
-                settings.Add(add.Attribute("key").Value, add.Attribute("value").Value);
+                _config[key] = ConfigurationManager.AppSettings[key];
             }
-            settings["BasePort"].Value = basePort.ToString();
-            settings["PsFolderPath"].Value = _folder + Path.DirectorySeparatorChar;
-            config.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
+            SetAppSettings(values);
+        }
+
+        private static void SetAppSettings(IDictionary<string, string> values)
+        {
+            var settings = ConfigurationManager.AppSettings;
+            var readOnly = typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance);
+            readOnly.SetValue(settings, false);
+            foreach (var pair in values)
+            {
+                if (pair.Value == null)
+                {
+                    settings.Remove(pair.Key);
+                }
+                else
+                {
+                    settings[pair.Key] = pair.Value;
+                }
+            }
+            readOnly.SetValue(settings, true);
         }
 
         /// <summary>
