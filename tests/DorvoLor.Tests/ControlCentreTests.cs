@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
@@ -42,6 +41,15 @@ namespace DorvoLor.Tests
         private readonly string _folder;
         private readonly ConcurrentQueue<string> _log = new ConcurrentQueue<string>();
         private FormControlCentre _form;
+
+        /// <summary>
+        /// The one UI thread of the window tests: under Mono a UI thread that ends leaves the
+        /// message loops of later ones (the adapter tests' dispatcher) dead.
+        /// </summary>
+        private static Control Ui
+        {
+            get { return DorvoLorSaTests.UiThread.Value; }
+        }
         private readonly Dictionary<string, string> _config = new Dictionary<string, string>();
         private readonly Task _instrumentService;
         private readonly List<Process> _windows = new List<Process>();
@@ -68,34 +76,13 @@ namespace DorvoLor.Tests
             _bag = ObjectFactory.GetInstance<SettingsBag>();
             ObjectFactory.GetInstance<ILogger>().NewLogEvent += e => _log.Enqueue(e.LogMessage);
 
-            Ui.Value.Invoke(new MethodInvoker(() =>
+            Ui.Invoke(new MethodInvoker(() =>
             {
                 _form = new FormControlCentre();
                 _form.Show();
             }));
             _instrumentService = Task.Factory.StartNew(AnswerInstrumentRequests, TaskCreationOptions.LongRunning);
         }
-
-        /// <summary>
-        /// One UI thread for every window of these tests: under Mono a UI thread that ends leaves
-        /// the message loops of later ones (the adapter tests' dispatcher) dead.
-        /// </summary>
-        private static readonly Lazy<Control> Ui = new Lazy<Control>(() =>
-        {
-            Control ui = null;
-            var ready = new ManualResetEventSlim();
-            var thread = new Thread(() =>
-            {
-                ui = new Control();
-                ui.CreateControl();
-                ready.Set();
-                Application.Run();
-            }) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            ready.Wait();
-            return ui;
-        });
 
         public void Dispose()
         {
@@ -115,7 +102,15 @@ namespace DorvoLor.Tests
             Assert.True(_instrumentService.Wait(Timeout), "the instrument service did not end");
             ObjectFactory.GetInstance<MidiSynthPlayer>().Dispose();
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
-            SetAppSettings(_config);
+            var settings = LoadedAppSettings();
+            foreach (var pair in _config)
+            {
+                settings.Remove(pair.Key);
+                if (pair.Value != null)
+                {
+                    settings.Add(pair.Key, pair.Value);
+                }
+            }
             Directory.Delete(_folder, true);
         }
 
@@ -151,40 +146,33 @@ namespace DorvoLor.Tests
 
         /// <summary>
         /// The keys of 004's App.config, on free ports, with the DorvoLor folder in the test's own;
-        /// the log goes where the program's goes. They are set in the loaded settings (the file
-        /// is the price window's, which other tests read).
+        /// the log goes where the program's goes. They are set in the settings this process has
+        /// loaded (the file is the price window's, which other tests read), and taken out again
+        /// by Dispose.
         /// </summary>
         private void WriteAppSettings(int basePort)
         {
             var shipped = XDocument.Load(Path.Combine(PlatformStandIn.RepoRoot(), "004_DorvoLorUI", "App.config"));
-            var values = shipped.Descendants("appSettings").Elements("add")
-                .ToDictionary(a => a.Attribute("key").Value, a => a.Attribute("value").Value);
-            values["BasePort"] = basePort.ToString();
-            values["PsFolderPath"] = _folder + Path.DirectorySeparatorChar;
-            foreach (var key in values.Keys)
+            var settings = LoadedAppSettings();
+            foreach (var add in shipped.Descendants("appSettings").Elements("add"))
             {
-                _config[key] = ConfigurationManager.AppSettings[key];
+                var key = add.Attribute("key").Value;
+                _config[key] = settings[key]?.Value;
+                settings.Remove(key);
+                settings.Add(key, add.Attribute("value").Value);
             }
-            SetAppSettings(values);
+            settings["BasePort"].Value = basePort.ToString();
+            settings["PsFolderPath"].Value = _folder + Path.DirectorySeparatorChar;
         }
 
-        private static void SetAppSettings(IDictionary<string, string> values)
+        /// <summary>
+        /// Under Mono, ConfigurationManager.AppSettings is built afresh from this on every read.
+        /// </summary>
+        private static KeyValueConfigurationCollection LoadedAppSettings()
         {
-            var settings = ConfigurationManager.AppSettings;
-            var readOnly = typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance);
-            readOnly.SetValue(settings, false);
-            foreach (var pair in values)
-            {
-                if (pair.Value == null)
-                {
-                    settings.Remove(pair.Key);
-                }
-                else
-                {
-                    settings[pair.Key] = pair.Value;
-                }
-            }
-            readOnly.SetValue(settings, true);
+            var system = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var config = (System.Configuration.Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system);
+            return config.AppSettings.Settings;
         }
 
         /// <summary>
@@ -223,7 +211,7 @@ namespace DorvoLor.Tests
 
         private void OnUi(Action action)
         {
-            Ui.Value.Invoke(new MethodInvoker(() => action()));
+            Ui.Invoke(new MethodInvoker(() => action()));
         }
 
         private void WaitFor(Func<bool> condition, string what)
@@ -249,7 +237,7 @@ namespace DorvoLor.Tests
         {
             var known = new HashSet<Form>();
             OnUi(() => known.UnionWith(Application.OpenForms.Cast<Form>()));
-            Ui.Value.BeginInvoke(new MethodInvoker(() => open()));
+            Ui.BeginInvoke(new MethodInvoker(() => open()));
             Form dialog = null;
             WaitFor(() =>
             {

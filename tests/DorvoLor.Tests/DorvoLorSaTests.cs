@@ -151,7 +151,7 @@ namespace DorvoLor.Tests
         /// One UI thread for every window of these tests (Mono's X11 driver does not bear message
         /// loops on several threads): a hidden control's handle lets the tests run work on it.
         /// </summary>
-        private static readonly Lazy<Control> UiThread = new Lazy<Control>(() =>
+        internal static readonly Lazy<Control> UiThread = new Lazy<Control>(() =>
         {
             Control dispatcher = null;
             var ready = new ManualResetEventSlim();
