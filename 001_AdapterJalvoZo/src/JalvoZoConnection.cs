@@ -93,10 +93,10 @@ namespace AdapterJalvoZo
 			try
 			{
 				_symbols = symbols;
-				// The dispatcher is static and shared by all instances. It must be attached here
-				// before SendRequestToJalvoZo, DragDropFindInstrumentJalvoZo or a lookup callback can
-				// call InvokeRequired on it.
-				_jalvoZoDispatcher = Dispatcher.AttachUIDispatcher();
+				// The dispatcher is static and shared by all instances: the UI thread's, which the
+				// program attached. It must be set here before SendRequestToJalvoZo,
+				// DragDropFindInstrumentJalvoZo or a lookup callback can call InvokeRequired on it.
+				_jalvoZoDispatcher = Dispatcher.Current;
 				// The status handler is attached before Start so the first status update is not
 				// missed.
 				_mApiInstance.JALVOZOStatusUpdate += JalvoZoInstanceAuthenticationStatusUpdate;

@@ -48,6 +48,11 @@ namespace DorvoLor.Core
         /// </summary>
         public static void InvokeSetter(ListBox listBox, string text)
         {
+            if (listBox.IsDisposed)
+            {
+                // Its window has closed: entries logged while the program ends have nowhere to go.
+                return;
+            }
             if (listBox.InvokeRequired)
             {
                 listBox.BeginInvoke(new MethodInvoker(() => listBox.Items.Add(text)));
