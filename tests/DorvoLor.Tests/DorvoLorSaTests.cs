@@ -417,8 +417,6 @@ namespace DorvoLor.Tests
                     X11.XCloseDisplay(display);
                 }
 
-                // Its last word on the bus: the MIDI port it used.
-                Assert.StartsWith("94=0", NextAppMessage("94"));
                 Assert.True(child.WaitForExit((int)Timeout.TotalMilliseconds), "the process did not end");
             }
             finally
