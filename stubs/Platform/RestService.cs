@@ -184,9 +184,12 @@ namespace Platform
                     (query["marketIds"] == null || query["marketIds"].Split(',').Contains(i.MarketId.ToString())) &&
                     (query["productIds"] == null || query["productIds"].Split(',').Contains(i.ProductId.ToString())) &&
                     (query["instrumentIds"] == null || query["instrumentIds"].Split(',').Contains(i.Id.ToString()))).ToList();
+                // One page holds every instrument found: the paging block marks it the last.
+                var result = OkResult();
+                result["pd"] = new JsonObject { ["lp"] = 1 };
                 return Reply(200, new JsonObject
                 {
-                    ["result"] = OkResult(),
+                    ["result"] = result,
                     ["instruments"] = new JsonArray(found.Select(i => (JsonNode)Instrument(i)).ToArray()),
                     ["instrumentsCount"] = found.Count
                 }, out status);
