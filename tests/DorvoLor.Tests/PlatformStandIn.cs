@@ -6,6 +6,8 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using braredex;
+using Environment = System.Environment;
 
 namespace DorvoLor.Tests
 {
@@ -59,6 +61,91 @@ namespace DorvoLor.Tests
                 .Where(l => !l.StartsWith("#") && !l.StartsWith("app_secret"))
                 .Select(l => l.Split(',')[0])
                 .First();
+        }
+
+        /// <summary>
+        /// A copy of the platform's data files in a new temporary folder, for a test that changes them.
+        /// </summary>
+        internal static string CopyData()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "platform-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(RepoRoot(), "stubs", "Platform", "data")))
+                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
+            return data;
+        }
+    }
+
+    /// <summary>
+    /// The platform stand-in started, PlatformOverride pointed at it, and the SDK created with a
+    /// UI dispatcher of the calling thread and started, as the Control Centre's Main does, until
+    /// it reports ready. Dispose shuts the SDK down and stops the platform.
+    /// </summary>
+    internal sealed class SignedInSdk : IDisposable
+    {
+        internal readonly Process Platform;
+        internal readonly Dispatcher Dispatcher;
+        internal readonly JALVOZO Api;
+
+        internal SignedInSdk(string dataDir = null, JALVOZOOptions options = null)
+        {
+            int port = PlatformStandIn.FreePort();
+            Platform = PlatformStandIn.StartPlatform(port, dataDir);
+            Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
+            Dispatcher = Dispatcher.AttachUIDispatcher();
+            ApiCreationException error = null;
+            bool ready = false;
+            JALVOZO.CreateJALVOZO(Dispatcher, options ?? new JALVOZOOptions(ServiceEnvironment.ProdLive, PlatformStandIn.AppKey(), 5000), (created, ex) =>
+            {
+                error = ex;
+                if (created == null || ex != null)
+                    return;
+                created.JALVOZOStatusUpdate += (s, e) => ready |= e.IsReady;
+                created.Start();
+            }, null);
+            if (!CoreWrapperTests.Pump(() => ready || error != null) || error != null)
+            {
+                Dispose();
+                throw new InvalidOperationException("the SDK did not come up: " + error);
+            }
+            Api = JALVOZO.Instance;
+        }
+
+        /// <summary>
+        /// The first instrument that the lookup of its alias (as "ES Mar27") finds on CME.
+        /// </summary>
+        internal Instrument LookUp(string product, string alias)
+        {
+            Instrument instrument = null;
+            using (var lookup = new InstrumentLookupSubscription(Dispatcher, new InstrumentKey(MarketId.CME, ProductType.Future, product, alias)))
+            {
+                lookup.OnData += (s, e) => instrument = e.InstrumentLookup.Instrument;
+                lookup.Start();
+                if (!CoreWrapperTests.Pump(() => instrument != null))
+                    throw new InvalidOperationException("instrument not found: " + alias);
+            }
+            return instrument;
+        }
+
+        public void Dispose()
+        {
+            try
+            {
+                if (JALVOZO.Instance != null || UIDispatcher.UIContext != null)
+                {
+                    bool shutdown = false;
+                    JALVOZO.ShutdownCompleted += (s, e) => shutdown = true;
+                    JALVOZO.Shutdown();
+                    CoreWrapperTests.Pump(() => shutdown && UIDispatcher.UIContext == null);
+                }
+                Dispatcher.Dispose();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PlatformOverride", null);
+                Platform.Kill();
+                Platform.WaitForExit(5000);
+            }
         }
     }
 }
