@@ -29,10 +29,8 @@ namespace braredex
             instrument_ = instrument;
             settings_ = subscription.Settings;
             book_ = new ApiDepthBook(settings_, instrument);
-            if (settings_.PriceData != PriceSubscriptionType.TradeData)
-            {
-                book_.InitDepthFields(validFields_);
-            }
+            // TradeData still gets the book's levels, so depth fields read empty; they are not valid.
+            book_.InitDepthFields(settings_.PriceData != PriceSubscriptionType.TradeData ? validFields_ : new HashSet<FieldId>());
 
             addPrice(FieldId.LastTradedPrice);
             addQuantity(FieldId.LastTradedQuantity);

@@ -695,7 +695,7 @@ namespace braredex
                     System.Threading.Monitor.Exit(lock_);
             }
 
-            return rate;
+            return long.MinValue;
         }
 
         public CounterpartyInfo GetCounterpartyInfo(int id)

@@ -112,10 +112,6 @@ namespace braredex
                         // No return value is expected so we just invoke the update and don't send an error
                         InvokeEventHandler(Update, new RequestForQuoteEventArgs(product_, new List<RequestForQuoteData>(), statusMsg.Status, null));
                         break;
-                    // Failed and UnknownFail are dropped here without raising any event.
-                    case SubscriptionStatus.Failed:
-                    case SubscriptionStatus.UnknownFail:
-                        break;
                     default:
                         // Any other status is logged and passed to handlers as an
                         // AsyncOperationError with an empty data list.

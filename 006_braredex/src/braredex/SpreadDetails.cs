@@ -265,8 +265,8 @@ namespace braredex
             get { return spreadInfo_.disclosedQty; }
             set
             {
-                SetReloadFlag();
                 spreadInfo_.disclosedQty = (value);
+                SetReloadFlag();
             }
         }
 
@@ -278,8 +278,8 @@ namespace braredex
             get { return spreadInfo_.reloadOffset; }
             set
             {
-                SetReloadFlag();
                 spreadInfo_.reloadOffset = (value);
+                SetReloadFlag();
             }
         }
 
@@ -291,8 +291,8 @@ namespace braredex
             get { return spreadInfo_.reloadDelay; }
             set
             {
-                SetReloadFlag();
                 spreadInfo_.reloadDelay = (value);
+                SetReloadFlag();
             }
         }
 
@@ -727,9 +727,8 @@ namespace braredex
         {
             if (ReloadFlag)
                 return;
-            // Runs before the caller stores its new value, so it decides from the reload values
-            // already held. The flag turns on only if one of them was already non-zero. Once the
-            // flag is set, it stays set here.
+            // Runs after the caller stores its new value: the flag turns on once one of the reload
+            // values is non-zero. Once the flag is set, it stays set here.
             ReloadFlag = DefaultReloadQty != 0 || DefaultReloadOffset != 0 || ReloadDelay != 0;
         }
 

@@ -127,16 +127,16 @@ namespace braredex.internals
                     return null;
                 }
 
-                // If the response has no islastpage flag, isLastPage and paginginfo keep their old
-                // values. So a server that never sends the flag keeps the loop going with the same
-                // token unless singlePage is set or instruments comes back null.
-                if (result.result.pageddata.islastpage != null)
+                // A response without the last-page flag (or without paging data) is the last page.
+                if (result.result.pageddata?.islastpage != null)
                 {
                     // Only the value 1 ends paging. Any other number, such as 0, asks for another
                     // page.
                     isLastPage = ((int)(result.result.pageddata.islastpage)) == 1;
                     paginginfo = (string)result.result.pageddata.paginginfo;
                 }
+                else
+                    isLastPage = true;
                 // singlePage forces a stop after the first successful page, whatever the server's
                 // paging flag says.
                 isLastPage |= singlePage;
