@@ -6,7 +6,7 @@ namespace braredex
     /// <summary>
     /// The instruments of one product, downloaded through the product data service off the
     /// caller's thread; OnData is raised on the subscription's dispatcher once they are in
-    /// Instruments.
+    /// Instruments, or with the failure when the product or its instruments could not be had.
     /// </summary>
     public abstract class InstrumentCatalog : UserEventHandler, IDisposable
     {
@@ -19,7 +19,7 @@ namespace braredex
         private Product product_;
         private IReadOnlyCollection<Instrument> instruments_ = new List<Instrument>();
 
-        public event EventHandler OnData;
+        public event EventHandler<InstrumentCatalogEventArgs> OnData;
 
         protected InstrumentCatalog(Product product, Dispatcher dispatcher)
         {
@@ -54,23 +54,34 @@ namespace braredex
             {
                 try
                 {
-                    ProductDataService.ReturnCode ret;
+                    ProductDataService.ReturnCode ret = ProductDataService.ReturnCode.Success;
                     if (Product.IsNullOrEmpty(product_))
                     {
                         product_ = JALVOZO.PDSService.GetProductByKey(productKey_, out ret);
                     }
-                    var list = JALVOZO.PDSService.GetInstrumentsByProduct(product_, out ret);
-                    var found = list != null ? new List<Instrument>(list) : new List<Instrument>();
-                    dispatcher_.DispatchAction(() =>
+                    if (ret == ProductDataService.ReturnCode.Success && Product.IsNullOrEmpty(product_))
                     {
-                        instruments_ = found;
-                        InvokeEventHandler(OnData);
-                    });
+                        ret = ProductDataService.ReturnCode.NotFound;
+                    }
+                    var list = ret == ProductDataService.ReturnCode.Success ? JALVOZO.PDSService.GetInstrumentsByProduct(product_, out ret) : null;
+                    var found = list != null ? new List<Instrument>(list) : new List<Instrument>();
+                    Deliver(found, ret == ProductDataService.ReturnCode.Success ? ProductDataEvent.Found : InstrumentLookup.ToEvent(ret),
+                            ret == ProductDataService.ReturnCode.Success ? string.Empty : "Instrument catalog " + productKey_.ToString() + ": " + ret.ToString());
                 }
                 catch (Exception x)
                 {
                     log.LogException("Instrument catalog " + productKey_.ToString(), x);
+                    Deliver(new List<Instrument>(), ProductDataEvent.RequestFailed, x.Message);
                 }
+            });
+        }
+
+        private void Deliver(List<Instrument> found, ProductDataEvent evt, string message)
+        {
+            dispatcher_.DispatchAction(() =>
+            {
+                instruments_ = found;
+                InvokeEventHandler(OnData, new InstrumentCatalogEventArgs(this, evt, message));
             });
         }
     }

@@ -78,6 +78,7 @@ namespace braredex
                     {
                         updateSubscriber_ = new ISubscriber<InstrumentSubscriptionData>(OnInstrumentUpdate, new InstrumentSubscriptionData(found.InstrumentDetails.Id));
                         SubscriptionManager<InstrumentSubscriptionData>.Instance.CreateSubscription(updateSubscriber_);
+                        JALVOZO.PDSService.SubscribeForInstrumentUpdates(found.Key.ProductKey);
                     }
                     Deliver(found, ProductDataEvent.Found, string.Empty);
                 }
@@ -100,7 +101,7 @@ namespace braredex
             Deliver(update.Instrument, evt, string.Empty);
         }
 
-        private static ProductDataEvent ToEvent(ProductDataService.ReturnCode ret)
+        internal static ProductDataEvent ToEvent(ProductDataService.ReturnCode ret)
         {
             switch (ret)
             {
