@@ -2,7 +2,9 @@
 // (subprotocol "json-1", frames {"TypeName":{...}}). It logs the user in with a token the REST
 // side issued, sends heartbeats, and answers price subscriptions with a PriceSnap and then a
 // PriceUpdate for each row of the feed file for that instrument (quotes as depth changes, trades
-// as trade data and time and sales), played again from the top when the rows run out.
+// as trade data and time and sales), played again from the top when the rows run out. Requests
+// for quote of a product are answered with an RFQSubscriptionResponse and then a RequestForQuote
+// for each row of the quote request file whose instrument is of that product.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -20,6 +22,7 @@ namespace Platform
     {
         const int SubscriptionOk = 1;
         const int SubscriptionInvalidId = 4;
+        const int SubscriptionUnknownFail = 8;
         const int ActionStop = 2;
         const int LoggedIn = 1;
         const int NotLoggedIn = 2;
@@ -30,6 +33,7 @@ namespace Platform
         readonly SemaphoreSlim sendLock_ = new SemaphoreSlim(1, 1);
         readonly CancellationTokenSource closed_ = new CancellationTokenSource();
         readonly Dictionary<ulong, CancellationTokenSource> feeds_ = new Dictionary<ulong, CancellationTokenSource>();
+        readonly Dictionary<ulong, CancellationTokenSource> quoteRequests_ = new Dictionary<ulong, CancellationTokenSource>();
         WebSocket ws_;
         AppKeyRecord user_;
 
@@ -119,6 +123,8 @@ namespace Platform
                         await Send("KillUserPriceSubscriptionsResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = 1 });
                     else if (type == "TTNotifySubscriptionRequest")
                         await Send("TTNotifySubscriptionResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = SubscriptionOk });
+                    else if (type == "RFQSubscriptionRequest")
+                        await QuoteRequestSubscription(msg);
                     break;
             }
         }
@@ -189,6 +195,73 @@ namespace Platform
             lock (feeds_)
                 feeds_[instrumentId] = cts;
             _ = Play(instrumentId, book, cts.Token);
+        }
+
+        /// <summary>
+        /// Starts or stops the requests for quote of one product. A product the stand-in does not
+        /// hold fails (UnknownFail); a started one gets the quote request file's rows for its
+        /// instruments, one each interval, once.
+        /// </summary>
+        async Task QuoteRequestSubscription(JsonObject msg)
+        {
+            var requestId = (string)msg["request_id"];
+            ulong productId = msg["product_id"] != null ? (ulong)msg["product_id"] : 0;
+            int action = msg["action"] != null ? (int)msg["action"] : 1;
+
+            lock (quoteRequests_)
+            {
+                if (quoteRequests_.TryGetValue(productId, out var old))
+                {
+                    old.Cancel();
+                    quoteRequests_.Remove(productId);
+                }
+            }
+
+            var instruments = data_.Instruments.Where(i => i.ProductId == productId).ToList();
+            int status = action == ActionStop || instruments.Count > 0 ? SubscriptionOk : SubscriptionUnknownFail;
+            await Send("RFQSubscriptionResponse", new JsonObject { ["request_id"] = requestId, ["product_id"] = productId, ["status"] = status });
+            if (action == ActionStop || status != SubscriptionOk)
+                return;
+
+            var cts = CancellationTokenSource.CreateLinkedTokenSource(closed_.Token);
+            lock (quoteRequests_)
+                quoteRequests_[productId] = cts;
+            _ = PlayQuoteRequests(productId, instruments, cts.Token);
+        }
+
+        async Task PlayQuoteRequests(ulong productId, List<InstrumentRecord> instruments, CancellationToken ct)
+        {
+            try
+            {
+                foreach (var row in data_.QuoteRequests)
+                {
+                    var inst = instruments.FirstOrDefault(i => i.Id == row.InstrumentId);
+                    if (inst == null)
+                        continue;
+                    await Task.Delay(interval_, ct);
+                    // Side: 1 = buy, 2 = sell; quote type: 0 = indicative, 1 = tradable.
+                    var quote = new JsonObject
+                    {
+                        ["symbol"] = inst.Product,
+                        ["security_id"] = inst.SecurityId,
+                        ["quantity"] = row.Quantity,
+                        ["side"] = row.Side == "buy" ? 1 : 2,
+                        ["quote_type"] = row.QuoteType == "tradable" ? 1 : 0,
+                        ["product_id"] = productId,
+                        ["instrument_name"] = inst.Name,
+                        ["time_stamp"] = Now()
+                    };
+                    if (row.Price != "")
+                        quote["price"] = decimal.Parse(row.Price, System.Globalization.CultureInfo.InvariantCulture);
+                    await Send("RequestForQuote", quote);
+                }
+            }
+            catch (OperationCanceledException)
+            {
+            }
+            catch (WebSocketException)
+            {
+            }
         }
 
         async Task Play(ulong instrumentId, Book book, CancellationToken ct)
@@ -284,6 +357,13 @@ namespace Platform
 
             readonly int depth_;
             readonly bool timeAndSales_;
+            // A session kind of the feed and the trade data key it sets.
+            static readonly Dictionary<string, string> SessionKeys = new Dictionary<string, string>
+            {
+                ["open"] = "o", ["close"] = "c", ["settlement"] = "s", ["open_interest"] = "oi", ["indicative"] = "ip",
+                ["indicative_bid"] = "ibp", ["indicative_ask"] = "iap", ["indicative_settlement"] = "is"
+            };
+
             readonly List<decimal[]> bids_ = new List<decimal[]>();
             readonly List<decimal[]> asks_ = new List<decimal[]>();
             decimal volume_;
@@ -313,6 +393,17 @@ namespace Platform
                     return update;
                 }
 
+                if (SessionKeys.TryGetValue(row.Kind, out var key))
+                {
+                    var td = new JsonObject { ["t"] = time, [key] = row.Kind == "open_interest" ? row.Quantity : row.Price };
+                    if (row.Kind == "indicative")
+                        td["iq"] = row.Quantity;
+                    if (row.Kind == "settlement")
+                        td["st"] = time;
+                    update["td"] = td;
+                    return update;
+                }
+
                 bool bid = row.Kind == "bid";
                 var levels = bid ? bids_ : asks_;
                 var before = levels.Take(depth_).Select(l => (decimal[])l.Clone()).ToList();
@@ -321,11 +412,11 @@ namespace Platform
                 if (index >= 0 && row.Quantity == 0)
                     levels.RemoveAt(index);
                 else if (index >= 0)
-                    levels[index][1] = row.Quantity;
+                    levels[index] = Level(row);
                 else if (row.Quantity != 0)
                 {
                     index = levels.FindIndex(l => bid ? l[0] < row.Price : l[0] > row.Price);
-                    levels.Insert(index < 0 ? levels.Count : index, new[] { row.Price, row.Quantity });
+                    levels.Insert(index < 0 ? levels.Count : index, Level(row));
                 }
 
                 var after = levels.Take(depth_).ToList();
@@ -334,7 +425,7 @@ namespace Platform
                 {
                     if (i >= before.Count)
                         tiers.Add(Tier(Add, i, after[i]));
-                    else if (before[i][0] != after[i][0] || before[i][1] != after[i][1])
+                    else if (!before[i].SequenceEqual(after[i]))
                         tiers.Add(Tier(Modify, i, after[i]));
                 }
                 for (int i = after.Count; i < before.Count; i++)
@@ -348,9 +439,25 @@ namespace Platform
                 return update;
             }
 
+            /// <summary>
+            /// A level: price, quantity, implied quantity and number of orders (-1 when the feed
+            /// gives none), then its orders' quantities.
+            /// </summary>
+            static decimal[] Level(FeedRow row)
+            {
+                return new[] { row.Price, row.Quantity, row.ImpliedQuantity, row.Orders }.Concat(row.Detail).ToArray();
+            }
+
             static JsonObject Tier(int action, int index, decimal[] level)
             {
-                return new JsonObject { ["a"] = action, ["i"] = index, ["p"] = level[0], ["q"] = level[1] };
+                var tier = new JsonObject { ["a"] = action, ["i"] = index, ["p"] = level[0], ["q"] = level[1] };
+                if (level[2] >= 0)
+                    tier["iq"] = level[2];
+                if (level[3] >= 0)
+                    tier["no"] = (ulong)level[3];
+                if (level.Length > 4)
+                    tier["detail"] = new JsonArray(level.Skip(4).Select(q => (JsonNode)new JsonObject { ["q"] = q }).ToArray());
+                return tier;
             }
         }
     }

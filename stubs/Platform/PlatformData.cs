@@ -1,5 +1,6 @@
 // Stand-in for the trading platform (not the product's code): the data it serves, read from the
-// CSV files in its data folder (app keys, accounts, markets, instruments and the price feed).
+// CSV files in its data folder (app keys, accounts, markets, instruments, the price feed, currency
+// rates and requests for quote).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -42,6 +43,7 @@ namespace Platform
         public decimal TickSize;
         public decimal PointValue;
         public DateTime Expiry;
+        public string SecurityId;
     }
 
     class FeedRow
@@ -51,6 +53,29 @@ namespace Platform
         public decimal Price;
         public decimal Quantity;
         public string Side;
+        // Of a bid or ask level, where the feed gives them (else -1 and no detail): its implied
+        // quantity, its number of orders and the quantities of its orders.
+        public decimal ImpliedQuantity;
+        public decimal Orders;
+        public decimal[] Detail;
+    }
+
+    class CurrencyRateRecord
+    {
+        public int FromId;
+        public string From;
+        public int ToId;
+        public string To;
+        public decimal Rate;
+    }
+
+    class QuoteRequestRecord
+    {
+        public ulong InstrumentId;
+        public string Side;
+        public int Quantity;
+        public string Price;
+        public string QuoteType;
     }
 
     class PlatformData
@@ -60,6 +85,8 @@ namespace Platform
         public List<MarketRecord> Markets = new List<MarketRecord>();
         public List<InstrumentRecord> Instruments = new List<InstrumentRecord>();
         public List<FeedRow> Feed = new List<FeedRow>();
+        public List<CurrencyRateRecord> CurrencyRates = new List<CurrencyRateRecord>();
+        public List<QuoteRequestRecord> QuoteRequests = new List<QuoteRequestRecord>();
 
         public static PlatformData Load(string dir)
         {
@@ -95,7 +122,8 @@ namespace Platform
                     Name = f["name"],
                     TickSize = decimal.Parse(f["tick_size"], inv),
                     PointValue = decimal.Parse(f["point_value"], inv),
-                    Expiry = DateTime.ParseExact(f["expiry"], "yyyy-MM-dd", inv, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal)
+                    Expiry = DateTime.ParseExact(f["expiry"], "yyyy-MM-dd", inv, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal),
+                    SecurityId = f["security_id"]
                 });
 
             foreach (var f in Rows(Path.Combine(dir, "feed.csv")))
@@ -103,9 +131,32 @@ namespace Platform
                 {
                     InstrumentId = ulong.Parse(f["instrument_id"], inv),
                     Kind = f["kind"],
-                    Price = decimal.Parse(f["price"], inv),
-                    Quantity = decimal.Parse(f["quantity"], inv),
-                    Side = f["side"]
+                    Price = f["price"] == "" ? 0 : decimal.Parse(f["price"], inv),
+                    Quantity = f["quantity"] == "" ? 0 : decimal.Parse(f["quantity"], inv),
+                    Side = f["side"],
+                    ImpliedQuantity = f["implied_quantity"] == "" ? -1 : decimal.Parse(f["implied_quantity"], inv),
+                    Orders = f["orders"] == "" ? -1 : decimal.Parse(f["orders"], inv),
+                    Detail = f["detail"].Split(';', StringSplitOptions.RemoveEmptyEntries).Select(q => decimal.Parse(q, inv)).ToArray()
+                });
+
+            foreach (var f in Rows(Path.Combine(dir, "currencyrates.csv")))
+                data.CurrencyRates.Add(new CurrencyRateRecord
+                {
+                    FromId = int.Parse(f["from_id"], inv),
+                    From = f["from"],
+                    ToId = int.Parse(f["to_id"], inv),
+                    To = f["to"],
+                    Rate = decimal.Parse(f["rate"], inv)
+                });
+
+            foreach (var f in Rows(Path.Combine(dir, "quoterequests.csv")))
+                data.QuoteRequests.Add(new QuoteRequestRecord
+                {
+                    InstrumentId = ulong.Parse(f["instrument_id"], inv),
+                    Side = f["side"],
+                    Quantity = int.Parse(f["quantity"], inv),
+                    Price = f["price"],
+                    QuoteType = f["quote_type"]
                 });
 
             return data;

@@ -183,7 +183,9 @@ namespace Platform
                     (query["name"] == null || string.Equals(i.Name, query["name"], StringComparison.OrdinalIgnoreCase)) &&
                     (query["marketIds"] == null || query["marketIds"].Split(',').Contains(i.MarketId.ToString())) &&
                     (query["productIds"] == null || query["productIds"].Split(',').Contains(i.ProductId.ToString())) &&
-                    (query["instrumentIds"] == null || query["instrumentIds"].Split(',').Contains(i.Id.ToString()))).ToList();
+                    (query["instrumentIds"] == null || query["instrumentIds"].Split(',').Contains(i.Id.ToString())) &&
+                    (query["symbols"] == null || query["symbols"].Split(',').Contains(i.Product, StringComparer.OrdinalIgnoreCase)) &&
+                    (query["securityIds"] == null || query["securityIds"].Split(',').Contains(i.SecurityId))).ToList();
                 // One page holds every instrument found: the paging block marks it the last.
                 var result = OkResult();
                 result["pd"] = new JsonObject { ["lp"] = 1 };
@@ -202,14 +204,26 @@ namespace Platform
                 return Reply(200, new JsonObject { ["result"] = OkResult(), ["products"] = new JsonArray(found), ["productsCount"] = found.Length }, out status);
             }
 
-            // The stand-in holds no currency rates (its data has no such file).
-            if (path.StartsWith("currencyrates"))
-                return Reply(200, new JsonObject { ["result"] = OkResult(), ["records"] = new JsonArray() }, out status);
+            // Every rate, or (currencyrates/<code>) the rates from or to one currency.
+            if (path == "currencyrates" || path.StartsWith("currencyrates/"))
+            {
+                string code = path.Length > "currencyrates/".Length ? path.Substring("currencyrates/".Length) : null;
+                var rates = data_.CurrencyRates.Where(r => code == null || r.From == code || r.To == code).Select(r => (JsonNode)new JsonObject
+                {
+                    ["fi"] = r.FromId, ["ft"] = r.From, ["ti"] = r.ToId, ["tt"] = r.To, ["r"] = r.Rate, ["u"] = Now()
+                }).ToArray();
+                return Reply(200, new JsonObject { ["result"] = OkResult(), ["records"] = new JsonArray(rates) }, out status);
+            }
 
             if (path == "spreadrules")
                 return Reply(200, new JsonObject { ["result"] = OkResult(), ["rules"] = new JsonArray() }, out status);
 
             return Reply(404, new JsonObject { ["result"] = new JsonObject { ["status"] = new JsonObject { ["stat"] = 2, ["msg"] = "Unknown request " + path } } }, out status);
+        }
+
+        static ulong Now()
+        {
+            return (ulong)(DateTime.UtcNow - DateTime.UnixEpoch).Ticks * 100UL;
         }
 
         static JsonObject Product(InstrumentRecord i)
@@ -242,6 +256,7 @@ namespace Platform
                 ["tv"] = i.TickSize * i.PointValue,
                 ["v"] = i.PointValue,
                 ["tk"] = i.Id,
+                ["d"] = i.SecurityId,
                 ["e"] = expiryNs,
                 ["exp"] = expiryNs,
                 ["term"] = i.Expiry.ToString("MMMyy", System.Globalization.CultureInfo.InvariantCulture),
