@@ -1,5 +1,6 @@
 // Test helper: starts the platform stand-in (stubs/Platform) for the tests that sign the SDK in.
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -31,9 +32,10 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// Starts the platform stand-in on a free loopback port and waits until it listens.
+        /// Starts the platform stand-in on a free loopback port and waits until it listens; the
+        /// lines it writes after that go to output, when given.
         /// </summary>
-        internal static Process StartPlatform(int port, string dataDir = null)
+        internal static Process StartPlatform(int port, string dataDir = null, ConcurrentQueue<string> output = null)
         {
             string dll = Path.Combine(RepoRoot(), "stubs", "Platform", "bin", "Debug", "net10.0", "Platform.dll");
             string data = dataDir == null ? "" : " --data \"" + dataDir + "\"";
@@ -48,7 +50,12 @@ namespace DorvoLor.Tests
             {
             }
             // Keeps reading so the platform never blocks on a full pipe.
-            new Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            new Thread(() =>
+            {
+                string l;
+                while ((l = platform.StandardOutput.ReadLine()) != null)
+                    output?.Enqueue(l);
+            }) { IsBackground = true }.Start();
             return platform;
         }
 
@@ -84,13 +91,14 @@ namespace DorvoLor.Tests
     internal sealed class SignedInSdk : IDisposable
     {
         internal readonly Process Platform;
+        internal readonly ConcurrentQueue<string> PlatformOutput = new ConcurrentQueue<string>();
         internal readonly Dispatcher Dispatcher;
         internal readonly JALVOZO Api;
 
         internal SignedInSdk(string dataDir = null, JALVOZOOptions options = null)
         {
             int port = PlatformStandIn.FreePort();
-            Platform = PlatformStandIn.StartPlatform(port, dataDir);
+            Platform = PlatformStandIn.StartPlatform(port, dataDir, PlatformOutput);
             Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
             Dispatcher = Dispatcher.AttachUIDispatcher();
             ApiCreationException error = null;
