@@ -426,7 +426,7 @@ namespace Platform
                     if (i >= before.Count)
                         tiers.Add(Tier(Add, i, after[i]));
                     else if (!before[i].SequenceEqual(after[i]))
-                        tiers.Add(Tier(Modify, i, after[i]));
+                        tiers.Add(Tier(Modify, i, after[i], before[i]));
                 }
                 for (int i = after.Count; i < before.Count; i++)
                     tiers.Add(new JsonObject { ["a"] = Delete, ["i"] = after.Count });
@@ -441,21 +441,22 @@ namespace Platform
 
             /// <summary>
             /// A level: price, quantity, implied quantity and number of orders (-1 when the feed
-            /// gives none), then its orders' quantities.
+            /// gives none), then its orders' quantities. A tier carries those the level has, and
+            /// clears those the level it replaces had (the SDK keeps what a tier leaves out).
             /// </summary>
             static decimal[] Level(FeedRow row)
             {
                 return new[] { row.Price, row.Quantity, row.ImpliedQuantity, row.Orders }.Concat(row.Detail).ToArray();
             }
 
-            static JsonObject Tier(int action, int index, decimal[] level)
+            static JsonObject Tier(int action, int index, decimal[] level, decimal[] replaced = null)
             {
                 var tier = new JsonObject { ["a"] = action, ["i"] = index, ["p"] = level[0], ["q"] = level[1] };
-                if (level[2] >= 0)
-                    tier["iq"] = level[2];
-                if (level[3] >= 0)
-                    tier["no"] = (ulong)level[3];
-                if (level.Length > 4)
+                if (level[2] >= 0 || replaced?[2] >= 0)
+                    tier["iq"] = Math.Max(level[2], 0);
+                if (level[3] >= 0 || replaced?[3] >= 0)
+                    tier["no"] = (ulong)Math.Max(level[3], 0);
+                if (level.Length > 4 || replaced?.Length > 4)
                     tier["detail"] = new JsonArray(level.Skip(4).Select(q => (JsonNode)new JsonObject { ["q"] = q }).ToArray());
                 return tier;
             }
