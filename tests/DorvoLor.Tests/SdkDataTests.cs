@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using braredex;
 using Xunit;
 
@@ -49,9 +50,12 @@ namespace DorvoLor.Tests
             using (var sdk = new SignedInSdk())
             {
                 sdk.LookUp("ES", "ES Mar27");
-                Assert.True(CoreWrapperTests.Pump(() => sdk.PlatformOutput.Any(l => l.Contains("TTNotifySubscriptionResponse")) &&
-                                                        sdk.PlatformOutput.Any(l => l.Contains("TTNotifySubscriptionRequest") && l.Contains("pds.native.7.2001.instr"))),
+                string request = null;
+                Assert.True(CoreWrapperTests.Pump(() => (request = sdk.PlatformOutput.FirstOrDefault(l => l.Contains("TTNotifySubscriptionRequest") && l.Contains("\"pds.native.7.2001.instr\""))) != null),
                             "the instrument topic was not asked for");
+                string requestId = Regex.Match(request, "\"request_id\":\"([^\"]+)\"").Groups[1].Value;
+                Assert.True(CoreWrapperTests.Pump(() => sdk.PlatformOutput.Any(l => l.Contains("TTNotifySubscriptionResponse") && l.Contains(requestId) && l.Contains("\"status\":1"))),
+                            "the topic was not acknowledged");
             }
         }
 
