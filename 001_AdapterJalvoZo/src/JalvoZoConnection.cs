@@ -29,6 +29,7 @@ namespace AdapterJalvoZo
 		private int _lastTradeDirection;
 		private PriceSubscription _ttInsideMarketSubscription;
 		private TimeAndSalesSubscription _ttTimeSalesSubscription;
+		private Task _priceFeed;
 		#endregion
 
 		public static MessageQueueHandler QueueHandler;
@@ -142,9 +143,12 @@ namespace AdapterJalvoZo
 		{
 			try
 			{
-				// QueueHandler is static and is created only once, however many times the feeds
-				// start.
-				Task.Factory.StartNew(() => new JalvoZoPriceFeed(_symbols));
+				// The price feed and QueueHandler are each started only once, however many times
+				// the connection reports ready.
+				if (_priceFeed == null)
+				{
+					_priceFeed = Task.Factory.StartNew(() => new JalvoZoPriceFeed(_symbols));
+				}
 
 				//If Message Queue Handler is not running, start it up
 				if (QueueHandler == null)
@@ -515,9 +519,9 @@ namespace AdapterJalvoZo
 		{
 			try
 			{
-				// One message is built per changed field. An update that changes both bid price
-				// and bid quantity therefore enqueues two bid messages with the same values.
-				foreach (var fieldId in ttUpdate.Fields.GetChangedFieldIds())
+				// One message is built per changed side: a changed bid (or ask) quantity counts as
+				// its price, so an update that changes both sends one bid (or ask) message.
+				foreach (var fieldId in ttUpdate.Fields.GetChangedFieldIds().Select(f => f == FieldId.BestBidQuantity ? FieldId.BestBidPrice : f == FieldId.BestAskQuantity ? FieldId.BestAskPrice : f).Distinct())
 				{
 					string symbol = ttUpdate.Fields.Instrument.InstrumentDetails.Key.ProductKey.Name;
 					string expiry = "";
@@ -557,7 +561,7 @@ namespace AdapterJalvoZo
 					if (contract == null)
 					{
 						_symbols = ObjectFactory.GetInstance<InstrumentManager>().GetInstruments();
-						contract = _symbols.FirstOrDefault(s => s.Symbol.Equals(symbol) && s.ExpiryDate.Equals(expiry));
+						contract = _symbols.FirstOrDefault(s => isSpread ? s.GenericSymbol.Equals(symbol) : s.Symbol.Equals(symbol) && s.ExpiryDate.Equals(expiry));
 					}
 
 					if (contract != null)

@@ -69,9 +69,8 @@ namespace AdapterJalvoZo
 				_socketIn = new ZSocket(context, ZSocketType.REP);
 				_socketIn.Connect(settings.GetString(SettingsKeys.IRequestOut));
 
-				// A REP socket must answer every request before it can receive the next one. A
-				// request whose instrument is found nowhere gets only a warning and no reply,
-				// which leaves the socket unable to receive again.
+				// A REP socket must answer every request before it can receive the next one, so a
+				// request whose instrument is found nowhere gets an empty reply.
 				while (true)
 				{
 					using (var messageIn = _socketIn.ReceiveFrame())
@@ -81,10 +80,8 @@ namespace AdapterJalvoZo
 						var symbol = content[@"genericSymbol"];
 						var expiryDate = content[@"expiryDate"];
 
-						// The cached lookup upper-cases the requested symbol, but the two lookups
-						// below compare it exactly, so a lower-case request can miss the cache and
-						// start a second handler and subscription for the same contract.
-						var item = _subscriptions.FirstOrDefault(s => s.Contract.GenericSymbol == symbol.ToUpper()
+						// All three lookups compare the symbol ignoring case.
+						var item = _subscriptions.FirstOrDefault(s => string.Equals(s.Contract.GenericSymbol, symbol, StringComparison.OrdinalIgnoreCase)
 						                                              && s.Contract.ExpiryDate == expiryDate);
 						if (item != null)
 						{
@@ -96,7 +93,7 @@ namespace AdapterJalvoZo
 						else if (_symbols != null)
 						{
 							var requestedInstrument = _symbols.FirstOrDefault(s =>
-								s.GenericSymbol == content[@"genericSymbol"]
+								string.Equals(s.GenericSymbol, symbol, StringComparison.OrdinalIgnoreCase)
 								&& s.ExpiryDate == content[@"expiryDate"]);
 							if (requestedInstrument != null)
 							{
@@ -106,7 +103,7 @@ namespace AdapterJalvoZo
 							else
 							{
 								requestedInstrument = ObjectFactory.GetInstance<InstrumentManager>().GetInstruments().FirstOrDefault(s =>
-									s.GenericSymbol == content[@"genericSymbol"]
+									string.Equals(s.GenericSymbol, symbol, StringComparison.OrdinalIgnoreCase)
 									&& s.ExpiryDate == content[@"expiryDate"]);
 
 								if (requestedInstrument != null)
@@ -117,6 +114,7 @@ namespace AdapterJalvoZo
 								{
 									_logger.AddLog(LogEntryType.Warning,
 										string.Format(@"Try using Symbol Utility to register new instrument: {0} {1}", symbol, expiryDate));
+									_socketIn.Send(new ZFrame(string.Empty, Encoding.UTF8));
 								}
 							}
 						}
@@ -149,6 +147,7 @@ namespace AdapterJalvoZo
 				// Send subscription request and add to subscriptions
 				Subscription item;
 				var expiryCode = instrument.ExpiryCode;
+				var sent = instrument.Source == "XT";
 				// Contracts with source "XT" get a handler and a reply but are never subscribed at
 				// the platform.
 				if (instrument.Source != "XT")
@@ -161,6 +160,7 @@ namespace AdapterJalvoZo
 							instrument.Class,
 							instrument.Exchange
 						);
+						sent = true;
 					}
 					else
 					{
@@ -168,15 +168,18 @@ namespace AdapterJalvoZo
 					}
 				}
 
-				// The subscription is recorded even when the platform request could not be sent,
-				// so later requests for this contract find it and are answered from the cache.
+				// The subscription is recorded only when the platform request was sent (or needs
+				// none), so a later request for this contract tries again.
 				item = new Subscription
 				{
 					Clients = 1,
 					RequestId = _requestId++,
 					Contract = instrument
 				};
-				_subscriptions.Add(item);
+				if (sent)
+				{
+					_subscriptions.Add(item);
+				}
 
 				SendInstrument(item, _socketIn);
 			}

@@ -33,12 +33,18 @@ namespace DorvoLor.Core
                 _logger = ObjectFactory.GetInstance<ILogger>();
                 Initialize();
                 var notify = false;
-                // A result of 1 (mapping appended to an existing instrument) is not logged or
-                // saved here by itself; only 2 counts as a new instrument.
+                // A result of 1 (mapping appended to an existing instrument) counts as added too,
+                // and is logged and saved like 2 (a new instrument); an instrument that already
+                // exists with its mapping is updated instead.
                 var addedInstrument = AddNewInstrument(future);
                 if (addedInstrument > 0)
                 {
                     _logger.AddLog(LogEntryType.Info, string.Format("{0} added to symbol table (new instrument)", future.GenericSymbol));
+                    notify = true;
+                }
+                else if (UpdateInstrument(future))
+                {
+                    _logger.AddLog(LogEntryType.Info, string.Format("{0} updated in symbol table", future.GenericSymbol));
                     notify = true;
                 }
 
@@ -47,6 +53,11 @@ namespace DorvoLor.Core
                 if (addedContract)
                 {
                     _logger.AddLog(LogEntryType.Info, string.Format("{0} added to symbol table (new contract expiry)", future.ExpiryDate));
+                    notify = true;
+                }
+                else if (UpdateContract(future))
+                {
+                    _logger.AddLog(LogEntryType.Info, string.Format("{0} updated in symbol table (contract expiry)", future.ExpiryDate));
                     notify = true;
                 }
 
@@ -177,9 +188,8 @@ namespace DorvoLor.Core
         }
 
         /// <summary>
-        /// Instrument lookup compares the stored genericSymbol to the upper-cased argument without
-        /// upper-casing the stored value, so an archive entry in lower case is not found and a
-        /// duplicate is appended.
+        /// Instrument lookup compares the genericSymbol ignoring case, so an archive entry in lower
+        /// case is found and not appended again.
         /// </summary>
         public int AddNewInstrument(IContract future)
         {
@@ -193,7 +203,7 @@ namespace DorvoLor.Core
                 var instruments = Config.Elements("settings")
                     .Elements("instruments")
                     .Elements("instrument")
-                    .Where(instrument => instrument.Attribute("genericSymbol").Value.Equals(future.GenericSymbol.ToUpper()));
+                    .Where(instrument => instrument.Attribute("genericSymbol").Value.ToUpper().Equals(future.GenericSymbol.ToUpper()));
 
 
                 // Does instrument (future) exist in symbols? If not, create it with mapping, otherwise apend new mapping.
@@ -278,12 +288,10 @@ namespace DorvoLor.Core
                         new XAttribute("h", "-1")
                         );
 
-                    // Unlike the existence check, this compares the setup name to the upper-cased
-                    // connection without upper-casing the stored name; if no setup matches, First
-                    // throws and false is returned.
+                    // Like the existence check, the setup name is compared ignoring case.
                     Config.Elements("settings").Elements("setups").
                         Elements("setup").
-                        First(c => c.Attribute("name").Value.Equals(_connection.ToUpper())).Add(element);
+                        First(c => c.Attribute("name").Value.ToUpper().Equals(_connection.ToUpper())).Add(element);
                     added = true;
                 }
 
@@ -309,7 +317,7 @@ namespace DorvoLor.Core
                 var instruments = Config.Elements("settings")
                     .Elements("instruments")
                     .Elements("instrument")
-                    .Where(instrument => instrument.Attribute("genericSymbol").Value.Equals(future.GenericSymbol.ToUpper()));
+                    .Where(instrument => instrument.Attribute("genericSymbol").Value.ToUpper().Equals(future.GenericSymbol.ToUpper()));
 
                 foreach (var instrument in instruments)
                 {
@@ -348,8 +356,8 @@ namespace DorvoLor.Core
         }
 
         /// <summary>
-        /// Only the first dom with this symbol in the active setup is rewritten; its trade size and
-        /// layout are reset to the defaults.
+        /// Only the first dom with this symbol and expiry code in the active setup is rewritten; its
+        /// trade size and layout are reset to the defaults.
         /// </summary>
         public bool UpdateContract(IContract future)
         {
@@ -371,7 +379,8 @@ namespace DorvoLor.Core
       
                 foreach (var instrument in instruments)
                 {
-                    if (instrument.Attribute("genericSymbol").Value.ToUpper().Equals(future.GenericSymbol.ToUpper()))
+                    if (instrument.Attribute("genericSymbol").Value.ToUpper().Equals(future.GenericSymbol.ToUpper())
+                        && instrument.Attribute("expiryCode").Value.Equals(future.ExpiryCode))
                     {
                         instrument.ReplaceAttributes(new XAttribute("genericSymbol", future.GenericSymbol),
                                                         new XAttribute("expiryCode", future.ExpiryCode),

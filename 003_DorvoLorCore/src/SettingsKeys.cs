@@ -13,6 +13,7 @@ namespace DorvoLor.Core
         public const string DtcPort = "DtcPort";
         public const string Username = "Username";
         public const string Password = "Password";
+        public const string SoundPath = "SoundPath";
 
         // Control Centre side of the bus (the ends the brokers and routers bind).
         public const string ApplicationMsgsOut = "ApplicationMsgsOut";

@@ -44,7 +44,12 @@ namespace DorvoLor.UI
         private readonly Launcher _dorvoLorLauncher = new Launcher();
         private AdapterJalvoZo.JalvoZoConnection _ttConnection;
         private static string _localAddress;
-        private static string _sfontPath;
+        // Kept in the settings, where Launcher reads it for the windows it starts.
+        private static string _sfontPath
+        {
+            get { return ObjectFactory.GetInstance<SettingsBag>().GetString(SettingsKeys.SoundPath); }
+            set { ObjectFactory.GetInstance<SettingsBag>().SetValue(SettingsKeys.SoundPath, value); }
+        }
         private Dictionary<string, (XElement, long)> _streamDictionary = new Dictionary<string, (XElement, long)>();
 
         /// <summary>
@@ -120,6 +125,11 @@ namespace DorvoLor.UI
                     ButtonOpenClick(null, null);
                 }
 
+                // Checks every HeartBeat ms the stamps the windows' heartbeats ("96") bring.
+                _hearbeatMonitor = new System.Timers.Timer(gs.GetInt(SettingsKeys.HeartBeat));
+                _hearbeatMonitor.Elapsed += OnHeartBeatTimer;
+                _hearbeatMonitor.Start();
+                components.Add(_hearbeatMonitor);
             }
             catch (Exception ex)
             {
@@ -392,6 +402,10 @@ namespace DorvoLor.UI
                 {
                     ProcessListenerMessage(message);
                 }
+                else if (message.StartsWith("96"))
+                {
+                    ProcessHeartBeatMessage(message);
+                }
             }
             catch (Exception ex)
             {
@@ -423,7 +437,26 @@ namespace DorvoLor.UI
             _logger.AddLog(LogEntryType.Note, "**" + user + " " + action + " " + channel + "**");
         }
 
-        
+        /// <summary>
+        /// "96=sound device|97=ticks": a window's heartbeat, with the time its stream last
+        /// brought a price. Only the stream devices of the open workspace are watched.
+        /// </summary>
+        private void ProcessHeartBeatMessage(string message)
+        {
+            try
+            {
+                var dict = message.ToMessageDictionary();
+                if (_streamDictionary.ContainsKey(dict["96"]))
+                {
+                    _streamDictionary[dict["96"]] = (_streamDictionary[dict["96"]].Item1, long.Parse(dict["97"]));
+                }
+            }
+            catch (Exception ex)
+            {
+                _logger.AddLog(LogEntryType.Error, MethodBase.GetCurrentMethod(), ex);
+            }
+        }
+
         private void ProcessRemoveGlobalHotkeyMessage(string message)
         {
             string name;
@@ -632,6 +665,7 @@ namespace DorvoLor.UI
                     if (File.Exists(path))
                     {
                         Utils.KillProcesses(AppName);
+                        _streamDictionary.Clear();
                         var xml = File.ReadAllText(path);
                         var doc = XElement.Parse(xml);
                         var sfontPath = doc.GetElementValue("SoundPath");
@@ -1124,11 +1158,11 @@ namespace DorvoLor.UI
 
         private void OnHeartBeatTimer(object sender, ElapsedEventArgs e)
         {
-            foreach (var item in _streamDictionary)
+            foreach (var item in _streamDictionary.ToList())
             {
                 var time = item.Value.Item2;
                 if (time == 0)
-                    return;
+                    continue;
 
                 var last = new DateTime(time);
                 var d= DateTime.Now - last;
@@ -1251,7 +1285,10 @@ namespace DorvoLor.UI
             try
             {
                 var ghk = GhkHashRegister.FirstOrDefault(x => x.Value.Name.Equals(name));
-                Unregister(ghk.Value);
+                if (ghk.Value != null)
+                {
+                    Unregister(ghk.Value);
+                }
                 XmlRemoveGlobalHotkey(name);
             }
             catch (Exception ex)
@@ -1412,21 +1449,18 @@ namespace DorvoLor.UI
                 {
                     var soundFont = openFileDialogSoundFont.FileName;
                     // Loading runs off the UI thread. On success the preset names are joined with
-                    // commas and published; for example, presets "A" and "B" give "93=A,B".
+                    // commas and published with the font's path, which the windows load; for
+                    // example, presets "A" and "B" give "93=A,B|SoundPath=path".
                     Task.Factory.StartNew(() =>
                     {
                         if (LoadCustomSoundFont(soundFont))
                         {
                             string header = "";
-                            string presets = "";
-                            foreach (string preset in _midiDriver.Presets)
-                                presets += preset + ",";
-
-                            presets = presets.Substring(0, presets.Length - 1);
+                            string presets = string.Join(",", _midiDriver.Presets);
                             if (presets != string.Empty)
                             {
-                                header = AddValuePair(header, presets, "93");
-                                header = header.Trim().Replace(" ", "|");
+                                // Built whole: preset names and the font's path may hold spaces.
+                                header = "93=" + presets + "|SoundPath=" + soundFont;
                                 ZFrame f = new ZFrame(header, Encoding.UTF8);
                                 _socketAppMsgOut.Send(f);
                             }
@@ -1474,13 +1508,15 @@ namespace DorvoLor.UI
         }
 
         /// <summary>
-        /// This only publishes "93=Default"; this process's driver is not touched.
+        /// Publishes "93=Default", which returns the windows to the default font, and forgets the
+        /// path so the next save writes no SoundPath; this process's driver is not touched.
         /// </summary>
         private void UnloadSoundFontButtonClick(object sender, EventArgs e)
         {
             try
             {
                 _logger.AddLog(LogEntryType.Note, string.Format("Unloading soundfont: {0}", _sfontPath));
+                _sfontPath = string.Empty;
                 string header = "";
                 header = AddValuePair(header, "Default", "93");
                 header = header.Trim().Replace(" ", "|");
@@ -1532,6 +1568,8 @@ namespace DorvoLor.UI
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonSoundFont = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonUnloadSoundFont = new System.Windows.Forms.ToolStripButton();
             this.timerAlarm = new System.Windows.Forms.Timer(this.components);
             this.openFileDialogSoundFont = new System.Windows.Forms.OpenFileDialog();
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
@@ -1770,7 +1808,9 @@ namespace DorvoLor.UI
                 this.toolStripButtonConnect,
                 this.toolStripButton2,
                 this.toolStripButton3,
-                this.toolStripButton1});
+                this.toolStripButton1,
+                this.toolStripButtonSoundFont,
+                this.toolStripButtonUnloadSoundFont});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(801, 27);
@@ -1821,6 +1861,20 @@ namespace DorvoLor.UI
             this.toolStripButton1.Visible = false;
             this.toolStripButton1.Click += new System.EventHandler(this.ToolStripButton1Click);
             // 
+            // toolStripButtonSoundFont
+            // 
+            this.toolStripButtonSoundFont.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButtonSoundFont.Name = "toolStripButtonSoundFont";
+            this.toolStripButtonSoundFont.Text = "Sound font";
+            this.toolStripButtonSoundFont.Click += new System.EventHandler(this.OpenSoundFontButtonClick);
+            // 
+            // toolStripButtonUnloadSoundFont
+            // 
+            this.toolStripButtonUnloadSoundFont.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButtonUnloadSoundFont.Name = "toolStripButtonUnloadSoundFont";
+            this.toolStripButtonUnloadSoundFont.Text = "Unload sound font";
+            this.toolStripButtonUnloadSoundFont.Click += new System.EventHandler(this.UnloadSoundFontButtonClick);
+            // 
             // openFileDialogSoundFont
             // 
             this.openFileDialogSoundFont.FileName = "openFileDialogSoundFont";
@@ -1869,6 +1923,8 @@ namespace DorvoLor.UI
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         private System.Windows.Forms.ToolStripButton toolStripButton3;
+        private System.Windows.Forms.ToolStripButton toolStripButtonSoundFont;
+        private System.Windows.Forms.ToolStripButton toolStripButtonUnloadSoundFont;
         private System.Windows.Forms.Timer timerAlarm;
         private System.Windows.Forms.Button buttonSymbolUtility;
         private System.Windows.Forms.GroupBox groupBox1;

@@ -12,8 +12,9 @@ namespace DorvoLor.Lib
 {
     /// <summary>
     /// Starts one DorvoLor_SA process per price window. Its one argument is the window's settings
-    /// XML with every '"' turned into '\'' (Host turns them back); BaseIp, BasePort, HeartBeat and
-    /// LogPath are filled from this program's settings, as saved workspaces carry them blank.
+    /// XML with every '"' turned into '\'' (Host turns them back); BaseIp, BasePort, HeartBeat,
+    /// LogPath and SoundPath are filled from this program's settings, as saved workspaces carry
+    /// them blank.
     /// </summary>
     public class Launcher
     {
@@ -45,6 +46,7 @@ namespace DorvoLor.Lib
                 settings.SetElementValue("BasePort", ConfigurationManager.AppSettings["BasePort"]);
                 settings.SetElementValue("HeartBeat", bag.GetString(SettingsKeys.HeartBeat));
                 settings.SetElementValue("LogPath", bag.GetString(SettingsKeys.LogPath));
+                settings.SetElementValue("SoundPath", bag.GetString(SettingsKeys.SoundPath));
 
                 var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, AppFile);
                 var argument = "\"" + settings.ToString(SaveOptions.DisableFormatting).Replace('"', '\'') + "\"";

@@ -182,9 +182,17 @@ namespace DorvoLor.UI
       using (var rsa = new RSACryptoServiceProvider(cp))
       {
         // Decryption uses the same named container as StoreUserKey; with a different container, or
-        // a file written on another machine, Decrypt throws and Main's catch logs the error.
-        byte[] dec = rsa.Decrypt(enc, false);
-        return Encoding.UTF8.GetString(dec);
+        // a file written on another machine, Decrypt throws: the key is then asked for again.
+        try
+        {
+          byte[] dec = rsa.Decrypt(enc, false);
+          return Encoding.UTF8.GetString(dec);
+        }
+        catch (CryptographicException ex)
+        {
+          _logger.AddLog(LogEntryType.Error, MethodBase.GetCurrentMethod(), ex);
+          return null;
+        }
       }
     }
   }

@@ -68,7 +68,7 @@ namespace DorvoLor.Lib
                 {
                     ObjectFactory.GetInstance<InstrumentManager>().SetInstruments(loader.GetInstruments(conn.Mapping, conn.Mapping));
                 }
-                _logger.AddLog(LogEntryType.Note, string.Format("Symbol Utility: {0} {1} added.", future.GenericSymbol, future.ExpiryDate));
+                _logger.AddLog(LogEntryType.Note, string.Format("Symbol Utility: {0} {1} saved.", future.GenericSymbol, future.ExpiryDate));
             }
             catch (Exception ex)
             {

@@ -85,6 +85,9 @@ namespace DorvoLor.UI
                     RegisterPipeMessageCallbacks(config.Element("SierraPipeId").Value);
                 }
 
+                // The window plays the sound font the Control Centre has loaded (SoundPath), or the
+                // default one.
+                StructureMap.ObjectFactory.GetInstance<MidiSynthPlayer>().Initialize(config.GetElementValue("SoundPath"));
                 _ps = new MainForm();
                 _ps.Text = _name;
                 _ps.FormClosed += PsFormClosed;
@@ -188,6 +191,32 @@ namespace DorvoLor.UI
             // A PUB socket connects to the producer endpoint rather than binding. Frames sent
             // before the connection completes can be dropped by ZeroMQ.
             StructureMap.ObjectFactory.GetInstance<ZSocket>().Connect(bag.GetString(SettingsKeys.ApplicationMessagesProducerEndpoint));
+            StartHeartBeat(bag);
+        }
+
+        /// <summary>
+        /// Every HeartBeat ms the window tells the Control Centre, as "96=sound device|97=ticks",
+        /// when its stream last brought a price (0 before the first), so a stalled stream raises
+        /// the Control Centre's alarm.
+        /// </summary>
+        private void StartHeartBeat(SettingsBag bag)
+        {
+            try
+            {
+                _heartBeatTimer = new System.Timers.Timer(bag.GetInt(SettingsKeys.HeartBeat));
+                _heartBeatTimer.Elapsed += (sender, e) =>
+                {
+                    lock (_padLock)
+                    {
+                        _socketAppMsgOut.SendFrame(new ZFrame($"96={_settings.Options.SoundDevice}|97={_lastReceivedTimeStamp ?? "0"}", Encoding.UTF8));
+                    }
+                };
+                _heartBeatTimer.Start();
+            }
+            catch (Exception ex)
+            {
+                _logger.AddLog(LogEntryType.Error, MethodInfo.GetCurrentMethod(), ex);
+            }
         }
 
         private void SaveSettingsEvent(object sender, MainForm.SettingsChangedEventArgs e)
@@ -260,10 +289,9 @@ namespace DorvoLor.UI
                     _ps.FormClosed += PsFormClosed;
                     // Reinitialises around the last bid, so the new form starts near the market
                     // instead of at zero.
+                    _ps.SettingsChanged += SaveSettingsEvent;
                     InitializeDorvoLor(_lastBidPrice);
                     _ps.Show();
-                    // The new form is not wired to SettingsChanged, so window size and position
-                    // changes after a restart no longer update _formSize or _formLocation.
                     _restart = false;
                 }
                 else
@@ -306,10 +334,14 @@ namespace DorvoLor.UI
                 }
                 else if (message.StartsWith("93"))
                 {
-                    string soundsList = message.ToMessageDictionary()["93"];
+                    var dict = message.ToMessageDictionary();
+                    string soundsList = dict["93"];
                     // Split never returns an empty array, so Count is always at least 1 and a 93
                     // message always triggers the restart.
                     this._soundList = soundsList.Split(',').ToList();
+                    // The list comes with the path of the font the Control Centre loaded; without
+                    // one ("93=Default") the window returns to the default font.
+                    StructureMap.ObjectFactory.GetInstance<MidiSynthPlayer>().Initialize(dict.ContainsKey("SoundPath") ? dict["SoundPath"] : string.Empty);
 
                     if (this._soundList.Count > 0)
                     {
@@ -603,8 +635,7 @@ namespace DorvoLor.UI
                     case 10:
                         sw.Reset();
                         sw.Start();
-                        // msgCount is reset here but never incremented in this class, so the
-                        // logged count is always 0.
+                        // msgCount counts the price messages until level 11.
                         msgCount = 0;
                         break;
 
@@ -614,7 +645,7 @@ namespace DorvoLor.UI
                         break;
 
                     default:
-
+                        msgCount++;
                         if (_ps != null)
                         {
                             // Initialize - DorvoLor user controls.

@@ -1,6 +1,6 @@
 // Stand-in for a device: the synthesizer and the sound card that MidiSynthPlayer drives. It sounds
-// nothing; each note and alert it receives (preset, pitch, volume, duration, speaker) is written to
-// the log it is given, so a run shows what would sound.
+// nothing; each note and alert it receives (preset, sound font, pitch, volume, duration, speaker) is
+// written to the log it is given, so a run shows what would sound.
 using System;
 
 namespace SoundDevice
@@ -8,10 +8,12 @@ namespace SoundDevice
     public class Synthesizer : IDisposable
     {
         private readonly Action<string> _log;
+        private readonly string _soundFontName;
 
         public Synthesizer(string soundFontName, Action<string> log)
         {
             _log = log;
+            _soundFontName = soundFontName;
             IsOpen = true;
             _log($"Sound device opened with sound font '{soundFontName}'.");
         }
@@ -27,7 +29,7 @@ namespace SoundDevice
             {
                 throw new ObjectDisposedException(nameof(Synthesizer));
             }
-            _log($"{kind}: preset {bank}:{preset} '{presetName}' pitch {pitch} volume {volume} duration {duration}ms speaker {speaker}");
+            _log($"{kind}: preset {bank}:{preset} '{presetName}' of '{_soundFontName}' pitch {pitch} volume {volume} duration {duration}ms speaker {speaker}");
         }
 
         public void Dispose()

@@ -77,7 +77,9 @@ namespace braredex
             string reply = RestRetriever.MakeTokenRequest(appSecretKey_, LorveBex.LoginUrl(), out status);
             if (status != HttpStatusCode.OK || string.IsNullOrEmpty(reply))
             {
-                Message = "Token request failed [" + status.ToString() + "] " + reply;
+                // The reason is the refusal's error_description, not its whole body.
+                dynamic refusal = ApiUtils.DeserializeJson(reply);
+                Message = "Token request failed [" + status.ToString() + "] " + (string)refusal?["error_description"];
                 log.Error(Message);
                 return false;
             }
