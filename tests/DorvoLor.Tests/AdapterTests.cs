@@ -175,7 +175,7 @@ namespace DorvoLor.Tests
         /// <summary>
         /// A price window's instrument request (Host.RequestQuotes) through the InsReq router.
         /// </summary>
-        private IDictionary<string, string> RequestInstrument()
+        private IDictionary<string, string> RequestInstrument(string symbol = "ES")
         {
             // ReceiveFrame waits until the reply comes or the session terminates the context.
             var reply = new TaskCompletionSource<string>();
@@ -184,7 +184,7 @@ namespace DorvoLor.Tests
                 using (var socket = new ZSocket(_session.Context, ZSocketType.REQ))
                 {
                     socket.Connect(_session.Bag.GetString(SettingsKeys.IRequestIn));
-                    socket.SendFrame(new ZFrame("request=subscribe|genericSymbol=ES|expiryDate=202703", Encoding.UTF8));
+                    socket.SendFrame(new ZFrame("request=subscribe|genericSymbol=" + symbol + "|expiryDate=202703", Encoding.UTF8));
                     reply.SetResult(socket.ReceiveFrame().ReadString());
                 }
             });
@@ -229,6 +229,30 @@ namespace DorvoLor.Tests
             Assert.NotNull(JalvoZoConnection.QueueHandler);
         }
 
+        /// <summary>
+        /// The adapter's log lines, the kept ones first.
+        /// </summary>
+        private static ConcurrentQueue<string> Log()
+        {
+            var log = new ConcurrentQueue<string>();
+            ObjectFactory.GetInstance<ILogger>().NewLogEvent += e => log.Enqueue(e.LogMessage);
+            return log;
+        }
+
+        [Fact]
+        public void FirstRequestInLowerCaseGetsTheInstrumentAndEachQuoteSideOneMessage()
+        {
+            var trades = ListenToTrades();
+
+            // The first request of the session, so no cached subscription answers it.
+            Assert.Equal("ESMar27", RequestInstrument("es")["2"]);
+
+            // The first bid changes price and size at once; what follows is not a copy of it.
+            var bid = NextFrame(trades, f => f["4"] == "0");
+            var next = NextFrame(trades, f => true);
+            Assert.False(next["4"] == "0" && next["6"] == bid["6"] && next["7"] == bid["7"], "the bid was sent twice");
+        }
+
         [Fact]
         public void InstrumentRequestGetsReplyAndStartsSubscriptions()
         {
@@ -252,6 +276,35 @@ namespace DorvoLor.Tests
             Assert.NotNull(NextFrame(trades, f => true));
             // A second window for the same contract is answered from the running subscription.
             Assert.Equal("ESMar27", RequestInstrument()["2"]);
+        }
+
+        [Fact]
+        public void UnknownSymbolIsAnsweredAndTheNextWindowGetsItsInstrument()
+        {
+            Assert.Empty(RequestInstrument("XX"));
+            Assert.Equal("ESMar27", RequestInstrument()["2"]);
+        }
+
+        [Fact]
+        public void ConnectionReadyAgainStartsNoSecondPriceFeed()
+        {
+            RequestInstrument();
+            var done = new ManualResetEventSlim();
+            _session.Ui.BeginInvoke(new Action(() =>
+            {
+                _session.Connection.StartPriceFeeds();
+                done.Set();
+            }));
+            Assert.True(done.Wait(Timeout));
+            // A new handler gets the kept entries too: only later ones count.
+            var log = Log();
+            Func<int> handlers = () => log.Count(l => l.StartsWith("Instrument data handler started"));
+            var before = handlers();
+
+            // A second feed would take one of these with an empty cache and subscribe again.
+            RequestInstrument();
+            RequestInstrument();
+            Assert.Equal(before, handlers());
         }
 
         [Fact]

@@ -275,6 +275,45 @@ namespace DorvoLor.Tests
             return window;
         }
 
+        private ToolStripItem ToolStripButton(string name)
+        {
+            return Control<ToolStrip>("toolStrip1").Items[name];
+        }
+
+        /// <summary>
+        /// What the Control Centre publishes to the windows from now on.
+        /// </summary>
+        private BlockingCollection<string> ListenToWindowsMessages()
+        {
+            var received = new BlockingCollection<string>();
+            Task.Factory.StartNew(() =>
+            {
+                var listener = new SubscriptionListener();
+                listener.ListnerUpdate += received.Add;
+                listener.Run(_bag.GetString(SettingsKeys.ControlCenterRequests));
+            }, TaskCreationOptions.LongRunning);
+            // A subscriber misses what is sent before it has joined.
+            Thread.Sleep(500);
+            return received;
+        }
+
+        private static string Next(BlockingCollection<string> messages, string prefix)
+        {
+            var deadline = DateTime.Now + Timeout;
+            string message;
+            while (messages.TryTake(out message, deadline - DateTime.Now))
+            {
+                if (message.StartsWith(prefix))
+                    return message;
+            }
+            return null;
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
+        }
+
         private string BasePort()
         {
             return ConfigurationManager.AppSettings["BasePort"];
@@ -295,27 +334,6 @@ namespace DorvoLor.Tests
             OnUi(() => firstLog = (string)Control<ListBox>("listBoxLog").Items[0]);
             Assert.StartsWith("T=Note|", firstLog);
             Assert.EndsWith(" : Initializing...", firstLog);
-
-            // The AppMsg broker carries what is published to ApplicationMsgsOut to its subscribers.
-            var received = new BlockingCollection<string>();
-            var listening = Task.Factory.StartNew(() =>
-            {
-                var listener = new SubscriptionListener();
-                listener.ListnerUpdate += received.Add;
-                listener.Run(_bag.GetString(SettingsKeys.ControlCenterRequests));
-            }, TaskCreationOptions.LongRunning);
-            using (var publisher = new ZSocket(_context, ZSocketType.PUB))
-            {
-                publisher.Connect(_bag.GetString(SettingsKeys.ApplicationMsgsOut));
-                string message;
-                var deadline = DateTime.Now + Timeout;
-                do
-                {
-                    publisher.Send(new ZFrame("95=u|7=c|8=CONNECT", Encoding.UTF8));
-                } while (!received.TryTake(out message, 100) && DateTime.Now < deadline);
-                Assert.Equal("95=u|7=c|8=CONNECT", message);
-                publisher.Linger = TimeSpan.Zero;
-            }
         }
 
         [Fact]
@@ -389,23 +407,73 @@ namespace DorvoLor.Tests
                 publisher.Connect(_bag.GetString(SettingsKeys.ApplicationMsgsOut));
                 publisher.Linger = TimeSpan.Zero;
 
-                // "90=name:sequence" binds the key; where the system has no global hotkeys (Mono
-                // on Linux) the binding fails, is logged, and the saved one stays.
-                var failed = "Failed to register global hotkey: Ctrl+F6 as " + name;
+                // "90=name:sequence" binds the key and saves it; a binding the system refuses is
+                // logged and the saved one stays.
                 WaitFor(() =>
                 {
                     publisher.Send(new ZFrame("90=" + name + ":Ctrl+F6", Encoding.UTF8));
-                    return _log.Contains(failed);
+                    return _log.Any(l => l.EndsWith("global hotkey: Ctrl+F6 as " + name));
                 }, "the 90 message was not handled");
-                Assert.Equal("Ctrl+F5", saved().Sequence);
+                var bound = _log.Contains("Registered global hotkey: Ctrl+F6 as " + name);
+                Assert.Equal(bound ? "Ctrl+F6" : "Ctrl+F5", saved().Sequence);
 
-                // "92=name" drops the binding from settings.xml.
+                // "92=name" drops the saved hotkey, and the binding when there is one.
                 WaitFor(() =>
                 {
                     publisher.Send(new ZFrame("92=" + name, Encoding.UTF8));
                     return saved() == null;
                 }, "the 92 message did not remove the hotkey");
+                Assert.DoesNotContain(_log, l => l.Contains("NullReferenceException"));
             }
+        }
+
+        [Fact]
+        public void SoundFontChosenInTheControlCentreGoesToTheWindows()
+        {
+            var font = MidiSynthTests.WriteSoundFont(_folder);
+            var messages = ListenToWindowsMessages();
+
+            // The Sound font button: the chosen font loads, and the running windows get its
+            // presets and path.
+            AnswerDialog(() => ToolStripButton("toolStripButtonSoundFont").PerformClick(), "Open",
+                d => AllControls(d).OfType<ComboBox>().Single(c => c.Text == "openFileDialogSoundFont").Text = font);
+            Assert.Equal("93=Sell Female,Buy Female,PriceAlert,welcome,check connection|SoundPath=" + font, Next(messages, "93="));
+            // A window opened now is given it too.
+            Assert.Contains("<SoundPath>" + font + "</SoundPath>", CommandLine(LaunchWindowForFirstMarket()));
+
+            // Unload returns the windows to the default font.
+            OnUi(() => ToolStripButton("toolStripButtonUnloadSoundFont").PerformClick());
+            Assert.Equal("93=Default", Next(messages, "93="));
+        }
+
+        [Fact]
+        public void AStalledWindowRaisesTheHeartbeatAlarm()
+        {
+            // A workspace whose window plays to a stream device, which the heartbeat watches.
+            var path = Path.Combine(Application.LocalUserAppDataPath, "HB" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper() + ".ws");
+            File.WriteAllText(path, "<Settings><ApplicationSettingCollection><Symbol>ES</Symbol><ExpiryDate>202703</ExpiryDate>" +
+                "<Options><SoundDevice>stream1</SoundDevice></Options></ApplicationSettingCollection></Settings>");
+            var workspaces = Control<ListBox>("listBox1");
+            OnUi(() => workspaces.SelectedIndex = workspaces.Items.Add(new KeyValuePair<string, string>("HB", path)));
+            var messages = ListenToWindowsMessages();
+            OnUi(() => Control<Button>("buttonOpen").PerformClick());
+            Process window = null;
+            WaitFor(() => (window = Utils.GetProcessesByName("DorvoLor_SA").FirstOrDefault(p => CommandLine(p).Contains(">" + BasePort() + "<"))) != null, "the workspace's window was not launched");
+            _windows.Add(window);
+
+            // Prices reach the window until its heartbeat tells of one; then its stream stalls.
+            using (var trades = new ZSocket(_context, ZSocketType.PUB))
+            {
+                trades.Connect(_bag.GetString(SettingsKeys.BusTradeInfoIn));
+                trades.Linger = TimeSpan.Zero;
+                WaitFor(() =>
+                {
+                    trades.Send(new ZFrame("2=ES202703|1=ES|5=12:00:00.000|10=0|7=1|4=2|6=5120|86=1", Encoding.UTF8));
+                    string beat;
+                    return messages.TryTake(out beat, 100) && beat.StartsWith("96=stream1|97=") && beat != "96=stream1|97=0";
+                }, "no heartbeat after a price");
+            }
+            WaitFor(() => _log.Contains("Failed stream: stream1"), "no heartbeat alarm");
         }
     }
 }

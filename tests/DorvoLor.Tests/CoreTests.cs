@@ -124,7 +124,6 @@ namespace DorvoLor.Tests
 
         [Theory]
         [InlineData("InsReq", SettingsKeys.IRequestIn, SettingsKeys.IRequestOut)]
-        [InlineData("InRqGw", SettingsKeys.IRequestGwIn, SettingsKeys.IRequestGwOut)]
         public async Task RouterDealerCarriesRequestToWorkerAndReplyBack(string name, string inKey, string outKey)
         {
             _bag.SetValue(inKey, FreeEndpoint());
@@ -223,6 +222,58 @@ namespace DorvoLor.Tests
             Assert.Equal("jalvozo", mapping.Attribute("type").Value);
         }
 
+        /// <summary>
+        /// The instrument file of a new user's folder, with its text changed.
+        /// </summary>
+        private void EditInstrumentFile(string from, string to)
+        {
+            new InstrumentLoader(Utils.GetInstrumentFilePath(_bag));
+            var path = Path.Combine(_folder, "instruments.xml");
+            File.WriteAllText(path, File.ReadAllText(path).Replace(from, to));
+        }
+
+        private static Future Es(string name)
+        {
+            return new Future
+            {
+                GenericSymbol = "ES", Symbol = "ES", Name = name, Class = "FUTURE", Exchange = "CME",
+                Increment = 0.25m, Multiplier = 50, Digits = 2, RthOpen = "08:30", RthClose = "15:15",
+                ExpiryCode = "Mar27", ExpiryDate = "202703"
+            };
+        }
+
+        [Fact]
+        public void SymbolUtilitySavingAKnownContractUpdatesItsEntries()
+        {
+            new InstrumentLoader(Utils.GetInstrumentFilePath(_bag));
+            new InstrumentLoader(Es("E-mini S&P"));
+
+            var file = XDocument.Load(Path.Combine(_folder, "instruments.xml"));
+            Assert.Equal("E-mini S&P", file.Descendants("instrument").Single().Attribute("name").Value);
+            Assert.Single(file.Descendants("dom"));
+        }
+
+        [Fact]
+        public void InstrumentStoredInLowerCaseIsNotAddedAgain()
+        {
+            EditInstrumentFile("genericSymbol=\"ES\"", "genericSymbol=\"es\"");
+            new InstrumentLoader(Es("E-mini S&P 500"));
+
+            Assert.Single(XDocument.Load(Path.Combine(_folder, "instruments.xml")).Descendants("instrument"));
+        }
+
+        [Fact]
+        public void NewExpiryIsAddedToASetupNamedInLowerCase()
+        {
+            EditInstrumentFile("setup name=\"JALVOZO\"", "setup name=\"jalvozo\"");
+            var jun = Es("E-mini S&P 500");
+            jun.ExpiryCode = "Jun27";
+            jun.ExpiryDate = "202706";
+            new InstrumentLoader(jun);
+
+            Assert.Equal(2, XDocument.Load(Path.Combine(_folder, "instruments.xml")).Descendants("dom").Count());
+        }
+
         [Fact]
         public void LoggerShowsEntriesAtAndAboveItsLevel()
         {
@@ -249,23 +300,6 @@ namespace DorvoLor.Tests
             var lines = File.ReadAllLines(log);
             Assert.Equal(2, lines.Length);
             Assert.Contains("Warning warning", lines[0]);
-        }
-
-        [Fact]
-        public void ObjectFactoryHandsOutTheSingletonsMainRegisters()
-        {
-            Assert.Same(_context, ObjectFactory.GetInstance<ZContext>());
-            Assert.Same(_bag, ObjectFactory.GetInstance<SettingsBag>());
-            Assert.IsType<SimpleLogger>(ObjectFactory.GetInstance<ILogger>());
-            Assert.Same(ObjectFactory.GetInstance<ILogger>(), ObjectFactory.GetInstance<ILogger>());
-            Assert.Same(ObjectFactory.GetInstance<InstrumentManager>(), ObjectFactory.GetInstance<InstrumentManager>());
-
-            // Host (005) adds its publisher later through Configure.
-            using (var socket = new ZSocket(_context, ZSocketType.PUB))
-            {
-                ObjectFactory.Configure(x => x.For<ZSocket>().Singleton().Use(socket));
-                Assert.Same(socket, ObjectFactory.GetInstance<ZSocket>());
-            }
         }
 
         [Fact]

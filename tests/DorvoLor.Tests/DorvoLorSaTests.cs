@@ -140,11 +140,11 @@ namespace DorvoLor.Tests
         /// The settings XML as the Control Centre's Launcher passes it: quotes as ', the
         /// connection fields filled in.
         /// </summary>
-        private string Settings(string symbol = "ES")
+        private string Settings(string symbol = "ES", string extra = "")
         {
             return ($"<ApplicationSettingCollection SettingsName=\"W1\"><Symbol>{symbol}</Symbol><ExpiryDate>20270319</ExpiryDate>" +
                     $"<BaseIp>127.0.0.1</BaseIp><BasePort>{_basePort}</BasePort><HeartBeat>1000</HeartBeat><LogPath>{_folder}</LogPath>" +
-                    "<UserAlerts><AlertPrice>4513</AlertPrice></UserAlerts></ApplicationSettingCollection>").Replace('"', '\'');
+                    "<UserAlerts><AlertPrice>4513</AlertPrice></UserAlerts>" + extra + "</ApplicationSettingCollection>").Replace('"', '\'');
         }
 
         /// <summary>
@@ -172,11 +172,11 @@ namespace DorvoLor.Tests
         /// Runs Host on the UI thread as Main does: new Host, then show the window. The windows of
         /// earlier tests stay open on it: closing one ends the process.
         /// </summary>
-        private Host StartHost()
+        private Host StartHost(string extra = "")
         {
             return OnUi(UiThread.Value, () =>
             {
-                var host = new Host(Settings());
+                var host = new Host(Settings(extra: extra));
                 host.Instance.Show();
                 return host;
             });
@@ -299,8 +299,8 @@ namespace DorvoLor.Tests
             // A buy a tick above the centre, small; a big sell at the centre.
             Assert.Equal(new[]
             {
-                "Note: preset 0:1 'Buy Female' pitch 61 volume 40 duration 50ms speaker Right",
-                "Note: preset 0:0 'Sell Female' pitch 60 volume 127 duration 50ms speaker Left"
+                "Note: preset 0:1 'Buy Female' of 'Default' pitch 61 volume 40 duration 50ms speaker Right",
+                "Note: preset 0:0 'Sell Female' of 'Default' pitch 60 volume 127 duration 50ms speaker Left"
             }, Notes());
         }
 
@@ -369,9 +369,9 @@ namespace DorvoLor.Tests
                 return hotkeys;
             });
             OnUi(form, () => { dialog.Controls.OfType<Button>().First(b => b.Text == "Set").PerformClick(); return 0; });
-            Assert.Equal("90=HotkeyGlobalMute:Ctrl+M", NextAppMessage("9"));
+            Assert.Equal("90=HotkeyGlobalMute:Ctrl+M", NextAppMessage("90"));
             OnUi(form, () => { dialog.Controls.OfType<Button>().First(b => b.Text == "Remove").PerformClick(); return 0; });
-            Assert.Equal("92=HotkeyGlobalMute", NextAppMessage("9"));
+            Assert.Equal("92=HotkeyGlobalMute", NextAppMessage("92"));
         }
 
         [Fact]
@@ -390,6 +390,39 @@ namespace DorvoLor.Tests
 
             // The new window's first price initialises it again; the next ones show.
             TradeUntil("7=2|4=2|6=4512.5|86=1", () => LabelText(second, "Last") == "Last 4512.5 x 2", "a trade in the new window");
+        }
+
+        /// <summary>
+        /// A "93" sound list: the window restarts; returns once the new one is shown.
+        /// </summary>
+        private void Restart(Host host, string message)
+        {
+            var old = host.Instance;
+            App(message);
+            WaitFor(() => host.Instance != old, "a new window");
+            var restarted = host.Instance;
+            WaitFor(() => restarted.IsHandleCreated && OnUi(restarted, () => restarted.Visible), "the new window shown");
+        }
+
+        [Fact]
+        public void TheWindowPlaysTheSoundFontOfTheControlCentre()
+        {
+            Directory.CreateDirectory(_folder);
+            var font = MidiSynthTests.WriteSoundFont(_folder);
+            // Opened from a workspace with a sound font: the Launcher passes its path.
+            var host = StartHost($"<SoundPath>{font}</SoundPath>");
+            FirstPrice(host);
+            SettingsReply();
+            TradeUntil("7=3|4=2|6=4512.25|86=1", () => Notes().Any(), "a note");
+            Assert.Contains("of 'custom.sf2'", Notes().Last());
+
+            // Unload: without a path the window returns to the default font.
+            Restart(host, "93=Default");
+            TradeUntil("7=3|4=2|6=4512.5|86=1", () => Notes().Last().Contains("of 'Default'"), "a note of the default font");
+
+            // A font chosen in the Control Centre comes with its path.
+            Restart(host, "93=Sell Female,Buy Female|SoundPath=" + font);
+            TradeUntil("7=3|4=2|6=4512.25|86=1", () => Notes().Last().Contains("of 'custom.sf2'"), "a note of the chosen font");
         }
 
         [Fact]
