@@ -287,9 +287,9 @@ namespace DorvoLor.UI
                     _ps = new MainForm();
                     _ps.Text = _name;
                     _ps.FormClosed += PsFormClosed;
+                    _ps.SettingsChanged += SaveSettingsEvent;
                     // Reinitialises around the last bid, so the new form starts near the market
                     // instead of at zero.
-                    _ps.SettingsChanged += SaveSettingsEvent;
                     InitializeDorvoLor(_lastBidPrice);
                     _ps.Show();
                     _restart = false;
