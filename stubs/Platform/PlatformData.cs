@@ -1,5 +1,5 @@
 // Stand-in for the trading platform (not the product's code): the data it serves, read from the
-// CSV files in its data folder (app keys, accounts, markets, instruments and the price feed).
+// CSV files in its data folder (app keys, accounts, markets, instruments, options and the price feed).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,6 +15,7 @@ namespace Platform
         public int KeyType;
         public ulong UserId;
         public string UserAlias;
+        public bool AdvancedOptions;
     }
 
     class AccountRecord
@@ -44,6 +45,18 @@ namespace Platform
         public DateTime Expiry;
     }
 
+    /// <summary>
+    /// An option: an instrument of an option product on an underlying instrument.
+    /// </summary>
+    class OptionRecord : InstrumentRecord
+    {
+        public ulong UnderlyingId;
+        public string PutCall;
+        public decimal Strike;
+        public string SecurityId;
+        public double Volatility;
+    }
+
     class FeedRow
     {
         public ulong InstrumentId;
@@ -59,6 +72,7 @@ namespace Platform
         public List<AccountRecord> Accounts = new List<AccountRecord>();
         public List<MarketRecord> Markets = new List<MarketRecord>();
         public List<InstrumentRecord> Instruments = new List<InstrumentRecord>();
+        public List<OptionRecord> Options = new List<OptionRecord>();
         public List<FeedRow> Feed = new List<FeedRow>();
 
         public static PlatformData Load(string dir)
@@ -74,7 +88,8 @@ namespace Platform
                     Key = f["app_secret"].Split(':')[0],
                     KeyType = int.Parse(f["key_type"], inv),
                     UserId = ulong.Parse(f["user_id"], inv),
-                    UserAlias = f["user_alias"]
+                    UserAlias = f["user_alias"],
+                    AdvancedOptions = f["advanced_options"] == "true"
                 });
 
             foreach (var f in Rows(Path.Combine(dir, "accounts.csv")))
@@ -97,6 +112,28 @@ namespace Platform
                     PointValue = decimal.Parse(f["point_value"], inv),
                     Expiry = DateTime.ParseExact(f["expiry"], "yyyy-MM-dd", inv, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal)
                 });
+
+            // Options are instruments too (prices, tick tables, lookups), with their option fields.
+            foreach (var f in Rows(Path.Combine(dir, "options.csv")))
+                data.Options.Add(new OptionRecord
+                {
+                    Id = ulong.Parse(f["instrument_id"], inv),
+                    MarketId = int.Parse(f["market_id"], inv),
+                    ProductId = ulong.Parse(f["product_id"], inv),
+                    ProductType = 51,
+                    Product = f["product"],
+                    Alias = f["alias"],
+                    Name = f["name"],
+                    TickSize = decimal.Parse(f["tick_size"], inv),
+                    PointValue = decimal.Parse(f["point_value"], inv),
+                    Expiry = DateTime.ParseExact(f["expiry"], "yyyy-MM-dd", inv, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal),
+                    UnderlyingId = ulong.Parse(f["underlying_id"], inv),
+                    PutCall = f["put_call"],
+                    Strike = decimal.Parse(f["strike"], inv),
+                    SecurityId = f["security_id"],
+                    Volatility = double.Parse(f["volatility"], inv)
+                });
+            data.Instruments.AddRange(data.Options);
 
             foreach (var f in Rows(Path.Combine(dir, "feed.csv")))
                 data.Feed.Add(new FeedRow

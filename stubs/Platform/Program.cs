@@ -61,7 +61,10 @@ namespace Platform
                     {
                         try
                         {
-                            if (ctx.Request.IsWebSocketRequest)
+                            // The options websocket (/options-<env>/options-websocket/theos/) has its own session.
+                            if (ctx.Request.IsWebSocketRequest && ctx.Request.Url.AbsolutePath.Contains("/options-websocket/"))
+                                await new OptionsSession(data, tokens, interval).Run(ctx);
+                            else if (ctx.Request.IsWebSocketRequest)
                                 await new EdgeSession(data, tokens, interval).Run(ctx);
                             else
                                 rest.Handle(ctx);

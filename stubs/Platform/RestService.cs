@@ -183,7 +183,8 @@ namespace Platform
                     (query["name"] == null || string.Equals(i.Name, query["name"], StringComparison.OrdinalIgnoreCase)) &&
                     (query["marketIds"] == null || query["marketIds"].Split(',').Contains(i.MarketId.ToString())) &&
                     (query["productIds"] == null || query["productIds"].Split(',').Contains(i.ProductId.ToString())) &&
-                    (query["instrumentIds"] == null || query["instrumentIds"].Split(',').Contains(i.Id.ToString()))).ToList();
+                    (query["instrumentIds"] == null || query["instrumentIds"].Split(',').Contains(i.Id.ToString())) &&
+                    (query["term"] == null || i.Expiry.ToString("MMMyy", System.Globalization.CultureInfo.InvariantCulture) == query["term"])).ToList();
                 // One page holds every instrument found: the paging block marks it the last.
                 var result = OkResult();
                 result["pd"] = new JsonObject { ["lp"] = 1 };
@@ -228,7 +229,7 @@ namespace Platform
         static JsonObject Instrument(InstrumentRecord i)
         {
             ulong expiryNs = (ulong)(i.Expiry - DateTime.UnixEpoch).Ticks * 100UL;
-            return new JsonObject
+            var json = new JsonObject
             {
                 ["i"] = i.Id,
                 ["n"] = i.Name,
@@ -247,6 +248,15 @@ namespace Platform
                 ["term"] = i.Expiry.ToString("MMMyy", System.Globalization.CultureInfo.InvariantCulture),
                 ["product"] = Product(i)
             };
+            // An option's strike, call (0) or put (1), underlying and security id.
+            if (i is OptionRecord o)
+            {
+                json["x"] = o.Strike;
+                json["oc"] = o.PutCall == "put" ? 1 : 0;
+                json["uii"] = o.UnderlyingId;
+                json["d"] = o.SecurityId;
+            }
+            return json;
         }
 
         /// <summary>
@@ -282,7 +292,7 @@ namespace Platform
                 }).ToArray();
                 var user = new JsonObject
                 {
-                    ["oInfo"] = new JsonObject { ["iUserId"] = key.UserId, ["sAlias"] = key.UserAlias, ["bUserActive"] = true },
+                    ["oInfo"] = new JsonObject { ["iUserId"] = key.UserId, ["sAlias"] = key.UserAlias, ["bUserActive"] = true, ["bAdvancedOptionsEnabled"] = data_.AppKeys.Any(k => k.UserId == key.UserId && k.AdvancedOptions) },
                     ["aAppKeys"] = new JsonArray(keys),
                     ["oAccessLines"] = new JsonObject
                     {

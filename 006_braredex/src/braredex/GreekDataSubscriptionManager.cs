@@ -110,14 +110,15 @@ namespace braredex
                 }
             }
 
-            // A true result removes the whole book. That removal happens outside bookLock_, so a
-            // concurrent subscribe can still pick up this book between the two steps.
-            if (marketBook.RemoveSubscriber(subscriber))
+            // Removed on the worker, after any add still queued there, and the book is dropped
+            // under bookLock_ only when no subscriber is left.
+            bool removed = false;
+            processingThread_.Invoke(() =>
             {
-                marketBooks.Remove(instrument);
-                return true;
-            }
-            return false;
+                lock (bookLock_)
+                    removed = marketBook.RemoveSubscriber(subscriber) && marketBooks.Remove(instrument);
+            });
+            return removed;
         }
 
         /// <summary>

@@ -103,9 +103,8 @@ namespace braredex
                     return internalUpdateState_;
                 }
 
-                // Only the data is replaced; SeqNum stays at the old value. A later update with a
-                // lower number than this one but above the stored number is still accepted.
-                this.internalUpdateState_.GreekData = marketUpdate.GreekData;
+                // The update's SeqNum is kept with its data, so an older update cannot follow it.
+                this.internalUpdateState_ = new GreekDataUpdate(marketUpdate);
             }
             return internalUpdateState_;
         }

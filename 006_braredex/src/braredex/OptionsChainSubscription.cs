@@ -265,13 +265,15 @@ namespace braredex {
 
             bool createTask = false;
 
-            // Only the first pending greek response is kept; responses arriving before the
-            // dispatcher drains it are dropped, not merged.
+            // Responses arriving before the dispatcher drains the pending one are merged into it,
+            // in order, as a new response (the one given is shared with other subscribers).
             lock (lockGreekUpdates_) {
                 if (pendingGreekResponse_ == null) {
                     pendingGreekResponse_ = update;
                     createTask = true;
                 }
+                else
+                    pendingGreekResponse_ = new QueryDataResponse { instrument_list = pendingGreekResponse_.instrument_list.Concat(update.instrument_list).ToArray(), is_chain = true };
             }
 
             if (createTask) {

@@ -137,9 +137,9 @@ namespace braredex
     private object lockGreekUpdates_;
 
     /// <summary>
-    /// Coalesce greek updates
+    /// Greek updates waiting for the dispatcher, oldest first
     /// </summary>
-    private GreekDataUpdate pendingGreekUpdate;
+    private List<GreekDataUpdate> pendingGreekUpdate = new List<GreekDataUpdate>();
 
 
     private bool greeksSubscribed_ = false;
@@ -156,14 +156,10 @@ namespace braredex
       bool blnDispatchGreekProcess = false;
       lock (lockGreekUpdates_)
       {
-        // Greek updates are coalesced to at most one pending update: if one is already waiting,
-        // the new update is dropped and the dispatched action publishes the one already held, so
-        // only one dispatch is outstanding at a time.
-        if (pendingGreekUpdate == null)
-        {
-          pendingGreekUpdate = update;
-          blnDispatchGreekProcess = true;
-        }
+        // Greek updates carry only changed fields, so each is kept, in order; only the first of
+        // a batch dispatches, so one dispatch is outstanding at a time.
+        pendingGreekUpdate.Add(update);
+        blnDispatchGreekProcess = pendingGreekUpdate.Count == 1;
       }
       if (blnDispatchGreekProcess)
       {
@@ -176,46 +172,46 @@ namespace braredex
     /// </summary>
     private void processGreekUpdate()
     {
-      GreekDataUpdate greekUpdate = null;
+      List<GreekDataUpdate> greekUpdates = null;
       lock (lockGreekUpdates_)
       {
-        // Taking and clearing the pending update under the lock lets the next HandleGreekUpdate
+        // Taking and clearing the pending updates under the lock lets the next HandleGreekUpdate
         // post a fresh dispatch.
-        greekUpdate = pendingGreekUpdate;
-        pendingGreekUpdate = null;
+        greekUpdates = pendingGreekUpdate;
+        pendingGreekUpdate = new List<GreekDataUpdate>();
       }
 
-      if (greekUpdate == null) return;
-
-
-      if (log.IsDebugEnabled)
+      foreach (GreekDataUpdate greekUpdate in greekUpdates)
       {
-        log.Debug(String.Concat(preLogText_, "got greek update ", greekUpdate));
+        if (log.IsDebugEnabled)
+        {
+          log.Debug(String.Concat(preLogText_, "got greek update ", greekUpdate));
+        }
+
+        FieldsUpdatedEventArgs updateArgs;
+        try
+        {
+          greeksCache_.HandleUpdate(greekUpdate.GreekData);
+
+          //only send updates IF greek fields have changed.
+          if (!greeksCache_.HasChangedFields) continue;
+
+          // Rebuilding the fields with the current market cache keeps market and greek data in one
+          // consistent published object.
+          subscriptionFields_ = new PriceSubscriptionFields(fieldCache_, greeksCache_, this, true, 0, 0, 0);
+
+          updateArgs = new FieldsUpdatedEventArgs(subscriptionFields_, UpdateType.Incremental, null
+                                                  , SubscriptionStatus.Ok, UpdateDataType.GreekData);
+        }
+        catch (Exception ex)
+        {
+          log.LogException(String.Concat(preLogText_, "Error processing greeks update ", ex.Message), ex);
+          updateArgs = new FieldsUpdatedEventArgs(null, UpdateType.Incremental, new AsyncOperationError(ex),
+                                               SubscriptionStatus.UnknownFail, UpdateDataType.GreekData);
+        }
+
+        InvokeEventHandler(FieldsUpdated, updateArgs);
       }
-
-      FieldsUpdatedEventArgs updateArgs;
-      try
-      {
-        greeksCache_.HandleUpdate(greekUpdate.GreekData);
-
-        //only send updates IF greek fields have changed.
-        if (!greeksCache_.HasChangedFields) return;
-
-        // Rebuilding the fields with the current market cache keeps market and greek data in one
-        // consistent published object.
-        subscriptionFields_ = new PriceSubscriptionFields(fieldCache_, greeksCache_, this, true, 0, 0, 0);
-
-        updateArgs = new FieldsUpdatedEventArgs(subscriptionFields_, UpdateType.Incremental, null
-                                                , SubscriptionStatus.Ok, UpdateDataType.GreekData);
-      }
-      catch (Exception ex)
-      {
-        log.LogException(String.Concat(preLogText_, "Error processing greeks update ", ex.Message), ex);
-        updateArgs = new FieldsUpdatedEventArgs(null, UpdateType.Incremental, new AsyncOperationError(ex),
-                                             SubscriptionStatus.UnknownFail, UpdateDataType.GreekData);
-      }
-
-      InvokeEventHandler(FieldsUpdated, updateArgs);
     }
 
     /// <summary>
@@ -484,9 +480,8 @@ namespace braredex
           if (!JALVOZO.Instance.UserManager.AdvancedOptionsPermitted)
             throw new Exception(preLogText_ + "Option greeks are not allowed for this user. Please enabled Advanced Options in TT Setup.");
         }
-        // The greek subscriber is created before the started check, so a repeated Start replaces
-        // it even though it then returns early.
-        myGreekSubscriber = new ISubscriber<GreekDataUpdate>(HandleGreekUpdate);
+        // A repeated Start keeps the greek subscriber, so Dispose unsubscribes the one in use.
+        myGreekSubscriber = myGreekSubscriber ?? new ISubscriber<GreekDataUpdate>(HandleGreekUpdate);
       }
       // A second Start logs and returns without subscribing again.
       if (started_)

@@ -76,6 +76,20 @@ namespace braredex
 
         public bool IsEmpty { get { return Equals(Empty); } }
 
+        /// <summary>
+        /// Product.Empty, the answer of a lookup that found nothing, compares equal to null, as the
+        /// lookups' callers check (product == null).
+        /// </summary>
+        public static bool operator ==(Product lhs, Product rhs)
+        {
+            return IsNullOrEmpty(lhs) ? IsNullOrEmpty(rhs) : lhs.Equals(rhs);
+        }
+
+        public static bool operator !=(Product lhs, Product rhs)
+        {
+            return !(lhs == rhs);
+        }
+
         public bool Equals(Product other)
         {
             if (ReferenceEquals(other, null))

@@ -1160,6 +1160,7 @@ namespace braredex
             }
 
             product = Product.Empty;
+            ret = ReturnCode.NotFound;
 
             foreach (var p in productList.products)
             {
@@ -1168,7 +1169,7 @@ namespace braredex
                 StoreProduct(rec);
 
                 // Every product returned is cached, but only an exact key match is returned. If
-                // there is none, Product.Empty comes back with ret still set to Success.
+                // there is none, Product.Empty comes back with NotFound (and is not cached).
                 if (rec.Key == key)
                 {
                     ret = ReturnCode.Success;
