@@ -1,6 +1,6 @@
 // Stand-in for the trading platform (not the product's code): the data it serves, read from the
-// CSV files in its data folder (app keys, accounts, markets, instruments, the price feed, currency
-// rates and requests for quote).
+// CSV files in its data folder (app keys, accounts, markets, instruments, options, the price feed,
+// currency rates and requests for quote).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -16,6 +16,7 @@ namespace Platform
         public int KeyType;
         public ulong UserId;
         public string UserAlias;
+        public bool AdvancedOptions;
     }
 
     class AccountRecord
@@ -44,6 +45,17 @@ namespace Platform
         public decimal PointValue;
         public DateTime Expiry;
         public string SecurityId;
+    }
+
+    /// <summary>
+    /// An option: an instrument of an option product on an underlying instrument.
+    /// </summary>
+    class OptionRecord : InstrumentRecord
+    {
+        public ulong UnderlyingId;
+        public string PutCall;
+        public decimal Strike;
+        public double Volatility;
     }
 
     class FeedRow
@@ -84,6 +96,7 @@ namespace Platform
         public List<AccountRecord> Accounts = new List<AccountRecord>();
         public List<MarketRecord> Markets = new List<MarketRecord>();
         public List<InstrumentRecord> Instruments = new List<InstrumentRecord>();
+        public List<OptionRecord> Options = new List<OptionRecord>();
         public List<FeedRow> Feed = new List<FeedRow>();
         public List<CurrencyRateRecord> CurrencyRates = new List<CurrencyRateRecord>();
         public List<QuoteRequestRecord> QuoteRequests = new List<QuoteRequestRecord>();
@@ -101,7 +114,8 @@ namespace Platform
                     Key = f["app_secret"].Split(':')[0],
                     KeyType = int.Parse(f["key_type"], inv),
                     UserId = ulong.Parse(f["user_id"], inv),
-                    UserAlias = f["user_alias"]
+                    UserAlias = f["user_alias"],
+                    AdvancedOptions = f["advanced_options"] == "true"
                 });
 
             foreach (var f in Rows(Path.Combine(dir, "accounts.csv")))
@@ -125,6 +139,28 @@ namespace Platform
                     Expiry = DateTime.ParseExact(f["expiry"], "yyyy-MM-dd", inv, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal),
                     SecurityId = f["security_id"]
                 });
+
+            // Options are instruments too (prices, tick tables, lookups), with their option fields.
+            foreach (var f in Rows(Path.Combine(dir, "options.csv")))
+                data.Options.Add(new OptionRecord
+                {
+                    Id = ulong.Parse(f["instrument_id"], inv),
+                    MarketId = int.Parse(f["market_id"], inv),
+                    ProductId = ulong.Parse(f["product_id"], inv),
+                    ProductType = 51,
+                    Product = f["product"],
+                    Alias = f["alias"],
+                    Name = f["name"],
+                    TickSize = decimal.Parse(f["tick_size"], inv),
+                    PointValue = decimal.Parse(f["point_value"], inv),
+                    Expiry = DateTime.ParseExact(f["expiry"], "yyyy-MM-dd", inv, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal),
+                    UnderlyingId = ulong.Parse(f["underlying_id"], inv),
+                    PutCall = f["put_call"],
+                    Strike = decimal.Parse(f["strike"], inv),
+                    SecurityId = f["security_id"],
+                    Volatility = double.Parse(f["volatility"], inv)
+                });
+            data.Instruments.AddRange(data.Options);
 
             foreach (var f in Rows(Path.Combine(dir, "feed.csv")))
                 data.Feed.Add(new FeedRow

@@ -185,7 +185,8 @@ namespace Platform
                     (query["productIds"] == null || query["productIds"].Split(',').Contains(i.ProductId.ToString())) &&
                     (query["instrumentIds"] == null || query["instrumentIds"].Split(',').Contains(i.Id.ToString())) &&
                     (query["symbols"] == null || query["symbols"].Split(',').Contains(i.Product, StringComparer.OrdinalIgnoreCase)) &&
-                    (query["securityIds"] == null || query["securityIds"].Split(',').Contains(i.SecurityId))).ToList();
+                    (query["securityIds"] == null || query["securityIds"].Split(',').Contains(i.SecurityId)) &&
+                    (query["term"] == null || i.Expiry.ToString("MMMyy", System.Globalization.CultureInfo.InvariantCulture) == query["term"])).ToList();
                 // One page holds every instrument found: the paging block marks it the last.
                 var result = OkResult();
                 result["pd"] = new JsonObject { ["lp"] = 1 };
@@ -242,7 +243,7 @@ namespace Platform
         static JsonObject Instrument(InstrumentRecord i)
         {
             ulong expiryNs = (ulong)(i.Expiry - DateTime.UnixEpoch).Ticks * 100UL;
-            return new JsonObject
+            var json = new JsonObject
             {
                 ["i"] = i.Id,
                 ["n"] = i.Name,
@@ -262,6 +263,14 @@ namespace Platform
                 ["term"] = i.Expiry.ToString("MMMyy", System.Globalization.CultureInfo.InvariantCulture),
                 ["product"] = Product(i)
             };
+            // An option's strike, call (0) or put (1) and underlying.
+            if (i is OptionRecord o)
+            {
+                json["x"] = o.Strike;
+                json["oc"] = o.PutCall == "put" ? 1 : 0;
+                json["uii"] = o.UnderlyingId;
+            }
+            return json;
         }
 
         /// <summary>
@@ -297,7 +306,7 @@ namespace Platform
                 }).ToArray();
                 var user = new JsonObject
                 {
-                    ["oInfo"] = new JsonObject { ["iUserId"] = key.UserId, ["sAlias"] = key.UserAlias, ["bUserActive"] = true },
+                    ["oInfo"] = new JsonObject { ["iUserId"] = key.UserId, ["sAlias"] = key.UserAlias, ["bUserActive"] = true, ["bAdvancedOptionsEnabled"] = data_.AppKeys.Any(k => k.UserId == key.UserId && k.AdvancedOptions) },
                     ["aAppKeys"] = new JsonArray(keys),
                     ["oAccessLines"] = new JsonObject
                     {
