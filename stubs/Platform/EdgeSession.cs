@@ -2,7 +2,8 @@
 // (subprotocol "json-1", frames {"TypeName":{...}}). It logs the user in with a token the REST
 // side issued, sends heartbeats, and answers price subscriptions with a PriceSnap and then a
 // PriceUpdate for each row of the feed file for that instrument (quotes as depth changes, trades
-// as trade data and time and sales), played again from the top when the rows run out.
+// as trade data and time and sales), played again from the top when the rows run out. Order
+// messages go to the order engine the whole process shares (Orders.cs), and so does each played row.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -77,6 +78,7 @@ namespace Platform
             finally
             {
                 closed_.Cancel();
+                OrderEngine.Of(data_).Unsubscribe(this);
                 Console.WriteLine("edge: disconnected");
             }
         }
@@ -119,6 +121,8 @@ namespace Platform
                         await Send("KillUserPriceSubscriptionsResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = 1 });
                     else if (type == "TTNotifySubscriptionRequest")
                         await Send("TTNotifySubscriptionResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = SubscriptionOk });
+                    else if (OrderEngine.Handles(type))
+                        OrderEngine.Of(data_).OnMessage(this, user_, type, msg, Send);
                     break;
             }
         }
@@ -205,6 +209,7 @@ namespace Platform
                     {
                         await Task.Delay(interval_, ct);
                         var update = book.Apply(row, Now());
+                        OrderEngine.Of(data_).OnFeed(row);
                         if (update.Count > 1)
                             await Send("PriceUpdate", update);
                     }
