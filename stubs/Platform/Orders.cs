@@ -108,6 +108,7 @@ namespace Platform
         public void OnMessage(object session, AppKeyRecord user, string type, JsonObject msg, Func<string, JsonObject, Task> send)
         {
             lock (lock_)
+            try
             {
                 var listener = listeners_.FirstOrDefault(l => l.Session == session);
                 if (listener == null)
@@ -135,6 +136,10 @@ namespace Platform
                         ReplaceOrCancel(listener, msg, type == "OrderCancelRequest");
                         break;
                 }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("orders: " + type + " not taken: " + ex.Message);
             }
         }
 
@@ -181,7 +186,9 @@ namespace Platform
         void Subscribe(Listener listener, JsonObject msg)
         {
             ulong account = (ulong?)msg["account_id"] ?? 0;
-            var response = new JsonObject { ["request_id"] = (string)msg["request_id"], ["account_id"] = account };
+            var response = new JsonObject { ["account_id"] = account };
+            if (msg["request_id"] != null)
+                response["request_id"] = (string)msg["request_id"];
             if (msg["action"] != null && (int)msg["action"] == ActionStop)
             {
                 listener.Accounts.Remove(account);

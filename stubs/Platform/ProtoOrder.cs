@@ -61,7 +61,8 @@ namespace Platform
                         throw new FormatException("wire type " + (tag & 7));
                 }
             }
-            return msg;
+            // Parsed back from its text, so its numbers read as any number type, as a JSON frame's do.
+            return JsonNode.Parse(msg.ToJsonString()).AsObject();
         }
 
         /// <summary>
