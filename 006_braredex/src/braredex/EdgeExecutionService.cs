@@ -248,6 +248,7 @@ namespace braredex
         /// </summary>
         internal bool SendOrder(OrderProfile profile, ref string errorMsg)
         {
+            profile.TimeSent = DateTime.UtcNow;
             string inflightError;
             switch (executionBook_.AddInflightOrder(profile, out inflightError))
             {

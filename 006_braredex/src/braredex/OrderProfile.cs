@@ -12,6 +12,15 @@ namespace braredex
         private OrderReport orderRpt_;
 
         /// <summary>
+        /// A new order on the instrument, to be given its account, side, type, quantity and prices.
+        /// </summary>
+        public OrderProfile(Instrument instrument)
+        {
+            orderRpt_ = new OrderReport(instrument);
+            Action = OrderAction.Add;
+        }
+
+        /// <summary>
         /// With createCopy the profile works on a copy with a new order id (a new order like the
         /// existing one); otherwise it works on a copy of the order's state under the same id.
         /// </summary>
@@ -61,11 +70,21 @@ namespace braredex
 
         public OrderAction Action { get; set; }
 
-        public Account Account { get { return orderRpt_.account_; } }
+        public Account Account { get { return orderRpt_.account_; } set { orderRpt_.account_ = value; } }
 
         public Instrument Instrument { get { return orderRpt_.instrument_; } }
 
-        public OrderSide Side { get { return orderRpt_.side_; } }
+        public OrderSide Side { get { return orderRpt_.side_; } set { orderRpt_.side_ = value; } }
+
+        public OrderType OrderType { get { return orderRpt_.ordType_; } set { orderRpt_.ordType_ = value; } }
+
+        public TimeInForce TimeInForce { get { return orderRpt_.tif_; } set { orderRpt_.tif_ = value; } }
+
+        public Quantity OrderQuantity { get { return orderRpt_.quantity_; } set { orderRpt_.quantity_ = value; } }
+
+        public Price LimitPrice { get { return orderRpt_.limitPrice_; } set { orderRpt_.limitPrice_ = value; } }
+
+        public Price StopPrice { get { return orderRpt_.stopPrice_; } set { orderRpt_.stopPrice_ = value; } }
 
         public string SiteOrderKey { get { return orderRpt_.siteOrderKey_; } }
 
