@@ -2,8 +2,9 @@
 // the whole process, shared by every edge session (client SDKs and the server-mode core engine
 // alike). It keeps the working orders of each instrument and the fills it made (each with its
 // ExecutionReport JSON, account, market, instrument and time), answers order subscriptions, new,
-// replace and cancel requests with execution reports, fills orders against the price feed as the
-// sessions play it, and sends the estimated position in queue of each working order.
+// replace and cancel requests with execution reports (a hold, which it does not support, with an
+// ErrorResponse), fills orders against the price feed as the sessions play it, and sends the
+// estimated position in queue of each working order.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -259,6 +260,14 @@ namespace Platform
                 return;
             }
 
+            if (!cancel && msg["exec_inst"] != null)
+            {
+                // Holding (suspending) an order is not supported here.
+                // The request is named with its message type, as "order.OrderCancelReplaceRequest".
+                var request = "order.OrderCancelReplaceRequest " + msg.ToJsonString();
+                Post(listener, "ErrorResponse", new JsonObject { ["status"] = 3, ["status_text"] = "exec_inst is not supported", ["request"] = request });
+                return;
+            }
             o.Request["appl_id"] = msg["appl_id"]?.DeepClone();
             if (cancel)
             {
