@@ -14,22 +14,22 @@ namespace DorvoLor.Tests
     public class SdkOrderTests
     {
         /// <summary>
-        /// A started trade subscription with the events it raised, in order, and the last order
+        /// A started trade subscription (of the instrument, or of all) with the events it raised, in order, and the last order
         /// each event carried.
         /// </summary>
         sealed class Book : IDisposable
         {
-            internal readonly InstrumentTradeSubscription Subscription;
+            internal readonly TradeSubscription Subscription;
             internal readonly List<string> Events = new List<string>();
             internal readonly Instrument Instrument;
             internal readonly Account Account;
             internal Order Last;
 
-            internal Book(SignedInSdk sdk, Instrument instrument)
+            internal Book(SignedInSdk sdk, Instrument instrument, bool allInstruments = false)
             {
                 Instrument = instrument;
                 Account = sdk.Api.DefaultAccount;
-                Subscription = new InstrumentTradeSubscription(sdk.Dispatcher, instrument);
+                Subscription = allInstruments ? new TradeSubscription(sdk.Dispatcher) : new InstrumentTradeSubscription(sdk.Dispatcher, instrument);
                 Subscription.OrderBookDownload += (s, e) => Events.Add("download");
                 Subscription.OrderAdded += (s, e) => { Events.Add("added"); Last = e.Order; };
                 Subscription.OrderUpdated += (s, e) => { Events.Add("updated"); Last = e.NewOrder; };
@@ -199,6 +199,64 @@ namespace DorvoLor.Tests
                 {
                     Signal("CONT", sdk.Platform.Id);
                 }
+            }
+        }
+
+        // Faults of the first commit that these jobs rest on, by class.
+
+        /// <summary>
+        /// Order: a hold the platform answers with an ErrorResponse is rejected, and the working
+        /// order the caller holds stays New (the rejected copy no longer shares its report).
+        /// </summary>
+        [Fact]
+        public void ErrorResponseLeavesTheWorkingOrderAsItWas()
+        {
+            using (var sdk = new SignedInSdk())
+            using (var book = new Book(sdk, sdk.LookUp("ES", "ES Mar27")))
+            {
+                Assert.True(book.Send(book.Limit(OrderSide.Buy, 1, 5119.00m), "added"));
+                Order working = book.Last;
+                OrderProfile hold = working.GetOrderProfile();
+                hold.Action = OrderAction.Hold;
+                Assert.True(book.Send(hold, "rejected"));
+                Assert.Equal(OrdStatus.Rejected, book.Last.OrdStatus);
+                Assert.Equal(OrdStatus.New, working.OrdStatus);
+            }
+        }
+
+        /// <summary>
+        /// TradeSubscription: a cancel through REST raises AfterSendOrder like any other send.
+        /// </summary>
+        [Fact]
+        public void CancelViaRestRaisesAfterSendOrder()
+        {
+            using (var sdk = new SignedInSdk())
+            using (var book = new Book(sdk, sdk.LookUp("ES", "ES Mar27")))
+            {
+                Assert.True(book.Send(book.Limit(OrderSide.Buy, 1, 5119.00m), "added"));
+                bool after = false;
+                sdk.Api.AfterSendOrder += (s, e) => after = true;
+                OrderProfile cancel = book.Last.GetOrderProfile();
+                cancel.Action = OrderAction.Delete;
+                book.Subscription.CancelOrderViaREST(cancel);
+                Assert.True(CoreWrapperTests.Pump(() => after), "no AfterSendOrder");
+            }
+        }
+
+        /// <summary>
+        /// TradeSubscription: a refused SetFilter (no filter to clear, on a subscription of all
+        /// orders) leaves the book as it is: its working order is not added again.
+        /// </summary>
+        [Fact]
+        public void RefusedSetFilterKeepsTheBook()
+        {
+            using (var sdk = new SignedInSdk())
+            using (var book = new Book(sdk, sdk.LookUp("ES", "ES Mar27"), true))
+            {
+                Assert.True(book.Send(book.Limit(OrderSide.Buy, 1, 5119.00m), "added"));
+                Assert.False(book.Subscription.SetFilter(null));
+                Assert.True(book.Send(book.Limit(OrderSide.Buy, 1, 5118.75m), "added"));
+                Assert.Equal(2, book.Events.Count(e => e == "added"));
             }
         }
 

@@ -113,9 +113,7 @@ namespace braredex
 
     internal Order(braredex.messages.edge_server.ErrorResponse errorResponse, Order orgOrder = null)
     {
-      // Shares orgOrder's report instead of copying it. The reject fields set below therefore also
-      // change what orgOrder reports, including its OrdStatus becoming Rejected.
-      orderRpt_ = orgOrder.orderRpt_;
+      orderRpt_ = new OrderReport(orgOrder.orderRpt_, false);
       orderRpt_.ordRejReason_ = OrderRejectReason.Other;
       orderRpt_.rejSource_ = braredex.RejectSource.Edge;
       orderRpt_.isRejected_ = true;
@@ -794,9 +792,7 @@ namespace braredex
       {
         if( orderRpt_.legAccounts_?.Count > 0 )
         {
-          // TryGetValue assigns null to acct when legIdx is not a key, so with a non-empty map a
-          // missing leg yields null, not the order account.
-          orderRpt_.legAccounts_.TryGetValue( legIdx, out acct );
+          acct = orderRpt_.legAccounts_.TryGetValue( legIdx, out var legAcct ) ? legAcct : acct;
         }
       }
       return acct;

@@ -209,9 +209,7 @@ namespace braredex
                 }
             }
 
-            // The reset runs even when ret is false, so a rejected or unchanged filter still
-            // flushes and refills a started book, reported with the FilterUpdated reason.
-            if ( state_ != State.NotStarted )
+            if ( ret && state_ != State.NotStarted )
             {
                 ResetTradebook(resetReason);
             }
@@ -620,9 +618,6 @@ namespace braredex
                     });
                 }
 
-                // This return on the allowed path skips the AfterOrdersSent call below; only the
-                // vetoed path reaches it.
-                return sent;
             }
             else
             {
@@ -1292,11 +1287,10 @@ namespace braredex
         [MethodImpl(MethodImplOptions.AggressiveInlining)]//This is for making the following inlined for performance.
         private void ProcessOrderUpdated(Order newOrder, Order oldOrder)
         {
-            // ProcessOrderAdded runs here and then execution continues, so PassFilter and the
-            // dereferences of oldOrder below run with a null oldOrder.
             if ( oldOrder == null )
             {
                 ProcessOrderAdded(newOrder);
+                return;
             }
 
             bool oldOrderPass = PassFilter(oldOrder);
