@@ -617,7 +617,6 @@ namespace braredex
                         InvokeEventHandler(OrderRejected, errorArgs);
                     });
                 }
-
             }
             else
             {
