@@ -74,9 +74,10 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// A buy limit below the market rests (OrderAdded, working 2), is changed in price and
-        /// quantity (OrderUpdated) and cancelled (OrderDeleted); a second cancel of it, which the
-        /// platform no longer knows, comes back rejected.
+        /// An order of an account the user does not hold is rejected. A buy limit below the market
+        /// rests (OrderAdded, working 2), is changed in price and quantity (OrderUpdated) and
+        /// cancelled (OrderDeleted); a second cancel of it, which the platform no longer knows,
+        /// comes back rejected.
         /// </summary>
         [Fact]
         public void OrderPlacedChangedAndCancelled()
@@ -84,6 +85,11 @@ namespace DorvoLor.Tests
             using (var sdk = new SignedInSdk())
             using (var book = new Book(sdk, sdk.LookUp("ES", "ES Mar27")))
             {
+                OrderProfile noAccount = book.Limit(OrderSide.Buy, 2, 5119.00m);
+                noAccount.Account = Account.Empty;
+                Assert.True(book.Send(noAccount, "rejected"));
+                Assert.Equal(OrdStatus.Rejected, book.Last.OrdStatus);
+
                 Assert.True(book.Send(book.Limit(OrderSide.Buy, 2, 5119.00m), "added"));
                 Assert.Equal(OrdStatus.New, book.Last.OrdStatus);
                 Assert.Equal(2m, book.Last.WorkingQuantity.ToDecimal());
