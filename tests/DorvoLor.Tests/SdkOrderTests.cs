@@ -14,8 +14,8 @@ namespace DorvoLor.Tests
     public class SdkOrderTests
     {
         /// <summary>
-        /// A started trade subscription (of the instrument, or of all) with the events it raised, in order, and the last order
-        /// each event carried.
+        /// A started trade subscription (of the instrument, or of all orders) with the events it
+        /// raised, in order, and the last order each event carried.
         /// </summary>
         sealed class Book : IDisposable
         {
