@@ -4,7 +4,8 @@
 // PriceUpdate for each row of the feed file for that instrument (quotes as depth changes, trades
 // as trade data and time and sales), played again from the top when the rows run out. Requests
 // for quote of a product are answered with an RFQSubscriptionResponse and then a RequestForQuote
-// for each row of the quote request file whose instrument is of that product.
+// for each row of the quote request file whose instrument is of that product. Order messages go
+// to the order engine the whole process shares (Orders.cs), and so does each played row.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -81,6 +82,7 @@ namespace Platform
             finally
             {
                 closed_.Cancel();
+                OrderEngine.Of(data_).Unsubscribe(this);
                 Console.WriteLine("edge: disconnected");
             }
         }
@@ -125,6 +127,8 @@ namespace Platform
                         await Send("TTNotifySubscriptionResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = SubscriptionOk });
                     else if (type == "RFQSubscriptionRequest")
                         await QuoteRequestSubscription(msg);
+                    else if (OrderEngine.Handles(type))
+                        OrderEngine.Of(data_).OnMessage(this, user_, type, msg, Send);
                     break;
             }
         }
@@ -278,6 +282,7 @@ namespace Platform
                     {
                         await Task.Delay(interval_, ct);
                         var update = book.Apply(row, Now());
+                        OrderEngine.Of(data_).OnFeed(row);
                         if (update.Count > 1)
                             await Send("PriceUpdate", update);
                     }
