@@ -31,20 +31,21 @@ namespace galrotor.autotools {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           "Cid0dC9tZXNzYWdpbmcvYXV0b3Rvb2xzL2NvbXBvbmVudHMucHJvdG8SFnR0" +
           "Lm1lc3NhZ2luZy5hdXRvdG9vbHMaHnR0L21lc3NhZ2luZy9vcmRlci9lbnVt" +
-          "cy5wcm90bxojdHQvbWVzc2FnaW5nL29yZGVyL2NvbXBvbmVudHMucHJvdG8i" +
-          "uQEKDUF1dG90b29sT3JkZXISCwoDa2V5GAEgASgJEjcKBHR5cGUYAiABKA4y" +
-          "KS50dC5tZXNzYWdpbmcuYXV0b3Rvb2xzLkF1dG90b29sT3JkZXJUeXBlEjMK" +
-          "Bm5hdGl2ZRgDIAEoCzIjLnR0Lm1lc3NhZ2luZy5hdXRvdG9vbHMuTmF0aXZl" +
-          "T3JkZXISLQoDYXNlGAQgASgLMiAudHQubWVzc2FnaW5nLmF1dG90b29scy5B" +
-          "c2VPcmRlciI0CgtOYXRpdmVPcmRlchISCgphY2NvdW50X2lkGAEgASgEEhEK" +
-          "CWJyb2tlcl9pZBgCIAEoBCLLAgoIQXNlT3JkZXISMQoEbGVncxgBIAMoCzIj" +
-          "LnR0Lm1lc3NhZ2luZy5hdXRvdG9vbHMuQXNlT3JkZXJMZWcSRwoRcXVldWVf" +
-          "aG9sZGVyX2ZsYWcYAiABKA4yLC50dC5tZXNzYWdpbmcub3JkZXIuZW51bXMu" +
-          "UXVldWVIb2xkZXJFbmFibGVkEjwKC3NuaXBlcl9mbGFnGAMgASgOMicudHQu" +
-          "bWVzc2FnaW5nLm9yZGVyLmVudW1zLlNuaXBlckVuYWJsZWQSGAoQYWNjb3Vu" +
-          "dF9vdmVycmlkZRgEIAEoCRJNChZsZWF2ZV9jaGlsZF9vcmRlcl90eXBlGAUg" +
-          "ASgOMi0udHQubWVzc2FnaW5nLm9yZGVyLmVudW1zLkxlYXZlQ2hpbGRPcmRl" +
-          "clR5cGUSHAoUbGVhdmVfY2hpbGRfb3JkZXJfaWQYBiABKAkitwEKC0FzZU9y" +
+          "cy5wcm90bxojdHQvbWVzc2FnaW5nL29yZGVyL2NvbXBvbmVudHMucHJvdG8a" +
+          "F3R0L21lc3NhZ2luZy91dWlkLnByb3RvIrkBCg1BdXRvdG9vbE9yZGVyEgsK" +
+          "A2tleRgBIAEoCRI3CgR0eXBlGAIgASgOMikudHQubWVzc2FnaW5nLmF1dG90" +
+          "b29scy5BdXRvdG9vbE9yZGVyVHlwZRIzCgZuYXRpdmUYAyABKAsyIy50dC5t" +
+          "ZXNzYWdpbmcuYXV0b3Rvb2xzLk5hdGl2ZU9yZGVyEi0KA2FzZRgEIAEoCzIg" +
+          "LnR0Lm1lc3NhZ2luZy5hdXRvdG9vbHMuQXNlT3JkZXIiNAoLTmF0aXZlT3Jk" +
+          "ZXISEgoKYWNjb3VudF9pZBgBIAEoBBIRCglicm9rZXJfaWQYAiABKAQi3wIK" +
+          "CEFzZU9yZGVyEjEKBGxlZ3MYASADKAsyIy50dC5tZXNzYWdpbmcuYXV0b3Rv" +
+          "b2xzLkFzZU9yZGVyTGVnEkcKEXF1ZXVlX2hvbGRlcl9mbGFnGAIgASgOMiwu" +
+          "dHQubWVzc2FnaW5nLm9yZGVyLmVudW1zLlF1ZXVlSG9sZGVyRW5hYmxlZBI8" +
+          "CgtzbmlwZXJfZmxhZxgDIAEoDjInLnR0Lm1lc3NhZ2luZy5vcmRlci5lbnVt" +
+          "cy5TbmlwZXJFbmFibGVkEhgKEGFjY291bnRfb3ZlcnJpZGUYBCABKAkSTQoW" +
+          "bGVhdmVfY2hpbGRfb3JkZXJfdHlwZRgFIAEoDjItLnR0Lm1lc3NhZ2luZy5v" +
+          "cmRlci5lbnVtcy5MZWF2ZUNoaWxkT3JkZXJUeXBlEjAKFGxlYXZlX2NoaWxk" +
+          "X29yZGVyX2lkGAYgASgLMhIudHQubWVzc2FnaW5nLlV1aWQitwEKC0FzZU9y" +
           "ZGVyTGVnEjcKBHR5cGUYASABKA4yKS50dC5tZXNzYWdpbmcuYXV0b3Rvb2xz" +
           "LkF1dG90b29sT3JkZXJUeXBlEjkKBm5hdGl2ZRgCIAEoCzIpLnR0Lm1lc3Nh" +
           "Z2luZy5hdXRvdG9vbHMuTmF0aXZlQXNlT3JkZXJMZWcSNAoKYWdncmVnYXRv" +
@@ -93,7 +94,7 @@ namespace galrotor.autotools {
       };
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
           new pbd::FileDescriptor[] {
-          global::galrotor.order.enums.Enums.Descriptor, global::galrotor.order.Components.Descriptor,
+          global::galrotor.order.enums.Enums.Descriptor, global::galrotor.order.Components.Descriptor, global::galrotor.Proto.Uuid.Descriptor,
           }, assigner);
     }
   }

@@ -652,12 +652,12 @@ namespace galrotor.autotools {
     }
     public const int LeaveChildOrderIdFieldNumber = 6;
     private bool hasLeaveChildOrderId;
-    private string leaveChildOrderId_ = "";
+    private global::galrotor.order.Uuid leaveChildOrderId_;
     public bool HasLeaveChildOrderId {
       get { return hasLeaveChildOrderId; }
     }
-    public string LeaveChildOrderId {
-      get { return leaveChildOrderId_; }
+    public global::galrotor.order.Uuid LeaveChildOrderId {
+      get { return leaveChildOrderId_ ?? global::galrotor.order.Uuid.DefaultInstance; }
     }
     public override bool IsInitialized {
       get {
@@ -682,7 +682,7 @@ namespace galrotor.autotools {
           output.WriteEnum(5, "leave_child_order_type", (int) LeaveChildOrderType, LeaveChildOrderType);
         }
         if (hasLeaveChildOrderId) {
-          output.WriteString(6, "leave_child_order_id", LeaveChildOrderId);
+          output.WriteMessage(6, "leave_child_order_id", LeaveChildOrderId);
         }
         UnknownFields.WriteTo(output);
     }
@@ -705,7 +705,7 @@ namespace galrotor.autotools {
               size += pb::CodedOutputStream.ComputeEnumSize(5, (int) LeaveChildOrderType);
             }
             if (hasLeaveChildOrderId) {
-              size += pb::CodedOutputStream.ComputeStringSize(6, LeaveChildOrderId);
+              size += pb::CodedOutputStream.ComputeMessageSize(6, LeaveChildOrderId);
             }
             size += UnknownFields.SerializedSize;
           return size;
@@ -792,7 +792,7 @@ namespace galrotor.autotools {
             LeaveChildOrderType = other.LeaveChildOrderType;
           }
           if (other.HasLeaveChildOrderId) {
-            LeaveChildOrderId = other.LeaveChildOrderId;
+            MergeLeaveChildOrderId(other.LeaveChildOrderId);
           }
           this.MergeUnknownFields(other.UnknownFields);
           return this;
@@ -865,7 +865,12 @@ namespace galrotor.autotools {
               break;
             }
             case 50: {
-              result.hasLeaveChildOrderId = input.ReadString(ref result.leaveChildOrderId_);
+              global::galrotor.order.Uuid.Builder subBuilder = global::galrotor.order.Uuid.CreateBuilder();
+              if (result.hasLeaveChildOrderId) {
+                subBuilder.MergeFrom(LeaveChildOrderId);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              LeaveChildOrderId = subBuilder.BuildPartial();
               break;
             }
             }
@@ -998,21 +1003,40 @@ namespace galrotor.autotools {
         public bool HasLeaveChildOrderId {
           get { return result.hasLeaveChildOrderId; }
         }
-        public string LeaveChildOrderId {
+        public global::galrotor.order.Uuid LeaveChildOrderId {
           get { return result.LeaveChildOrderId; }
           set { SetLeaveChildOrderId(value); }
         }
-        public Builder SetLeaveChildOrderId(string value) {
+        public Builder SetLeaveChildOrderId(global::galrotor.order.Uuid value) {
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           result.hasLeaveChildOrderId = true;
           result.leaveChildOrderId_ = value;
           return this;
         }
+        public Builder SetLeaveChildOrderId(global::galrotor.order.Uuid.Builder builderForValue) {
+          pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+          PrepareBuilder();
+          result.hasLeaveChildOrderId = true;
+          result.leaveChildOrderId_ = builderForValue.Build();
+          return this;
+        }
+        public Builder MergeLeaveChildOrderId(global::galrotor.order.Uuid value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value");
+          PrepareBuilder();
+          if (result.hasLeaveChildOrderId &&
+              result.leaveChildOrderId_ != global::galrotor.order.Uuid.DefaultInstance) {
+            result.leaveChildOrderId_ = global::galrotor.order.Uuid.CreateBuilder(result.leaveChildOrderId_).MergeFrom(value).BuildPartial();
+          } else {
+            result.leaveChildOrderId_ = value;
+          }
+          result.hasLeaveChildOrderId = true;
+          return this;
+        }
         public Builder ClearLeaveChildOrderId() {
           PrepareBuilder();
           result.hasLeaveChildOrderId = false;
-          result.leaveChildOrderId_ = "";
+          result.leaveChildOrderId_ = null;
           return this;
         }
     }

@@ -245,7 +245,7 @@ namespace braredex.messages.autotools
 
             // leave_child_order_id
             if (protoMsg.HasLeaveChildOrderId)
-                this.leave_child_order_id = new NullableString(protoMsg.LeaveChildOrderId);
+                this.leave_child_order_id = new NullableString(util.ApiUtils.GetGuid(protoMsg.LeaveChildOrderId.Hi, protoMsg.LeaveChildOrderId.Lo).ToString());
             else
                 this.leave_child_order_id = new NullableString((string)null);
 
@@ -299,8 +299,13 @@ namespace braredex.messages.autotools
 
             if (leave_child_order_id != null && leave_child_order_id.HasValue)
             {
-                // The autotools message carries this id as its GUID text.
-                builder.LeaveChildOrderId = (string)leave_child_order_id;
+                var subBuilder = galrotor.order.Uuid.CreateBuilder();
+                UInt64 hi = 0;
+                UInt64 lo = 0;
+                util.ApiUtils.GetGuidHiLo((string)leave_child_order_id, ref hi, ref lo);
+                subBuilder.SetHi(hi);
+                subBuilder.SetLo(lo);
+                builder.LeaveChildOrderId = subBuilder.Build();
             }
 
             return builder.Build();
