@@ -20,6 +20,8 @@ namespace Platform
     {
         const int SubscriptionOk = 1;
         const int SubscriptionInvalidId = 4;
+        const int KillSuccess = 1;
+        const int KillConnectionNotFound = 5;
         const int ActionStop = 2;
         const int LoggedIn = 1;
         const int NotLoggedIn = 2;
@@ -30,6 +32,9 @@ namespace Platform
         readonly SemaphoreSlim sendLock_ = new SemaphoreSlim(1, 1);
         readonly CancellationTokenSource closed_ = new CancellationTokenSource();
         readonly Dictionary<ulong, CancellationTokenSource> feeds_ = new Dictionary<ulong, CancellationTokenSource>();
+        // The logged-in sessions by client_connection_id, so a kill request can name another one.
+        static readonly ConcurrentDictionary<string, EdgeSession> sessions_ = new ConcurrentDictionary<string, EdgeSession>();
+        string connectionId_;
         WebSocket ws_;
         AppKeyRecord user_;
 
@@ -77,6 +82,8 @@ namespace Platform
             finally
             {
                 closed_.Cancel();
+                if (connectionId_ != null)
+                    sessions_.TryRemove(connectionId_, out _);
                 Console.WriteLine("edge: disconnected");
             }
         }
@@ -116,7 +123,7 @@ namespace Platform
                     if (type == "PriceSubscriptionRequest")
                         await PriceSubscription(msg);
                     else if (type == "KillUserPriceSubscriptionsRequest")
-                        await Send("KillUserPriceSubscriptionsResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = 1 });
+                        await Send("KillUserPriceSubscriptionsResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = KillPriceSubscriptions((string)msg["target_connection_id"]) });
                     else if (type == "TTNotifySubscriptionRequest")
                         await Send("TTNotifySubscriptionResponse", new JsonObject { ["request_id"] = (string)msg["request_id"], ["status"] = SubscriptionOk });
                     break;
@@ -133,13 +140,15 @@ namespace Platform
             }
 
             user_ = key;
+            connectionId_ = Guid.NewGuid().ToString();
+            sessions_[connectionId_] = this;
             await Send("UserLoginResponse", new JsonObject
             {
                 ["user_request_id"] = requestId,
                 ["user_id"] = key.UserId,
                 ["status"] = LoggedIn,
                 ["status_text"] = "Logged in",
-                ["client_connection_id"] = Guid.NewGuid().ToString(),
+                ["client_connection_id"] = connectionId_,
                 ["server_id"] = "platform-stand-in"
             });
         }
@@ -226,6 +235,18 @@ namespace Platform
                     f.Cancel();
                 feeds_.Clear();
             }
+        }
+
+        /// <summary>
+        /// Ends the price feeds of the user's session named by target_connection_id, or of all the
+        /// user's sessions when none is named; the status tells whether a named one was found.
+        /// </summary>
+        int KillPriceSubscriptions(string target)
+        {
+            var sessions = sessions_.Values.Where(s => s.user_.UserId == user_.UserId && (string.IsNullOrEmpty(target) || s.connectionId_ == target)).ToList();
+            foreach (var s in sessions)
+                s.StopFeeds();
+            return sessions.Count > 0 || string.IsNullOrEmpty(target) ? KillSuccess : KillConnectionNotFound;
         }
 
         /// <summary>
