@@ -252,7 +252,8 @@ namespace Platform
         /// <summary>
         /// The user and account service (apigateway/TTUSnetapi/&lt;env&gt;/). The user records (user,
         /// user/&lt;id&gt;, user/admin, user/admin/appkeys, user/accesslines) share one reply shape, so
-        /// each gets the signed-in user's full record.
+        /// each gets a full record: user/&lt;id&gt; that of the user of that id in the data (not found
+        /// when it holds none), the others the signed-in user's.
         /// </summary>
         JsonNode Risk(string path, AppKeyRecord key, out int status)
         {
@@ -273,7 +274,11 @@ namespace Platform
 
             if (path == "user" || path.StartsWith("user/"))
             {
-                var keys = data_.AppKeys.Where(k => k.UserId == key.UserId).Select(k => (JsonNode)new JsonObject
+                var asked = path == "user" || path == "user/admin" || path == "user/admin/appkeys" || path == "user/accesslines" ? key
+                    : data_.AppKeys.FirstOrDefault(k => ulong.TryParse(path.Substring("user/".Length), out var id) && k.UserId == id);
+                if (asked == null)
+                    return Reply(404, new JsonObject { ["error"] = "not_found", ["error_description"] = "No such user." }, out status);
+                var keys = data_.AppKeys.Where(k => k.UserId == asked.UserId).Select(k => (JsonNode)new JsonObject
                 {
                     ["sAppKeyValue"] = k.Key,
                     ["sAppKeyName"] = k.UserAlias,
@@ -282,7 +287,7 @@ namespace Platform
                 }).ToArray();
                 var user = new JsonObject
                 {
-                    ["oInfo"] = new JsonObject { ["iUserId"] = key.UserId, ["sAlias"] = key.UserAlias, ["bUserActive"] = true },
+                    ["oInfo"] = new JsonObject { ["iUserId"] = asked.UserId, ["sAlias"] = asked.UserAlias, ["bUserActive"] = true },
                     ["aAppKeys"] = new JsonArray(keys),
                     ["oAccessLines"] = new JsonObject
                     {
