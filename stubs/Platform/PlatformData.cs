@@ -60,6 +60,7 @@ namespace Platform
         public List<MarketRecord> Markets = new List<MarketRecord>();
         public List<InstrumentRecord> Instruments = new List<InstrumentRecord>();
         public List<FeedRow> Feed = new List<FeedRow>();
+        public Version MinimumVersion;
 
         public static PlatformData Load(string dir)
         {
@@ -107,6 +108,9 @@ namespace Platform
                     Quantity = decimal.Parse(f["quantity"], inv),
                     Side = f["side"]
                 });
+
+            foreach (var f in Rows(Path.Combine(dir, "version.csv")))
+                data.MinimumVersion = Version.Parse(f["minimum_version"]);
 
             return data;
         }

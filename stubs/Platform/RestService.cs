@@ -127,7 +127,7 @@ namespace Platform
             }, out status);
         }
 
-        static JsonNode Version(string body, out int status)
+        JsonNode Version(string body, out int status)
         {
             var req = JsonNode.Parse(body)?["APIVersionRequest"];
             if (req == null)
@@ -135,12 +135,14 @@ namespace Platform
 
             // Parts equal to 0 are left out of the request.
             string version = string.Join(".", new[] { "major", "minor", "build", "revision" }.Select(n => req[n] != null ? req[n].ToString() : "0"));
+            // An SDK below the data's minimum version is told to upgrade to it.
+            bool required = System.Version.Parse(version) < data_.MinimumVersion;
             return Reply(200, new JsonObject
             {
                 ["newVersionAvailable"] = false,
-                ["newVersionRequired"] = false,
-                ["version"] = version,
-                ["message"] = "Version " + version + " accepted."
+                ["newVersionRequired"] = required,
+                ["version"] = required ? data_.MinimumVersion.ToString() : version,
+                ["message"] = required ? "Version " + version + " is below the minimum " + data_.MinimumVersion + "." : "Version " + version + " accepted."
             }, out status);
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using braredex;
 using Xunit;
 using Environment = System.Environment;
@@ -7,8 +8,9 @@ using Environment = System.Environment;
 namespace DorvoLor.Tests
 {
     /// <summary>
-    /// Sign-in against the platform stand-in with a key its data does not list (the listed key's
-    /// path, from sign-in to shutdown, is SdkTests').
+    /// Sign-in against the platform stand-in with a key its data does not list, and by an SDK older
+    /// than the version its data requires (the listed key's path, from sign-in to shutdown, is
+    /// SdkTests').
     /// </summary>
     [Collection("PlatformOverride")]
     public class PlatformTests
@@ -48,6 +50,46 @@ namespace DorvoLor.Tests
                     JALVOZO.Shutdown();
                     Assert.True(CoreWrapperTests.Pump(() => shutdown && UIDispatcher.UIContext == null), "shutdown did not complete");
                     Assert.Null(JALVOZO.Instance);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PlatformOverride", null);
+                platform.Kill();
+                platform.WaitForExit(5000);
+            }
+        }
+
+        /// <summary>
+        /// A platform whose minimum SDK version is above this SDK's answers that a new version is
+        /// required: the creation handler hears NewAPIVersionRequired once and the SDK shuts itself
+        /// down, freeing its single instance.
+        /// </summary>
+        [Fact]
+        public void OlderSdkIsRefusedAtTheVersionCheck()
+        {
+            string data = PlatformStandIn.CopyData();
+            File.WriteAllText(Path.Combine(data, "version.csv"), "minimum_version\n1.0.0.0\n");
+            int port = PlatformStandIn.FreePort();
+            Process platform = PlatformStandIn.StartPlatform(port, data);
+            Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
+            try
+            {
+                using (Dispatcher disp = Dispatcher.AttachUIDispatcher())
+                {
+                    int calls = 0;
+                    ApiCreationException error = null;
+                    JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(ServiceEnvironment.ProdLive, PlatformStandIn.AppKey(), 5000), (created, ex) =>
+                    {
+                        calls++;
+                        error = ex;
+                    }, null);
+
+                    Assert.True(CoreWrapperTests.Pump(() => calls > 0), "the creation handler was not called");
+                    Assert.Equal(1, calls);
+                    Assert.NotNull(error);
+                    Assert.Equal(ApiCreationException.ApiCreationError.NewAPIVersionRequired, error.Code);
+                    Assert.True(CoreWrapperTests.Pump(() => JALVOZO.Instance == null && UIDispatcher.UIContext == null), "the SDK did not shut down");
                 }
             }
             finally
