@@ -1,5 +1,5 @@
 // Stand-in for the trading platform (not the product's code): the data it serves, read from the
-// CSV files in its data folder (app keys, accounts, markets, instruments and the price feed).
+// CSV files in its data folder (app keys, accounts, markets, instruments, the price feed and the minimum SDK version).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
