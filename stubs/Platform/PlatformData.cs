@@ -1,6 +1,6 @@
 // Stand-in for the trading platform (not the product's code): the data it serves, read from the
 // CSV files in its data folder (app keys, accounts, markets, instruments, options, the price feed,
-// currency rates and requests for quote).
+// currency rates, requests for quote and the minimum SDK version).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -100,6 +100,7 @@ namespace Platform
         public List<FeedRow> Feed = new List<FeedRow>();
         public List<CurrencyRateRecord> CurrencyRates = new List<CurrencyRateRecord>();
         public List<QuoteRequestRecord> QuoteRequests = new List<QuoteRequestRecord>();
+        public Version MinimumVersion;
 
         public static PlatformData Load(string dir)
         {
@@ -194,6 +195,9 @@ namespace Platform
                     Price = f["price"],
                     QuoteType = f["quote_type"]
                 });
+
+            foreach (var f in Rows(Path.Combine(dir, "version.csv")))
+                data.MinimumVersion = Version.Parse(f["minimum_version"]);
 
             return data;
         }

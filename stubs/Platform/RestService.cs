@@ -127,7 +127,7 @@ namespace Platform
             }, out status);
         }
 
-        static JsonNode Version(string body, out int status)
+        JsonNode Version(string body, out int status)
         {
             var req = JsonNode.Parse(body)?["APIVersionRequest"];
             if (req == null)
@@ -135,12 +135,14 @@ namespace Platform
 
             // Parts equal to 0 are left out of the request.
             string version = string.Join(".", new[] { "major", "minor", "build", "revision" }.Select(n => req[n] != null ? req[n].ToString() : "0"));
+            // An SDK below the data's minimum version is told to upgrade to it.
+            bool required = System.Version.Parse(version) < data_.MinimumVersion;
             return Reply(200, new JsonObject
             {
                 ["newVersionAvailable"] = false,
-                ["newVersionRequired"] = false,
-                ["version"] = version,
-                ["message"] = "Version " + version + " accepted."
+                ["newVersionRequired"] = required,
+                ["version"] = required ? data_.MinimumVersion.ToString() : version,
+                ["message"] = required ? "Version " + version + " is below the minimum " + data_.MinimumVersion + "." : "Version " + version + " accepted."
             }, out status);
         }
 
@@ -276,7 +278,8 @@ namespace Platform
         /// <summary>
         /// The user and account service (apigateway/TTUSnetapi/&lt;env&gt;/). The user records (user,
         /// user/&lt;id&gt;, user/admin, user/admin/appkeys, user/accesslines) share one reply shape, so
-        /// each gets the signed-in user's full record.
+        /// each gets a full record: user/&lt;id&gt; that of the user of that id in the data (not found
+        /// when it holds none), the others the signed-in user's.
         /// </summary>
         JsonNode Risk(string path, AppKeyRecord key, out int status)
         {
@@ -297,7 +300,11 @@ namespace Platform
 
             if (path == "user" || path.StartsWith("user/"))
             {
-                var keys = data_.AppKeys.Where(k => k.UserId == key.UserId).Select(k => (JsonNode)new JsonObject
+                var asked = path == "user" || path == "user/admin" || path == "user/admin/appkeys" || path == "user/accesslines" ? key
+                    : data_.AppKeys.FirstOrDefault(k => ulong.TryParse(path.Substring("user/".Length), out var id) && k.UserId == id);
+                if (asked == null)
+                    return Reply(404, new JsonObject { ["error"] = "not_found", ["error_description"] = "No such user." }, out status);
+                var keys = data_.AppKeys.Where(k => k.UserId == asked.UserId).Select(k => (JsonNode)new JsonObject
                 {
                     ["sAppKeyValue"] = k.Key,
                     ["sAppKeyName"] = k.UserAlias,
@@ -306,7 +313,7 @@ namespace Platform
                 }).ToArray();
                 var user = new JsonObject
                 {
-                    ["oInfo"] = new JsonObject { ["iUserId"] = key.UserId, ["sAlias"] = key.UserAlias, ["bUserActive"] = true, ["bAdvancedOptionsEnabled"] = data_.AppKeys.Any(k => k.UserId == key.UserId && k.AdvancedOptions) },
+                    ["oInfo"] = new JsonObject { ["iUserId"] = asked.UserId, ["sAlias"] = asked.UserAlias, ["bUserActive"] = true, ["bAdvancedOptionsEnabled"] = data_.AppKeys.Any(k => k.UserId == asked.UserId && k.AdvancedOptions) },
                     ["aAppKeys"] = new JsonArray(keys),
                     ["oAccessLines"] = new JsonObject
                     {

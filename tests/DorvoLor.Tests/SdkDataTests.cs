@@ -162,14 +162,14 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// Fault 32: a subscription the platform fails (UnknownFail, here for a product it does not
+        /// Fault 32: a subscription the platform fails (UnknownFail, here for the synthetic Autospreader product it does not
         /// hold) reaches the handlers with the status and an error.
         /// </summary>
         [Fact]
         public void RequestForQuoteFailureReachesTheHandlers()
         {
             using (var sdk = new SignedInSdk())
-            using (var rfq = new RequestForQuoteSubscription(Product.Empty, sdk.Dispatcher))
+            using (var rfq = new RequestForQuoteSubscription(Product.Autospreader, sdk.Dispatcher))
             {
                 RequestForQuoteEventArgs update = null;
                 rfq.Update += (s, e) => update = e;
