@@ -136,6 +136,17 @@ namespace ttsdk
                         return;
                     }
                     Engine.PostStatus(CoreSDKEventHandlerStatus.STATUS_DISCONNECT_EDGE);
+                    // Every open subscription hears that its prices are lost.
+                    foreach (Engine.Subscription sub in Engine.Subscriptions())
+                    {
+                        ulong subId = sub.id;
+                        ulong instrumentId = sub.instrumentId;
+                        Engine.PostToSubscription(sub, handler =>
+                        {
+                            Dictionary instrument = new Dictionary { instrument_id = instrumentId };
+                            Module1.HandlePriceDisconnect((BasePriceHandlerCPP*)handler, subId, &instrument, PriceEventType.DISCONNECTED);
+                        });
+                    }
                 }
                 Thread.Sleep(1000);
             }

@@ -71,12 +71,13 @@ namespace ttsdk
                 {
                     return false;
                 }
+                // A log that cannot be opened fails the start before the engine runs.
+                RollLog();
                 running_ = true;
                 connectWanted_ = true;
                 events_ = events;
                 messages_ = messages;
                 appKey_ = Module1.FromNative(options->app_key) ?? string.Empty;
-                RollLog();
                 callbacks_ = new BlockingCollection<Action>();
                 BlockingCollection<Action> callbacks = callbacks_;
                 new Thread(() => RunCallbacks(callbacks)) { IsBackground = true, Name = "CoreEngine callbacks" }.Start();
@@ -330,6 +331,17 @@ namespace ttsdk
                 }
             }
             return new JObject { ["PriceSubscriptionRequest"] = request };
+        }
+
+        /// <summary>
+        /// All open subscriptions.
+        /// </summary>
+        internal static List<Subscription> Subscriptions()
+        {
+            lock (lock_)
+            {
+                return subs_.Values.ToList();
+            }
         }
 
         /// <summary>

@@ -300,7 +300,8 @@ namespace Platform
             {
                 var update = new JsonObject { ["iid"] = row.InstrumentId };
 
-                if (row.Kind == "trade")
+                // A block trade is an off-exchange trade: a trade whose time and sales carry its OTC type.
+                if (row.Kind == "trade" || row.Kind == "block")
                 {
                     volume_ += row.Quantity;
                     high_ = volume_ == row.Quantity ? row.Price : Math.Max(high_, row.Price);
@@ -310,6 +311,8 @@ namespace Platform
                     update["td"] = new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["ttq"] = volume_, ["h"] = high_, ["l"] = low_ };
                     if (timeAndSales_)
                         update["tas"] = new JsonArray(new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["iid"] = row.InstrumentId });
+                    if (timeAndSales_ && row.Kind == "block")
+                        update["tas"][0]["ott"] = 6;
                     return update;
                 }
 

@@ -1,5 +1,6 @@
 // Test helper: starts the platform stand-in (stubs/Platform) for the tests that sign the SDK in.
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -33,7 +34,7 @@ namespace DorvoLor.Tests
         /// <summary>
         /// Starts the platform stand-in on a free loopback port and waits until it listens.
         /// </summary>
-        internal static Process StartPlatform(int port, string dataDir = null)
+        internal static Process StartPlatform(int port, string dataDir = null, ConcurrentQueue<string> log = null)
         {
             string dll = Path.Combine(RepoRoot(), "stubs", "Platform", "bin", "Debug", "net10.0", "Platform.dll");
             string data = dataDir == null ? "" : " --data \"" + dataDir + "\"";
@@ -47,8 +48,8 @@ namespace DorvoLor.Tests
             while ((line = platform.StandardOutput.ReadLine()) != null && !line.Contains("listening"))
             {
             }
-            // Keeps reading so the platform never blocks on a full pipe.
-            new Thread(() => platform.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            // Keeps reading so the platform never blocks on a full pipe; the lines go to log if given.
+            new Thread(() => { while ((line = platform.StandardOutput.ReadLine()) != null) log?.Enqueue(line); }) { IsBackground = true }.Start();
             return platform;
         }
 
@@ -86,11 +87,15 @@ namespace DorvoLor.Tests
         internal readonly Process Platform;
         internal readonly Dispatcher Dispatcher;
         internal readonly JALVOZO Api;
+        /// <summary>
+        /// What the platform has written (each request it answered), line by line.
+        /// </summary>
+        internal readonly ConcurrentQueue<string> PlatformLog = new ConcurrentQueue<string>();
 
         internal SignedInSdk(string dataDir = null, JALVOZOOptions options = null)
         {
             int port = PlatformStandIn.FreePort();
-            Platform = PlatformStandIn.StartPlatform(port, dataDir);
+            Platform = PlatformStandIn.StartPlatform(port, dataDir, PlatformLog);
             Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
             Dispatcher = Dispatcher.AttachUIDispatcher();
             ApiCreationException error = null;
@@ -143,7 +148,8 @@ namespace DorvoLor.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("PlatformOverride", null);
-                Platform.Kill();
+                if (!Platform.HasExited)
+                    Platform.Kill();
                 Platform.WaitForExit(5000);
             }
         }

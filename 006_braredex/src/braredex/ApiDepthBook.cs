@@ -603,8 +603,7 @@ namespace braredex
           curPq.impliedQty.ApplyValue(new decimal(Int64.MinValue));
           // UInt64.MaxValue serves as the empty sentinel for the order count.
           curPq.numOrders.ApplyValue(UInt64.MaxValue);
-          // Loops up to Count-1, so the last detail entry is not cleared here.
-          for (int n = 0; n < curPq.details.Count-1; ++n)
+          for (int n = 0; n < curPq.details.Count; ++n)
           {
             curPq.details[n].quantity.ApplyValue(new decimal(Int64.MinValue));
           }
@@ -623,7 +622,7 @@ namespace braredex
         thePq.directQty.ApplyValue(new decimal(Int64.MinValue));
         thePq.impliedQty.ApplyValue(new decimal(Int64.MinValue));
         thePq.numOrders.ApplyValue(UInt64.MaxValue);
-        for (int n = 0; n < thePq.details.Count-1; ++n)
+        for (int n = 0; n < thePq.details.Count; ++n)
         {
           thePq.details[n].quantity.ApplyValue(new decimal(Int64.MinValue));
         }

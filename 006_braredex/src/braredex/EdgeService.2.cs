@@ -95,9 +95,8 @@ namespace braredex
                     EdgeStatusCode status = ForceReconnect((string)reconnect.new_host);
                     doRetry_ = true;
 
-                    // Only UnableToConnect falls back to the full line search. Other failure codes
-                    // leave the retry thread waiting.
-                    if (status == EdgeStatusCode.UnableToConnect)
+                    // Any failure falls back to the full line search on the retry thread.
+                    if (status != EdgeStatusCode.Connected)
                     {
                         log.Info("ForceReconnect failed. Starting over from beginning.");
                         retryEvent_.Set();

@@ -445,9 +445,15 @@ namespace braredex
                     }
                     catch (Exception x)
                     {
-                        // Start-up errors are only logged here. The state stays Starting, and no
-                        // handler or event is told.
+                        // A start-up error returns the state to Stopped, so Start can be tried
+                        // again, and is reported through JALVOZOStatusUpdate.
                         log.LogException("Error in starting JALVOZO: " + x.Message, x);
+                        lock (stateLock_)
+                            state_ = State.Stopped;
+                        apiDispatcher_?.DispatchAction(() =>
+                        {
+                            this.InvokeEventHandler<JALVOZOStatusUpdateEventArgs>(JALVOZOStatusUpdate, new JALVOZOStatusUpdateEventArgs(false, "Error in starting JALVOZO: " + x.Message));
+                        });
                     }
                 });
             }

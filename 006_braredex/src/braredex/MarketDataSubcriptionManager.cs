@@ -501,9 +501,8 @@ namespace braredex
             {
                 retval = false;
             }
-            // The manager is dropped once it has no active subscribers, even when pending ones
-            // remain.
-            if (marketBook.HasBookSubscribers() == false)
+            // The manager is dropped only when no subscriber, active or pending, remains.
+            if (retval)
             {
                 marketBooks.Remove(instrument);
             }

@@ -89,7 +89,6 @@ namespace braredex
 
             instrument_ = instrument;
 
-            // processOtcTrades is passed to GetTimeAndSalesData, but that method does not read it.
             processOtcTrades = !shouldSkipOTC;
         }
 
@@ -128,13 +127,13 @@ namespace braredex
                 return;
 
 
-            // Only the first update of a batch is checked for a status message. A status further
-            // down the list goes through as an ordinary update.
-            if (updatesToHandle[0].IsStatusMsg)
+            // Every status message of the batch is taken out and reported, wherever it stands.
+            int statusIndex;
+            while ((statusIndex = updatesToHandle.FindIndex(u => u.IsStatusMsg)) >= 0)
             {
                 //pop off the status message!
-                MarketDataUpdate statusUpdate = updatesToHandle[0];
-                updatesToHandle.RemoveAt(0);
+                MarketDataUpdate statusUpdate = updatesToHandle[statusIndex];
+                updatesToHandle.RemoveAt(statusIndex);
 
                 // handle status changes
                 switch (statusUpdate.Status)
@@ -359,6 +358,12 @@ namespace braredex
                                 altExists = item.otc_trade_type != ExchSupportedOTCTypes.ExchSupportedOtcNone ? true : false;
                                 exchSupportedOtcTypes = item.otc_trade_type.Value;
                             }
+                        }
+
+                        // Off-exchange trades are left out when the subscription skips OTC.
+                        if (altExists && !processOtc)
+                        {
+                            continue;
                         }
 
                         // Implied and leg flags are sticky: when the item omits them, the values

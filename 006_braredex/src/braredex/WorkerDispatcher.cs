@@ -20,7 +20,6 @@ namespace braredex
         private volatile bool processingEvents_;
         private bool useExistingThread_ = false;
         string dispatcherName = "WorkerDispatcher";
-        private EventWaitHandle invokeWait_ = new AutoResetEvent(false);
 
         Thread nThread_;
 
@@ -67,15 +66,15 @@ namespace braredex
         }
 
         /// <summary>
-        /// Pending actions are still run before the loop exits. Called from the dispatch thread on
-        /// a dedicated thread, the Join never returns.
+        /// Pending actions are still run before the loop exits. Called from the dispatch thread
+        /// itself (BeginInvokeShutdown), it does not wait for that thread.
         /// </summary>
         public override void Shutdown()
         {
             processingEvents_ = false;
             dispatchEvent.Set();
 
-            if (nThread_ != null)
+            if (nThread_ != null && !CheckAccess())
                 nThread_.Join();
 
             nThread_ = null;
@@ -103,21 +102,24 @@ namespace braredex
             }
             else
             {
-                // Called from another thread: the caller blocks until the queued action has run.
-                // The one shared wait handle means overlapping calls from several threads can
-                // release the wrong caller.
-                invokeWait_.Reset();
-                
+                // Called from another thread: the caller blocks until the queued action has run,
+                // on a wait handle of its own that is set even when the action throws.
+                var invokeWait = new ManualResetEvent(false);
+
                 Action a = () =>
                 {
-                    // If action throws, the Set below is skipped and the waiting caller blocks
-                    // forever.
-                    action.Invoke();
-                    invokeWait_.Set();
+                    try
+                    {
+                        action.Invoke();
+                    }
+                    finally
+                    {
+                        invokeWait.Set();
+                    }
                 };
 
                 this.DispatchAction(a);
-                invokeWait_.WaitOne();
+                invokeWait.WaitOne();
             }
         }
 
@@ -169,16 +171,18 @@ namespace braredex
 
                 try
                 {
-                    // An exception ends this batch; actions after it in the batch are dropped, not
-                    // retried.
+                    // An exception is logged and the rest of the batch still runs.
                     foreach (Action a in actionList)
                     {
-                        a.Invoke();
+                        try
+                        {
+                            a.Invoke();
+                        }
+                        catch (Exception ex)
+                        {
+                            log.LogException("Exception on Task", ex);
+                        }
                     }
-                }
-                catch (Exception ex)
-                {
-                    log.LogException("Exception on Task", ex);
                 }
                 finally
                 {

@@ -440,8 +440,8 @@ namespace braredex
                 }
                 else
                 {
-                  // status stays 0 when neither a trade nor a price subscription returned a
-                  // non-zero id, and then no response is sent at all.
+                  // status stays 0 when the engine refused the subscription; the request is
+                  // then answered with a failure.
                   if (status > 0)
                   {
                     if (sendSnap)
@@ -457,15 +457,24 @@ namespace braredex
                       msgPriceSubscriptionResponseHandler_(resp);
                     }
                   }
+                  else
+                  {
+                    braredex.messages.edge_server.PriceSubscriptionResponse resp = new braredex.messages.edge_server.PriceSubscriptionResponse();
+                    resp.request_id = request.request_id;
+                    resp.instrument_id = request.instrument_id;
+                    resp.status = SubscriptionStatus.UnknownFail;
+                    msgPriceSubscriptionResponseHandler_(resp);
+                  }
                 }
 
                 break;
 
-              // A Stop request removes prices only; trades stay subscribed. It calls the response
-              // handler without the null check used for Start.
+              // A Stop request removes prices and trades. It calls the response handler without
+              // the null check used for Start.
               case SubscriptionAction.Stop:
                 var instrId2 = request.instrument_id.Value.Value;
                 coreSDK_.UnsubscribePrices(request.request_id, instrId2);
+                coreSDK_.UnsubscribeTrades(request.request_id, instrId2);
 
                 braredex.messages.edge_server.PriceSubscriptionResponse resp2 = new braredex.messages.edge_server.PriceSubscriptionResponse();
                 resp2.request_id = request.request_id;

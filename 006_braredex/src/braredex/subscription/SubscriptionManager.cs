@@ -179,14 +179,21 @@ namespace braredex.subscription
         }
 
         /// <summary>
-        /// Runs on the caller's thread; an exception in one handler stops delivery to the
-        /// subscribers after it.
+        /// Runs on the caller's thread; an exception in one handler is logged and the subscribers
+        /// after it still get the update.
         /// </summary>
         public virtual void DistributeUpdate(List<ISubscriber<SubscriptionData>> subcribers, SubscriptionData data)
         {
             foreach (var subscription in subcribers)
             {
-                subscription.HandleUpdate(data);
+                try
+                {
+                    subscription.HandleUpdate(data);
+                }
+                catch (Exception ex)
+                {
+                    log.LogException("Exception in subscriber " + subscription.SubscriptionId, ex);
+                }
             }
         }
     }

@@ -58,9 +58,11 @@ namespace braredex.web_connectivity
             {
                 respStream = internalApiGatewayRequest(url, urlParms, "Bearer " + token, null, false, appKey, out responseCode, timeout);
 
-                // While retries remain, every reply, including 200, uses one up and repeats the
-                // call. 429 backoff starts only after the count reaches zero.
-                if (numRetries > 0 && !IsStopping())
+                // While retries remain, a gateway timeout or a 5xx reply uses one up and repeats
+                // the call; any other reply ends the loop (429 backs off below).
+                if (numRetries > 0 && !IsStopping() && (responseCode == HttpStatusCode.GatewayTimeout ||
+                    responseCode == HttpStatusCode.ServiceUnavailable || responseCode == HttpStatusCode.InternalServerError ||
+                    responseCode == HttpStatusCode.BadGateway))
                 {
                     if (responseCode == HttpStatusCode.GatewayTimeout)
                     {

@@ -1,0 +1,355 @@
+// Tests of the SDK (006) faults its first commit's comments told of (issue 22, group A), each
+// through the SDK's own classes, against the platform stand-in where the fault is on a job's path.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using braredex;
+using braredex.subscription;
+using Xunit;
+using Environment = System.Environment;
+
+namespace DorvoLor.Tests
+{
+    internal static class FaultData
+    {
+        internal const string ServerKey = "fault-test:server-secret";
+
+        /// <summary>
+        /// A copy of the platform's data that also lists a server SDK key (type 2), for server mode.
+        /// </summary>
+        internal static string WithServerKey()
+        {
+            string data = PlatformStandIn.CopyData();
+            File.AppendAllText(Path.Combine(data, "appkeys.csv"), ServerKey + ",2,1001,trader1\n");
+            return data;
+        }
+
+        internal static JALVOZOOptions ServerOptions()
+        {
+            return new JALVOZOOptions(JALVOZOOptions.SDKMode.Server, ServiceEnvironment.ProdLive, ServerKey, 5000);
+        }
+    }
+
+    /// <summary>
+    /// RestRetriever.MakeRESTApiGatewayRequest: a successful reply is not asked for again.
+    /// </summary>
+    [Collection("PlatformOverride")]
+    public class RestRetrieverFaultTests
+    {
+        /// <summary>
+        /// Signing in fetches the user, accounts and lines from the user service; each of those
+        /// GETs (told apart by their request ids) reaches the platform once.
+        /// </summary>
+        [Fact]
+        public void EachSuccessfulGetIsSentOnce()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                var gets = sdk.PlatformLog.Where(l => l.StartsWith("GET ") && l.Contains("request_id=") && l.EndsWith("-> 200")).ToList();
+                Assert.NotEmpty(gets);
+                Assert.Equal(gets.Count, gets.Distinct().Count());
+            }
+        }
+    }
+
+    /// <summary>
+    /// JALVOZO.Start: an error while starting is told to the caller and leaves Start open again.
+    /// </summary>
+    [Collection("PlatformOverride")]
+    public class JalvozoStartFaultTests
+    {
+        /// <summary>
+        /// In server mode the core engine cannot open its log, so starting throws: the status
+        /// handler hears it (not ready, with the error), and a second Start, with the log fixed,
+        /// brings the SDK up.
+        /// </summary>
+        [Fact]
+        public void AFailedStartIsReportedAndStartCanBeTriedAgain()
+        {
+            string data = FaultData.WithServerKey();
+            int port = PlatformStandIn.FreePort();
+            var platform = PlatformStandIn.StartPlatform(port, data);
+            string log = Path.GetTempFileName();
+            try
+            {
+                Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
+                Environment.SetEnvironmentVariable("CoreEngineLogFile", Path.Combine(data, "no-such-folder", "engine.log"));
+                using (Dispatcher disp = Dispatcher.AttachUIDispatcher())
+                {
+                    JALVOZO api = null;
+                    JALVOZO.CreateJALVOZO(disp, FaultData.ServerOptions(), (a, e) => api = a, null);
+                    Assert.True(CoreWrapperTests.Pump(() => api != null), "no SDK");
+
+                    var statuses = new List<JALVOZOStatusUpdateEventArgs>();
+                    api.JALVOZOStatusUpdate += (s, e) => statuses.Add(e);
+                    api.Start();
+                    Assert.True(CoreWrapperTests.Pump(() => statuses.Count > 0), "a failed start was not reported");
+                    Assert.False(statuses[0].IsReady);
+                    Assert.Contains("Error in starting", statuses[0].StatusMessage);
+
+                    Environment.SetEnvironmentVariable("CoreEngineLogFile", log);
+                    api.Start();
+                    Assert.True(CoreWrapperTests.Pump(() => statuses.Any(s => s.IsReady)), "a second Start did not bring the SDK up");
+
+                    bool stopped = false;
+                    JALVOZO.ShutdownCompleted += (s, e) => stopped = true;
+                    JALVOZO.Shutdown();
+                    Assert.True(CoreWrapperTests.Pump(() => stopped), "no ShutdownCompleted");
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PlatformOverride", null);
+                Environment.SetEnvironmentVariable("CoreEngineLogFile", null);
+                platform.Kill();
+                platform.WaitForExit(5000);
+            }
+        }
+    }
+
+    /// <summary>
+    /// WorkerDispatcher, the SDK's queue of work on its own thread.
+    /// </summary>
+    [Collection("PlatformOverride")]
+    public class WorkerDispatcherFaultTests
+    {
+        [Fact]
+        public void InvokeReturnsWhenTheActionThrows()
+        {
+            var worker = new WorkerDispatcher("fault-test");
+            worker.Run();
+            try
+            {
+                var call = new Thread(() => worker.Invoke(() => { throw new InvalidOperationException("test"); }));
+                call.Start();
+                Assert.True(call.Join(5000), "Invoke blocked after its action threw");
+            }
+            finally
+            {
+                worker.Shutdown();
+            }
+        }
+
+        [Fact]
+        public void AThrowingActionDoesNotDropTheRestOfItsBatch()
+        {
+            var worker = new WorkerDispatcher("fault-test");
+            int ran = 0;
+            // Queued before the thread runs, so the three make one batch.
+            worker.DispatchAction(() => { throw new InvalidOperationException("test"); });
+            worker.DispatchAction(() => Interlocked.Increment(ref ran));
+            worker.DispatchAction(() => Interlocked.Increment(ref ran));
+            worker.Run();
+            worker.Shutdown();
+            Assert.Equal(2, ran);
+        }
+
+        [Fact]
+        public void BeginInvokeShutdownEndsTheDispatchThread()
+        {
+            var worker = new WorkerDispatcher("fault-test");
+            worker.Run();
+            Thread thread = null;
+            worker.Invoke(() => thread = Thread.CurrentThread);
+            worker.BeginInvokeShutdown();
+            Assert.True(thread.Join(5000), "the dispatch thread did not end");
+        }
+    }
+
+    /// <summary>
+    /// SubscriptionManager, which hands each update to the SDK's internal subscribers.
+    /// </summary>
+    [Collection("PlatformOverride")]
+    public class SubscriptionManagerFaultTests
+    {
+        private class Probe
+        {
+        }
+
+        [Fact]
+        public void OneThrowingSubscriberDoesNotStarveTheOthers()
+        {
+            var got = new List<Probe>();
+            var throwing = new ISubscriber<Probe>(p => { throw new InvalidOperationException("test"); });
+            var after = new ISubscriber<Probe>(p => got.Add(p));
+            SubscriptionManager<Probe>.Instance.CreateSubscription(throwing);
+            SubscriptionManager<Probe>.Instance.CreateSubscription(after);
+            try
+            {
+                var update = new Probe();
+                SubscriptionManager<Probe>.Instance.HandleUpdate(update);
+                Assert.Equal(new[] { update }, got);
+            }
+            finally
+            {
+                SubscriptionManager<Probe>.Instance.Unsubscribe(throwing);
+                SubscriptionManager<Probe>.Instance.Unsubscribe(after);
+            }
+        }
+    }
+
+    /// <summary>
+    /// MarketDataSubcriptionManager: the book of an instrument stays while any subscriber waits.
+    /// </summary>
+    [Collection("PlatformOverride")]
+    public class MarketDataSubscriptionFaultTests
+    {
+        /// <summary>
+        /// Two price subscriptions of one instrument start, and the first is disposed before its
+        /// snapshot comes; the second, still waiting for it, gets prices.
+        /// </summary>
+        [Fact]
+        public void APriceSubscriptionWaitingBesideADisposedOneGetsPrices()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                var es = sdk.LookUp("ES", "ES Mar27");
+                var first = new PriceSubscription(es, sdk.Dispatcher) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket) };
+                var second = new PriceSubscription(es, sdk.Dispatcher) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket) };
+                string bid = null;
+                second.FieldsUpdated += (s, e) =>
+                {
+                    if (e.Fields != null && e.Fields.GetBestBidPriceField().HasValidValue)
+                        bid = e.Fields.GetBestBidPriceField().FormattedValue;
+                };
+                first.Start();
+                second.Start();
+                first.Dispose();
+                Assert.True(CoreWrapperTests.Pump(() => bid != null), "the second subscription got no prices");
+                second.Dispose();
+            }
+        }
+    }
+
+    /// <summary>
+    /// TimeAndSalesSubscription: what reaches its Update handlers.
+    /// </summary>
+    [Collection("PlatformOverride")]
+    public class TimeAndSalesFaultTests
+    {
+        /// <summary>
+        /// The feed has a block (off-exchange) trade of 50: a subscription made with shouldSkipOTC
+        /// gets the feed's trades but not that one, while a plain one gets it.
+        /// </summary>
+        [Fact]
+        public void SkipOtcLeavesOffExchangeTradesOut()
+        {
+            string data = PlatformStandIn.CopyData();
+            File.AppendAllText(Path.Combine(data, "feed.csv"), "100001,block,5121.00,50,buy\n");
+            using (var sdk = new SignedInSdk(data))
+            {
+                var es = sdk.LookUp("ES", "ES Mar27");
+                var all = new List<TimeAndSalesData>();
+                var skipping = new List<TimeAndSalesData>();
+                var plain = new TimeAndSalesSubscription(es, sdk.Dispatcher, false);
+                var skipOtc = new TimeAndSalesSubscription(es, sdk.Dispatcher, true);
+                plain.Update += (s, e) => all.AddRange(e.Data);
+                skipOtc.Update += (s, e) => skipping.AddRange(e.Data);
+                plain.Start();
+                skipOtc.Start();
+                Assert.True(CoreWrapperTests.Pump(() => all.Any(t => t.IsOverTheCounter)), "no block trade in the plain subscription");
+                Assert.True(CoreWrapperTests.Pump(() => skipping.Count >= all.Count(t => !t.IsOverTheCounter)), "the skipping subscription got no trades");
+                Assert.NotEmpty(skipping);
+                Assert.DoesNotContain(skipping, t => t.IsOverTheCounter);
+                plain.Dispose();
+                skipOtc.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// A batch where a failure status follows an update: the failure reaches the handler.
+        /// </summary>
+        [Fact]
+        public void AFailureBehindAnUpdateInOneBatchReachesTheHandlers()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                var statuses = new List<SubscriptionStatus>();
+                var tas = new TimeAndSalesSubscription(sdk.LookUp("ES", "ES Mar27"), sdk.Dispatcher);
+                tas.Update += (s, e) => statuses.Add(e.SubscriptionStatus);
+                // Both come before the test thread's dispatcher runs, so they make one batch.
+                tas.HandleUpdate(new MarketDataUpdate());
+                tas.HandleUpdate(new MarketDataUpdate { IsStatusMsg = true, Status = SubscriptionStatus.InvalidId });
+                Assert.True(CoreWrapperTests.Pump(() => statuses.Count > 0), "the failure did not reach the handler");
+                Assert.Equal(SubscriptionStatus.InvalidId, Assert.Single(statuses));
+                tas.Dispose();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Server mode (CoreService on the core engine stand-in).
+    /// </summary>
+    [Collection("PlatformOverride")]
+    public class CoreServiceFaultTests
+    {
+        /// <summary>
+        /// Disposing the only time and sales subscription of an instrument ends its trades too:
+        /// the engine stops the instrument's edge subscription at the platform.
+        /// </summary>
+        [Fact]
+        public void StopEndsTheTradesOfTheInstrument()
+        {
+            string log = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("CoreEngineLogFile", log);
+            try
+            {
+                using (var sdk = new SignedInSdk(FaultData.WithServerKey(), FaultData.ServerOptions()))
+                {
+                    var es = sdk.LookUp("ES", "ES Mar27");
+                    var trades = new List<TimeAndSalesData>();
+                    var tas = new TimeAndSalesSubscription(es, sdk.Dispatcher);
+                    tas.Update += (s, e) => trades.AddRange(e.Data);
+                    tas.Start();
+                    Assert.True(CoreWrapperTests.Pump(() => trades.Count > 0), "no trades");
+                    tas.Dispose();
+                    string stop = "\"action\":2,\"instrument_id\":" + es.InstrumentDetails.Id;
+                    Assert.True(CoreWrapperTests.Pump(() => sdk.PlatformLog.Any(l => l.Contains("PriceSubscriptionRequest") && l.Contains(stop))),
+                        "the instrument's trades were not stopped");
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CoreEngineLogFile", null);
+            }
+        }
+
+        /// <summary>
+        /// The platform goes away: a price subscription hears that its prices are lost.
+        /// </summary>
+        [Fact]
+        public void ALostPriceFeedIsReported()
+        {
+            string log = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("CoreEngineLogFile", log);
+            try
+            {
+                using (var sdk = new SignedInSdk(FaultData.WithServerKey(), FaultData.ServerOptions()))
+                {
+                    var es = sdk.LookUp("ES", "ES Mar27");
+                    bool prices = false;
+                    var statuses = new List<SubscriptionStatus>();
+                    var sub = new PriceSubscription(es, sdk.Dispatcher) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket) };
+                    sub.FieldsUpdated += (s, e) =>
+                    {
+                        if (e.Error == null)
+                            prices = true;
+                        else
+                            statuses.Add(e.SubscriptionStatus);
+                    };
+                    sub.Start();
+                    Assert.True(CoreWrapperTests.Pump(() => prices), "no prices");
+                    sdk.Platform.Kill();
+                    Assert.True(CoreWrapperTests.Pump(() => statuses.Contains(SubscriptionStatus.NoConnectivity)), "the lost feed was not reported");
+                    sub.Dispose();
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CoreEngineLogFile", null);
+            }
+        }
+    }
+}
