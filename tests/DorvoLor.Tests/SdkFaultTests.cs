@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using braredex;
+using braredex.messages.edge_server;
 using braredex.subscription;
 using Xunit;
 using Environment = System.Environment;
@@ -219,6 +220,43 @@ namespace DorvoLor.Tests
                 first.Dispose();
                 Assert.True(CoreWrapperTests.Pump(() => bid != null), "the second subscription got no prices");
                 second.Dispose();
+            }
+        }
+    }
+
+    /// <summary>
+    /// ApiDepthBook, the book of a price subscription's levels and their detailed depth.
+    /// </summary>
+    [Collection("PlatformOverride")]
+    public class ApiDepthBookFaultTests
+    {
+        /// <summary>
+        /// A bid level with a full detailed depth is deleted: every detail quantity goes with it,
+        /// the last one included.
+        /// </summary>
+        [Fact]
+        public void ADeletedLevelClearsAllItsDetailedDepth()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                var es = sdk.LookUp("ES", "ES Mar27");
+                var sub = new PriceSubscription(es, sdk.Dispatcher) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.DetailedDepth) };
+                var cache = new InstrumentMarketDataCache(sub, es);
+                uint last = (uint)cache.Book.BookDetailedDepth - 1;
+                var add = new MarketDataUpdate();
+                add.Bids.Add(new MarketBookLevelUpdate(new MarketDepthUpdate.Tier
+                {
+                    action = MarketDepthUpdate.Action.Add, index = 0u, price = 5120m, quantity = 10m,
+                    detail = Enumerable.Range(0, (int)last + 1).Select(n => new MarketDetailedDepthPerTier { quantity = 1m }).ToArray()
+                }));
+                cache.HandleUpdate(new List<MarketDataUpdate> { add }, PriceSubscriptionType.DetailedDepth);
+                Assert.True(cache.Book.GetFieldAt(FieldId.BidDetailedDepthQuantity, 0, last).HasValidValue);
+
+                var delete = new MarketDataUpdate();
+                delete.Bids.Add(new MarketBookLevelUpdate(MarketDepthUpdate.Action.Delete, 0, double.NaN, double.NaN, double.NaN, ulong.MaxValue));
+                cache.HandleUpdate(new List<MarketDataUpdate> { delete }, PriceSubscriptionType.DetailedDepth);
+                Assert.False(cache.Book.GetFieldAt(FieldId.BidDetailedDepthQuantity, 0, last).HasValidValue);
+                sub.Dispose();
             }
         }
     }
