@@ -111,6 +111,42 @@ namespace DorvoLor.Tests
     }
 
     /// <summary>
+    /// EdgeService: the link to the edge comes back after a reconnect the edge asked for fails.
+    /// </summary>
+    [Collection("PlatformOverride")]
+    public class EdgeServiceFaultTests
+    {
+        /// <summary>
+        /// The edge asks the SDK to move to a host that takes the connection and never answers:
+        /// the current link closes, the new one times out (UnableToLogin), and the SDK goes back
+        /// to its own line search and is ready again.
+        /// </summary>
+        [Fact]
+        public void AFailedReconnectRequestFallsBackToTheLineSearch()
+        {
+            var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            silent.Start();
+            try
+            {
+                using (var sdk = new SignedInSdk(null, new JALVOZOOptions(ServiceEnvironment.ProdLive, PlatformStandIn.AppKey(), 500)))
+                {
+                    var statuses = new List<bool>();
+                    sdk.Api.JALVOZOStatusUpdate += (s, e) => statuses.Add(e.IsReady);
+                    Action<braredex.messages.TTMessageType.ITTMessage> reconnect;
+                    braredex.messages.TTMessageType.GetTypeAndActionByName("ReconnectRequest", out reconnect);
+                    reconnect(new ReconnectRequest { request_id = "fault-test", new_host = "ws://127.0.0.1:" + ((System.Net.IPEndPoint)silent.LocalEndpoint).Port + "/" });
+                    Assert.True(CoreWrapperTests.Pump(() => statuses.Contains(false)), "the link did not go down");
+                    Assert.True(CoreWrapperTests.Pump(() => statuses.Last()), "the link did not come back");
+                }
+            }
+            finally
+            {
+                silent.Stop();
+            }
+        }
+    }
+
+    /// <summary>
     /// WorkerDispatcher, the SDK's queue of work on its own thread.
     /// </summary>
     [Collection("PlatformOverride")]
