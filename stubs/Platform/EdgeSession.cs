@@ -300,8 +300,16 @@ namespace Platform
             {
                 var update = new JsonObject { ["iid"] = row.InstrumentId };
 
-                // A block trade is an off-exchange trade: a trade whose time and sales carry its OTC type.
-                if (row.Kind == "trade" || row.Kind == "block")
+                // A block trade is off-exchange: told only in time and sales, with its OTC type (6,
+                // block) and its price and quantity as the alternate ones.
+                if (row.Kind == "block")
+                {
+                    if (timeAndSales_)
+                        update["tas"] = new JsonArray(new JsonObject { ["t"] = time, ["at"] = time, ["alp"] = row.Price, ["alq"] = row.Quantity, ["ott"] = 6, ["iid"] = row.InstrumentId });
+                    return update;
+                }
+
+                if (row.Kind == "trade")
                 {
                     volume_ += row.Quantity;
                     high_ = volume_ == row.Quantity ? row.Price : Math.Max(high_, row.Price);
@@ -311,8 +319,6 @@ namespace Platform
                     update["td"] = new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["ttq"] = volume_, ["h"] = high_, ["l"] = low_ };
                     if (timeAndSales_)
                         update["tas"] = new JsonArray(new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["iid"] = row.InstrumentId });
-                    if (timeAndSales_ && row.Kind == "block")
-                        update["tas"][0]["ott"] = 6;
                     return update;
                 }
 

@@ -323,7 +323,7 @@ namespace DorvoLor.Tests
                 skipOtc.Update += (s, e) => skipping.AddRange(e.Data);
                 plain.Start();
                 skipOtc.Start();
-                Assert.True(CoreWrapperTests.Pump(() => all.Any(t => t.IsOverTheCounter)), "no block trade in the plain subscription");
+                Assert.True(CoreWrapperTests.Pump(() => all.Any(t => t.IsOverTheCounter && t.TradeQuantity.ToDecimal() == 50)), "no block trade in the plain subscription");
                 Assert.True(CoreWrapperTests.Pump(() => skipping.Count >= all.Count(t => !t.IsOverTheCounter)), "the skipping subscription got no trades");
                 Assert.NotEmpty(skipping);
                 Assert.DoesNotContain(skipping, t => t.IsOverTheCounter);
