@@ -516,6 +516,9 @@ namespace ttsdk
             if (t["ott"] != null) trade.otc_trade_type = (core_wrapper.ExchSupportedOTCTypes)(int)t["ott"];
             if (t["it"] != null) trade.isimpliedtrade = (bool)t["it"];
             if (t["lt"] != null) trade.islegtrade = (bool)t["lt"];
+            if (t["alp"] != null) trade.alternate_last_traded_price = (double)t["alp"];
+            if (t["alq"] != null) trade.alternate_last_traded_quantity = (double)t["alq"];
+            if (t["at"] != null) trade.alternate_time_stamp = (ulong)t["at"];
             return trade;
         }
     }
