@@ -136,6 +136,17 @@ namespace ttsdk
                         return;
                     }
                     Engine.PostStatus(CoreSDKEventHandlerStatus.STATUS_DISCONNECT_EDGE);
+                    // Every open subscription hears that its prices are lost.
+                    foreach (Engine.Subscription sub in Engine.Subscriptions())
+                    {
+                        ulong subId = sub.id;
+                        ulong instrumentId = sub.instrumentId;
+                        Engine.PostToSubscription(sub, handler =>
+                        {
+                            Dictionary instrument = new Dictionary { instrument_id = instrumentId };
+                            Module1.HandlePriceDisconnect((BasePriceHandlerCPP*)handler, subId, &instrument, PriceEventType.DISCONNECTED);
+                        });
+                    }
                 }
                 Thread.Sleep(1000);
             }
@@ -505,6 +516,9 @@ namespace ttsdk
             if (t["ott"] != null) trade.otc_trade_type = (core_wrapper.ExchSupportedOTCTypes)(int)t["ott"];
             if (t["it"] != null) trade.isimpliedtrade = (bool)t["it"];
             if (t["lt"] != null) trade.islegtrade = (bool)t["lt"];
+            if (t["alp"] != null) trade.alternate_last_traded_price = (double)t["alp"];
+            if (t["alq"] != null) trade.alternate_last_traded_quantity = (double)t["alq"];
+            if (t["at"] != null) trade.alternate_time_stamp = (ulong)t["at"];
             return trade;
         }
     }

@@ -406,6 +406,15 @@ namespace Platform
             {
                 var update = new JsonObject { ["iid"] = row.InstrumentId };
 
+                // A block trade is off-exchange: told only in time and sales, with its OTC type (6,
+                // block) and its price and quantity as the alternate ones.
+                if (row.Kind == "block")
+                {
+                    if (timeAndSales_)
+                        update["tas"] = new JsonArray(new JsonObject { ["t"] = time, ["at"] = time, ["alp"] = row.Price, ["alq"] = row.Quantity, ["ott"] = 6, ["iid"] = row.InstrumentId });
+                    return update;
+                }
+
                 if (row.Kind == "trade")
                 {
                     volume_ += row.Quantity;

@@ -151,7 +151,8 @@ namespace DorvoLor.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("PlatformOverride", null);
-                Platform.Kill();
+                if (!Platform.HasExited)
+                    Platform.Kill();
                 Platform.WaitForExit(5000);
             }
         }
