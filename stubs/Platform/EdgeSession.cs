@@ -107,6 +107,9 @@ namespace Platform
                     break;
                 case "Pong":
                     break;
+                case "AlgoSideChannelSubscriptionRequest":
+                    await AlgoSideChannel(msg);
+                    break;
                 default:
                     if (user_ == null)
                     {
@@ -216,6 +219,24 @@ namespace Platform
             catch (WebSocketException)
             {
             }
+        }
+
+        /// <summary>
+        /// The side channel (export values, alerts) of algo orders: taken, its request echoed with
+        /// status Ok. The stand-in's algo orders export nothing, so no AlgoSideChannelMessage follows.
+        /// </summary>
+        async Task AlgoSideChannel(JsonObject msg)
+        {
+            if (user_ == null)
+                return;
+            await Send("AlgoSideChannelSubscriptionResponse", new JsonObject
+            {
+                ["request_id"] = (string)msg["request_id"],
+                ["status"] = SubscriptionOk,
+                ["server_id"] = (string)msg["server_id"],
+                ["account_id"] = msg["account_id"]?.DeepClone(),
+                ["order_ids"] = msg["order_ids"]?.DeepClone()
+            });
         }
 
         void StopFeeds()

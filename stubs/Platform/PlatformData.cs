@@ -22,6 +22,9 @@ namespace Platform
         public ulong Id;
         public string Name;
         public ulong UserId;
+        public ulong BrokerId;
+        public ulong CompanyId;
+        public List<int> Markets = new List<int>();
     }
 
     class MarketRecord
@@ -60,6 +63,7 @@ namespace Platform
         public List<MarketRecord> Markets = new List<MarketRecord>();
         public List<InstrumentRecord> Instruments = new List<InstrumentRecord>();
         public List<FeedRow> Feed = new List<FeedRow>();
+        public TradingData Trading;
 
         public static PlatformData Load(string dir)
         {
@@ -78,7 +82,12 @@ namespace Platform
                 });
 
             foreach (var f in Rows(Path.Combine(dir, "accounts.csv")))
-                data.Accounts.Add(new AccountRecord { Id = ulong.Parse(f["account_id"], inv), Name = f["account_name"], UserId = ulong.Parse(f["user_id"], inv) });
+                data.Accounts.Add(new AccountRecord
+                {
+                    Id = ulong.Parse(f["account_id"], inv), Name = f["account_name"], UserId = ulong.Parse(f["user_id"], inv),
+                    BrokerId = ulong.Parse(f["broker_id"], inv), CompanyId = ulong.Parse(f["company_id"], inv),
+                    Markets = f["markets"].Split(';', StringSplitOptions.RemoveEmptyEntries).Select(m => int.Parse(m, inv)).ToList()
+                });
 
             foreach (var f in Rows(Path.Combine(dir, "markets.csv")))
                 data.Markets.Add(new MarketRecord { Id = int.Parse(f["market_id"], inv), Name = f["name"] });
@@ -108,13 +117,14 @@ namespace Platform
                     Side = f["side"]
                 });
 
+            data.Trading = TradingData.Load(dir);
             return data;
         }
 
         /// <summary>
         /// Rows of a CSV file with a header line; lines starting with '#' and blank lines are skipped.
         /// </summary>
-        static IEnumerable<Dictionary<string, string>> Rows(string path)
+        internal static IEnumerable<Dictionary<string, string>> Rows(string path)
         {
             string[] header = null;
             foreach (var raw in File.ReadAllLines(path))

@@ -69,7 +69,9 @@ namespace Platform
             else if (service == "risk")
                 reply = Risk(path, key, out status);
             else if (service == "schedules")
-                reply = Reply(200, new JsonObject { ["marketLevelSchedules"] = new JsonArray() }, out status);
+                reply = Schedules(out status);
+            else if (service == "algostore" && path == "algos")
+                reply = Algos(query, out status);
             else
                 reply = Reply(404, new JsonObject { ["error"] = "not_found" }, out status);
 
@@ -250,6 +252,31 @@ namespace Platform
         }
 
         /// <summary>
+        /// The session schedule of each market (schedules-&lt;env&gt;/api/1/schedule/marketLevel).
+        /// </summary>
+        JsonNode Schedules(out int status)
+        {
+            var schedules = data_.Trading.Schedules.Select(m => (JsonNode)new JsonObject
+            {
+                ["marketId"] = m.MarketId,
+                ["timezone"] = m.TimeZone,
+                ["events"] = new JsonArray(new JsonObject { ["repeat"] = "daily", ["startTime"] = m.StartTime, ["endTime"] = m.EndTime, ["startDayOffset"] = m.StartDayOffset })
+            }).ToArray();
+            return Reply(200, new JsonObject { ["marketLevelSchedules"] = new JsonArray(schedules) }, out status);
+        }
+
+        /// <summary>
+        /// The algo store (algostore-&lt;env&gt;/api/1/algos): every algo of the data, or those of
+        /// the name asked for.
+        /// </summary>
+        JsonNode Algos(System.Collections.Specialized.NameValueCollection query, out int status)
+        {
+            var algos = data_.Trading.Algos.Where(a => query["name"] == null || string.Equals((string)a["name"], query["name"], StringComparison.OrdinalIgnoreCase))
+                .Select(a => a.DeepClone()).ToArray();
+            return Reply(200, new JsonObject { ["result"] = OkResult(), ["algos"] = new JsonArray(algos) }, out status);
+        }
+
+        /// <summary>
         /// The user and account service (apigateway/TTUSnetapi/&lt;env&gt;/). The user records (user,
         /// user/&lt;id&gt;, user/admin, user/admin/appkeys, user/accesslines) share one reply shape, so
         /// each gets the signed-in user's full record.
@@ -260,13 +287,25 @@ namespace Platform
             {
                 var accounts = data_.Accounts.Where(a => a.UserId == key.UserId).Select(a => (JsonNode)new JsonObject
                 {
-                    ["oInfo"] = new JsonObject { ["iAccountId"] = a.Id, ["sAccountName"] = a.Name, ["bTradingAllowed"] = true }
+                    ["oInfo"] = new JsonObject { ["iAccountId"] = a.Id, ["sAccountName"] = a.Name, ["bTradingAllowed"] = true, ["iBrokerId"] = a.BrokerId, ["iCompanyId"] = a.CompanyId },
+                    ["aCompanies"] = new JsonArray(data_.Trading.Companies.Where(c => c.Id == a.BrokerId || c.Id == a.CompanyId)
+                        .Select(c => (JsonNode)new JsonObject { ["iCompanyId"] = c.Id, ["sCompanyName"] = c.Name, ["iAccountId"] = a.Id }).ToArray()),
+                    // One connection per market, its id the market id.
+                    ["aConnections"] = new JsonArray(a.Markets.Select(m => (JsonNode)new JsonObject { ["iConnectionId"] = m, ["iConnectionExchangeId"] = m, ["iConnectionTypeId"] = 1 }).ToArray())
                 }).ToArray();
                 return Reply(200, new JsonObject { ["aResult"] = new JsonArray(accounts), ["bLastPage"] = true, ["iRequestVersion"] = 1, ["iReqUserId"] = key.UserId }, out status);
             }
 
             if (path == "ordertagdefaults/profiles")
-                return Reply(200, new JsonObject { ["aResult"] = new JsonArray(), ["bLastPage"] = true }, out status);
+            {
+                // The profiles of the companies that own the user's accounts.
+                var companies = data_.Accounts.Where(a => a.UserId == key.UserId).Select(a => a.CompanyId).ToHashSet();
+                var profiles = data_.Trading.TagDefaults.Where(p => companies.Contains(p.CompanyId)).Select(p => (JsonNode)new JsonObject
+                {
+                    ["oInfo"] = new JsonObject { ["iCustomerId"] = p.Id, ["sCustomerName"] = p.Name, ["iCompanyId"] = p.CompanyId }
+                }).ToArray();
+                return Reply(200, new JsonObject { ["aResult"] = new JsonArray(profiles), ["bLastPage"] = true }, out status);
+            }
 
             if (path == "common/connectiontypes")
                 return Reply(200, new JsonObject { ["aResult"] = new JsonArray(new JsonObject { ["aConnectionTypes"] = new JsonArray() }), ["bLastPage"] = true }, out status);

@@ -243,15 +243,15 @@ namespace braredex
         protected override void Dispose(bool disposing)
         {
 
-            // Only the disposed flag is set here. This override does not call the base Dispose.
+            // The side channel subscriber is dropped here; the base unsubscribes the orders.
             if (!disposedValue)
             {
-                if (disposing)
+                if (disposing && mySubscriber_ != null)
                 {
-                    log.Info("Disposing " + ToString());
+                    SubscriptionManager<AlgoSideChannelData>.Instance.Unsubscribe(mySubscriber_);
                 }
 
-                disposedValue = true;
+                base.Dispose(disposing);
             }
 
         }

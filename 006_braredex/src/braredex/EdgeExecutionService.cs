@@ -347,7 +347,37 @@ namespace braredex
                 user_id = JALVOZO.Instance.UserManager.CurrentUserId,
                 source = JALVOZO.EdgeService.OrderSource,
                 sender_location_id = JALVOZO.Instance.UserManager.Location,
+                algo_id = r.algoId_ != 0 ? (ulong?)r.algoId_ : null,
+                algo_instrument_id = r.algoInstrumentId_ != 0 ? (ulong?)r.algoInstrumentId_ : null,
+                user_parameters = userParameters(r.userParameters_),
                 time_sent = now()
+            };
+        }
+
+        /// <summary>
+        /// An algo order's parameters as the platform takes them: each value in the field of its
+        /// type (other types as text); null when there are none.
+        /// </summary>
+        private static UserParameters userParameters(Dictionary<string, object> parameters)
+        {
+            if (parameters.Count == 0)
+            {
+                return null;
+            }
+            return new UserParameters
+            {
+                user_parameter_list = parameters.Select(p =>
+                {
+                    var up = new UserParameter { name = p.Key };
+                    if (p.Value is bool) { up.type = UserDataType.Bool; up.v_bool = (bool)p.Value; }
+                    else if (p.Value is int) { up.type = UserDataType.Int32; up.v_int32 = (int)p.Value; }
+                    else if (p.Value is long) { up.type = UserDataType.Int64; up.v_int64 = (long)p.Value; }
+                    else if (p.Value is double) { up.type = UserDataType.Double; up.v_double = (double)p.Value; }
+                    else if (p.Value is decimal) { up.type = UserDataType.Double; up.v_double = (decimal)p.Value; }
+                    else if (p.Value is DateTime) { up.type = UserDataType.Timestamp; up.v_timestamp = DateUtils.ToEpochNanos((DateTime)p.Value); }
+                    else { up.type = UserDataType.String; up.v_string = Convert.ToString(p.Value, System.Globalization.CultureInfo.InvariantCulture); }
+                    return up;
+                }).ToArray()
             };
         }
 

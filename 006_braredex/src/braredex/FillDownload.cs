@@ -177,14 +177,12 @@ namespace braredex
         /// <returns>Request result <see cref="FillDownloadResult"/></returns>
         public FillDownloadResult Get()
         {
-            // An end time of 0 means "now", taken with a 60 second offset, and it is written back
-            // to the field so later calls reuse that fixed end time.
-            if (endTimeEpoch_ == 0)
-                endTimeEpoch_ = DateUtils.UnixTimeNowWithOffset(unixOffset:60);
+            // An end time of 0 means "now" at each call, taken with a 60 second offset.
+            ulong endTimeEpoch = endTimeEpoch_ == 0 ? DateUtils.UnixTimeNowWithOffset(unixOffset:60) : endTimeEpoch_;
             // A start of 0 is rejected, and so is an end at or before the start; no request is
             // made or throttled in that case.
             if (startTimeEpoch_ == 0 ||
-                endTimeEpoch_ <= startTimeEpoch_)
+                endTimeEpoch <= startTimeEpoch_)
             {
                 return FillDownloadResult.InvalidRequest;
             }
@@ -196,11 +194,11 @@ namespace braredex
                     " from: " +
                     startTimeEpoch_.ToString() +
                     " to: " +
-                    endTimeEpoch_.ToString());
+                    endTimeEpoch.ToString());
             var fillFetcher = new FillFetcher(feedKey: feedKey,
                                             acctId: null,
                                             startTimeEpoch: startTimeEpoch_,
-                                            endTimeEpoch: endTimeEpoch_);
+                                            endTimeEpoch: endTimeEpoch);
 
             // The throttle is shared by every fetcher, so a second Get within ten seconds from any
             // instance returns ThrottleExceeded without any HTTP call.

@@ -181,14 +181,13 @@ namespace braredex {
                     this.InvokeEventHandler<FillListEventArgs>(FillListEnd, downloadArg);
                     receivedDownloadForMarket_[update.market.Id] = true;
                 } else if (update.eventType == OrderExecutionServiceEvent.EventType.MarketFillList) {
-                    // FilterList records the new keys even though the event below is built from
-                    // the unfiltered list; if every fill is a duplicate, no event is raised at
-                    // all.
+                    // FilterList records the new keys; if every fill is a duplicate, no event is
+                    // raised at all.
                     var fillsFilter = FilterList(update.Fills);
                     if (fillsFilter.Count > 0) {
-                        var list = new FillBookDownloadEventArgs(update.Fills);
+                        var list = new FillBookDownloadEventArgs(fillsFilter);
                         this.InvokeEventHandler<FillBookDownloadEventArgs>(FillBookDownload, list);
-                        log.Info(ToString() + " Handling FillList for " + update.Fills.Count + " fills");
+                        log.Info(ToString() + " Handling FillList for " + fillsFilter.Count + " fills");
                     }
                 }
                 return;

@@ -147,6 +147,25 @@ namespace braredex
         }
 
         /// <summary>
+        /// The algo of this name or alias among those the algo store lists for the user, with its
+        /// parameter definitions; null when it is not found. The list and the algo are downloaded
+        /// at the first call for them, on the caller's thread.
+        /// </summary>
+        public Algo GetAlgoByName(string name)
+        {
+            if (pdsService_ != null)
+            {
+                ProductDataService.ReturnCode ret;
+                Algo algo = pdsService_.GetAlgoByKey(new AlgoKey(AlgoKey.EmptyId, name, name), out ret);
+                if (ret == ProductDataService.ReturnCode.Success)
+                {
+                    return algo;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Raised when the shutdown of the JALVOZO has completed
         /// </summary>
         public static event System.EventHandler ShutdownCompleted = null;

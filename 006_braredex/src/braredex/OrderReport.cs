@@ -208,6 +208,8 @@ namespace braredex
             }
             if (er.algo_instrument_id != null && er.algo_instrument_id.HasValue) algoInstrumentId_ = ServiceUtils.ul(er.algo_instrument_id);
             if (er.algo_id != null && er.algo_id.HasValue) algoId_ = ServiceUtils.ul(er.algo_id);
+            // The reports name no ancestor: an algo order's ancestor algo is the algo working it.
+            if (ancestorAlgoId_ == 0) ancestorAlgoId_ = algoInstrumentId_;
             if (er.synthetic_parent_instrument_id != null && er.synthetic_parent_instrument_id.HasValue) synthParentInstrumentId_ = ServiceUtils.ul(er.synthetic_parent_instrument_id);
             if (er.primary_market_id.HasValue) primaryMarketId_ = er.primary_market_id.Value;
             if (algoInstrumentId_ != 0 && algo_ == null && JALVOZO.PDSService != null)

@@ -1095,10 +1095,6 @@ new Date ("9/7/18"), new Date ("10/12/18"), new Date ("11/2/18"), new Date ("11/
             return weekdaysNoHolidays - holidayCount;
         }
 
-        /// <summary>
-        /// The instrument and currency handlers are unsubscribed only inside the ps_ branch, so
-        /// when P&amp;L calculation is off they stay subscribed.
-        /// </summary>
         protected virtual void Dispose(bool disposing)
         {
             if (!disposedValue)
@@ -1108,6 +1104,7 @@ new Date ("9/7/18"), new Date ("10/12/18"), new Date ("11/2/18"), new Date ("11/
                     if (ps_ != null)
                     {
                         ps_.Dispose();
+                    }
 
                         if (instrumentNotifyHandler_ != null)
                         {
@@ -1120,7 +1117,6 @@ new Date ("9/7/18"), new Date ("10/12/18"), new Date ("11/2/18"), new Date ("11/
                             SubscriptionManager<CurrencySubscriptionData>.Instance.Unsubscribe(currencyNotifyHandler_);
                             currencyNotifyHandler_ = null;
                         }
-                    }
                 }
                 disposedValue = true;
             }

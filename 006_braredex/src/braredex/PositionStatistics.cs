@@ -69,8 +69,7 @@ namespace braredex
         }
 
         /// <summary>
-        /// This replaces a fill's earlier contribution with its corrected one. fillCount_ still
-        /// increases by one, so a correction counts as an extra fill.
+        /// This replaces a fill's earlier contribution with its corrected one; the fill count stays.
         /// </summary>
         internal void AdjustFill(BuySell side, decimal oldQuantity, decimal oldTotalFillPrice, decimal newQuantity, decimal newTotalFillPrice)
         {
@@ -90,8 +89,6 @@ namespace braredex
                 sellPosition_ += newQuantity;
                 totalSellPrice_ += newTotalFillPrice;
             }
-
-            fillCount_++;
         }
 
         internal void RemoveFill(BuySell side, decimal quantity, decimal totalFillPrice)

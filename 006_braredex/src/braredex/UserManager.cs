@@ -871,6 +871,7 @@ namespace braredex
                 out responseCode);
             if (responseCode == HttpStatusCode.OK)
             {
+                orderTagDefaultsByName_.Clear();
                 foreach (ProfilesMsgResponse.Result orderTags in tagsResponse.profiles)
                 {
                     if (!orderTags.profiles_info.id.HasValue)
@@ -881,13 +882,10 @@ namespace braredex
                     OrderTagDefaults orderTagDefaults = new OrderTagDefaults(
                         (ulong)orderTags.profiles_info.id.Value.Value, (string)orderTags.profiles_info.name,
                         ServiceUtils.ul(orderTags.profiles_info.company_id, ulong.MaxValue));
-                    // Profiles are appended on every call without clearing, so loading twice
-                    // produces duplicates.
                     orderTagDefaultsByName_.Add(orderTagDefaults);
                 }
             }
-            // It returns true even when the fetch fails, so callers cannot detect a failed load.
-            return true;
+            return responseCode == HttpStatusCode.OK;
         }
 
         internal bool LoadUserInfo(ulong id = 0UL, string onBehalfOfRequestId = "")

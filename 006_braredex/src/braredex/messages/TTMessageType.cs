@@ -86,7 +86,7 @@ namespace braredex.messages
                 { "TTNotifyData",                                           new TTMessageType(typeof(TTNotifyData)) },
                 { "ReconnectRequest",                                       new TTMessageType(typeof(ReconnectRequest)) },
                 { "UserLoginProgress",                                      new TTMessageType(typeof(UserLoginProgress)) },
-                { "OrderTagDefaults",                                       new TTMessageType(typeof(OrderTagDefaults)) },
+                { "OrderTagDefaults",                                       new TTMessageType(typeof(sdk.ProfilesMsgResponse)) },
                 { "OrderProfileTemplate",                                   new TTMessageType(typeof(solmedex.OrderProfileTemplate)) },
                 { "SOLMEDEXUpdate",                                             new TTMessageType(typeof(SOLMEDEXUpdate)) },
                 { "SOLMEDEXReconnect",                                          new TTMessageType(typeof(SOLMEDEXReconnect)) },
