@@ -296,7 +296,7 @@ namespace Platform
                 return Reply(200, new JsonObject { ["aResult"] = new JsonArray(accounts), ["bLastPage"] = true, ["iRequestVersion"] = 1, ["iReqUserId"] = key.UserId }, out status);
             }
 
-            if (path == "ordertagdefaults/profiles")
+            if (path == "ordertagdefaults/profiles" && data_.Trading.TagDefaults != null)
             {
                 // The profiles of the companies that own the user's accounts.
                 var companies = data_.Accounts.Where(a => a.UserId == key.UserId).Select(a => a.CompanyId).ToHashSet();

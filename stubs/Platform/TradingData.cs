@@ -67,8 +67,12 @@ namespace Platform
                     StartDayOffset = int.Parse(f["start_day_offset"], inv)
                 });
 
-            foreach (var f in PlatformData.Rows(Path.Combine(dir, "ordertagdefaults.csv")))
-                data.TagDefaults.Add(new TagDefaultsRecord { Id = ulong.Parse(f["profile_id"], inv), Name = f["name"], CompanyId = ulong.Parse(f["company_id"], inv) });
+            // A platform without the file offers no order tag defaults service.
+            if (!File.Exists(Path.Combine(dir, "ordertagdefaults.csv")))
+                data.TagDefaults = null;
+            else
+                foreach (var f in PlatformData.Rows(Path.Combine(dir, "ordertagdefaults.csv")))
+                    data.TagDefaults.Add(new TagDefaultsRecord { Id = ulong.Parse(f["profile_id"], inv), Name = f["name"], CompanyId = ulong.Parse(f["company_id"], inv) });
 
             foreach (var f in PlatformData.Rows(Path.Combine(dir, "positions.csv")))
                 data.Positions.Add(new PositionRecord
