@@ -208,11 +208,50 @@ namespace Platform
             listener.Accounts.Add(account);
             foreach (var o in working_.Values.Where(o => Covers(listener, o.AccountId)))
                 Post(listener, "ExecutionReport", Report(o, ExecNew));
+            foreach (var a in data_.Accounts.Where(a => (account == 0 || a.Id == account) && a.UserId == listener.User.UserId))
+                Post(listener, "AccountPositions", Positions(a.Id));
             response["status"] = SubscriptionOk;
             response["is_synchronized"] = true;
             response["needs_reconcile"] = false;
             response["connection_stats"] = new JsonArray(data_.Markets.Select(m => (JsonNode)new JsonObject { ["market_id"] = m.Id, ["connection_id"] = m.Id, ["status"] = 1 }).ToArray());
             Post(listener, "OrderSubscriptionResponse", response);
+        }
+
+        /// <summary>
+        /// The positions of an account: its start-of-day positions (the positions file, at their
+        /// price as the settlement) with the day's fills of each instrument.
+        /// </summary>
+        JsonObject Positions(ulong account)
+        {
+            List<FillRecord> fills;
+            lock (Fills)
+                fills = Fills.Where(f => f.AccountId == account).ToList();
+            var sod = data_.Trading.Positions.Where(p => p.AccountId == account).ToList();
+            var instruments = sod.Select(p => p.InstrumentId).Union(fills.Select(f => f.InstrumentId));
+            var positions = instruments.Select(id =>
+            {
+                var p = sod.FirstOrDefault(s => s.InstrumentId == id);
+                var mine = fills.Where(f => f.InstrumentId == id).ToList();
+                // side 1 (Buy) and 3 (BuyMinus) buy; a fill's quantity and price are last_qty, last_px.
+                var buys = mine.Where(f => (int?)f.Report["side"] is 1 or 3).ToList();
+                var sells = mine.Except(buys).ToList();
+                decimal buyQty = buys.Sum(f => (decimal)f.Report["last_qty"]), sellQty = sells.Sum(f => (decimal)f.Report["last_qty"]);
+                decimal buyValue = buys.Sum(f => (decimal)f.Report["last_qty"] * (decimal)f.Report["last_px"]);
+                decimal sellValue = sells.Sum(f => (decimal)f.Report["last_qty"] * (decimal)f.Report["last_px"]);
+                var position = new JsonObject { ["instrument_id"] = id, ["buys"] = buyQty, ["sells"] = sellQty, ["revenue"] = sellValue - buyValue };
+                if (buyQty > 0)
+                    position["average_buy_price"] = buyValue / buyQty;
+                if (sellQty > 0)
+                    position["average_sell_price"] = sellValue / sellQty;
+                if (p != null)
+                {
+                    position["sod"] = p.Quantity;
+                    position["sod_price"] = p.Price;
+                    position["sod_price_type"] = 1; // Settle
+                }
+                return (JsonNode)position;
+            }).ToArray();
+            return new JsonObject { ["account_id"] = account, ["instrument_positions_no_children"] = new JsonArray(positions) };
         }
 
         void NewOrder(Listener listener, JsonObject nos)

@@ -72,6 +72,8 @@ namespace Platform
                 reply = Schedules(out status);
             else if (service == "algostore" && path == "algos")
                 reply = Algos(query, out status);
+            else if (service == "ledgerweb" && (path == "ledgerweb/1/fill" || path == "ledgerweb/1/fill/usergroup"))
+                reply = Fills(path.EndsWith("usergroup"), query, key, out status);
             else
                 reply = Reply(404, new JsonObject { ["error"] = "not_found" }, out status);
 
@@ -263,6 +265,32 @@ namespace Platform
                 ["events"] = new JsonArray(new JsonObject { ["repeat"] = "daily", ["startTime"] = m.StartTime, ["endTime"] = m.EndTime, ["startDayOffset"] = m.StartDayOffset })
             }).ToArray();
             return Reply(200, new JsonObject { ["marketLevelSchedules"] = new JsonArray(schedules) }, out status);
+        }
+
+        /// <summary>
+        /// The fills of the ledger (ledgerweb-&lt;env&gt;/ledgerweb/1/fill and fill/usergroup) made by
+        /// the order engine whose reports' time_sent (the time the reader pages by; else their
+        /// transact time) is from min_ts to max_ts (epoch nanoseconds), of the market and account
+        /// when asked, oldest first, at most count: each an ExecutionReport record. fill holds the fills of the user's own orders; fill/usergroup those of other
+        /// users' orders in the user's accounts.
+        /// </summary>
+        JsonNode Fills(bool userGroup, System.Collections.Specialized.NameValueCollection query, AppKeyRecord key, out int status)
+        {
+            ulong min = ulong.Parse(query["min_ts"] ?? "0"), max = ulong.Parse(query["max_ts"] ?? ulong.MaxValue.ToString());
+            int count = int.Parse(query["count"] ?? "1000");
+            var accounts = data_.Accounts.Where(a => a.UserId == key.UserId).Select(a => a.Id).ToHashSet();
+            var engine = OrderEngine.Of(data_);
+            FillRecord[] fills;
+            lock (engine.Fills)
+                fills = engine.Fills.ToArray();
+            Func<FillRecord, ulong> time = f => (ulong?)f.Report["time_sent"] ?? (ulong)f.Report["transact_time"];
+            var records = fills.Where(f => accounts.Contains(f.AccountId) && ((ulong?)f.Report["user_id"] == key.UserId) != userGroup &&
+                    time(f) >= min && time(f) <= max &&
+                    (query["market_id"] == null || query["market_id"] == f.MarketId.ToString()) &&
+                    (query["account_id"] == null || query["account_id"] == f.AccountId.ToString()))
+                .OrderBy(f => f.Time).Take(count)
+                .Select(f => (JsonNode)new JsonObject { ["type"] = 4, ["time_stamp"] = f.Report["transact_time"].DeepClone(), ["er"] = f.Report.DeepClone() }).ToArray();
+            return Reply(200, new JsonObject { ["records"] = new JsonArray(records) }, out status);
         }
 
         /// <summary>

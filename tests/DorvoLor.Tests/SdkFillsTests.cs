@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using braredex;
@@ -16,6 +17,87 @@ namespace DorvoLor.Tests
     [Collection("PlatformOverride")]
     public class SdkFillsTests
     {
+        static JALVOZOOptions Options()
+        {
+            return new JALVOZOOptions(ServiceEnvironment.ProdLive, PlatformStandIn.AppKey(), 5000)
+            {
+                EnablePositions = true,
+                ProfitLossCalculationType = ProfitLossCalculationType.Last
+            };
+        }
+
+        /// <summary>
+        /// The instrument's inside market subscribed (the stand-in plays its feed, and fills its
+        /// orders against it, while it is), once its ask is in.
+        /// </summary>
+        static PriceSubscription Prices(SignedInSdk sdk, Instrument instrument)
+        {
+            bool ask = false;
+            var prices = new PriceSubscription(instrument, sdk.Dispatcher) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket) };
+            prices.FieldsUpdated += (s, e) => ask |= e.Fields.GetBestAskPriceField().HasValidValue;
+            prices.Start();
+            Assert.True(CoreWrapperTests.Pump(() => ask), "no ask");
+            return prices;
+        }
+
+        /// <summary>
+        /// A day limit order of the default account.
+        /// </summary>
+        static OrderProfile Limit(Instrument instrument, OrderSide side, decimal qty, decimal price)
+        {
+            return new OrderProfile(instrument)
+            {
+                Account = JALVOZO.Instance.DefaultAccount,
+                Side = side,
+                OrderType = OrderType.Limit,
+                TimeInForce = TimeInForce.Day,
+                OrderQuantity = Quantity.FromDecimal(instrument, qty),
+                LimitPrice = Price.FromDecimal(instrument, price)
+            };
+        }
+
+        /// <summary>
+        /// A trade subscription started (its order book downloaded) with the orders it added,
+        /// filled and deleted.
+        /// </summary>
+        static TradeSubscription Started(TradeSubscription subscription, List<Order> added, List<Order> filled = null, List<Order> deleted = null)
+        {
+            bool download = false;
+            subscription.OrderBookDownload += (s, e) => download = true;
+            subscription.OrderAdded += (s, e) => added.Add(e.Order);
+            subscription.OrderFilled += (s, e) => filled?.Add(e.NewOrder);
+            subscription.OrderDeleted += (s, e) => deleted?.Add(e.DeletedUpdate);
+            subscription.Start();
+            Assert.True(CoreWrapperTests.Pump(() => download), "no order book download");
+            return subscription;
+        }
+
+        /// <summary>
+        /// The user's next start against the same platform (which keeps its orders and fills): the
+        /// SDK shut down, and created again on a new UI dispatcher, which is returned (to be
+        /// disposed after the SDK).
+        /// </summary>
+        static Dispatcher Restart(SignedInSdk sdk, JALVOZOOptions options)
+        {
+            bool shutdown = false, ready = false;
+            JALVOZO.ShutdownCompleted += (s, e) => shutdown = true;
+            JALVOZO.Shutdown();
+            Assert.True(CoreWrapperTests.Pump(() => shutdown && UIDispatcher.UIContext == null), "no shutdown");
+            sdk.Dispatcher.Dispose();
+            Dispatcher dispatcher = Dispatcher.AttachUIDispatcher();
+            ApiCreationException error = null;
+            JALVOZO.CreateJALVOZO(dispatcher, options, (created, ex) =>
+            {
+                error = ex;
+                if (created == null || ex != null)
+                    return;
+                created.JALVOZOStatusUpdate += (s, e) => ready |= e.IsReady;
+                created.Start();
+            }, null);
+            Assert.True(CoreWrapperTests.Pump(() => ready || error != null) && error == null, "no second start: " + error);
+            return dispatcher;
+        }
+
         // ---- Accounts ----
 
         /// <summary>
@@ -75,6 +157,189 @@ namespace DorvoLor.Tests
             finally
             {
                 Directory.Delete(data, true);
+            }
+        }
+
+        // ---- Fills ----
+
+        /// <summary>
+        /// A fill made through the platform arrives live (FillAdded); at the user's next start it
+        /// is downloaded from the ledger (FillBookDownload, then HistoricalFillDownloadComplete).
+        /// </summary>
+        [Fact]
+        public void FillArrivesLiveAndIsDownloadedAtTheNextStart()
+        {
+            Dispatcher second = null;
+            try
+            {
+                using (var sdk = new SignedInSdk(null, Options()))
+                {
+                    Instrument es = sdk.LookUp("ES", "ES Mar27");
+                    var live = new List<Fill>();
+                    using (var fills = new FillsSubscription(sdk.Dispatcher))
+                    using (Prices(sdk, es))
+                    using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>()))
+                    {
+                        fills.FillAdded += (s, e) => live.Add(e.Fill);
+                        fills.Start();
+                        Assert.True(orders.SendOrder(Limit(es, OrderSide.Buy, 1, 5120.25m)));
+                        Assert.True(CoreWrapperTests.Pump(() => live.Count == 1), "no live fill");
+                    }
+                    Assert.Equal(5120.25m, live[0].MatchPrice.ToDecimal());
+
+                    second = Restart(sdk, Options());
+                    var downloaded = new List<Fill>();
+                    bool complete = false;
+                    JALVOZO.Instance.HistoricalFillDownloadComplete += (s, e) => complete = true;
+                    using (var fills = new FillsSubscription(second))
+                    {
+                        fills.FillBookDownload += (s, e) => downloaded.AddRange(e.Fills);
+                        fills.Start();
+                        Assert.True(CoreWrapperTests.Pump(() => complete && downloaded.Count > 0), "no fill download");
+                    }
+                    Fill fill = Assert.Single(downloaded);
+                    Assert.Equal(live[0].ExchangeTransactionNumber, fill.ExchangeTransactionNumber);
+                    Assert.Equal(1m, fill.Quantity.ToDecimal());
+                    Assert.Equal(BuySell.Buy, fill.BuySell);
+                    Assert.Equal("TRADER1-SIM", fill.Account.AccountName);
+                }
+            }
+            finally
+            {
+                second?.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// FillDownload of a market from a start time up to now (end 0) returns the fills made;
+        /// fault 24: the end stays "now", so the same download asked again later still reaches the
+        /// present.
+        /// </summary>
+        [Fact]
+        public void FillDownloadReturnsTheFillsUpToNow()
+        {
+            using (var sdk = new SignedInSdk(null, Options()))
+            {
+                Instrument es = sdk.LookUp("ES", "ES Mar27");
+                var filled = new List<Order>();
+                using (Prices(sdk, es))
+                using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>(), filled))
+                {
+                    Assert.True(orders.SendOrder(Limit(es, OrderSide.Sell, 2, 5120.00m)));
+                    Assert.True(CoreWrapperTests.Pump(() => filled.Count > 0), "not filled");
+                }
+
+                var download = new FillDownload(sdk.Dispatcher, MarketId.CME, 1, 0);
+                Assert.Equal(FillDownloadResult.Success, download.Get());
+                Assert.Equal(2m, download.Fills.Sum(f => f.Quantity.ToDecimal()));
+                Assert.All(download.Fills, f => Assert.Equal(BuySell.Sell, f.BuySell));
+                Assert.Equal(0UL, download.EndTimeEpoch);
+            }
+        }
+
+        // ---- Positions ----
+
+        /// <summary>
+        /// The start-of-day position of the platform's data appears with its P&amp;L from the
+        /// feed's last price; a fill makes a new position whose P&amp;L follows the feed
+        /// (ProfitLossChanged raised for it).
+        /// </summary>
+        [Fact]
+        public void PositionsStartOfDayAndFromFillsFollowThePrices()
+        {
+            using (var sdk = new SignedInSdk(null, Options()))
+            {
+                Instrument es = sdk.LookUp("ES", "ES Mar27");
+                Instrument nq = sdk.LookUp("NQ", "NQ Mar27");
+                AccountKey account = sdk.Api.DefaultAccount.Key;
+                var changed = new List<InstrumentKey>();
+                sdk.Api.ProfitLossChanged += (s, e) => changed.Add(e.InstrumentKey);
+
+                // NQ: 2 held from the day before at 18300, the feed's last trade 18340.25: 2 x 40.25 x 20.
+                Assert.True(CoreWrapperTests.Pump(() => sdk.Api.GetPositionSnapshot(account, nq.Key).NativeCurrencyPL == 1610m), "no start-of-day P&L");
+                Position sod = sdk.Api.GetPositionSnapshot(account, nq.Key);
+                Assert.Equal(2m, sod.SodQty);
+                Assert.Equal(2m, sod.NetPosition);
+
+                using (Prices(sdk, es))
+                using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>()))
+                {
+                    Assert.True(orders.SendOrder(Limit(es, OrderSide.Buy, 1, 5120.25m)));
+                    Assert.True(CoreWrapperTests.Pump(() => changed.Contains(es.Key) && sdk.Api.GetPositionSnapshot(account, es.Key).NetPosition == 1m), "no position from the fill");
+                    Assert.Equal(5120.25m, sdk.Api.GetPositionSnapshot(account, es.Key).AverageBuyPrice);
+                    // Bought at 5120.25: worth nothing at a last trade there, -0.25 x 50 at 5120.00.
+                    Assert.True(CoreWrapperTests.Pump(() => sdk.Api.GetPositionSnapshot(account, es.Key).NativeCurrencyPL == -12.5m), "P&L does not follow the feed");
+                    Assert.True(CoreWrapperTests.Pump(() => sdk.Api.GetPositionSnapshot(account, es.Key).NativeCurrencyPL == 0m), "P&L does not follow the feed");
+                }
+            }
+        }
+
+        // ---- Algos ----
+
+        /// <summary>
+        /// An algo found by its name among those the SDK downloads; an order for it with its
+        /// parameters through an AlgoTradeSubscription is added (carrying the algo and its
+        /// parameters) and cancelled.
+        /// </summary>
+        [Fact]
+        public void AlgoOrderIsAddedAndCancelled()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                Instrument es = sdk.LookUp("ES", "ES Mar27");
+                Algo algo = sdk.Api.GetAlgoByName("SliceTwap");
+                Assert.Equal(900001UL, algo.Id);
+                Assert.Equal("Slice TWAP", algo.Alias);
+                Assert.Same(algo, sdk.Api.GetAlgoByName("Slice TWAP"));
+
+                var added = new List<Order>();
+                var deleted = new List<Order>();
+                using (var subscription = Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), added, null, deleted))
+                {
+                    OrderProfile profile = Limit(es, OrderSide.Buy, 2, 5119.00m);
+                    profile.Algo = algo;
+                    profile.UserParameters["Duration"] = 60;
+                    profile.UserParameters["Slices"] = 4;
+                    Assert.True(subscription.SendOrder(profile));
+                    Assert.True(CoreWrapperTests.Pump(() => added.Count == 1), "no OrderAdded");
+                    Order order = added[0];
+                    Assert.Same(algo, order.Algo);
+                    Assert.Equal(60, order.UserParameters["Duration"]);
+
+                    OrderProfile cancel = order.GetOrderProfile();
+                    cancel.Action = OrderAction.Delete;
+                    Assert.True(subscription.SendOrder(cancel));
+                    Assert.True(CoreWrapperTests.Pump(() => deleted.Count == 1), "no OrderDeleted");
+                    Assert.Equal(order.SiteOrderKey, deleted[0].SiteOrderKey);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fault 27: a disposed algo trade subscription raises no more events; orders for the
+        /// algo reach only the one still open.
+        /// </summary>
+        [Fact]
+        public void DisposedAlgoSubscriptionRaisesNoMoreEvents()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                Instrument es = sdk.LookUp("ES", "ES Mar27");
+                Algo algo = sdk.Api.GetAlgoByName("SliceTwap");
+                var disposedAdded = new List<Order>();
+                var added = new List<Order>();
+                Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), disposedAdded).Dispose();
+                using (var subscription = Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), added))
+                {
+                    OrderProfile profile = Limit(es, OrderSide.Buy, 1, 5119.00m);
+                    profile.Algo = algo;
+                    Assert.True(subscription.SendOrder(profile));
+                    Assert.True(CoreWrapperTests.Pump(() => added.Count == 1), "no OrderAdded");
+                    // The order's events have had time to reach a subscription still listening.
+                    DateTime until = DateTime.UtcNow.AddMilliseconds(500);
+                    CoreWrapperTests.Pump(() => DateTime.UtcNow > until);
+                    Assert.Empty(disposedAdded);
+                }
             }
         }
     }

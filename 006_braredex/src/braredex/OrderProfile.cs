@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace braredex
 {
@@ -99,6 +100,20 @@ namespace braredex
         /// When the request went out (UTC); DateTime.MinValue before.
         /// </summary>
         public DateTime TimeSent { get; internal set; } = DateTime.MinValue;
+
+        /// <summary>
+        /// The algo that works the order (sent as its algo instrument id); null for none.
+        /// </summary>
+        public Algo Algo
+        {
+            get { return orderRpt_.algo_; }
+            set { orderRpt_.algo_ = value; orderRpt_.algoInstrumentId_ = value == null ? 0 : value.Id; }
+        }
+
+        /// <summary>
+        /// The order's parameters for its algo, by the names of the algo's parameter definitions.
+        /// </summary>
+        public IDictionary<string, object> UserParameters { get { return orderRpt_.userParameters_; } }
 
         /// <summary>
         /// The order as rejected by the SDK before it reached the platform.

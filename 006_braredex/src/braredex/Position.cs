@@ -143,9 +143,9 @@ namespace braredex
         {
             get
             {
-                // pl_ equal to long.MinValue marks the PL as unavailable, so the sentinel passes
+                // pl_ equal to decimal.MinValue marks the PL as unavailable, so the sentinel passes
                 // through unchanged instead of having realized PL subtracted from it.
-                return this.pl_ == long.MinValue ? long.MinValue : this.pl_ - this.realizedPL_;
+                return this.pl_ == decimal.MinValue ? decimal.MinValue : this.pl_ - this.realizedPL_;
             }
         }
 
@@ -211,9 +211,9 @@ namespace braredex
         /// </summary>
         private decimal ConvertToPrimary(decimal value)
         {
-            // The long.MinValue sentinel is kept as is so that an unavailable PL stays
+            // The decimal.MinValue sentinel is kept as is so that an unavailable PL stays
             // recognizable after conversion.
-            return value == long.MinValue ? long.MinValue : value * this.conversionRate_;
+            return value == decimal.MinValue ? decimal.MinValue : value * this.conversionRate_;
         }
 
         /// <summary>
@@ -223,10 +223,10 @@ namespace braredex
         /// </summary>
         private decimal ConvertToPointValue(decimal value)
         {
-            // The long.MinValue sentinel must be returned as is; scaling it would turn it into an
+            // The decimal.MinValue sentinel must be returned as is; scaling it would turn it into an
             // ordinary-looking number.
-            if (value == long.MinValue)
-                return long.MinValue;
+            if (value == decimal.MinValue)
+                return decimal.MinValue;
             decimal doValue =
                 value * this.instrument_.InstrumentDetails.PointValue;
             if (this.instrument_.InstrumentDetails.IsTradedInFlow)
