@@ -43,11 +43,11 @@ namespace DorvoLor.Tests
         /// <summary>
         /// A day limit order of the default account.
         /// </summary>
-        static OrderProfile Limit(Instrument instrument, OrderSide side, decimal qty, decimal price)
+        static OrderProfile Limit(SignedInSdk sdk, Instrument instrument, OrderSide side, decimal qty, decimal price)
         {
             return new OrderProfile(instrument)
             {
-                Account = JALVOZO.Instance.DefaultAccount,
+                Account = sdk.Api.DefaultAccount,
                 Side = side,
                 OrderType = OrderType.Limit,
                 TimeInForce = TimeInForce.Day,
@@ -74,10 +74,10 @@ namespace DorvoLor.Tests
 
         /// <summary>
         /// The user's next start against the same platform (which keeps its orders and fills): the
-        /// SDK shut down, and created again on a new UI dispatcher, which is returned (to be
+        /// SDK shut down, and created again (api) on a new UI dispatcher, which is returned (to be
         /// disposed after the SDK).
         /// </summary>
-        static Dispatcher Restart(SignedInSdk sdk, JALVOZOOptions options)
+        static Dispatcher Restart(SignedInSdk sdk, JALVOZOOptions options, out JALVOZO api)
         {
             bool shutdown = false, ready = false;
             JALVOZO.ShutdownCompleted += (s, e) => shutdown = true;
@@ -86,15 +86,18 @@ namespace DorvoLor.Tests
             sdk.Dispatcher.Dispose();
             Dispatcher dispatcher = Dispatcher.AttachUIDispatcher();
             ApiCreationException error = null;
+            JALVOZO second = null;
             JALVOZO.CreateJALVOZO(dispatcher, options, (created, ex) =>
             {
                 error = ex;
+                second = created;
                 if (created == null || ex != null)
                     return;
                 created.JALVOZOStatusUpdate += (s, e) => ready |= e.IsReady;
                 created.Start();
             }, null);
             Assert.True(CoreWrapperTests.Pump(() => ready || error != null) && error == null, "no second start: " + error);
+            api = second;
             return dispatcher;
         }
 
@@ -182,15 +185,15 @@ namespace DorvoLor.Tests
                     {
                         fills.FillAdded += (s, e) => live.Add(e.Fill);
                         fills.Start();
-                        Assert.True(orders.SendOrder(Limit(es, OrderSide.Buy, 1, 5120.25m)));
+                        Assert.True(orders.SendOrder(Limit(sdk, es, OrderSide.Buy, 1, 5120.25m)));
                         Assert.True(CoreWrapperTests.Pump(() => live.Count == 1), "no live fill");
                     }
                     Assert.Equal(5120.25m, live[0].MatchPrice.ToDecimal());
 
-                    second = Restart(sdk, Options());
+                    second = Restart(sdk, Options(), out JALVOZO api);
                     var downloaded = new List<Fill>();
                     bool complete = false;
-                    JALVOZO.Instance.HistoricalFillDownloadComplete += (s, e) => complete = true;
+                    api.HistoricalFillDownloadComplete += (s, e) => complete = true;
                     using (var fills = new FillsSubscription(second))
                     {
                         fills.FillBookDownload += (s, e) => downloaded.AddRange(e.Fills);
@@ -225,7 +228,7 @@ namespace DorvoLor.Tests
                 using (Prices(sdk, es))
                 using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>(), filled))
                 {
-                    Assert.True(orders.SendOrder(Limit(es, OrderSide.Sell, 2, 5120.00m)));
+                    Assert.True(orders.SendOrder(Limit(sdk, es, OrderSide.Sell, 2, 5120.00m)));
                     Assert.True(CoreWrapperTests.Pump(() => filled.Count > 0), "not filled");
                 }
 
@@ -264,7 +267,7 @@ namespace DorvoLor.Tests
                 using (Prices(sdk, es))
                 using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>()))
                 {
-                    Assert.True(orders.SendOrder(Limit(es, OrderSide.Buy, 1, 5120.25m)));
+                    Assert.True(orders.SendOrder(Limit(sdk, es, OrderSide.Buy, 1, 5120.25m)));
                     Assert.True(CoreWrapperTests.Pump(() => changed.Contains(es.Key) && sdk.Api.GetPositionSnapshot(account, es.Key).NetPosition == 1m), "no position from the fill");
                     Assert.Equal(5120.25m, sdk.Api.GetPositionSnapshot(account, es.Key).AverageBuyPrice);
                     // Bought at 5120.25: worth nothing at a last trade there, -0.25 x 50 at 5120.00.
@@ -296,7 +299,7 @@ namespace DorvoLor.Tests
                 var deleted = new List<Order>();
                 using (var subscription = Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), added, null, deleted))
                 {
-                    OrderProfile profile = Limit(es, OrderSide.Buy, 2, 5119.00m);
+                    OrderProfile profile = Limit(sdk, es, OrderSide.Buy, 2, 5119.00m);
                     profile.Algo = algo;
                     profile.UserParameters["Duration"] = 60;
                     profile.UserParameters["Slices"] = 4;
@@ -331,7 +334,7 @@ namespace DorvoLor.Tests
                 Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), disposedAdded).Dispose();
                 using (var subscription = Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), added))
                 {
-                    OrderProfile profile = Limit(es, OrderSide.Buy, 1, 5119.00m);
+                    OrderProfile profile = Limit(sdk, es, OrderSide.Buy, 1, 5119.00m);
                     profile.Algo = algo;
                     Assert.True(subscription.SendOrder(profile));
                     Assert.True(CoreWrapperTests.Pump(() => added.Count == 1), "no OrderAdded");

@@ -348,8 +348,8 @@ namespace braredex
                 user_id = JALVOZO.Instance.UserManager.CurrentUserId,
                 source = JALVOZO.EdgeService.OrderSource,
                 sender_location_id = JALVOZO.Instance.UserManager.Location,
-                algo_id = r.algoId_ != 0 ? (ulong?)r.algoId_ : null,
-                algo_instrument_id = r.algoInstrumentId_ != 0 ? (ulong?)r.algoInstrumentId_ : null,
+                algo_id = r.algoId_ != 0 ? new NullableUInt64(r.algoId_) : null,
+                algo_instrument_id = r.algoInstrumentId_ != 0 ? new NullableUInt64(r.algoInstrumentId_) : null,
                 user_parameters = userParameters(r.userParameters_),
                 time_sent = now()
             };
