@@ -219,7 +219,9 @@ namespace Platform
 
         /// <summary>
         /// The positions of an account: its start-of-day positions (the positions file, at their
-        /// price as the settlement) with the day's fills of each instrument.
+        /// price as the settlement) with the day's fills of each instrument, and the lots still
+        /// open (first in, first out: a fill closes the oldest opposite lots, its remainder opens
+        /// one) with their average price.
         /// </summary>
         JsonObject Positions(ulong account)
         {
@@ -248,6 +250,28 @@ namespace Platform
                     position["sod"] = p.Quantity;
                     position["sod_price"] = p.Price;
                     position["sod_price_type"] = 1; // Settle
+                }
+                var lots = new List<decimal[]>();
+                if (p != null && p.Quantity != 0)
+                    lots.Add(new[] { p.Quantity, p.Price });
+                foreach (var f in mine.OrderBy(f => f.Time))
+                {
+                    decimal q = buys.Contains(f) ? (decimal)f.Report["last_qty"] : -(decimal)f.Report["last_qty"];
+                    while (q != 0 && lots.Count > 0 && Math.Sign(lots[0][0]) != Math.Sign(q))
+                    {
+                        decimal closed = Math.Min(Math.Abs(q), Math.Abs(lots[0][0])) * Math.Sign(q);
+                        lots[0][0] += closed;
+                        q -= closed;
+                        if (lots[0][0] == 0)
+                            lots.RemoveAt(0);
+                    }
+                    if (q != 0)
+                        lots.Add(new[] { q, (decimal)f.Report["last_px"] });
+                }
+                if (lots.Count > 0)
+                {
+                    position["open_pos_data"] = new JsonArray(lots.Select(l => (JsonNode)new JsonObject { ["position"] = l[0], ["price"] = l[1] }).ToArray());
+                    position["open_avg_price"] = lots.Sum(l => Math.Abs(l[0]) * l[1]) / lots.Sum(l => Math.Abs(l[0]));
                 }
                 return (JsonNode)position;
             }).ToArray();
