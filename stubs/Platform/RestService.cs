@@ -271,8 +271,9 @@ namespace Platform
         /// The fills of the ledger (ledgerweb-&lt;env&gt;/ledgerweb/1/fill and fill/usergroup) made by
         /// the order engine whose reports' time_sent (the time the reader pages by; else their
         /// transact time) is from min_ts to max_ts (epoch nanoseconds), of the market and account
-        /// when asked, oldest first, at most count: each an ExecutionReport record. fill holds the fills of the user's own orders; fill/usergroup those of other
-        /// users' orders in the user's accounts.
+        /// when asked, oldest first, at most count: each an ExecutionReport record. fill holds the
+        /// fills of the user's own orders; fill/usergroup those of other users' orders in the
+        /// user's accounts.
         /// </summary>
         JsonNode Fills(bool userGroup, System.Collections.Specialized.NameValueCollection query, AppKeyRecord key, out int status)
         {
