@@ -156,10 +156,14 @@ namespace braredex
             if (pdsService_ != null)
             {
                 ProductDataService.ReturnCode ret;
-                Algo algo = pdsService_.GetAlgoByKey(new AlgoKey(AlgoKey.EmptyId, name, name), out ret);
-                if (ret == ProductDataService.ReturnCode.Success)
+                LinkedList<AlgoInfo> algos = pdsService_.GetAlgoList(out ret);
+                foreach (AlgoInfo info in algos ?? new LinkedList<AlgoInfo>())
                 {
-                    return algo;
+                    if (info.Name == name || info.Alias == name)
+                    {
+                        Algo algo = pdsService_.GetAlgoByKey(new AlgoKey(info.Id, info.Name, info.Alias), out ret);
+                        return ret == ProductDataService.ReturnCode.Success ? algo : null;
+                    }
                 }
             }
             return null;
