@@ -59,7 +59,7 @@ namespace braredex
             orderExecutionEnabled_ = true;
             if (connected_)
             {
-                subscribeOrders();
+                SubscribeOrders();
             }
         }
 
@@ -75,7 +75,7 @@ namespace braredex
             }
             if (connected_)
             {
-                downloadFills();
+                DownloadFills();
             }
         }
 
@@ -105,7 +105,7 @@ namespace braredex
             {
                 foreach (var id in added)
                 {
-                    ok &= sendOrderSubscription(id, SubscriptionAction.Start);
+                    ok &= SendOrderSubscription(id, SubscriptionAction.Start);
                 }
             }
             return ok;
@@ -119,7 +119,7 @@ namespace braredex
             }
         }
 
-        private void subscribeOrders()
+        private void SubscribeOrders()
         {
             List<ulong> accounts;
             lock (lock_)
@@ -136,11 +136,11 @@ namespace braredex
             }
             foreach (var id in accounts)
             {
-                sendOrderSubscription(id, SubscriptionAction.Start);
+                SendOrderSubscription(id, SubscriptionAction.Start);
             }
         }
 
-        private bool sendOrderSubscription(ulong accountId, SubscriptionAction action)
+        private bool SendOrderSubscription(ulong accountId, SubscriptionAction action)
         {
             var request = new OrderSubscriptionRequest
             {
@@ -195,7 +195,7 @@ namespace braredex
             }
         }
 
-        private void downloadFills()
+        private void DownloadFills()
         {
             lock (lock_)
             {
@@ -258,7 +258,7 @@ namespace braredex
                 case ExecutionBook.InflightCheck.Queued:
                     return true;
             }
-            if (!send(profile, ref errorMsg))
+            if (!Send(profile, ref errorMsg))
             {
                 executionBook_.RemoveInflight(profile);
                 return false;
@@ -271,10 +271,10 @@ namespace braredex
         /// </summary>
         internal bool SendQueuedOrder(OrderProfile profile, ref string errorMsg)
         {
-            return send(profile, ref errorMsg);
+            return Send(profile, ref errorMsg);
         }
 
-        private bool send(OrderProfile profile, ref string errorMsg)
+        private bool Send(OrderProfile profile, ref string errorMsg)
         {
             if (!connected_)
             {
@@ -285,17 +285,17 @@ namespace braredex
             switch (profile.Action)
             {
                 case OrderAction.Add:
-                    message = newOrderSingle(profile.OrderReport);
+                    message = BuildNewOrderSingle(profile.OrderReport);
                     break;
                 case OrderAction.Delete:
-                    message = cancel(profile.OrderReport);
+                    message = Cancel(profile.OrderReport);
                     break;
                 case OrderAction.Change:
                 case OrderAction.Hold:
                 case OrderAction.Resubmit:
                 case OrderAction.Pause:
                 case OrderAction.Resume:
-                    message = replace(profile.OrderReport, profile.Action);
+                    message = Replace(profile.OrderReport, profile.Action);
                     break;
                 default:
                     errorMsg = "Action " + profile.Action.ToString() + " is not supported.";
@@ -310,22 +310,22 @@ namespace braredex
             return true;
         }
 
-        private static ulong now()
+        private static ulong Now()
         {
             return DateUtils.ToEpochNanos(DateTime.UtcNow);
         }
 
-        private static NullableDecimal value(Price p)
+        private static NullableDecimal Value(Price p)
         {
             return p.IsValid ? new NullableDecimal(p.ToDecimal()) : null;
         }
 
-        private static NullableDecimal value(Quantity q)
+        private static NullableDecimal Value(Quantity q)
         {
             return q.IsValid ? new NullableDecimal(q.ToDecimal()) : null;
         }
 
-        private NewOrderSingle newOrderSingle(OrderReport r)
+        private NewOrderSingle BuildNewOrderSingle(OrderReport r)
         {
             return new NewOrderSingle
             {
@@ -334,11 +334,11 @@ namespace braredex
                 cl_ord_id = r.clientOrderId_,
                 ord_type = r.ordType_,
                 side = r.side_,
-                price = value(r.limitPrice_),
-                stop_px = value(r.stopPrice_),
-                order_qty = value(r.quantity_),
-                min_qty = value(r.minQty_),
-                display_qty = value(r.displayQty_),
+                price = Value(r.limitPrice_),
+                stop_px = Value(r.stopPrice_),
+                order_qty = Value(r.quantity_),
+                min_qty = Value(r.minQty_),
+                display_qty = Value(r.displayQty_),
                 time_in_force = r.tif_,
                 instrument_id = r.instrument_.InstrumentDetails.Id,
                 market_id = r.instrument_.Key.MarketId,
@@ -350,8 +350,8 @@ namespace braredex
                 sender_location_id = JALVOZO.Instance.UserManager.Location,
                 algo_id = r.algoId_ != 0 ? new NullableUInt64(r.algoId_) : null,
                 algo_instrument_id = r.algoInstrumentId_ != 0 ? new NullableUInt64(r.algoInstrumentId_) : null,
-                user_parameters = userParameters(r.userParameters_),
-                time_sent = now()
+                user_parameters = BuildUserParameters(r.userParameters_),
+                time_sent = Now()
             };
         }
 
@@ -359,7 +359,7 @@ namespace braredex
         /// An algo order's parameters as the platform takes them: each value in the field of its
         /// type (other types as text); null when there are none.
         /// </summary>
-        private static UserParameters userParameters(Dictionary<string, object> parameters)
+        private static UserParameters BuildUserParameters(Dictionary<string, object> parameters)
         {
             if (parameters.Count == 0)
             {
@@ -382,7 +382,7 @@ namespace braredex
             };
         }
 
-        private OrderCancelReplaceRequest replace(OrderReport r, OrderAction action)
+        private OrderCancelReplaceRequest Replace(OrderReport r, OrderAction action)
         {
             var request = new OrderCancelReplaceRequest
             {
@@ -390,16 +390,16 @@ namespace braredex
                 appl_id = ApiUtils.ApplicationId,
                 ord_type = r.ordType_,
                 side = r.side_,
-                price = value(r.limitPrice_),
-                stop_px = value(r.stopPrice_),
-                order_qty = value(r.quantity_),
+                price = Value(r.limitPrice_),
+                stop_px = Value(r.stopPrice_),
+                order_qty = Value(r.quantity_),
                 time_in_force = r.tif_,
                 instrument_id = r.instrument_.InstrumentDetails.Id,
                 market_id = r.instrument_.Key.MarketId,
                 account_id = r.account_.AccountId,
                 user_id = JALVOZO.Instance.UserManager.CurrentUserId,
                 source = JALVOZO.EdgeService.OrderSource,
-                time_sent = now()
+                time_sent = Now()
             };
             if (action == OrderAction.Hold || action == OrderAction.Pause)
             {
@@ -408,7 +408,7 @@ namespace braredex
             return request;
         }
 
-        private OrderCancelRequest cancel(OrderReport r)
+        private OrderCancelRequest Cancel(OrderReport r)
         {
             return new OrderCancelRequest
             {
@@ -420,7 +420,7 @@ namespace braredex
                 account_id = r.account_.AccountId,
                 user_id = JALVOZO.Instance.UserManager.CurrentUserId,
                 source = JALVOZO.EdgeService.OrderSource,
-                time_sent = now()
+                time_sent = Now()
             };
         }
 
@@ -444,7 +444,7 @@ namespace braredex
             {
                 algoSideChannelRequests_[order.OrderId.ToString()] = requestId;
             }
-            sendAlgoSideChannel(order, requestId, SubscriptionAction.Start);
+            SendAlgoSideChannel(order, requestId, SubscriptionAction.Start);
         }
 
         internal void StopAlgoSideChannelSubscription(Order order)
@@ -458,10 +458,10 @@ namespace braredex
                 }
                 algoSideChannelRequests_.Remove(order.OrderId.ToString());
             }
-            sendAlgoSideChannel(order, requestId, SubscriptionAction.Stop);
+            SendAlgoSideChannel(order, requestId, SubscriptionAction.Stop);
         }
 
-        private void sendAlgoSideChannel(Order order, string requestId, SubscriptionAction action)
+        private void SendAlgoSideChannel(Order order, string requestId, SubscriptionAction action)
         {
             var request = new AlgoSideChannelSubscriptionRequest
             {
@@ -488,12 +488,12 @@ namespace braredex
             connected_ = true;
             if (orderExecutionEnabled_)
             {
-                subscribeOrders();
+                SubscribeOrders();
             }
             if (ledgerEnabled_)
             {
                 fillFetcher_?.ResumeFillDownload();
-                downloadFills();
+                DownloadFills();
             }
         }
 

@@ -37,7 +37,7 @@ namespace braredex
 
         internal EdgeMarketDataService() { }
 
-        private static int rank(PriceSubscriptionType t)
+        private static int Rank(PriceSubscriptionType t)
         {
             switch (t)
             {
@@ -51,15 +51,15 @@ namespace braredex
 
         internal void SubscribeToMarketUpdates(Instrument instrument, ISubscriber<MarketDataUpdate> subscriber, PriceSubscriptionSettings settings, bool aggressive)
         {
-            subscribe(instrument, subscriber, settings.PriceData, settings.MarketDepthLevel, false, aggressive);
+            Subscribe(instrument, subscriber, settings.PriceData, settings.MarketDepthLevel, false, aggressive);
         }
 
         internal void SubscribeToTimeAndSalesUpdates(Instrument instrument, ISubscriber<MarketDataUpdate> subscriber)
         {
-            subscribe(instrument, subscriber, PriceSubscriptionType.TradeData, 1, true, false);
+            Subscribe(instrument, subscriber, PriceSubscriptionType.TradeData, 1, true, false);
         }
 
-        private void subscribe(Instrument instrument, ISubscriber<MarketDataUpdate> subscriber, PriceSubscriptionType type, int depth, bool timeAndSales, bool aggressive)
+        private void Subscribe(Instrument instrument, ISubscriber<MarketDataUpdate> subscriber, PriceSubscriptionType type, int depth, bool timeAndSales, bool aggressive)
         {
             ulong id = instrument.InstrumentDetails.Id;
             InstrumentSubscription sub;
@@ -74,9 +74,9 @@ namespace braredex
                 }
                 else
                 {
-                    send = rank(type) > rank(sub.Type) || depth > sub.MaxDepth || (timeAndSales && !sub.TimeAndSales) || aggressive;
+                    send = Rank(type) > Rank(sub.Type) || depth > sub.MaxDepth || (timeAndSales && !sub.TimeAndSales) || aggressive;
                 }
-                if (rank(type) > rank(sub.Type))
+                if (Rank(type) > Rank(sub.Type))
                 {
                     sub.Type = type;
                 }
@@ -91,7 +91,7 @@ namespace braredex
             manager_.SubscribeToDepthUpdates(id, subscriber, sub.RequestId, type);
             if (send)
             {
-                sendRequest(sub, SubscriptionAction.Start, aggressive);
+                SendRequest(sub, SubscriptionAction.Start, aggressive);
             }
         }
 
@@ -117,7 +117,7 @@ namespace braredex
             bool ret = manager_.UnsubscribeFromDepthUpdates(id, subscriber, type, unsubscribeTAS);
             if (stop)
             {
-                sendRequest(sub, SubscriptionAction.Stop, false);
+                SendRequest(sub, SubscriptionAction.Stop, false);
             }
             return ret;
         }
@@ -159,7 +159,7 @@ namespace braredex
                     return;
                 }
             }
-            sendRequest(sub, SubscriptionAction.Start, false);
+            SendRequest(sub, SubscriptionAction.Start, false);
         }
 
         /// <summary>
@@ -176,11 +176,11 @@ namespace braredex
                     return;
                 }
             }
-            sendRequest(sub, SubscriptionAction.Stop, false);
-            sendRequest(sub, SubscriptionAction.Start, true);
+            SendRequest(sub, SubscriptionAction.Stop, false);
+            SendRequest(sub, SubscriptionAction.Start, true);
         }
 
-        private void sendRequest(InstrumentSubscription sub, SubscriptionAction action, bool force)
+        private void SendRequest(InstrumentSubscription sub, SubscriptionAction action, bool force)
         {
             var request = new PriceSubscriptionRequest
             {
@@ -219,7 +219,7 @@ namespace braredex
             }
             if (send)
             {
-                sendQuoteRequest(product.Id, SubscriptionAction.Start);
+                SendQuoteRequest(product.Id, SubscriptionAction.Start);
             }
         }
 
@@ -245,11 +245,11 @@ namespace braredex
             }
             if (send)
             {
-                sendQuoteRequest(product.Id, SubscriptionAction.Stop);
+                SendQuoteRequest(product.Id, SubscriptionAction.Stop);
             }
         }
 
-        private void sendQuoteRequest(ulong productId, SubscriptionAction action)
+        private void SendQuoteRequest(ulong productId, SubscriptionAction action)
         {
             var request = new RFQSubscriptionRequest
             {
@@ -287,11 +287,11 @@ namespace braredex
             }
             foreach (var sub in subs)
             {
-                sendRequest(sub, SubscriptionAction.Start, false);
+                SendRequest(sub, SubscriptionAction.Start, false);
             }
             foreach (var productId in products)
             {
-                sendQuoteRequest(productId, SubscriptionAction.Start);
+                SendQuoteRequest(productId, SubscriptionAction.Start);
             }
         }
 

@@ -67,10 +67,10 @@ namespace braredex
             {
                 foreach (var greek in greekNames_)
                 {
-                    var fid = fieldId(theo, greek);
+                    var fid = FieldIdOf(theo, greek);
                     fields_[fid] = new DecimalField(instrument, 0, fid);
                 }
-                var formatted = fieldId(theo, "FormattedTheoPrice");
+                var formatted = FieldIdOf(theo, "FormattedTheoPrice");
                 fields_[formatted] = new StringField(instrument, 0, formatted);
             }
             if (allValid)
@@ -79,7 +79,7 @@ namespace braredex
             }
         }
 
-        private static FieldId fieldId(string theo, string greek)
+        private static FieldId FieldIdOf(string theo, string greek)
         {
             return (FieldId)Enum.Parse(typeof(FieldId), theo + greek);
         }
@@ -105,60 +105,60 @@ namespace braredex
                 }
                 if (data.option_type.HasValue)
                 {
-                    apply(FieldId.OptionType, f => ((EnumField<PutOrCall>)f).ApplyValue(data.option_type.Value));
+                    Apply(FieldId.OptionType, f => ((EnumField<PutOrCall>)f).ApplyValue(data.option_type.Value));
                 }
-                applyDecimal(FieldId.Strike, data.strike);
-                applyDecimal(FieldId.StdDev, data.stddev);
-                applyString(FieldId.FormattedTheoPrice, data.formatted_theo_price);
-                applyTheo("Autofit", data.autofit_theo);
-                applyTheo("User", data.user_theo);
-                applyTheo("BidImplied", data.bid_implied_theo);
-                applyTheo("AskImplied", data.ask_implied_theo);
-                applyTheo("MidImplied", data.mid_implied_theo);
-                applyTheo("Settlement", data.settlement_theo);
+                ApplyDecimal(FieldId.Strike, data.strike);
+                ApplyDecimal(FieldId.StdDev, data.stddev);
+                ApplyString(FieldId.FormattedTheoPrice, data.formatted_theo_price);
+                ApplyTheo("Autofit", data.autofit_theo);
+                ApplyTheo("User", data.user_theo);
+                ApplyTheo("BidImplied", data.bid_implied_theo);
+                ApplyTheo("AskImplied", data.ask_implied_theo);
+                ApplyTheo("MidImplied", data.mid_implied_theo);
+                ApplyTheo("Settlement", data.settlement_theo);
             }
         }
 
-        private void applyTheo(string theo, Greek g)
+        private void ApplyTheo(string theo, Greek g)
         {
             if (g == null)
             {
                 return;
             }
-            applyDecimal(fieldId(theo, "Vol"), g.vol);
-            applyDecimal(fieldId(theo, "TV"), g.tv);
-            applyDecimal(fieldId(theo, "Delta"), g.delta);
-            applyDecimal(fieldId(theo, "Gamma"), g.gamma);
-            applyDecimal(fieldId(theo, "Vega"), g.vega);
-            applyDecimal(fieldId(theo, "Theta"), g.theta);
-            applyDecimal(fieldId(theo, "Rho"), g.rho);
-            applyDecimal(fieldId(theo, "Vomma"), g.vomma);
-            applyDecimal(fieldId(theo, "Vanna"), g.vanna);
-            applyDecimal(fieldId(theo, "DeltaDecay"), g.delta_decay);
-            applyDecimal(fieldId(theo, "Oev"), g.oev);
-            applyDecimal(fieldId(theo, "PctGamma"), g.pct_gamma);
-            applyDecimal(fieldId(theo, "Color"), g.color);
-            applyDecimal(fieldId(theo, "Zomma"), g.zomma);
-            applyString(fieldId(theo, "FormattedTheoPrice"), g.formatted_theo_price);
+            ApplyDecimal(FieldIdOf(theo, "Vol"), g.vol);
+            ApplyDecimal(FieldIdOf(theo, "TV"), g.tv);
+            ApplyDecimal(FieldIdOf(theo, "Delta"), g.delta);
+            ApplyDecimal(FieldIdOf(theo, "Gamma"), g.gamma);
+            ApplyDecimal(FieldIdOf(theo, "Vega"), g.vega);
+            ApplyDecimal(FieldIdOf(theo, "Theta"), g.theta);
+            ApplyDecimal(FieldIdOf(theo, "Rho"), g.rho);
+            ApplyDecimal(FieldIdOf(theo, "Vomma"), g.vomma);
+            ApplyDecimal(FieldIdOf(theo, "Vanna"), g.vanna);
+            ApplyDecimal(FieldIdOf(theo, "DeltaDecay"), g.delta_decay);
+            ApplyDecimal(FieldIdOf(theo, "Oev"), g.oev);
+            ApplyDecimal(FieldIdOf(theo, "PctGamma"), g.pct_gamma);
+            ApplyDecimal(FieldIdOf(theo, "Color"), g.color);
+            ApplyDecimal(FieldIdOf(theo, "Zomma"), g.zomma);
+            ApplyString(FieldIdOf(theo, "FormattedTheoPrice"), g.formatted_theo_price);
         }
 
-        private void applyDecimal(FieldId fid, decimal? value)
+        private void ApplyDecimal(FieldId fid, decimal? value)
         {
             if (value.HasValue)
             {
-                apply(fid, f => ((DecimalField)f).ApplyValue(value.Value));
+                Apply(fid, f => ((DecimalField)f).ApplyValue(value.Value));
             }
         }
 
-        private void applyString(FieldId fid, string value)
+        private void ApplyString(FieldId fid, string value)
         {
             if (value != null)
             {
-                apply(fid, f => ((StringField)f).ApplyValue(value));
+                Apply(fid, f => ((StringField)f).ApplyValue(value));
             }
         }
 
-        private void apply(FieldId fid, Action<Field> set)
+        private void Apply(FieldId fid, Action<Field> set)
         {
             Field f;
             if (!fields_.TryGetValue(fid, out f))

@@ -32,47 +32,47 @@ namespace braredex
             // TradeData still gets the book's levels, so depth fields read empty; they are not valid.
             book_.InitDepthFields(settings_.PriceData != PriceSubscriptionType.TradeData ? validFields_ : new HashSet<FieldId>());
 
-            addPrice(FieldId.LastTradedPrice);
-            addQuantity(FieldId.LastTradedQuantity);
-            addQuantity(FieldId.TotalTradedQuantity);
-            addQuantity(FieldId.CumulativeTradedQuantity);
-            addPrice(FieldId.HighPrice);
-            addPrice(FieldId.LowPrice);
-            addPrice(FieldId.OpenPrice);
-            addPrice(FieldId.ClosePrice);
-            addPrice(FieldId.SettlementPrice);
-            addQuantity(FieldId.OpenInterst);
-            addPrice(FieldId.IndicativeSettlPrc);
-            addPrice(FieldId.IndicativePrice);
-            addQuantity(FieldId.IndicativeQuantity);
-            addPrice(FieldId.IndicativeAskPrice);
-            addPrice(FieldId.IndicativeBidPrice);
-            addQuantity(FieldId.ImbalanceQuantity);
-            addQuantity(FieldId.BidMarketQuantity);
-            addQuantity(FieldId.AskMarketQuantity);
-            addPrice(FieldId.OtcTradePrice);
-            addQuantity(FieldId.OtcTradeQuantity);
-            add(new UInt64Field(instrument_, 0, FieldId.SettlementTime));
-            add(new EnumField<TradingStatus>(instrument_, 0, FieldId.SeriesStatus, TradingStatus.NotSet));
-            add(new EnumField<MarketSide>(instrument_, 0, FieldId.MarketSide, MarketSide.NotSet));
+            AddPrice(FieldId.LastTradedPrice);
+            AddQuantity(FieldId.LastTradedQuantity);
+            AddQuantity(FieldId.TotalTradedQuantity);
+            AddQuantity(FieldId.CumulativeTradedQuantity);
+            AddPrice(FieldId.HighPrice);
+            AddPrice(FieldId.LowPrice);
+            AddPrice(FieldId.OpenPrice);
+            AddPrice(FieldId.ClosePrice);
+            AddPrice(FieldId.SettlementPrice);
+            AddQuantity(FieldId.OpenInterst);
+            AddPrice(FieldId.IndicativeSettlPrc);
+            AddPrice(FieldId.IndicativePrice);
+            AddQuantity(FieldId.IndicativeQuantity);
+            AddPrice(FieldId.IndicativeAskPrice);
+            AddPrice(FieldId.IndicativeBidPrice);
+            AddQuantity(FieldId.ImbalanceQuantity);
+            AddQuantity(FieldId.BidMarketQuantity);
+            AddQuantity(FieldId.AskMarketQuantity);
+            AddPrice(FieldId.OtcTradePrice);
+            AddQuantity(FieldId.OtcTradeQuantity);
+            Add(new UInt64Field(instrument_, 0, FieldId.SettlementTime));
+            Add(new EnumField<TradingStatus>(instrument_, 0, FieldId.SeriesStatus, TradingStatus.NotSet));
+            Add(new EnumField<MarketSide>(instrument_, 0, FieldId.MarketSide, MarketSide.NotSet));
 
-            resetChanged();
+            ResetChanged();
         }
 
-        private void add(Field f)
+        private void Add(Field f)
         {
             fields_[f.FieldId] = f;
             validFields_.Add(f.FieldId);
         }
 
-        private void addPrice(FieldId fid)
+        private void AddPrice(FieldId fid)
         {
-            add(new PriceField(instrument_, 0, fid));
+            Add(new PriceField(instrument_, 0, fid));
         }
 
-        private void addQuantity(FieldId fid)
+        private void AddQuantity(FieldId fid)
         {
-            add(new QuantityField(instrument_, 0, fid));
+            Add(new QuantityField(instrument_, 0, fid));
         }
 
         internal Instrument Instrument { get { return instrument_; } }
@@ -92,7 +92,7 @@ namespace braredex
             }
         }
 
-        private void resetChanged()
+        private void ResetChanged()
         {
             changedFids_ = new HashSet<FieldId>();
             changedDepthFids_ = new List<HashSet<FieldId>>(book_.BookDepth);
@@ -122,7 +122,7 @@ namespace braredex
         {
             lock (lock_)
             {
-                resetChanged();
+                ResetChanged();
                 foreach (var update in updates)
                 {
                     if (update == null || update.IsStatusMsg)
@@ -133,11 +133,11 @@ namespace braredex
                     {
                         if (update.IsSnaphsot)
                         {
-                            clearBook(update.SeqNum - 1);
+                            ClearBook(update.SeqNum - 1);
                         }
                         book_.UpdateBook(update);
                     }
-                    applyTradeData(update.TradeData);
+                    ApplyTradeData(update.TradeData);
                 }
             }
         }
@@ -146,7 +146,7 @@ namespace braredex
         /// Deletes every level of both sides, so a snapshot's levels land on an empty book and
         /// the cleared levels count as changed.
         /// </summary>
-        private void clearBook(ulong seqNum)
+        private void ClearBook(ulong seqNum)
         {
             var clear = new MarketDataUpdate();
             clear.SeqNum = seqNum;
@@ -160,57 +160,57 @@ namespace braredex
             book_.UpdateBook(clear);
         }
 
-        private void applyTradeData(MarketBookTradeData td)
+        private void ApplyTradeData(MarketBookTradeData td)
         {
             if (td == null)
             {
                 return;
             }
-            applyPrice(FieldId.LastTradedPrice, td.LastTradedPrice);
-            applyQuantity(FieldId.LastTradedQuantity, td.LastTradedQty);
-            applyQuantity(FieldId.TotalTradedQuantity, td.TotalTradedQty);
-            applyQuantity(FieldId.CumulativeTradedQuantity, td.CumulativeTradedQty);
-            applyPrice(FieldId.HighPrice, td.High);
-            applyPrice(FieldId.LowPrice, td.Low);
-            applyPrice(FieldId.OpenPrice, td.Open);
-            applyPrice(FieldId.ClosePrice, td.Close);
-            applyPrice(FieldId.SettlementPrice, td.Settlement);
-            applyQuantity(FieldId.OpenInterst, td.OpenInterest);
-            applyPrice(FieldId.IndicativeSettlPrc, td.IndicativeSettlement);
-            applyPrice(FieldId.IndicativePrice, td.IndicativePrice);
-            applyQuantity(FieldId.IndicativeQuantity, td.IndicativeQty);
-            applyPrice(FieldId.IndicativeAskPrice, td.IndicativeAskPrice);
-            applyPrice(FieldId.IndicativeBidPrice, td.IndicativeBidPrice);
-            applyQuantity(FieldId.ImbalanceQuantity, td.ImbalanceQty);
-            applyQuantity(FieldId.BidMarketQuantity, td.BidMarketQty);
-            applyQuantity(FieldId.AskMarketQuantity, td.AskMarketQty);
+            ApplyPrice(FieldId.LastTradedPrice, td.LastTradedPrice);
+            ApplyQuantity(FieldId.LastTradedQuantity, td.LastTradedQty);
+            ApplyQuantity(FieldId.TotalTradedQuantity, td.TotalTradedQty);
+            ApplyQuantity(FieldId.CumulativeTradedQuantity, td.CumulativeTradedQty);
+            ApplyPrice(FieldId.HighPrice, td.High);
+            ApplyPrice(FieldId.LowPrice, td.Low);
+            ApplyPrice(FieldId.OpenPrice, td.Open);
+            ApplyPrice(FieldId.ClosePrice, td.Close);
+            ApplyPrice(FieldId.SettlementPrice, td.Settlement);
+            ApplyQuantity(FieldId.OpenInterst, td.OpenInterest);
+            ApplyPrice(FieldId.IndicativeSettlPrc, td.IndicativeSettlement);
+            ApplyPrice(FieldId.IndicativePrice, td.IndicativePrice);
+            ApplyQuantity(FieldId.IndicativeQuantity, td.IndicativeQty);
+            ApplyPrice(FieldId.IndicativeAskPrice, td.IndicativeAskPrice);
+            ApplyPrice(FieldId.IndicativeBidPrice, td.IndicativeBidPrice);
+            ApplyQuantity(FieldId.ImbalanceQuantity, td.ImbalanceQty);
+            ApplyQuantity(FieldId.BidMarketQuantity, td.BidMarketQty);
+            ApplyQuantity(FieldId.AskMarketQuantity, td.AskMarketQty);
             if (td.OtcType != ExchSupportedOTCTypes.ExchSupportedOtcNone)
             {
-                applyPrice(FieldId.OtcTradePrice, td.AlternateLastTradedPrice);
-                applyQuantity(FieldId.OtcTradeQuantity, td.AlternateLastTradedQty);
+                ApplyPrice(FieldId.OtcTradePrice, td.AlternateLastTradedPrice);
+                ApplyQuantity(FieldId.OtcTradeQuantity, td.AlternateLastTradedQty);
             }
             if (td.SettlementTime != 0)
             {
                 var f = (UInt64Field)fields_[FieldId.SettlementTime];
                 f.ApplyValue(td.SettlementTime);
-                noteChange(f);
+                NoteChange(f);
             }
             if (td.Status.HasValue)
             {
                 var f = (EnumField<TradingStatus>)fields_[FieldId.SeriesStatus];
                 f.ApplyValue(td.Status.Value);
-                noteChange(f);
+                NoteChange(f);
             }
             if (!td.LastTradedPrice.IsNaN() && td.TradingSide != messages.edge_server.TradeData.TradeSide.NotSet)
             {
                 var f = (EnumField<MarketSide>)fields_[FieldId.MarketSide];
                 f.ApplyValue(td.TradingSide == messages.edge_server.TradeData.TradeSide.Bid ? MarketSide.Bid :
                              td.TradingSide == messages.edge_server.TradeData.TradeSide.Ask ? MarketSide.Ask : MarketSide.None);
-                noteChange(f);
+                NoteChange(f);
             }
         }
 
-        private void applyPrice(FieldId fid, decimal value)
+        private void ApplyPrice(FieldId fid, decimal value)
         {
             if (value.IsNaN())
             {
@@ -218,10 +218,10 @@ namespace braredex
             }
             var f = (PriceField)fields_[fid];
             f.ApplyValue(value);
-            noteChange(f);
+            NoteChange(f);
         }
 
-        private void applyQuantity(FieldId fid, decimal value)
+        private void ApplyQuantity(FieldId fid, decimal value)
         {
             if (value.IsNaN())
             {
@@ -229,10 +229,10 @@ namespace braredex
             }
             var f = (QuantityField)fields_[fid];
             f.ApplyValue(value);
-            noteChange(f);
+            NoteChange(f);
         }
 
-        private void noteChange(Field f)
+        private void NoteChange(Field f)
         {
             if (f.HasChanged)
             {

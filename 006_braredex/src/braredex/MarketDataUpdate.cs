@@ -96,21 +96,21 @@ namespace braredex
             {
                 return;
             }
-            LastTradedPrice = fromDouble(td.last_traded_price);
-            LastTradedQty = fromDouble(td.last_traded_quantity);
-            TotalTradedQty = fromDouble(td.total_traded_quantity);
-            CumulativeTradedQty = fromDouble(td.cumulated_last_traded_quantity);
-            High = fromDouble(td.high);
-            Low = fromDouble(td.low);
-            Open = fromDouble(td.open);
-            Close = fromDouble(td.close);
-            Settlement = fromDouble(td.settlement);
-            OpenInterest = fromDouble(td.open_interest);
-            IndicativeSettlement = fromDouble(td.indicative_settlement);
-            IndicativePrice = fromDouble(td.indicative_price);
-            IndicativeQty = fromDouble(td.indicative_quantity);
-            IndicativeAskPrice = fromDouble(td.indicative_ask_price);
-            IndicativeBidPrice = fromDouble(td.indicative_bid_price);
+            LastTradedPrice = FromDouble(td.last_traded_price);
+            LastTradedQty = FromDouble(td.last_traded_quantity);
+            TotalTradedQty = FromDouble(td.total_traded_quantity);
+            CumulativeTradedQty = FromDouble(td.cumulated_last_traded_quantity);
+            High = FromDouble(td.high);
+            Low = FromDouble(td.low);
+            Open = FromDouble(td.open);
+            Close = FromDouble(td.close);
+            Settlement = FromDouble(td.settlement);
+            OpenInterest = FromDouble(td.open_interest);
+            IndicativeSettlement = FromDouble(td.indicative_settlement);
+            IndicativePrice = FromDouble(td.indicative_price);
+            IndicativeQty = FromDouble(td.indicative_quantity);
+            IndicativeAskPrice = FromDouble(td.indicative_ask_price);
+            IndicativeBidPrice = FromDouble(td.indicative_bid_price);
             SettlementTime = td.settlement_time == 0x7FFFFFFFFFFFFFFF ? 0 : td.settlement_time;
             Status = td.status;
             IsImplied = td.isimpliedtrade;
@@ -142,7 +142,7 @@ namespace braredex
             mergeUpdate(other);
         }
 
-        private static decimal fromDouble(double value)
+        private static decimal FromDouble(double value)
         {
             if (double.IsNaN(value) || double.IsInfinity(value) || Math.Abs(value) > (double)decimal.MaxValue / 2)
             {
@@ -164,26 +164,26 @@ namespace braredex
             {
                 return;
             }
-            merge(ref LastTradedPrice, u.LastTradedPrice);
-            merge(ref LastTradedQty, u.LastTradedQty);
-            merge(ref TotalTradedQty, u.TotalTradedQty);
-            merge(ref CumulativeTradedQty, u.CumulativeTradedQty);
-            merge(ref High, u.High);
-            merge(ref Low, u.Low);
-            merge(ref Open, u.Open);
-            merge(ref Close, u.Close);
-            merge(ref Settlement, u.Settlement);
-            merge(ref OpenInterest, u.OpenInterest);
-            merge(ref IndicativeSettlement, u.IndicativeSettlement);
-            merge(ref IndicativePrice, u.IndicativePrice);
-            merge(ref IndicativeQty, u.IndicativeQty);
-            merge(ref IndicativeAskPrice, u.IndicativeAskPrice);
-            merge(ref IndicativeBidPrice, u.IndicativeBidPrice);
-            merge(ref ImbalanceQty, u.ImbalanceQty);
-            merge(ref BidMarketQty, u.BidMarketQty);
-            merge(ref AskMarketQty, u.AskMarketQty);
-            merge(ref AlternateLastTradedPrice, u.AlternateLastTradedPrice);
-            merge(ref AlternateLastTradedQty, u.AlternateLastTradedQty);
+            Merge(ref LastTradedPrice, u.LastTradedPrice);
+            Merge(ref LastTradedQty, u.LastTradedQty);
+            Merge(ref TotalTradedQty, u.TotalTradedQty);
+            Merge(ref CumulativeTradedQty, u.CumulativeTradedQty);
+            Merge(ref High, u.High);
+            Merge(ref Low, u.Low);
+            Merge(ref Open, u.Open);
+            Merge(ref Close, u.Close);
+            Merge(ref Settlement, u.Settlement);
+            Merge(ref OpenInterest, u.OpenInterest);
+            Merge(ref IndicativeSettlement, u.IndicativeSettlement);
+            Merge(ref IndicativePrice, u.IndicativePrice);
+            Merge(ref IndicativeQty, u.IndicativeQty);
+            Merge(ref IndicativeAskPrice, u.IndicativeAskPrice);
+            Merge(ref IndicativeBidPrice, u.IndicativeBidPrice);
+            Merge(ref ImbalanceQty, u.ImbalanceQty);
+            Merge(ref BidMarketQty, u.BidMarketQty);
+            Merge(ref AskMarketQty, u.AskMarketQty);
+            Merge(ref AlternateLastTradedPrice, u.AlternateLastTradedPrice);
+            Merge(ref AlternateLastTradedQty, u.AlternateLastTradedQty);
             if (u.SettlementTime != 0) SettlementTime = u.SettlementTime;
             if (u.Timestamp != DateTime.MinValue) Timestamp = u.Timestamp;
             if (u.AlternateTimestamp != 0) AlternateTimestamp = u.AlternateTimestamp;
@@ -207,7 +207,7 @@ namespace braredex
             }
         }
 
-        private static void merge(ref decimal target, decimal value)
+        private static void Merge(ref decimal target, decimal value)
         {
             if (!value.IsNaN())
             {
@@ -275,8 +275,8 @@ namespace braredex
             IsSnaphsot = true;
             if (snap.market_depth != null)
             {
-                Bids = toLevels(snap.market_depth.bid_list);
-                Asks = toLevels(snap.market_depth.ask_list);
+                Bids = ToLevels(snap.market_depth.bid_list);
+                Asks = ToLevels(snap.market_depth.ask_list);
             }
             TradeData = new MarketBookTradeData(snap.trade_data);
             ClientRecvTime = DateUtils.ConvertToUnixTimestamp(DateTime.UtcNow);
@@ -289,8 +289,8 @@ namespace braredex
             InstrumentId = ServiceUtils.ul(update.instrument_id, 0);
             if (update.market_depth != null)
             {
-                Bids = toLevels(update.market_depth.bid_list);
-                Asks = toLevels(update.market_depth.ask_list);
+                Bids = ToLevels(update.market_depth.bid_list);
+                Asks = ToLevels(update.market_depth.ask_list);
             }
             TradeData = new MarketBookTradeData(update.trade_data);
             if (update.time_and_sales != null)
@@ -315,8 +315,8 @@ namespace braredex
             Status = snap.status;
             if (snap.market_depth != null)
             {
-                Bids = toLevels(snap.market_depth.bid_list, snap.is_snapshot ? 0 : prevBidLevels);
-                Asks = toLevels(snap.market_depth.ask_list, snap.is_snapshot ? 0 : prevAskLevels);
+                Bids = ToLevels(snap.market_depth.bid_list, snap.is_snapshot ? 0 : prevBidLevels);
+                Asks = ToLevels(snap.market_depth.ask_list, snap.is_snapshot ? 0 : prevAskLevels);
             }
             TradeData = new MarketBookTradeData(snap.trade_data);
             ClientRecvTime = snap.client_recv_time;
@@ -355,7 +355,7 @@ namespace braredex
             }
         }
 
-        private static List<MarketBookLevelUpdate> toLevels(MarketDepthSnapshot.Tier[] tiers)
+        private static List<MarketBookLevelUpdate> ToLevels(MarketDepthSnapshot.Tier[] tiers)
         {
             var levels = new List<MarketBookLevelUpdate>();
             if (tiers != null)
@@ -368,7 +368,7 @@ namespace braredex
             return levels;
         }
 
-        private static List<MarketBookLevelUpdate> toLevels(MarketDepthUpdate.Tier[] tiers)
+        private static List<MarketBookLevelUpdate> ToLevels(MarketDepthUpdate.Tier[] tiers)
         {
             if (tiers == null)
             {
@@ -377,7 +377,7 @@ namespace braredex
             return tiers.Select(t => new MarketBookLevelUpdate(t)).ToList();
         }
 
-        private static List<MarketBookLevelUpdate> toLevels(core_wrapper.messages.MarketDepthLevel[] levels, int prevLevels)
+        private static List<MarketBookLevelUpdate> ToLevels(core_wrapper.messages.MarketDepthLevel[] levels, int prevLevels)
         {
             var result = new List<MarketBookLevelUpdate>();
             int count = levels == null ? 0 : levels.Length;

@@ -46,10 +46,10 @@ namespace braredex
         /// </summary>
         internal OrderProfile(OrderProfile other)
         {
-            copyFrom(other);
+            CopyFrom(other);
         }
 
-        private void copyFrom(OrderProfile other)
+        private void CopyFrom(OrderProfile other)
         {
             orderRpt_ = new OrderReport(other.orderRpt_, true);
             Action = other.Action;
@@ -64,7 +64,7 @@ namespace braredex
         /// </summary>
         internal void QueueProfile(OrderProfile newer)
         {
-            copyFrom(newer);
+            CopyFrom(newer);
         }
 
         internal OrderReport OrderReport { get { return orderRpt_; } }

@@ -167,7 +167,7 @@ namespace braredex
         /// </summary>
         internal OrderReport(OrderReport other, bool createCopy)
         {
-            copyFrom(other);
+            CopyFrom(other);
             if (createCopy)
             {
                 userParameters_ = new Dictionary<string, object>(other.userParameters_);
@@ -179,7 +179,7 @@ namespace braredex
         {
             if (prev != null)
             {
-                copyFrom(prev);
+                CopyFrom(prev);
             }
             // A fresh report carries no reject from the state before it.
             isRejected_ = false;
@@ -192,9 +192,9 @@ namespace braredex
                 orderId_ = id;
             }
             if (er.order_sequence != null && er.order_sequence.HasValue) orderSequence_ = ServiceUtils.ul(er.order_sequence);
-            setString(ref parentOrderId_, er.parent_order_id);
-            setString(ref omaParentOrderId_, er.oma_parent_order_id);
-            setString(ref siteOrderKey_, er.order_id);
+            SetString(ref parentOrderId_, er.parent_order_id);
+            SetString(ref omaParentOrderId_, er.oma_parent_order_id);
+            SetString(ref siteOrderKey_, er.order_id);
 
             ulong instrumentId = ServiceUtils.ul(er.instrument_id, 0);
             if (instrumentId != 0 && (instrument_ == null || instrument_.InstrumentDetails.Id != instrumentId))
@@ -241,43 +241,43 @@ namespace braredex
             if (er.reject_source.HasValue) rejSource_ = er.reject_source.Value;
             isRejected_ = ordStatus_ == OrdStatus.Rejected || execType_ == ExecType.Rejected;
 
-            setQuantity(ref quantity_, er.order_qty);
-            setQuantity(ref workingQty_, er.leaves_qty);
-            setQuantity(ref cumQty_, er.cum_qty);
-            setQuantity(ref minQty_, er.min_qty);
-            setQuantity(ref displayQty_, er.display_qty);
-            setQuantity(ref refreshQty_, er.refresh_qty);
-            setQuantity(ref deltaQty_, er.delta_qty);
-            setPrice(ref limitPrice_, er.price);
-            setPrice(ref stopPrice_, er.stop_px);
-            setPrice(ref avgPrice_, er.avg_px);
+            SetQuantity(ref quantity_, er.order_qty);
+            SetQuantity(ref workingQty_, er.leaves_qty);
+            SetQuantity(ref cumQty_, er.cum_qty);
+            SetQuantity(ref minQty_, er.min_qty);
+            SetQuantity(ref displayQty_, er.display_qty);
+            SetQuantity(ref refreshQty_, er.refresh_qty);
+            SetQuantity(ref deltaQty_, er.delta_qty);
+            SetPrice(ref limitPrice_, er.price);
+            SetPrice(ref stopPrice_, er.stop_px);
+            SetPrice(ref avgPrice_, er.avg_px);
             // The last fill's price and quantity belong to this report alone.
             lastPrice_ = Price.Empty;
             lastQty_ = Quantity.Empty;
-            setPrice(ref lastPrice_, er.last_px);
-            setQuantity(ref lastQty_, er.last_qty);
+            SetPrice(ref lastPrice_, er.last_px);
+            SetQuantity(ref lastQty_, er.last_qty);
             legFillSequence_ = ServiceUtils.ul(er.leg_fill_sequence, 0);
             multiLegReportingType_ = er.multi_leg_reporting_type ?? MultiLegReportingType.NotSet;
             confirmed_ = er.confirmed ?? false;
 
-            setString(ref text_, er.text);
-            setString(ref textTT_, er.text_tt);
-            setString(ref textA_, er.text_a);
-            setString(ref textB_, er.text_b);
-            setString(ref textC_, er.text_c);
-            setString(ref exch_order_assoc_, er.exch_order_assoc);
-            setString(ref exchangeStamp_, er.exch_seq_key);
-            setString(ref exchOrderId_, er.exchange_order_id);
-            setString(ref exchCLOrderId_, er.fix_cl_ord_id);
-            setString(ref execId_, er.exec_id);
-            setString(ref uniqueExecId_, er.unique_exec_id);
-            setString(ref giveUp_, er.giveup);
-            setString(ref senderSubId_, er.sender_sub_id);
-            setString(ref senderLocation_, er.sender_location_id);
-            setString(ref appId_, er.appl_id);
-            setString(ref clearingAccount_, er.account);
-            setString(ref clearingAccountOverride_, er.account_override);
-            setString(ref organization_, er.organization);
+            SetString(ref text_, er.text);
+            SetString(ref textTT_, er.text_tt);
+            SetString(ref textA_, er.text_a);
+            SetString(ref textB_, er.text_b);
+            SetString(ref textC_, er.text_c);
+            SetString(ref exch_order_assoc_, er.exch_order_assoc);
+            SetString(ref exchangeStamp_, er.exch_seq_key);
+            SetString(ref exchOrderId_, er.exchange_order_id);
+            SetString(ref exchCLOrderId_, er.fix_cl_ord_id);
+            SetString(ref execId_, er.exec_id);
+            SetString(ref uniqueExecId_, er.unique_exec_id);
+            SetString(ref giveUp_, er.giveup);
+            SetString(ref senderSubId_, er.sender_sub_id);
+            SetString(ref senderLocation_, er.sender_location_id);
+            SetString(ref appId_, er.appl_id);
+            SetString(ref clearingAccount_, er.account);
+            SetString(ref clearingAccountOverride_, er.account_override);
+            SetString(ref organization_, er.organization);
             if (er.original_group_id != null && er.original_group_id.HasValue) groupId_ = ServiceUtils.ul(er.original_group_id).ToString();
             if (er.cust_defaults_profile_id != null && er.cust_defaults_profile_id.HasValue && JALVOZO.Instance != null && JALVOZO.Instance.UserManager != null)
             {
@@ -291,12 +291,12 @@ namespace braredex
             if (er.client_ip != null && er.client_ip.HasValue) clientIp_ = (uint)ServiceUtils.ul(er.client_ip);
             if (er.expire_date != null && er.expire_date.HasValue) expireDate_ = ServiceUtils.ul(er.expire_date);
 
-            setTime(ref timeOCSent_, er.time_sent);
-            setTime(ref timeOCReceived_, er.order_received_oc);
-            setTime(ref timeOCReceivedFromExch_, er.received_from_exchange);
-            setTime(ref timeOCSentToExch_, er.time_sent_exchange);
-            setTime(ref clientTimeSent_, er.client_time_sent);
-            setTime(ref exchTransactionTime_, er.transact_time);
+            SetTime(ref timeOCSent_, er.time_sent);
+            SetTime(ref timeOCReceived_, er.order_received_oc);
+            SetTime(ref timeOCReceivedFromExch_, er.received_from_exchange);
+            SetTime(ref timeOCSentToExch_, er.time_sent_exchange);
+            SetTime(ref clientTimeSent_, er.client_time_sent);
+            SetTime(ref exchTransactionTime_, er.transact_time);
             timeSDKProcessedMsg_ = DateTime.UtcNow;
 
             if (er.parties != null) parties_ = er.parties;
@@ -309,7 +309,7 @@ namespace braredex
         {
             if (prev != null)
             {
-                copyFrom(prev);
+                CopyFrom(prev);
             }
             Guid id;
             if (reject.order_id != null && Guid.TryParse((string)reject.order_id, out id))
@@ -319,13 +319,13 @@ namespace braredex
             if (reject.ord_status.HasValue) ordStatus_ = reject.ord_status.Value;
             cxlRejReason_ = reject.cxl_rej_reason ?? CxlRejReason.Other;
             if (reject.reject_source.HasValue) rejSource_ = reject.reject_source.Value;
-            setString(ref text_, reject.text);
-            setTime(ref timeOCSent_, reject.time_sent);
-            setTime(ref exchTransactionTime_, reject.transact_time);
+            SetString(ref text_, reject.text);
+            SetTime(ref timeOCSent_, reject.time_sent);
+            SetTime(ref exchTransactionTime_, reject.transact_time);
             timeSDKProcessedMsg_ = DateTime.UtcNow;
         }
 
-        private void copyFrom(OrderReport o)
+        private void CopyFrom(OrderReport o)
         {
             foreach (var f in typeof(OrderReport).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
             {
@@ -333,7 +333,7 @@ namespace braredex
             }
         }
 
-        private static void setString(ref string target, messages.NullableString value)
+        private static void SetString(ref string target, messages.NullableString value)
         {
             if (value != null && value.Value != null)
             {
@@ -341,7 +341,7 @@ namespace braredex
             }
         }
 
-        private void setQuantity(ref Quantity target, messages.NullableDecimal value)
+        private void SetQuantity(ref Quantity target, messages.NullableDecimal value)
         {
             if (value != null && value.HasValue)
             {
@@ -349,7 +349,7 @@ namespace braredex
             }
         }
 
-        private void setPrice(ref Price target, messages.NullableDecimal value)
+        private void SetPrice(ref Price target, messages.NullableDecimal value)
         {
             if (value != null && value.HasValue)
             {
@@ -357,7 +357,7 @@ namespace braredex
             }
         }
 
-        private static void setTime(ref DateTime target, messages.NullableUInt64 value)
+        private static void SetTime(ref DateTime target, messages.NullableUInt64 value)
         {
             if (value != null && value.HasValue && value.Value.Value != 0)
             {
@@ -379,12 +379,12 @@ namespace braredex
                 {
                     continue;
                 }
-                result[name] = valueOf(p);
+                result[name] = ValueOf(p);
             }
             return result;
         }
 
-        private static object valueOf(UserParameter p)
+        private static object ValueOf(UserParameter p)
         {
             if (p.v_double != null && p.v_double.HasValue) return (double)p.v_double.Value.Value;
             if (p.v_float != null && p.v_float.HasValue) return (float)p.v_float.Value.Value;

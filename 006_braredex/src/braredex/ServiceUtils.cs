@@ -19,7 +19,7 @@ namespace braredex
             return value == decimal.MaxValue || value == Price.InvalidValue;
         }
 
-        private static object raw(object value)
+        private static object Raw(object value)
         {
             if (value is NullableObj)
             {
@@ -34,7 +34,7 @@ namespace braredex
 
         internal static decimal d(object value, decimal defaultValue)
         {
-            var v = raw(value);
+            var v = Raw(value);
             return v == null ? defaultValue : Convert.ToDecimal(v, System.Globalization.CultureInfo.InvariantCulture);
         }
 
@@ -45,25 +45,25 @@ namespace braredex
 
         internal static ulong ul(object value, ulong defaultValue = 0)
         {
-            var v = raw(value);
+            var v = Raw(value);
             return v == null ? defaultValue : Convert.ToUInt64(v, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         internal static int i(object value, int defaultValue = 0)
         {
-            var v = raw(value);
+            var v = Raw(value);
             return v == null ? defaultValue : Convert.ToInt32(v, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         internal static long l(object value, long defaultValue = 0)
         {
-            var v = raw(value);
+            var v = Raw(value);
             return v == null ? defaultValue : Convert.ToInt64(v, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         internal static bool b(object value, bool defaultValue = false)
         {
-            var v = raw(value);
+            var v = Raw(value);
             return v == null ? defaultValue : Convert.ToBoolean(v, System.Globalization.CultureInfo.InvariantCulture);
         }
 
@@ -74,7 +74,7 @@ namespace braredex
 
         internal static string s(object value, string defaultValue = "")
         {
-            var v = raw(value);
+            var v = Raw(value);
             return v == null ? defaultValue : v.ToString();
         }
 
@@ -84,7 +84,7 @@ namespace braredex
         /// </summary>
         internal static T toEnum<T>(object value, T defaultValue) where T : struct
         {
-            var v = raw(value);
+            var v = Raw(value);
             if (v == null)
             {
                 return defaultValue;

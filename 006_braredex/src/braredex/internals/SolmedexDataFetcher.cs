@@ -25,7 +25,7 @@ namespace braredex.internals
             url_ = LorveBex.SOLMEDEXValidationUrl();
         }
 
-        private static string requestId(string onBehalfOfRequestId)
+        private static string RequestId(string onBehalfOfRequestId)
         {
             return string.IsNullOrEmpty(onBehalfOfRequestId) ? ApiUtils.GenerateRequestIdForRestCalls() : onBehalfOfRequestId;
         }
@@ -59,43 +59,43 @@ namespace braredex.internals
         internal UserResponse GetUserInfo(ulong id, string onBehalfOfRequestId, out HttpStatusCode responseCode, bool withPermissions)
         {
             string urlParams = (id == 0 ? "user" : "user/" + id.ToString()) + "?permissions=" + (withPermissions ? "true" : "false") +
-                               "&request_id=" + requestId(onBehalfOfRequestId);
+                               "&request_id=" + RequestId(onBehalfOfRequestId);
             return get<UserResponse>(urlParams, out responseCode);
         }
 
         internal UserResponse GetAdminUserInfo(out HttpStatusCode responseCode, string onBehalfOfRequestId)
         {
-            return get<UserResponse>("user/admin?request_id=" + requestId(onBehalfOfRequestId), out responseCode);
+            return get<UserResponse>("user/admin?request_id=" + RequestId(onBehalfOfRequestId), out responseCode);
         }
 
         internal UserResponse GetAdminUserAppKeys(out HttpStatusCode responseCode, string onBehalfOfRequestId)
         {
-            return get<UserResponse>("user/admin/appkeys?request_id=" + requestId(onBehalfOfRequestId), out responseCode);
+            return get<UserResponse>("user/admin/appkeys?request_id=" + RequestId(onBehalfOfRequestId), out responseCode);
         }
 
         internal UserResponse GetAccessLines(out HttpStatusCode responseCode)
         {
-            return get<UserResponse>("user/accesslines?request_id=" + requestId(null), out responseCode);
+            return get<UserResponse>("user/accesslines?request_id=" + RequestId(null), out responseCode);
         }
 
         internal ProfilesMsgResponse GetOrderTagDefaultsInfo(out HttpStatusCode responseCode)
         {
-            return get<ProfilesMsgResponse>("ordertagdefaults/profiles?request_id=" + requestId(null), out responseCode);
+            return get<ProfilesMsgResponse>("ordertagdefaults/profiles?request_id=" + RequestId(null), out responseCode);
         }
 
         internal CompanyResponse GetCompanyInfo(ulong companyId, out HttpStatusCode responseCode, string onBehalfOfRequestId)
         {
-            return get<CompanyResponse>("company/" + companyId.ToString() + "?request_id=" + requestId(onBehalfOfRequestId), out responseCode);
+            return get<CompanyResponse>("company/" + companyId.ToString() + "?request_id=" + RequestId(onBehalfOfRequestId), out responseCode);
         }
 
         internal ConnectionsResponse GetConnection(ulong connectionId, out HttpStatusCode responseCode)
         {
-            return get<ConnectionsResponse>("connection/" + connectionId.ToString() + "?request_id=" + requestId(null), out responseCode);
+            return get<ConnectionsResponse>("connection/" + connectionId.ToString() + "?request_id=" + RequestId(null), out responseCode);
         }
 
         internal ConnectionTypeResponse GetCommonData(out HttpStatusCode responseCode)
         {
-            return get<ConnectionTypeResponse>("common/connectiontypes?request_id=" + requestId(null), out responseCode);
+            return get<ConnectionTypeResponse>("common/connectiontypes?request_id=" + RequestId(null), out responseCode);
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace braredex.internals
             string pagingInfo = null;
             while (true)
             {
-                string urlParams = "accounts?minVersion=" + minVersion.ToString() + "&request_id=" + requestId(onBehalfOfRequestId);
+                string urlParams = "accounts?minVersion=" + minVersion.ToString() + "&request_id=" + RequestId(onBehalfOfRequestId);
                 if (pagingInfo != null)
                 {
                     urlParams += "&pagingInfo=" + WebUtility.UrlEncode(pagingInfo);
