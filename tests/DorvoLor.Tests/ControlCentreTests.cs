@@ -428,22 +428,21 @@ namespace DorvoLor.Tests
         }
 
         [Fact]
-        public void SoundFontChosenInTheControlCentreGoesToTheWindows()
+        public void SoundFontOfAWorkspaceGoesToTheWindows()
         {
             var font = MidiSynthTests.WriteSoundFont(_folder);
-            var messages = ListenToWindowsMessages();
 
-            // The Sound font button: the chosen font loads, and the running windows get its
-            // presets and path.
-            AnswerDialog(() => ToolStripButton("toolStripButtonSoundFont").PerformClick(), "Open",
-                d => AllControls(d).OfType<ComboBox>().Single(c => c.Text == "openFileDialogSoundFont").Text = font);
-            Assert.Equal("93=Sell Female,Buy Female,PriceAlert,welcome,check connection|SoundPath=" + font, Next(messages, "93="));
-            // A window opened now is given it too.
-            Assert.Contains("<SoundPath>" + font + "</SoundPath>", CommandLine(LaunchWindowForFirstMarket()));
-
-            // Unload returns the windows to the default font.
-            OnUi(() => ToolStripButton("toolStripButtonUnloadSoundFont").PerformClick());
-            Assert.Equal("93=Default", Next(messages, "93="));
+            // A workspace naming a font: the Control Centre loads it, and the window it opens is
+            // given it.
+            var path = Path.Combine(Application.LocalUserAppDataPath, "SF" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper() + ".ws");
+            File.WriteAllText(path, "<Settings><ApplicationSettingCollection><Symbol>ES</Symbol><ExpiryDate>202703</ExpiryDate>" +
+                "</ApplicationSettingCollection><SoundPath>" + font + "</SoundPath></Settings>");
+            var workspaces = Control<ListBox>("listBox1");
+            OnUi(() => workspaces.SelectedIndex = workspaces.Items.Add(new KeyValuePair<string, string>("SF", path)));
+            OnUi(() => Control<Button>("buttonOpen").PerformClick());
+            Process window = null;
+            WaitFor(() => (window = Utils.GetProcessesByName("DorvoLor_SA").FirstOrDefault(p => CommandLine(p).Contains("<SoundPath>" + font + "</SoundPath>"))) != null, "the workspace's window was not given its font");
+            _windows.Add(window);
         }
 
         [Fact]
