@@ -19,7 +19,7 @@ using System.Threading.Tasks;
 
 namespace Platform
 {
-    class EdgeSession
+    class EdgeSession : WebSocketSession
     {
         const int SubscriptionOk = 1;
         const int SubscriptionInvalidId = 4;
@@ -30,71 +30,25 @@ namespace Platform
         const int LoggedIn = 1;
         const int NotLoggedIn = 2;
 
-        readonly PlatformData data_;
-        readonly ConcurrentDictionary<string, AppKeyRecord> tokens_;
-        readonly int interval_;
-        readonly SemaphoreSlim sendLock_ = new SemaphoreSlim(1, 1);
-        readonly CancellationTokenSource closed_ = new CancellationTokenSource();
         readonly Dictionary<ulong, CancellationTokenSource> feeds_ = new Dictionary<ulong, CancellationTokenSource>();
         readonly Dictionary<ulong, CancellationTokenSource> quoteRequests_ = new Dictionary<ulong, CancellationTokenSource>();
         // The logged-in sessions by client_connection_id, so a kill request can name another one.
         static readonly ConcurrentDictionary<string, EdgeSession> sessions_ = new ConcurrentDictionary<string, EdgeSession>();
         string connectionId_;
-        WebSocket ws_;
-        AppKeyRecord user_;
 
         public EdgeSession(PlatformData data, ConcurrentDictionary<string, AppKeyRecord> tokens, int interval)
+            : base("edge", data, tokens, interval)
         {
-            data_ = data;
-            tokens_ = tokens;
-            interval_ = interval;
         }
 
-        public async Task Run(HttpListenerContext ctx)
+        protected override void OnClosed()
         {
-            var wsCtx = await ctx.AcceptWebSocketAsync("json-1");
-            ws_ = wsCtx.WebSocket;
-            Console.WriteLine("edge: connected " + ctx.Request.Url.PathAndQuery);
-
-            _ = Heartbeat();
-
-            var buffer = new byte[8192];
-            try
-            {
-                while (ws_.State == WebSocketState.Open)
-                {
-                    var msg = new List<byte>();
-                    WebSocketReceiveResult result;
-                    do
-                    {
-                        result = await ws_.ReceiveAsync(new ArraySegment<byte>(buffer), CancellationToken.None);
-                        if (result.MessageType == WebSocketMessageType.Close)
-                        {
-                            await ws_.CloseAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None);
-                            break;
-                        }
-                        msg.AddRange(new ArraySegment<byte>(buffer, 0, result.Count));
-                    } while (!result.EndOfMessage);
-
-                    if (result.MessageType == WebSocketMessageType.Text)
-                        await OnMessage(Encoding.UTF8.GetString(msg.ToArray()));
-                }
-            }
-            catch (WebSocketException ex)
-            {
-                Console.WriteLine("edge: " + ex.Message);
-            }
-            finally
-            {
-                closed_.Cancel();
-                OrderEngine.Of(data_).Unsubscribe(this);
-                if (connectionId_ != null)
-                    sessions_.TryRemove(connectionId_, out _);
-                Console.WriteLine("edge: disconnected");
-            }
+            OrderEngine.Of(data_).Unsubscribe(this);
+            if (connectionId_ != null)
+                sessions_.TryRemove(connectionId_, out _);
         }
 
-        async Task OnMessage(string json)
+        protected override async Task OnMessage(string json)
         {
             var frame = JsonNode.Parse(json) as JsonObject;
             if (frame == null || frame.Count == 0)
@@ -351,38 +305,15 @@ namespace Platform
         /// <summary>
         /// {"Ping":{}} is the 11-byte heartbeat frame the SDK answers with a Pong.
         /// </summary>
-        async Task Heartbeat()
+        protected override Task Beat()
         {
-            try
-            {
-                while (!closed_.IsCancellationRequested)
-                {
-                    await Task.Delay(5000, closed_.Token);
-                    await Send("Ping", new JsonObject());
-                }
-            }
-            catch (OperationCanceledException)
-            {
-            }
-            catch (WebSocketException)
-            {
-            }
+            return Send("Ping", new JsonObject());
         }
 
         async Task Send(string type, JsonObject body)
         {
             var json = new JsonObject { [type] = body }.ToJsonString();
-            var bytes = Encoding.UTF8.GetBytes(json);
-            await sendLock_.WaitAsync();
-            try
-            {
-                if (ws_.State == WebSocketState.Open)
-                    await ws_.SendAsync(new ArraySegment<byte>(bytes), WebSocketMessageType.Text, true, CancellationToken.None);
-            }
-            finally
-            {
-                sendLock_.Release();
-            }
+            await SendText(json);
             if (type != "Ping" && type != "PriceUpdate")
                 Console.WriteLine("edge out: " + json);
         }

@@ -20,66 +20,17 @@ using System.Threading.Tasks;
 
 namespace Platform
 {
-    class OptionsSession
+    class OptionsSession : WebSocketSession
     {
-        readonly PlatformData data_;
-        readonly ConcurrentDictionary<string, AppKeyRecord> tokens_;
-        readonly int interval_;
-        readonly SemaphoreSlim sendLock_ = new SemaphoreSlim(1, 1);
-        readonly CancellationTokenSource closed_ = new CancellationTokenSource();
         readonly Dictionary<string, CancellationTokenSource> subscriptions_ = new Dictionary<string, CancellationTokenSource>();
-        WebSocket ws_;
-        AppKeyRecord user_;
+        readonly long since_ = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
         public OptionsSession(PlatformData data, ConcurrentDictionary<string, AppKeyRecord> tokens, int interval)
+            : base("options", data, tokens, interval)
         {
-            data_ = data;
-            tokens_ = tokens;
-            interval_ = interval;
         }
 
-        public async Task Run(HttpListenerContext ctx)
-        {
-            var wsCtx = await ctx.AcceptWebSocketAsync("json-1");
-            ws_ = wsCtx.WebSocket;
-            Console.WriteLine("options: connected " + ctx.Request.Url.PathAndQuery);
-
-            _ = Heartbeat();
-
-            var buffer = new byte[8192];
-            try
-            {
-                while (ws_.State == WebSocketState.Open)
-                {
-                    var msg = new List<byte>();
-                    WebSocketReceiveResult result;
-                    do
-                    {
-                        result = await ws_.ReceiveAsync(new ArraySegment<byte>(buffer), CancellationToken.None);
-                        if (result.MessageType == WebSocketMessageType.Close)
-                        {
-                            await ws_.CloseAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None);
-                            break;
-                        }
-                        msg.AddRange(new ArraySegment<byte>(buffer, 0, result.Count));
-                    } while (!result.EndOfMessage);
-
-                    if (result.MessageType == WebSocketMessageType.Text)
-                        await OnMessage(Encoding.UTF8.GetString(msg.ToArray()));
-                }
-            }
-            catch (WebSocketException ex)
-            {
-                Console.WriteLine("options: " + ex.Message);
-            }
-            finally
-            {
-                closed_.Cancel();
-                Console.WriteLine("options: disconnected");
-            }
-        }
-
-        async Task OnMessage(string json)
+        protected override async Task OnMessage(string json)
         {
             var msg = JsonNode.Parse(json) as JsonObject;
             var type = (string)msg?["type"];
@@ -247,39 +198,15 @@ namespace Platform
         /// <summary>
         /// Any message without a type and with activeSince is a heartbeat to the SDK.
         /// </summary>
-        async Task Heartbeat()
+        protected override Task Beat()
         {
-            long since = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-            try
-            {
-                while (!closed_.IsCancellationRequested)
-                {
-                    await Task.Delay(5000, closed_.Token);
-                    await Send(new JsonObject { ["activeSince"] = since });
-                }
-            }
-            catch (OperationCanceledException)
-            {
-            }
-            catch (WebSocketException)
-            {
-            }
+            return Send(new JsonObject { ["activeSince"] = since_ });
         }
 
         async Task Send(JsonObject message)
         {
             var json = message.ToJsonString();
-            var bytes = Encoding.UTF8.GetBytes(json);
-            await sendLock_.WaitAsync();
-            try
-            {
-                if (ws_.State == WebSocketState.Open)
-                    await ws_.SendAsync(new ArraySegment<byte>(bytes), WebSocketMessageType.Text, true, CancellationToken.None);
-            }
-            finally
-            {
-                sendLock_.Release();
-            }
+            await SendText(json);
             if (message["type"] != null && (string)message["type"] != "SubscriptionData")
                 Console.WriteLine("options out: " + json);
         }
