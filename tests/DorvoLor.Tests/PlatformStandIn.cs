@@ -8,6 +8,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using braredex;
+using Xunit;
 using Environment = System.Environment;
 
 namespace DorvoLor.Tests
@@ -92,18 +93,25 @@ namespace DorvoLor.Tests
     {
         internal readonly Process Platform;
         internal readonly ConcurrentQueue<string> PlatformOutput = new ConcurrentQueue<string>();
-        internal readonly Dispatcher Dispatcher;
-        internal readonly JALVOZO Api;
+        internal Dispatcher Dispatcher { get; private set; }
+        internal JALVOZO Api { get; private set; }
+        readonly JALVOZOOptions options_;
 
         internal SignedInSdk(string dataDir = null, JALVOZOOptions options = null)
         {
             int port = PlatformStandIn.FreePort();
             Platform = PlatformStandIn.StartPlatform(port, dataDir, PlatformOutput);
             Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
+            options_ = options ?? new JALVOZOOptions(ServiceEnvironment.ProdLive, PlatformStandIn.AppKey(), 5000);
+            Start();
+        }
+
+        void Start()
+        {
             Dispatcher = Dispatcher.AttachUIDispatcher();
             ApiCreationException error = null;
             bool ready = false;
-            JALVOZO.CreateJALVOZO(Dispatcher, options ?? new JALVOZOOptions(ServiceEnvironment.ProdLive, PlatformStandIn.AppKey(), 5000), (created, ex) =>
+            JALVOZO.CreateJALVOZO(Dispatcher, options_, (created, ex) =>
             {
                 error = ex;
                 if (created == null || ex != null)
@@ -120,12 +128,23 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// The first instrument that the lookup of its alias (as "ES Mar27") finds on CME.
+        /// The user's next start against the same platform (which keeps its orders and fills): the
+        /// SDK shut down, and created and started again on a new UI dispatcher.
         /// </summary>
-        internal Instrument LookUp(string product, string alias)
+        internal void Restart()
+        {
+            ShutDown();
+            Start();
+        }
+
+        /// <summary>
+        /// The first instrument that the lookup of its alias (as "ES Mar27", or "ES Mar27 C5100" of
+        /// an option) finds on CME.
+        /// </summary>
+        internal Instrument LookUp(string product, string alias, ProductType type = ProductType.Future)
         {
             Instrument instrument = null;
-            using (var lookup = new InstrumentLookupSubscription(Dispatcher, new InstrumentKey(MarketId.CME, ProductType.Future, product, alias)))
+            using (var lookup = new InstrumentLookupSubscription(Dispatcher, new InstrumentKey(MarketId.CME, type, product, alias)))
             {
                 lookup.OnData += (s, e) => instrument = e.InstrumentLookup.Instrument;
                 lookup.Start();
@@ -135,18 +154,53 @@ namespace DorvoLor.Tests
             return instrument;
         }
 
+        /// <summary>
+        /// The instrument's inside market subscribed (the stand-in plays its feed, and fills its
+        /// orders against it, while it is), once its ask is in.
+        /// </summary>
+        internal PriceSubscription Prices(Instrument instrument)
+        {
+            bool ask = false;
+            var prices = new PriceSubscription(instrument, Dispatcher) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket) };
+            prices.FieldsUpdated += (s, e) => ask |= e.Fields.GetBestAskPriceField().HasValidValue;
+            prices.Start();
+            Assert.True(CoreWrapperTests.Pump(() => ask), "no ask");
+            return prices;
+        }
+
+        /// <summary>
+        /// A day limit order of the default account.
+        /// </summary>
+        internal OrderProfile Limit(Instrument instrument, OrderSide side, decimal qty, decimal price)
+        {
+            return new OrderProfile(instrument)
+            {
+                Account = Api.DefaultAccount,
+                Side = side,
+                OrderType = OrderType.Limit,
+                TimeInForce = TimeInForce.Day,
+                OrderQuantity = Quantity.FromDecimal(instrument, qty),
+                LimitPrice = Price.FromDecimal(instrument, price)
+            };
+        }
+
+        void ShutDown()
+        {
+            if (JALVOZO.Instance != null || UIDispatcher.UIContext != null)
+            {
+                bool shutdown = false;
+                JALVOZO.ShutdownCompleted += (s, e) => shutdown = true;
+                JALVOZO.Shutdown();
+                CoreWrapperTests.Pump(() => shutdown && UIDispatcher.UIContext == null);
+            }
+            Dispatcher.Dispose();
+        }
+
         public void Dispose()
         {
             try
             {
-                if (JALVOZO.Instance != null || UIDispatcher.UIContext != null)
-                {
-                    bool shutdown = false;
-                    JALVOZO.ShutdownCompleted += (s, e) => shutdown = true;
-                    JALVOZO.Shutdown();
-                    CoreWrapperTests.Pump(() => shutdown && UIDispatcher.UIContext == null);
-                }
-                Dispatcher.Dispose();
+                ShutDown();
             }
             finally
             {

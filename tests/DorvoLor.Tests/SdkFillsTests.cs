@@ -27,36 +27,6 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// The instrument's inside market subscribed (the stand-in plays its feed, and fills its
-        /// orders against it, while it is), once its ask is in.
-        /// </summary>
-        static PriceSubscription Prices(SignedInSdk sdk, Instrument instrument)
-        {
-            bool ask = false;
-            var prices = new PriceSubscription(instrument, sdk.Dispatcher) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket) };
-            prices.FieldsUpdated += (s, e) => ask |= e.Fields.GetBestAskPriceField().HasValidValue;
-            prices.Start();
-            Assert.True(CoreWrapperTests.Pump(() => ask), "no ask");
-            return prices;
-        }
-
-        /// <summary>
-        /// A day limit order of the default account.
-        /// </summary>
-        static OrderProfile Limit(SignedInSdk sdk, Instrument instrument, OrderSide side, decimal qty, decimal price)
-        {
-            return new OrderProfile(instrument)
-            {
-                Account = sdk.Api.DefaultAccount,
-                Side = side,
-                OrderType = OrderType.Limit,
-                TimeInForce = TimeInForce.Day,
-                OrderQuantity = Quantity.FromDecimal(instrument, qty),
-                LimitPrice = Price.FromDecimal(instrument, price)
-            };
-        }
-
-        /// <summary>
         /// A trade subscription started (its order book downloaded) with the orders it added,
         /// filled and deleted.
         /// </summary>
@@ -70,35 +40,6 @@ namespace DorvoLor.Tests
             subscription.Start();
             Assert.True(CoreWrapperTests.Pump(() => download), "no order book download");
             return subscription;
-        }
-
-        /// <summary>
-        /// The user's next start against the same platform (which keeps its orders and fills): the
-        /// SDK shut down, and created again (api) on a new UI dispatcher, which is returned (to be
-        /// disposed after the SDK).
-        /// </summary>
-        static Dispatcher Restart(SignedInSdk sdk, JALVOZOOptions options, out JALVOZO api)
-        {
-            bool shutdown = false, ready = false;
-            JALVOZO.ShutdownCompleted += (s, e) => shutdown = true;
-            JALVOZO.Shutdown();
-            Assert.True(CoreWrapperTests.Pump(() => shutdown && UIDispatcher.UIContext == null), "no shutdown");
-            sdk.Dispatcher.Dispose();
-            Dispatcher dispatcher = Dispatcher.AttachUIDispatcher();
-            ApiCreationException error = null;
-            JALVOZO second = null;
-            JALVOZO.CreateJALVOZO(dispatcher, options, (created, ex) =>
-            {
-                error = ex;
-                second = created;
-                if (created == null || ex != null)
-                    return;
-                created.JALVOZOStatusUpdate += (s, e) => ready |= e.IsReady;
-                created.Start();
-            }, null);
-            Assert.True(CoreWrapperTests.Pump(() => ready || error != null) && error == null, "no second start: " + error);
-            api = second;
-            return dispatcher;
         }
 
         // ---- Accounts ----
@@ -172,44 +113,36 @@ namespace DorvoLor.Tests
         [Fact]
         public void FillArrivesLiveAndIsDownloadedAtTheNextStart()
         {
-            Dispatcher second = null;
-            try
+            using (var sdk = new SignedInSdk(null, Options()))
             {
-                using (var sdk = new SignedInSdk(null, Options()))
+                Instrument es = sdk.LookUp("ES", "ES Mar27");
+                var live = new List<Fill>();
+                using (var fills = new FillsSubscription(sdk.Dispatcher))
+                using (sdk.Prices(es))
+                using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>()))
                 {
-                    Instrument es = sdk.LookUp("ES", "ES Mar27");
-                    var live = new List<Fill>();
-                    using (var fills = new FillsSubscription(sdk.Dispatcher))
-                    using (Prices(sdk, es))
-                    using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>()))
-                    {
-                        fills.FillAdded += (s, e) => live.Add(e.Fill);
-                        fills.Start();
-                        Assert.True(orders.SendOrder(Limit(sdk, es, OrderSide.Buy, 1, 5120.25m)));
-                        Assert.True(CoreWrapperTests.Pump(() => live.Count == 1), "no live fill");
-                    }
-                    Assert.Equal(5120.25m, live[0].MatchPrice.ToDecimal());
-
-                    second = Restart(sdk, Options(), out JALVOZO api);
-                    var downloaded = new List<Fill>();
-                    bool complete = false;
-                    api.HistoricalFillDownloadComplete += (s, e) => complete = true;
-                    using (var fills = new FillsSubscription(second))
-                    {
-                        fills.FillBookDownload += (s, e) => downloaded.AddRange(e.Fills);
-                        fills.Start();
-                        Assert.True(CoreWrapperTests.Pump(() => complete && downloaded.Count > 0), "no fill download");
-                    }
-                    Fill fill = Assert.Single(downloaded);
-                    Assert.Equal(live[0].ExchangeTransactionNumber, fill.ExchangeTransactionNumber);
-                    Assert.Equal(1m, fill.Quantity.ToDecimal());
-                    Assert.Equal(BuySell.Buy, fill.BuySell);
-                    Assert.Equal("TRADER1-SIM", fill.Account.AccountName);
+                    fills.FillAdded += (s, e) => live.Add(e.Fill);
+                    fills.Start();
+                    Assert.True(orders.SendOrder(sdk.Limit(es, OrderSide.Buy, 1, 5120.25m)));
+                    Assert.True(CoreWrapperTests.Pump(() => live.Count == 1), "no live fill");
                 }
-            }
-            finally
-            {
-                second?.Dispose();
+                Assert.Equal(5120.25m, live[0].MatchPrice.ToDecimal());
+
+                sdk.Restart();
+                var downloaded = new List<Fill>();
+                bool complete = false;
+                sdk.Api.HistoricalFillDownloadComplete += (s, e) => complete = true;
+                using (var fills = new FillsSubscription(sdk.Dispatcher))
+                {
+                    fills.FillBookDownload += (s, e) => downloaded.AddRange(e.Fills);
+                    fills.Start();
+                    Assert.True(CoreWrapperTests.Pump(() => complete && downloaded.Count > 0), "no fill download");
+                }
+                Fill fill = Assert.Single(downloaded);
+                Assert.Equal(live[0].ExchangeTransactionNumber, fill.ExchangeTransactionNumber);
+                Assert.Equal(1m, fill.Quantity.ToDecimal());
+                Assert.Equal(BuySell.Buy, fill.BuySell);
+                Assert.Equal("TRADER1-SIM", fill.Account.AccountName);
             }
         }
 
@@ -225,10 +158,10 @@ namespace DorvoLor.Tests
             {
                 Instrument es = sdk.LookUp("ES", "ES Mar27");
                 var filled = new List<Order>();
-                using (Prices(sdk, es))
+                using (sdk.Prices(es))
                 using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>(), filled))
                 {
-                    Assert.True(orders.SendOrder(Limit(sdk, es, OrderSide.Sell, 2, 5120.00m)));
+                    Assert.True(orders.SendOrder(sdk.Limit(es, OrderSide.Sell, 2, 5120.00m)));
                     Assert.True(CoreWrapperTests.Pump(() => filled.Count > 0), "not filled");
                 }
 
@@ -264,10 +197,10 @@ namespace DorvoLor.Tests
                 Assert.Equal(2m, sod.SodQty);
                 Assert.Equal(2m, sod.NetPosition);
 
-                using (Prices(sdk, es))
+                using (sdk.Prices(es))
                 using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>()))
                 {
-                    Assert.True(orders.SendOrder(Limit(sdk, es, OrderSide.Buy, 1, 5120.25m)));
+                    Assert.True(orders.SendOrder(sdk.Limit(es, OrderSide.Buy, 1, 5120.25m)));
                     Assert.True(CoreWrapperTests.Pump(() => changed.Contains(es.Key) && sdk.Api.GetPositionSnapshot(account, es.Key).NetPosition == 1m), "no position from the fill");
                     Assert.Equal(5120.25m, sdk.Api.GetPositionSnapshot(account, es.Key).AverageBuyPrice);
                     // Bought at 5120.25: worth nothing at a last trade there, -0.25 x 50 at 5120.00.
@@ -299,7 +232,7 @@ namespace DorvoLor.Tests
                 var deleted = new List<Order>();
                 using (var subscription = Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), added, null, deleted))
                 {
-                    OrderProfile profile = Limit(sdk, es, OrderSide.Buy, 2, 5119.00m);
+                    OrderProfile profile = sdk.Limit(es, OrderSide.Buy, 2, 5119.00m);
                     profile.Algo = algo;
                     profile.UserParameters["Duration"] = 60;
                     profile.UserParameters["Slices"] = 4;
@@ -334,7 +267,7 @@ namespace DorvoLor.Tests
                 Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), disposedAdded).Dispose();
                 using (var subscription = Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), added))
                 {
-                    OrderProfile profile = Limit(sdk, es, OrderSide.Buy, 1, 5119.00m);
+                    OrderProfile profile = sdk.Limit(es, OrderSide.Buy, 1, 5119.00m);
                     profile.Algo = algo;
                     Assert.True(subscription.SendOrder(profile));
                     Assert.True(CoreWrapperTests.Pump(() => added.Count == 1), "no OrderAdded");

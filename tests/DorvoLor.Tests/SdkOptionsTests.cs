@@ -21,21 +21,6 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// The option of the stand-in's data with this alias (as "ES Mar27 C5100").
-        /// </summary>
-        static Instrument LookUpOption(SignedInSdk sdk, string alias)
-        {
-            Instrument option = null;
-            using (var lookup = new InstrumentLookupSubscription(sdk.Dispatcher, new InstrumentKey(MarketId.CME, ProductType.Option, "ES", alias)))
-            {
-                lookup.OnData += (s, e) => option = e.InstrumentLookup.Instrument;
-                lookup.Start();
-                Assert.True(CoreWrapperTests.Pump(() => option != null), "option not found: " + alias);
-            }
-            return option;
-        }
-
-        /// <summary>
         /// A copy of the platform's data whose ES feed trades at 4000 and then at 5150 and then
         /// only quotes for a minute, so the options are priced twice: the 5100 call first at
         /// little, then at more than its intrinsic value of 50.
@@ -83,7 +68,7 @@ namespace DorvoLor.Tests
         public void PriceSubscriptionWithGreeksDeliversAnOptionsGreeks()
         {
             using (var sdk = new SignedInSdk(null, WithOptions()))
-            using (var prices = new PriceSubscription(LookUpOption(sdk, "ES Mar27 C5100"), sdk.Dispatcher))
+            using (var prices = new PriceSubscription(sdk.LookUp("ES", "ES Mar27 C5100", ProductType.Option), sdk.Dispatcher))
             {
                 prices.Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket, int.MaxValue) { IncludeGreeks = true };
                 decimal tv = 0, delta = 0, gamma = 0;
@@ -114,7 +99,7 @@ namespace DorvoLor.Tests
             string keys = Path.Combine(data, "appkeys.csv");
             File.WriteAllText(keys, File.ReadAllText(keys).Replace(",true", ",false"));
             using (var sdk = new SignedInSdk(data, WithOptions()))
-            using (var prices = new PriceSubscription(LookUpOption(sdk, "ES Mar27 C5100"), sdk.Dispatcher))
+            using (var prices = new PriceSubscription(sdk.LookUp("ES", "ES Mar27 C5100", ProductType.Option), sdk.Dispatcher))
             {
                 prices.Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket, int.MaxValue) { IncludeGreeks = true };
                 var refused = Assert.Throws<Exception>(() => prices.Start());
@@ -130,7 +115,7 @@ namespace DorvoLor.Tests
         public void PriceSubscriptionPublishesTheNewestOfGreekUpdatesThatArriveTogether()
         {
             using (var sdk = new SignedInSdk(TwoPrices(), WithOptions()))
-            using (var prices = new PriceSubscription(LookUpOption(sdk, "ES Mar27 C5100"), sdk.Dispatcher))
+            using (var prices = new PriceSubscription(sdk.LookUp("ES", "ES Mar27 C5100", ProductType.Option), sdk.Dispatcher))
             {
                 prices.Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket, int.MaxValue) { IncludeGreeks = true };
                 var tvs = new System.Collections.Generic.List<decimal>();

@@ -22,13 +22,13 @@ namespace DorvoLor.Tests
             internal readonly TradeSubscription Subscription;
             internal readonly List<string> Events = new List<string>();
             internal readonly Instrument Instrument;
-            internal readonly Account Account;
             internal Order Last;
+            readonly SignedInSdk sdk_;
 
             internal Book(SignedInSdk sdk, Instrument instrument, bool allInstruments = false)
             {
                 Instrument = instrument;
-                Account = sdk.Api.DefaultAccount;
+                sdk_ = sdk;
                 Subscription = allInstruments ? new TradeSubscription(sdk.Dispatcher) : new InstrumentTradeSubscription(sdk.Dispatcher, instrument);
                 Subscription.OrderBookDownload += (s, e) => Events.Add("download");
                 Subscription.OrderAdded += (s, e) => { Events.Add("added"); Last = e.Order; };
@@ -46,15 +46,7 @@ namespace DorvoLor.Tests
             /// </summary>
             internal OrderProfile Limit(OrderSide side, decimal qty, decimal price)
             {
-                return new OrderProfile(Instrument)
-                {
-                    Account = Account,
-                    Side = side,
-                    OrderType = OrderType.Limit,
-                    TimeInForce = TimeInForce.Day,
-                    OrderQuantity = Quantity.FromDecimal(Instrument, qty),
-                    LimitPrice = Price.FromDecimal(Instrument, price)
-                };
+                return sdk_.Limit(Instrument, side, qty, price);
             }
 
             /// <summary>
@@ -124,7 +116,7 @@ namespace DorvoLor.Tests
             using (var sdk = new SignedInSdk())
             {
                 Instrument es = sdk.LookUp("ES", "ES Mar27");
-                using (var prices = Prices(sdk, es))
+                using (var prices = sdk.Prices(es))
                 using (var book = new Book(sdk, es))
                 {
                     Assert.True(book.Send(book.Limit(OrderSide.Buy, 1, 5120.25m), "filled Full"));
@@ -145,15 +137,13 @@ namespace DorvoLor.Tests
         [Fact]
         public void OrdersInServerMode()
         {
-            string data = PlatformStandIn.CopyData();
-            const string serverKey = "order-test:server-secret";
-            System.IO.File.AppendAllText(System.IO.Path.Combine(data, "appkeys.csv"), serverKey + ",2,1001,trader1\n");
+            string data = FaultData.WithServerKey();
             try
             {
-                using (var sdk = new SignedInSdk(data, new JALVOZOOptions(JALVOZOOptions.SDKMode.Server, ServiceEnvironment.ProdLive, serverKey, 5000)))
+                using (var sdk = new SignedInSdk(data, FaultData.ServerOptions()))
                 {
                     Instrument es = sdk.LookUp("ES", "ES Mar27");
-                    using (var prices = Prices(sdk, es))
+                    using (var prices = sdk.Prices(es))
                     using (var book = new Book(sdk, es))
                     {
                         Assert.True(book.Send(book.Limit(OrderSide.Buy, 2, 5119.00m), "added"));
@@ -269,19 +259,6 @@ namespace DorvoLor.Tests
         static void Signal(string signal, int pid)
         {
             System.Diagnostics.Process.Start("kill", "-" + signal + " " + pid).WaitForExit();
-        }
-
-        /// <summary>
-        /// ES's inside market subscribed (the stand-in plays its feed while it is), once its ask is in.
-        /// </summary>
-        static PriceSubscription Prices(SignedInSdk sdk, Instrument instrument)
-        {
-            bool ask = false;
-            var prices = new PriceSubscription(instrument, sdk.Dispatcher) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.InsideMarket) };
-            prices.FieldsUpdated += (s, e) => ask |= e.Fields.GetBestAskPriceField().HasValidValue;
-            prices.Start();
-            Assert.True(CoreWrapperTests.Pump(() => ask), "no ask");
-            return prices;
         }
     }
 }
