@@ -234,32 +234,15 @@ namespace Platform
             }
         }
 
-        async Task Play(ulong instrumentId, Book book, CancellationToken ct)
+        Task Play(ulong instrumentId, Book book, CancellationToken ct)
         {
-            var rows = data_.Feed.Where(r => r.InstrumentId == instrumentId).ToList();
-            if (rows.Count == 0)
-                return;
-
-            try
+            return PlayRows(data_.Feed.Where(r => r.InstrumentId == instrumentId).ToList(), ct, async row =>
             {
-                while (!ct.IsCancellationRequested)
-                {
-                    foreach (var row in rows)
-                    {
-                        await Task.Delay(interval_, ct);
-                        var update = book.Apply(row, Now());
-                        OrderEngine.Of(data_).OnFeed(row);
-                        if (update.Count > 1)
-                            await Send("PriceUpdate", update);
-                    }
-                }
-            }
-            catch (OperationCanceledException)
-            {
-            }
-            catch (WebSocketException)
-            {
-            }
+                var update = book.Apply(row, Now());
+                OrderEngine.Of(data_).OnFeed(row);
+                if (update.Count > 1)
+                    await Send("PriceUpdate", update);
+            });
         }
 
         /// <summary>

@@ -103,37 +103,20 @@ namespace Platform
         /// Plays the feed of each underlying row by row at the feed's interval; when a trade moves
         /// an underlying's price, sends the values of its options.
         /// </summary>
-        async Task Play(string subscriptionId, bool chain, List<OptionRecord> options, Dictionary<string, List<string>> theos, CancellationToken ct)
+        Task Play(string subscriptionId, bool chain, List<OptionRecord> options, Dictionary<string, List<string>> theos, CancellationToken ct)
         {
             var underlyings = new HashSet<ulong>(options.Select(o => o.UnderlyingId));
             var prices = new Dictionary<ulong, decimal>();
-            var rows = data_.Feed.Where(r => underlyings.Contains(r.InstrumentId)).ToList();
-            if (rows.Count == 0)
-                return;
+            return PlayRows(data_.Feed.Where(r => underlyings.Contains(r.InstrumentId)).ToList(), ct, async row =>
+            {
+                if (row.Kind != "trade" || (prices.TryGetValue(row.InstrumentId, out var last) && last == row.Price))
+                    return;
+                prices[row.InstrumentId] = row.Price;
 
-            try
-            {
-                while (!ct.IsCancellationRequested)
-                {
-                    foreach (var row in rows)
-                    {
-                        await Task.Delay(interval_, ct);
-                        if (row.Kind != "trade" || (prices.TryGetValue(row.InstrumentId, out var last) && last == row.Price))
-                            continue;
-                        prices[row.InstrumentId] = row.Price;
-
-                        var values = new JsonArray(options.Where(o => o.UnderlyingId == row.InstrumentId).Select(o => (JsonNode)Values(o, row.Price, theos)).ToArray());
-                        var queryData = chain ? new JsonObject { ["instrumentList"] = values } : new JsonObject { ["instrument"] = values.Count > 0 ? values[0].DeepClone() : null };
-                        await Send(new JsonObject { ["type"] = "SubscriptionData", ["subscriptionId"] = subscriptionId, ["queryData"] = queryData.ToJsonString() });
-                    }
-                }
-            }
-            catch (OperationCanceledException)
-            {
-            }
-            catch (WebSocketException)
-            {
-            }
+                var values = new JsonArray(options.Where(o => o.UnderlyingId == row.InstrumentId).Select(o => (JsonNode)Values(o, row.Price, theos)).ToArray());
+                var queryData = chain ? new JsonObject { ["instrumentList"] = values } : new JsonObject { ["instrument"] = values.Count > 0 ? values[0].DeepClone() : null };
+                await Send(new JsonObject { ["type"] = "SubscriptionData", ["subscriptionId"] = subscriptionId, ["queryData"] = queryData.ToJsonString() });
+            });
         }
 
         /// <summary>

@@ -102,6 +102,34 @@ namespace Platform
             }
         }
 
+        /// <summary>
+        /// Plays the feed rows one each interval, again from the top when they run out, until the
+        /// token is cancelled or the socket fails.
+        /// </summary>
+        protected async Task PlayRows(List<FeedRow> rows, CancellationToken ct, Func<FeedRow, Task> onRow)
+        {
+            if (rows.Count == 0)
+                return;
+
+            try
+            {
+                while (!ct.IsCancellationRequested)
+                {
+                    foreach (var row in rows)
+                    {
+                        await Task.Delay(interval_, ct);
+                        await onRow(row);
+                    }
+                }
+            }
+            catch (OperationCanceledException)
+            {
+            }
+            catch (WebSocketException)
+            {
+            }
+        }
+
         protected async Task SendText(string json)
         {
             var bytes = Encoding.UTF8.GetBytes(json);
