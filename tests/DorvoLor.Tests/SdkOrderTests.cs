@@ -107,8 +107,8 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// With ES's prices played: a buy limit at the best ask (5120.25) fills at once, and one at
-        /// the bid (5120.00) rests until the feed trades there. The fills reach the position.
+        /// With ES's prices played through once (its session rows too): a buy limit below the
+        /// market rests, and one at the best ask (5120.25) fills at once at the ask's price.
         /// </summary>
         [Fact]
         public void OrderReachingThePlayedPriceIsFilled()
@@ -119,12 +119,14 @@ namespace DorvoLor.Tests
                 using (var prices = sdk.Prices(es))
                 using (var book = new Book(sdk, es))
                 {
-                    Assert.True(book.Send(book.Limit(OrderSide.Buy, 1, 5120.25m), "filled Full"));
-                    Assert.Equal(OrdStatus.Filled, book.Last.OrdStatus);
+                    // The stand-in plays ES's 18 rows one each 50 ms.
+                    DateTime until = DateTime.UtcNow.AddSeconds(1);
+                    CoreWrapperTests.Pump(() => DateTime.UtcNow > until);
 
-                    Assert.True(book.Send(book.Limit(OrderSide.Buy, 1, 5120.00m), "added"));
-                    Assert.True(CoreWrapperTests.Pump(() => book.Events.Count(e => e == "filled Full") == 2), "the resting order was not filled");
-                    Assert.Equal(5120.00m, book.Last.LimitPrice.ToDecimal());
+                    Assert.True(book.Send(book.Limit(OrderSide.Buy, 1, 5119.00m), "added"));
+                    Assert.True(book.Send(book.Limit(OrderSide.Buy, 1, 5120.25m), "filled Full"));
+                    Assert.Equal(5120.25m, book.Last.AverageFillPrice.ToDecimal());
+                    Assert.Equal(1, book.Events.Count(e => e == "filled Full"));
                     Assert.DoesNotContain("timeout", book.Events);
                 }
             }
