@@ -221,7 +221,7 @@ namespace Platform
         /// The positions of an account: its start-of-day positions (the positions file, at their
         /// price as the settlement) with the day's fills of each instrument, and the lots still
         /// open (first in, first out: a fill closes the oldest opposite lots, its remainder opens
-        /// one) with their average price.
+        /// one) with their average price, and the P&amp;L the closed lots realized (in currency).
         /// </summary>
         JsonObject Positions(ulong account)
         {
@@ -252,6 +252,7 @@ namespace Platform
                     position["sod_price_type"] = 1; // Settle
                 }
                 var lots = new List<decimal[]>();
+                decimal realized = 0;
                 if (p != null && p.Quantity != 0)
                     lots.Add(new[] { p.Quantity, p.Price });
                 foreach (var f in mine.OrderBy(f => f.Time))
@@ -260,6 +261,7 @@ namespace Platform
                     while (q != 0 && lots.Count > 0 && Math.Sign(lots[0][0]) != Math.Sign(q))
                     {
                         decimal closed = Math.Min(Math.Abs(q), Math.Abs(lots[0][0])) * Math.Sign(q);
+                        realized += closed * (lots[0][1] - (decimal)f.Report["last_px"]);
                         lots[0][0] += closed;
                         q -= closed;
                         if (lots[0][0] == 0)
@@ -268,6 +270,7 @@ namespace Platform
                     if (q != 0)
                         lots.Add(new[] { q, (decimal)f.Report["last_px"] });
                 }
+                position["realized_pl"] = realized * Instrument(id).PointValue;
                 if (lots.Count > 0)
                 {
                     position["open_pos_data"] = new JsonArray(lots.Select(l => (JsonNode)new JsonObject { ["position"] = l[0], ["price"] = l[1] }).ToArray());

@@ -210,6 +210,35 @@ namespace DorvoLor.Tests
             }
         }
 
+        /// <summary>
+        /// A position bought and sold back shows its realized P&amp;L, the same at the user's next
+        /// start (from the platform's positions), and its P&amp;L in the primary currency (USD,
+        /// ES's own) in dollars.
+        /// </summary>
+        [Fact]
+        public void RealizedProfitLossIsKeptAtTheNextStart()
+        {
+            using (var sdk = new SignedInSdk(null, Options()))
+            {
+                Instrument es = sdk.LookUp("ES", "ES Mar27");
+                AccountKey account = sdk.Api.DefaultAccount.Key;
+                using (sdk.Prices(es))
+                using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>()))
+                {
+                    Assert.True(orders.SendOrder(sdk.Limit(es, OrderSide.Buy, 1, 5120.25m)));
+                    Assert.True(orders.SendOrder(sdk.Limit(es, OrderSide.Sell, 1, 5120.00m)));
+                    // Bought at 5120.25 and sold at 5120.00: -0.25, or -0.25 x 50 dollars.
+                    Assert.True(CoreWrapperTests.Pump(() => sdk.Api.GetPositionSnapshot(account, es.Key).RealizedPL == -0.25m), "no realized P&L");
+                }
+                Assert.Equal(-12.5m, sdk.Api.GetPositionSnapshot(account, es.Key).PrimaryCurrencyPL);
+
+                sdk.Restart();
+                es = sdk.LookUp("ES", "ES Mar27");
+                Assert.True(CoreWrapperTests.Pump(() => sdk.Api.GetPositionSnapshot(account, es.Key).Valid), "no position at the next start");
+                Assert.Equal(-0.25m, sdk.Api.GetPositionSnapshot(account, es.Key).RealizedPL);
+            }
+        }
+
         // ---- Algos ----
 
         /// <summary>
