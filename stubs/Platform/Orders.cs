@@ -389,6 +389,7 @@ namespace Platform
             report["avg_px"] = o.Notional / o.CumQty;
             report["exec_id"] = Guid.NewGuid().ToString();
             report["unique_exec_id"] = Guid.NewGuid().ToString();
+            report["time_sent"] = report["transact_time"].DeepClone(); // the fill report's own, not the order's
             lock (Fills)
                 Fills.Add(new FillRecord { Report = (JsonObject)report.DeepClone(), AccountId = o.AccountId, MarketId = Instrument(o.InstrumentId)?.MarketId ?? 0, InstrumentId = o.InstrumentId, Time = DateTime.UtcNow });
             To(o, null, "ExecutionReport", report);

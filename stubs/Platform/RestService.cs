@@ -295,8 +295,8 @@ namespace Platform
 
         /// <summary>
         /// The fills of the ledger (ledgerweb-&lt;env&gt;/ledgerweb/1/fill and fill/usergroup) made by
-        /// the order engine whose reports' time_sent (the time the reader pages by; else their
-        /// transact time) is from min_ts to max_ts (epoch nanoseconds), of the market and account
+        /// the order engine whose time (their reports' time_sent, the fill's own, which the reader
+        /// pages by) is from min_ts to max_ts (epoch nanoseconds), of the market and account
         /// when asked, oldest first, at most count: each an ExecutionReport record. fill holds the
         /// fills of the user's own orders; fill/usergroup those of other users' orders in the
         /// user's accounts.
@@ -310,7 +310,7 @@ namespace Platform
             FillRecord[] fills;
             lock (engine.Fills)
                 fills = engine.Fills.ToArray();
-            Func<FillRecord, ulong> time = f => (ulong?)f.Report["time_sent"] ?? (ulong)f.Report["transact_time"];
+            Func<FillRecord, ulong> time = f => (ulong)f.Report["time_sent"];
             var records = fills.Where(f => accounts.Contains(f.AccountId) && ((ulong?)f.Report["user_id"] == key.UserId) != userGroup &&
                     time(f) >= min && time(f) <= max &&
                     (query["market_id"] == null || query["market_id"] == f.MarketId.ToString()) &&
