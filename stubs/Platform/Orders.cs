@@ -285,14 +285,15 @@ namespace Platform
         {
             var o = new WorkingOrder { Request = nos, OrderId = (string)nos["order_id"] };
             Take(o, nos);
-            if (!Holds(listener.User, o.AccountId))
+            bool held = Holds(listener.User, o.AccountId);
+            if (!held || o.OrderQty <= 0)
             {
                 var reject = Report(o, ExecRejected);
                 reject["ord_status"] = StatusRejected;
                 reject["leaves_qty"] = 0;
-                reject["ord_rej_reason"] = 8; // UnknownAccount
+                reject["ord_rej_reason"] = held ? 6 : 8; // IncorrectQuantity, UnknownAccount
                 reject["reject_source"] = 1;  // Risk
-                reject["text"] = "Account " + o.AccountId + " is not one of the user's accounts.";
+                reject["text"] = held ? "The order quantity must be above 0." : "Account " + o.AccountId + " is not one of the user's accounts.";
                 Post(listener, "ExecutionReport", reject);
                 return;
             }
