@@ -244,39 +244,50 @@ namespace DorvoLor.Tests
         /// <summary>
         /// An algo found by its name among those the SDK downloads; an order for it with its
         /// parameters through an AlgoTradeSubscription is added (carrying the algo and its
-        /// parameters) and cancelled.
+        /// parameters) and cancelled, in client mode and in server mode (through the core engine).
         /// </summary>
-        [Fact]
-        public void AlgoOrderIsAddedAndCancelled()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AlgoOrderIsAddedAndCancelled(bool server)
         {
-            using (var sdk = new SignedInSdk())
+            string data = server ? FaultData.WithServerKey() : null;
+            try
             {
-                Instrument es = sdk.LookUp("ES", "ES Mar27");
-                Algo algo = sdk.Api.GetAlgoByName("SliceTwap");
-                Assert.Equal(900001UL, algo.Id);
-                Assert.Equal("Slice TWAP", algo.Alias);
-                Assert.Same(algo, sdk.Api.GetAlgoByName("Slice TWAP"));
-
-                var added = new List<Order>();
-                var deleted = new List<Order>();
-                using (var subscription = Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), added, null, deleted))
+                using (var sdk = new SignedInSdk(data, server ? FaultData.ServerOptions() : null))
                 {
-                    OrderProfile profile = sdk.Limit(es, OrderSide.Buy, 2, 5119.00m);
-                    profile.Algo = algo;
-                    profile.UserParameters["Duration"] = 60;
-                    profile.UserParameters["Slices"] = 4;
-                    Assert.True(subscription.SendOrder(profile));
-                    Assert.True(CoreWrapperTests.Pump(() => added.Count == 1), "no OrderAdded");
-                    Order order = added[0];
-                    Assert.Same(algo, order.Algo);
-                    Assert.Equal(60, order.UserParameters["Duration"]);
+                    Instrument es = sdk.LookUp("ES", "ES Mar27");
+                    Algo algo = sdk.Api.GetAlgoByName("SliceTwap");
+                    Assert.Equal(900001UL, algo.Id);
+                    Assert.Equal("Slice TWAP", algo.Alias);
+                    Assert.Same(algo, sdk.Api.GetAlgoByName("Slice TWAP"));
 
-                    OrderProfile cancel = order.GetOrderProfile();
-                    cancel.Action = OrderAction.Delete;
-                    Assert.True(subscription.SendOrder(cancel));
-                    Assert.True(CoreWrapperTests.Pump(() => deleted.Count == 1), "no OrderDeleted");
-                    Assert.Equal(order.SiteOrderKey, deleted[0].SiteOrderKey);
+                    var added = new List<Order>();
+                    var deleted = new List<Order>();
+                    using (var subscription = Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), added, null, deleted))
+                    {
+                        OrderProfile profile = sdk.Limit(es, OrderSide.Buy, 2, 5119.00m);
+                        profile.Algo = algo;
+                        profile.UserParameters["Duration"] = 60;
+                        profile.UserParameters["Slices"] = 4;
+                        Assert.True(subscription.SendOrder(profile));
+                        Assert.True(CoreWrapperTests.Pump(() => added.Count == 1), "no OrderAdded");
+                        Order order = added[0];
+                        Assert.Same(algo, order.Algo);
+                        Assert.Equal(60, order.UserParameters["Duration"]);
+
+                        OrderProfile cancel = order.GetOrderProfile();
+                        cancel.Action = OrderAction.Delete;
+                        Assert.True(subscription.SendOrder(cancel));
+                        Assert.True(CoreWrapperTests.Pump(() => deleted.Count == 1), "no OrderDeleted");
+                        Assert.Equal(order.SiteOrderKey, deleted[0].SiteOrderKey);
+                    }
                 }
+            }
+            finally
+            {
+                if (data != null)
+                    Directory.Delete(data, true);
             }
         }
 
