@@ -147,12 +147,12 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// FillDownload of a market from a start time up to now (end 0) returns the fills made;
-        /// fault 24: the end stays "now", so the same download asked again later still reaches the
-        /// present.
+        /// FillDownload of a market over a window in Unix seconds (an hour ago to a minute ahead)
+        /// returns the fills made; one from an hour ahead up to now (end 0) is refused. Fault 24:
+        /// the end stays "now", so the same download asked again later still reaches the present.
         /// </summary>
         [Fact]
-        public void FillDownloadReturnsTheFillsUpToNow()
+        public void FillDownloadReturnsTheFillsOfItsWindow()
         {
             using (var sdk = new SignedInSdk(null, Options()))
             {
@@ -165,11 +165,15 @@ namespace DorvoLor.Tests
                     Assert.True(CoreWrapperTests.Pump(() => filled.Count > 0), "not filled");
                 }
 
-                var download = new FillDownload(sdk.Dispatcher, MarketId.CME, 1, 0);
+                ulong now = (ulong)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+                var download = new FillDownload(sdk.Dispatcher, MarketId.CME, now - 3600, now + 60);
                 Assert.Equal(FillDownloadResult.Success, download.Get());
                 Assert.Equal(2m, download.Fills.Sum(f => f.Quantity.ToDecimal()));
                 Assert.All(download.Fills, f => Assert.Equal(BuySell.Sell, f.BuySell));
-                Assert.Equal(0UL, download.EndTimeEpoch);
+
+                var ahead = new FillDownload(sdk.Dispatcher, MarketId.CME, now + 3600, 0);
+                Assert.Equal(FillDownloadResult.InvalidRequest, ahead.Get());
+                Assert.Equal(0UL, ahead.EndTimeEpoch);
             }
         }
 

@@ -177,12 +177,14 @@ namespace braredex
         /// <returns>Request result <see cref="FillDownloadResult"/></returns>
         public FillDownloadResult Get()
         {
-            // An end time of 0 means "now" at each call, taken with a 60 second offset.
-            ulong endTimeEpoch = endTimeEpoch_ == 0 ? DateUtils.UnixTimeNowWithOffset(unixOffset:60) : endTimeEpoch_;
+            // Start and end are given in seconds; the ledger pages by nanoseconds. An end time of 0
+            // means "now" at each call, taken with a 60 second offset.
+            ulong startTimeEpoch = startTimeEpoch_ * 1000000000UL;
+            ulong endTimeEpoch = endTimeEpoch_ == 0 ? DateUtils.UnixTimeNowWithOffset(unixOffset:60) : endTimeEpoch_ * 1000000000UL;
             // A start of 0 is rejected, and so is an end at or before the start; no request is
             // made or throttled in that case.
-            if (startTimeEpoch_ == 0 ||
-                endTimeEpoch <= startTimeEpoch_)
+            if (startTimeEpoch == 0 ||
+                endTimeEpoch <= startTimeEpoch)
             {
                 return FillDownloadResult.InvalidRequest;
             }
@@ -192,12 +194,12 @@ namespace braredex
             log.Info("FillDownload::Get Mrkt:" +
                     marketId_.ToString() +
                     " from: " +
-                    startTimeEpoch_.ToString() +
+                    startTimeEpoch.ToString() +
                     " to: " +
                     endTimeEpoch.ToString());
             var fillFetcher = new FillFetcher(feedKey: feedKey,
                                             acctId: null,
-                                            startTimeEpoch: startTimeEpoch_,
+                                            startTimeEpoch: startTimeEpoch,
                                             endTimeEpoch: endTimeEpoch);
 
             // The throttle is shared by every fetcher, so a second Get within ten seconds from any
