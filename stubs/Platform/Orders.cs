@@ -151,8 +151,8 @@ namespace Platform
         }
 
         /// <summary>
-        /// A row of the price feed as a session plays it: the book takes it, and working orders
-        /// whose price it reaches are filled.
+        /// A row of the price feed as a session plays it: the book takes its bid and ask rows, and
+        /// working orders whose price it reaches are filled.
         /// </summary>
         public void OnFeed(FeedRow row)
         {
@@ -170,7 +170,7 @@ namespace Platform
                         left -= qty;
                     }
                 }
-                else
+                else if (row.Kind == "bid" || row.Kind == "ask")
                 {
                     var levels = Book(row.InstrumentId)[row.Kind == "bid" ? 0 : 1];
                     if (row.Quantity == 0)
@@ -221,7 +221,7 @@ namespace Platform
         /// The positions of an account: its start-of-day positions (the positions file, at their
         /// price as the settlement) with the day's fills of each instrument, and the lots still
         /// open (first in, first out: a fill closes the oldest opposite lots, its remainder opens
-        /// one) with their average price.
+        /// one) with their average price, and the P&amp;L the closed lots realized (in currency).
         /// </summary>
         JsonObject Positions(ulong account)
         {
@@ -252,6 +252,7 @@ namespace Platform
                     position["sod_price_type"] = 1; // Settle
                 }
                 var lots = new List<decimal[]>();
+                decimal realized = 0;
                 if (p != null && p.Quantity != 0)
                     lots.Add(new[] { p.Quantity, p.Price });
                 foreach (var f in mine.OrderBy(f => f.Time))
@@ -260,6 +261,7 @@ namespace Platform
                     while (q != 0 && lots.Count > 0 && Math.Sign(lots[0][0]) != Math.Sign(q))
                     {
                         decimal closed = Math.Min(Math.Abs(q), Math.Abs(lots[0][0])) * Math.Sign(q);
+                        realized += closed * (lots[0][1] - (decimal)f.Report["last_px"]);
                         lots[0][0] += closed;
                         q -= closed;
                         if (lots[0][0] == 0)
@@ -268,6 +270,7 @@ namespace Platform
                     if (q != 0)
                         lots.Add(new[] { q, (decimal)f.Report["last_px"] });
                 }
+                position["realized_pl"] = realized * Instrument(id).PointValue;
                 if (lots.Count > 0)
                 {
                     position["open_pos_data"] = new JsonArray(lots.Select(l => (JsonNode)new JsonObject { ["position"] = l[0], ["price"] = l[1] }).ToArray());
@@ -282,14 +285,15 @@ namespace Platform
         {
             var o = new WorkingOrder { Request = nos, OrderId = (string)nos["order_id"] };
             Take(o, nos);
-            if (!Holds(listener.User, o.AccountId))
+            bool held = Holds(listener.User, o.AccountId);
+            if (!held || o.OrderQty <= 0)
             {
                 var reject = Report(o, ExecRejected);
                 reject["ord_status"] = StatusRejected;
                 reject["leaves_qty"] = 0;
-                reject["ord_rej_reason"] = 8; // UnknownAccount
+                reject["ord_rej_reason"] = held ? 6 : 8; // IncorrectQuantity, UnknownAccount
                 reject["reject_source"] = 1;  // Risk
-                reject["text"] = "Account " + o.AccountId + " is not one of the user's accounts.";
+                reject["text"] = held ? "The order quantity must be above 0." : "Account " + o.AccountId + " is not one of the user's accounts.";
                 Post(listener, "ExecutionReport", reject);
                 return;
             }
@@ -386,6 +390,7 @@ namespace Platform
             report["avg_px"] = o.Notional / o.CumQty;
             report["exec_id"] = Guid.NewGuid().ToString();
             report["unique_exec_id"] = Guid.NewGuid().ToString();
+            report["time_sent"] = report["transact_time"].DeepClone(); // the fill report's own, not the order's
             lock (Fills)
                 Fills.Add(new FillRecord { Report = (JsonObject)report.DeepClone(), AccountId = o.AccountId, MarketId = Instrument(o.InstrumentId)?.MarketId ?? 0, InstrumentId = o.InstrumentId, Time = DateTime.UtcNow });
             To(o, null, "ExecutionReport", report);

@@ -147,12 +147,12 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// FillDownload of a market from a start time up to now (end 0) returns the fills made;
-        /// fault 24: the end stays "now", so the same download asked again later still reaches the
-        /// present.
+        /// FillDownload of a market over a window in Unix seconds (an hour ago to a minute ahead)
+        /// returns the fills made; one from an hour ahead up to now (end 0) is refused. Fault 24:
+        /// the end stays "now", so the same download asked again later still reaches the present.
         /// </summary>
         [Fact]
-        public void FillDownloadReturnsTheFillsUpToNow()
+        public void FillDownloadReturnsTheFillsOfItsWindow()
         {
             using (var sdk = new SignedInSdk(null, Options()))
             {
@@ -165,11 +165,15 @@ namespace DorvoLor.Tests
                     Assert.True(CoreWrapperTests.Pump(() => filled.Count > 0), "not filled");
                 }
 
-                var download = new FillDownload(sdk.Dispatcher, MarketId.CME, 1, 0);
+                ulong now = (ulong)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+                var download = new FillDownload(sdk.Dispatcher, MarketId.CME, now - 3600, now + 60);
                 Assert.Equal(FillDownloadResult.Success, download.Get());
                 Assert.Equal(2m, download.Fills.Sum(f => f.Quantity.ToDecimal()));
                 Assert.All(download.Fills, f => Assert.Equal(BuySell.Sell, f.BuySell));
-                Assert.Equal(0UL, download.EndTimeEpoch);
+
+                var ahead = new FillDownload(sdk.Dispatcher, MarketId.CME, now + 3600, 0);
+                Assert.Equal(FillDownloadResult.InvalidRequest, ahead.Get());
+                Assert.Equal(0UL, ahead.EndTimeEpoch);
             }
         }
 
@@ -210,44 +214,84 @@ namespace DorvoLor.Tests
             }
         }
 
+        /// <summary>
+        /// A position bought and sold back shows its realized P&amp;L, the same at the user's next
+        /// start (from the platform's positions), and its P&amp;L in the primary currency (USD,
+        /// ES's own) in dollars.
+        /// </summary>
+        [Fact]
+        public void RealizedProfitLossIsKeptAtTheNextStart()
+        {
+            using (var sdk = new SignedInSdk(null, Options()))
+            {
+                Instrument es = sdk.LookUp("ES", "ES Mar27");
+                AccountKey account = sdk.Api.DefaultAccount.Key;
+                using (sdk.Prices(es))
+                using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>()))
+                {
+                    Assert.True(orders.SendOrder(sdk.Limit(es, OrderSide.Buy, 1, 5120.25m)));
+                    Assert.True(orders.SendOrder(sdk.Limit(es, OrderSide.Sell, 1, 5120.00m)));
+                    // Bought at 5120.25 and sold at 5120.00: -0.25, or -0.25 x 50 dollars.
+                    Assert.True(CoreWrapperTests.Pump(() => sdk.Api.GetPositionSnapshot(account, es.Key).RealizedPL == -0.25m), "no realized P&L");
+                }
+                Assert.Equal(-12.5m, sdk.Api.GetPositionSnapshot(account, es.Key).PrimaryCurrencyPL);
+
+                sdk.Restart();
+                es = sdk.LookUp("ES", "ES Mar27");
+                Assert.True(CoreWrapperTests.Pump(() => sdk.Api.GetPositionSnapshot(account, es.Key).Valid), "no position at the next start");
+                Assert.Equal(-0.25m, sdk.Api.GetPositionSnapshot(account, es.Key).RealizedPL);
+            }
+        }
+
         // ---- Algos ----
 
         /// <summary>
         /// An algo found by its name among those the SDK downloads; an order for it with its
         /// parameters through an AlgoTradeSubscription is added (carrying the algo and its
-        /// parameters) and cancelled.
+        /// parameters) and cancelled, in client mode and in server mode (through the core engine).
         /// </summary>
-        [Fact]
-        public void AlgoOrderIsAddedAndCancelled()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AlgoOrderIsAddedAndCancelled(bool server)
         {
-            using (var sdk = new SignedInSdk())
+            string data = server ? FaultData.WithServerKey() : null;
+            try
             {
-                Instrument es = sdk.LookUp("ES", "ES Mar27");
-                Algo algo = sdk.Api.GetAlgoByName("SliceTwap");
-                Assert.Equal(900001UL, algo.Id);
-                Assert.Equal("Slice TWAP", algo.Alias);
-                Assert.Same(algo, sdk.Api.GetAlgoByName("Slice TWAP"));
-
-                var added = new List<Order>();
-                var deleted = new List<Order>();
-                using (var subscription = Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), added, null, deleted))
+                using (var sdk = new SignedInSdk(data, server ? FaultData.ServerOptions() : null))
                 {
-                    OrderProfile profile = sdk.Limit(es, OrderSide.Buy, 2, 5119.00m);
-                    profile.Algo = algo;
-                    profile.UserParameters["Duration"] = 60;
-                    profile.UserParameters["Slices"] = 4;
-                    Assert.True(subscription.SendOrder(profile));
-                    Assert.True(CoreWrapperTests.Pump(() => added.Count == 1), "no OrderAdded");
-                    Order order = added[0];
-                    Assert.Same(algo, order.Algo);
-                    Assert.Equal(60, order.UserParameters["Duration"]);
+                    Instrument es = sdk.LookUp("ES", "ES Mar27");
+                    Algo algo = sdk.Api.GetAlgoByName("SliceTwap");
+                    Assert.Equal(900001UL, algo.Id);
+                    Assert.Equal("Slice TWAP", algo.Alias);
+                    Assert.Same(algo, sdk.Api.GetAlgoByName("Slice TWAP"));
 
-                    OrderProfile cancel = order.GetOrderProfile();
-                    cancel.Action = OrderAction.Delete;
-                    Assert.True(subscription.SendOrder(cancel));
-                    Assert.True(CoreWrapperTests.Pump(() => deleted.Count == 1), "no OrderDeleted");
-                    Assert.Equal(order.SiteOrderKey, deleted[0].SiteOrderKey);
+                    var added = new List<Order>();
+                    var deleted = new List<Order>();
+                    using (var subscription = Started(new AlgoTradeSubscription(sdk.Dispatcher, algo), added, null, deleted))
+                    {
+                        OrderProfile profile = sdk.Limit(es, OrderSide.Buy, 2, 5119.00m);
+                        profile.Algo = algo;
+                        profile.UserParameters["Duration"] = 60;
+                        profile.UserParameters["Slices"] = 4;
+                        Assert.True(subscription.SendOrder(profile));
+                        Assert.True(CoreWrapperTests.Pump(() => added.Count == 1), "no OrderAdded");
+                        Order order = added[0];
+                        Assert.Same(algo, order.Algo);
+                        Assert.Equal(60, order.UserParameters["Duration"]);
+
+                        OrderProfile cancel = order.GetOrderProfile();
+                        cancel.Action = OrderAction.Delete;
+                        Assert.True(subscription.SendOrder(cancel));
+                        Assert.True(CoreWrapperTests.Pump(() => deleted.Count == 1), "no OrderDeleted");
+                        Assert.Equal(order.SiteOrderKey, deleted[0].SiteOrderKey);
+                    }
                 }
+            }
+            finally
+            {
+                if (data != null)
+                    Directory.Delete(data, true);
             }
         }
 
