@@ -437,7 +437,7 @@ namespace braredex {
                     }
 
                     if (greeksSubscribed_) {
-                        JALVOZO.OptionsDataService.SubscribeToGreeks(mrkId_, product_, term_, formattedStartStrike_, formattedEndStrike_, myGreekSubscriber);
+                        JALVOZO.OptionsDataService.UnsubscribeFromGreekUpdates(mrkId_, product_, term_, formattedStartStrike_, formattedEndStrike_, myGreekSubscriber);
                     }
                 }
             }
