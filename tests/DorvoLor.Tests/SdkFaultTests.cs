@@ -193,6 +193,32 @@ namespace DorvoLor.Tests
             worker.BeginInvokeShutdown();
             Assert.True(thread.Join(5000), "the dispatch thread did not end");
         }
+
+        /// <summary>
+        /// Issue 27, item 13: the SDK's shutdown stops the user's attached dispatcher from its own
+        /// thread and then the logger, so it must return only once that loop has ended (its last
+        /// action run and its last line logged); a line after it restarted the logger, whose
+        /// thread kept the process alive.
+        /// </summary>
+        [Fact]
+        public void ShutdownFromAnotherThreadReturnsOnceAnAttachedDispatcherHasEnded()
+        {
+            WorkerDispatcher worker = null;
+            var running = new ManualResetEvent(false);
+            bool lastRan = false;
+            var owner = new Thread(() =>
+            {
+                worker = Dispatcher.AttachWorkerDispatcher();
+                worker.DispatchAction(() => running.Set());
+                worker.Run();
+            });
+            owner.Start();
+            Assert.True(running.WaitOne(5000), "the attached dispatcher did not run");
+            worker.DispatchAction(() => { Thread.Sleep(500); lastRan = true; });
+            worker.Shutdown();
+            Assert.True(lastRan, "Shutdown returned while the attached dispatcher still ran");
+            Assert.True(owner.Join(5000));
+        }
     }
 
     /// <summary>

@@ -16,6 +16,8 @@ namespace braredex
         /// </summary>
         private Queue<Action> eventList = new Queue<Action>();
         ManualResetEvent dispatchEvent = new ManualResetEvent(false);
+        // Unset while the loop runs, set after its last log line.
+        ManualResetEvent stoppedEvent_ = new ManualResetEvent(true);
         private object eventListLock_ = new object();
         private volatile bool processingEvents_;
         private bool useExistingThread_ = false;
@@ -67,7 +69,8 @@ namespace braredex
 
         /// <summary>
         /// Pending actions are still run before the loop exits. Called from the dispatch thread
-        /// itself (BeginInvokeShutdown), it does not wait for that thread.
+        /// itself (BeginInvokeShutdown), it does not wait for that thread; called from another
+        /// thread, it returns once the loop has ended, also on an attached thread.
         /// </summary>
         public override void Shutdown()
         {
@@ -76,6 +79,8 @@ namespace braredex
 
             if (nThread_ != null && !CheckAccess())
                 nThread_.Join();
+            else if (!CheckAccess())
+                stoppedEvent_.WaitOne();
 
             nThread_ = null;
         }
@@ -143,6 +148,7 @@ namespace braredex
         {
             this.m_dispatcherThreadId = Thread.CurrentThread.ManagedThreadId;
             m_current = this;
+            stoppedEvent_.Reset();
 
             log.Info(dispatcherName + " thread starting.");
             int maxItemsPerDispatch = 500;
@@ -192,6 +198,7 @@ namespace braredex
             log.Info(dispatcherName + " thread terminating.");
 
             Dispatcher.m_current = null;
+            stoppedEvent_.Set();
         }
     }
 }
