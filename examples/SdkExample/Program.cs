@@ -25,7 +25,8 @@ namespace SdkExample
                         if (error != null)
                         {
                             Console.WriteLine("not created: " + error.Message);
-                            dispatcher_.BeginInvokeShutdown();
+                            JALVOZO.ShutdownCompleted += (o, x) => dispatcher_.BeginInvokeShutdown();
+                            JALVOZO.Shutdown();
                             return;
                         }
                         api_ = api;
