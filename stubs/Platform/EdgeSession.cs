@@ -341,12 +341,15 @@ namespace Platform
             {
                 var update = new JsonObject { ["iid"] = row.InstrumentId };
 
-                // A block trade is off-exchange: told only in time and sales, with its OTC type (6,
-                // block) and its price and quantity as the alternate ones.
+                // Trade side: 1 = bid (buyer aggressed), 2 = ask (seller aggressed).
+                int side = row.Side == "buy" ? 1 : row.Side == "sell" ? 2 : 0;
+
+                // A block trade is off-exchange: told only in time and sales, with its side, its OTC
+                // type (6, block) and its price and quantity as the alternate ones.
                 if (row.Kind == "block")
                 {
                     if (timeAndSales_)
-                        update["tas"] = new JsonArray(new JsonObject { ["t"] = time, ["at"] = time, ["alp"] = row.Price, ["alq"] = row.Quantity, ["ott"] = 6, ["iid"] = row.InstrumentId });
+                        update["tas"] = new JsonArray(new JsonObject { ["t"] = time, ["at"] = time, ["alp"] = row.Price, ["alq"] = row.Quantity, ["ts"] = side, ["ott"] = 6, ["iid"] = row.InstrumentId });
                     return update;
                 }
 
@@ -355,8 +358,6 @@ namespace Platform
                     volume_ += row.Quantity;
                     high_ = volume_ == row.Quantity ? row.Price : Math.Max(high_, row.Price);
                     low_ = volume_ == row.Quantity ? row.Price : Math.Min(low_, row.Price);
-                    // Trade side: 1 = bid (buyer aggressed), 2 = ask (seller aggressed).
-                    int side = row.Side == "buy" ? 1 : row.Side == "sell" ? 2 : 0;
                     update["td"] = new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["ttq"] = volume_, ["h"] = high_, ["l"] = low_ };
                     if (timeAndSales_)
                         update["tas"] = new JsonArray(new JsonObject { ["t"] = time, ["tp"] = row.Price, ["tq"] = row.Quantity, ["ts"] = side, ["iid"] = row.InstrumentId });

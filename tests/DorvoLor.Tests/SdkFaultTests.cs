@@ -304,8 +304,9 @@ namespace DorvoLor.Tests
     public class TimeAndSalesFaultTests
     {
         /// <summary>
-        /// The feed has a block (off-exchange) trade of 50: a subscription made with shouldSkipOTC
-        /// gets the feed's trades but not that one, while a plain one gets it.
+        /// The feed has a block (off-exchange) trade of 50, bought: a subscription made with
+        /// shouldSkipOTC gets the feed's trades but not that one, while a plain one gets it, a
+        /// take (its side, not the sell trade's before it).
         /// </summary>
         [Fact]
         public void SkipOtcLeavesOffExchangeTradesOut()
@@ -324,6 +325,7 @@ namespace DorvoLor.Tests
                 plain.Start();
                 skipOtc.Start();
                 Assert.True(CoreWrapperTests.Pump(() => all.Any(t => t.IsOverTheCounter && t.TradeQuantity.ToDecimal() == 50)), "no block trade in the plain subscription");
+                Assert.Equal(TradeDirection.Take, all.First(t => t.IsOverTheCounter).Direction);
                 Assert.True(CoreWrapperTests.Pump(() => skipping.Count >= all.Count(t => !t.IsOverTheCounter)), "the skipping subscription got no trades");
                 Assert.NotEmpty(skipping);
                 Assert.DoesNotContain(skipping, t => t.IsOverTheCounter);
