@@ -206,7 +206,9 @@ namespace Platform
 
             if (path == "products")
             {
-                var found = data_.Instruments.Where(i => query["marketIds"] == null || query["marketIds"].Split(',').Contains(i.MarketId.ToString()))
+                var found = data_.Instruments.Where(i =>
+                    (query["marketIds"] == null || query["marketIds"].Split(',').Contains(i.MarketId.ToString())) &&
+                    (query["symbols"] == null || query["symbols"].Split(',').Contains(i.Product, StringComparer.OrdinalIgnoreCase)))
                     .GroupBy(i => i.ProductId).Select(g => (JsonNode)Product(g.First())).ToArray();
                 return Reply(200, new JsonObject { ["result"] = OkResult(), ["products"] = new JsonArray(found), ["productsCount"] = found.Length }, out status);
             }
