@@ -80,21 +80,14 @@ namespace DorvoLor.Tests
         /// <summary>
         /// The SDK in server mode, as a client program creates and starts it: it comes up through
         /// CoreService and the core engine, prices of an instrument reach a price subscription, its
-        /// log lines go to the engine's log, and it shuts down. Server mode takes a server SDK key
-        /// (type 2), so the platform runs on a copy of its data that lists one.
+        /// log lines go to the engine's log, and it shuts down. Server mode takes the server SDK key
+        /// (type 2) of the platform's data.
         /// </summary>
         [Fact]
         public void JalvozoInServerModeRunsOnTheCoreEngine()
         {
-            string data = Path.Combine(Path.GetTempPath(), "platform-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(data);
-            foreach (string file in Directory.GetFiles(Path.Combine(RepoRoot(), "stubs", "Platform", "data")))
-                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
-            const string serverKey = "core-test:server-secret";
-            File.AppendAllText(Path.Combine(data, "appkeys.csv"), serverKey + ",2,1001,trader1\n");
-
             int port = FreePort();
-            Process platform = StartPlatform(port, data);
+            Process platform = StartPlatform(port);
             string log = Path.GetTempFileName();
             try
             {
@@ -104,7 +97,7 @@ namespace DorvoLor.Tests
                 {
                     JALVOZO api = null;
                     ApiCreationException error = null;
-                    JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(JALVOZOOptions.SDKMode.Server, ServiceEnvironment.ProdLive, serverKey, 5000), (a, e) => { api = a; error = e; }, null);
+                    JALVOZO.CreateJALVOZO(disp, FaultData.ServerOptions(), (a, e) => { api = a; error = e; }, null);
                     Assert.True(Pump(() => api != null || error != null), "no answer to CreateJALVOZO");
                     Assert.Null(error);
 
@@ -155,7 +148,6 @@ namespace DorvoLor.Tests
                 Environment.SetEnvironmentVariable("PlatformOverride", null);
                 platform.Kill();
                 platform.WaitForExit(5000);
-                Directory.Delete(data, true);
             }
         }
 

@@ -15,16 +15,18 @@ namespace DorvoLor.Tests
 {
     internal static class FaultData
     {
-        internal const string ServerKey = "fault-test:server-secret";
+        /// <summary>
+        /// The server SDK key (type 2) the platform's data lists, for server mode.
+        /// </summary>
+        internal static readonly string ServerKey = File.ReadLines(Path.Combine(PlatformStandIn.RepoRoot(), "stubs", "Platform", "data", "appkeys.csv"))
+            .Select(l => l.Split(',')).First(f => f.Length > 1 && f[1] == "2")[0];
 
         /// <summary>
-        /// A copy of the platform's data that also lists a server SDK key (type 2), for server mode.
+        /// A copy of the platform's data (which lists the server key), for a server-mode test.
         /// </summary>
         internal static string WithServerKey()
         {
-            string data = PlatformStandIn.CopyData();
-            File.AppendAllText(Path.Combine(data, "appkeys.csv"), ServerKey + ",2,1001,trader1\n");
-            return data;
+            return PlatformStandIn.CopyData();
         }
 
         internal static JALVOZOOptions ServerOptions()
