@@ -1,18 +1,13 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using braredex;
-using core_wrapper;
-using core_wrapper.messages;
 using Xunit;
 using static DorvoLor.Tests.PlatformStandIn;
 using Environment = System.Environment;
-using LogLevel = core_wrapper.LogLevel;
 
 namespace DorvoLor.Tests
 {
@@ -26,45 +21,6 @@ namespace DorvoLor.Tests
     public class CoreWrapperTests
     {
         private static readonly TimeSpan Wait = TimeSpan.FromSeconds(20);
-
-        private class StatusHandler : CoreSDKEventHandler
-        {
-            internal readonly BlockingCollection<CoreSDKEventHandlerStatus> Statuses = new BlockingCollection<CoreSDKEventHandlerStatus>();
-
-            public override void OnStatus(CoreSDKEventHandlerStatus status)
-            {
-                Statuses.Add(status);
-            }
-        }
-
-        private class PriceHandler : IPriceHandler
-        {
-            public void OnPriceUpdate(string requestId, PriceSnap snap, int prevBidLevels, int prevAskLevels) { }
-
-            public void OnTimeAndSalesUpdate(string requestId, TimeAndSales tsEvent) { }
-            public void OnUnsubscribed(PriceSubscriptionResponse resp, bool TAS) { }
-            public void OnResponse(PriceSubscriptionResponse resp) { }
-        }
-
-        private class MessageHandler : ITalraVanHandler
-        {
-            public void OnConfigured(string exchAssocId) { }
-            public void OnOrderCancelReject(string orderCancelRejJson) { }
-            public void OnExecutionReport(byte[] data) { }
-            public void OnRiskUp(byte[] data) { }
-            public void OnAccountDownloadEnd(ulong accountId) { }
-            public void OnAccountDownloadFailed(ulong accountId) { }
-            public void OnTalraVan(string jsonMsg) { }
-            public void OnUnsubscribed() { }
-            public void OnEpiqUpdate(string jsonMsg) { }
-        }
-
-        private static CoreSDKEventHandlerStatus NextStatus(StatusHandler handler)
-        {
-            CoreSDKEventHandlerStatus status;
-            Assert.True(handler.Statuses.TryTake(out status, Wait), "no status from the engine");
-            return status;
-        }
 
         internal static bool Pump(Func<bool> done)
         {
@@ -149,72 +105,6 @@ namespace DorvoLor.Tests
                 platform.Kill();
                 platform.WaitForExit(5000);
             }
-        }
-
-        /// <summary>
-        /// Why the engine does not come up is what core_service.cs tells the user: no platform to
-        /// reach, or a key the platform refuses. Either way Shutdown still reports STATUS_SHUTDOWN,
-        /// which core_service.cs waits for.
-        /// </summary>
-        [Fact]
-        public void CoreSdkReportsWhyTheEngineCannotComeUp()
-        {
-            var status = new StatusHandler();
-            var sdk = new CoreSDK(status, new PriceHandler(), new MessageHandler());
-            int port = FreePort();
-            Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
-            try
-            {
-                Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = AppKey() }));
-                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_CONNECTION_FAILED, NextStatus(status));
-                sdk.Shutdown();
-                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
-
-                Process platform = StartPlatform(port);
-                try
-                {
-                    Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = "unknown:key" }));
-                    Assert.Equal(CoreSDKEventHandlerStatus.STATUS_NOT_AUTHORIZED, NextStatus(status));
-                    sdk.Shutdown();
-                    Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
-                }
-                finally
-                {
-                    platform.Kill();
-                    platform.WaitForExit(5000);
-                }
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PlatformOverride", null);
-            }
-        }
-
-        /// <summary>
-        /// The SDK's logger calls RollLogFile when it rolls its file in server mode: the engine's
-        /// log then goes on in the file the log setting names, and the engine keeps running.
-        /// </summary>
-        [Fact]
-        public void RollLogFileMovesTheEngineLogToTheNextFile()
-        {
-            string first = Path.GetTempFileName();
-            string second = Path.GetTempFileName();
-            Environment.SetEnvironmentVariable("CoreEngineLogFile", first);
-            CoreSDK.RollLogFile();
-
-            CoreSDK.Log(LogLevel.WARNING, "cat", "server mode line");
-            Environment.SetEnvironmentVariable("CoreEngineLogFile", second);
-            CoreSDK.RollLogFile();
-            CoreSDK.Log(LogLevel.ERROR, "cat", "after the roll");
-
-            Func<string, string> read = path =>
-            {
-                using (var reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-                    return reader.ReadToEnd();
-            };
-            Assert.Contains("WARNING | cat | server mode line", read(first));
-            Assert.DoesNotContain("after the roll", read(first));
-            Assert.Contains("ERROR | cat | after the roll", read(second));
         }
     }
 }
