@@ -281,10 +281,14 @@ namespace ttsdk
                         OnPrices(body, false);
                         break;
                     case "OrderSubscriptionResponse":
+                        ulong account = (ulong)body["account_id"];
                         if ((bool?)body["is_synchronized"] == true)
                         {
-                            ulong account = (ulong)body["account_id"];
                             Engine.PostMessage(handler => handler.OnAccountDownloadEnd(account));
+                        }
+                        else
+                        {
+                            Engine.PostMessage(handler => handler.OnAccountDownloadFailed(account));
                         }
                         break;
                     case "OrderCancelReject":

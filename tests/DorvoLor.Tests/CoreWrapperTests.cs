@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using braredex;
@@ -92,6 +93,8 @@ namespace DorvoLor.Tests
                     JALVOZO.Shutdown();
                     Assert.True(Pump(() => stopped), "no ShutdownCompleted");
                 }
+                // The dispatcher's form closes here, not later in the next test's dispatcher.
+                Pump(() => UIDispatcher.UIContext == null);
 
                 string lines;
                 using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
@@ -104,6 +107,43 @@ namespace DorvoLor.Tests
                 Environment.SetEnvironmentVariable("PlatformOverride", null);
                 platform.Kill();
                 platform.WaitForExit(5000);
+            }
+        }
+
+        /// <summary>
+        /// The platform refuses an account's order download in server mode (it was taken from the
+        /// user while the SDK ran, so the engine's subscription of it after a reconnect is
+        /// refused): core_service tells the user through a PositionDownloadError.
+        /// </summary>
+        [Fact]
+        public void ARefusedAccountDownloadIsReportedInServerMode()
+        {
+            string data = CopyData();
+            File.WriteAllText(Path.Combine(data, "accounts.csv"), File.ReadAllText(Path.Combine(data, "accounts.csv")).Replace("5001,TRADER1-SIM,1001,", "5001,TRADER1-SIM,1002,"));
+            Environment.SetEnvironmentVariable("CoreEngineLogFile", Path.GetTempFileName());
+            JALVOZOOptions options = FaultData.ServerOptions();
+            options.EnableOrderExecution = true;
+            Process platform = null;
+            try
+            {
+                using (var sdk = new SignedInSdk(null, options))
+                {
+                    var errors = new List<ErrorType>();
+                    sdk.Api.JalvoZoError += (s, e) => errors.Add(e.ErrorType);
+                    sdk.Api.SubscribeAccounts(new List<Account>(sdk.Api.Accounts));
+                    Assert.True(Pump(() => sdk.PlatformOutput.Any(l => l.Contains("OrderSubscriptionRequest") && l.Contains("\"account_id\":5001"))), "the account was not subscribed");
+                    sdk.Platform.Kill();
+                    sdk.Platform.WaitForExit(5000);
+                    platform = StartPlatform(int.Parse(Environment.GetEnvironmentVariable("PlatformOverride")), data);
+                    Assert.True(Pump(() => errors.Contains(ErrorType.PositionDownloadError)), "the refused download was not reported");
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CoreEngineLogFile", null);
+                platform?.Kill();
+                platform?.WaitForExit(5000);
+                Directory.Delete(data, true);
             }
         }
     }
