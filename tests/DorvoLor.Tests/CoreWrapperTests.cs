@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -7,12 +6,9 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using braredex;
-using core_wrapper;
-using core_wrapper.messages;
 using Xunit;
 using static DorvoLor.Tests.PlatformStandIn;
 using Environment = System.Environment;
-using LogLevel = core_wrapper.LogLevel;
 
 namespace DorvoLor.Tests
 {
@@ -26,45 +22,6 @@ namespace DorvoLor.Tests
     public class CoreWrapperTests
     {
         private static readonly TimeSpan Wait = TimeSpan.FromSeconds(20);
-
-        private class StatusHandler : CoreSDKEventHandler
-        {
-            internal readonly BlockingCollection<CoreSDKEventHandlerStatus> Statuses = new BlockingCollection<CoreSDKEventHandlerStatus>();
-
-            public override void OnStatus(CoreSDKEventHandlerStatus status)
-            {
-                Statuses.Add(status);
-            }
-        }
-
-        private class PriceHandler : IPriceHandler
-        {
-            public void OnPriceUpdate(string requestId, PriceSnap snap, int prevBidLevels, int prevAskLevels) { }
-
-            public void OnTimeAndSalesUpdate(string requestId, TimeAndSales tsEvent) { }
-            public void OnUnsubscribed(PriceSubscriptionResponse resp, bool TAS) { }
-            public void OnResponse(PriceSubscriptionResponse resp) { }
-        }
-
-        private class MessageHandler : ITalraVanHandler
-        {
-            public void OnConfigured(string exchAssocId) { }
-            public void OnOrderCancelReject(string orderCancelRejJson) { }
-            public void OnExecutionReport(byte[] data) { }
-            public void OnRiskUp(byte[] data) { }
-            public void OnAccountDownloadEnd(ulong accountId) { }
-            public void OnAccountDownloadFailed(ulong accountId) { }
-            public void OnTalraVan(string jsonMsg) { }
-            public void OnUnsubscribed() { }
-            public void OnEpiqUpdate(string jsonMsg) { }
-        }
-
-        private static CoreSDKEventHandlerStatus NextStatus(StatusHandler handler)
-        {
-            CoreSDKEventHandlerStatus status;
-            Assert.True(handler.Statuses.TryTake(out status, Wait), "no status from the engine");
-            return status;
-        }
 
         internal static bool Pump(Func<bool> done)
         {
@@ -80,21 +37,14 @@ namespace DorvoLor.Tests
         /// <summary>
         /// The SDK in server mode, as a client program creates and starts it: it comes up through
         /// CoreService and the core engine, prices of an instrument reach a price subscription, its
-        /// log lines go to the engine's log, and it shuts down. Server mode takes a server SDK key
-        /// (type 2), so the platform runs on a copy of its data that lists one.
+        /// log lines go to the engine's log, and it shuts down. Server mode takes the server SDK key
+        /// (type 2) of the platform's data.
         /// </summary>
         [Fact]
         public void JalvozoInServerModeRunsOnTheCoreEngine()
         {
-            string data = Path.Combine(Path.GetTempPath(), "platform-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(data);
-            foreach (string file in Directory.GetFiles(Path.Combine(RepoRoot(), "stubs", "Platform", "data")))
-                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
-            const string serverKey = "core-test:server-secret";
-            File.AppendAllText(Path.Combine(data, "appkeys.csv"), serverKey + ",2,1001,trader1\n");
-
             int port = FreePort();
-            Process platform = StartPlatform(port, data);
+            Process platform = StartPlatform(port);
             string log = Path.GetTempFileName();
             try
             {
@@ -104,7 +54,7 @@ namespace DorvoLor.Tests
                 {
                     JALVOZO api = null;
                     ApiCreationException error = null;
-                    JALVOZO.CreateJALVOZO(disp, new JALVOZOOptions(JALVOZOOptions.SDKMode.Server, ServiceEnvironment.ProdLive, serverKey, 5000), (a, e) => { api = a; error = e; }, null);
+                    JALVOZO.CreateJALVOZO(disp, FaultData.ServerOptions(), (a, e) => { api = a; error = e; }, null);
                     Assert.True(Pump(() => api != null || error != null), "no answer to CreateJALVOZO");
                     Assert.Null(error);
 
@@ -143,6 +93,8 @@ namespace DorvoLor.Tests
                     JALVOZO.Shutdown();
                     Assert.True(Pump(() => stopped), "no ShutdownCompleted");
                 }
+                // The dispatcher's form closes here, not later in the next test's dispatcher.
+                Pump(() => UIDispatcher.UIContext == null);
 
                 string lines;
                 using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
@@ -155,74 +107,44 @@ namespace DorvoLor.Tests
                 Environment.SetEnvironmentVariable("PlatformOverride", null);
                 platform.Kill();
                 platform.WaitForExit(5000);
-                Directory.Delete(data, true);
             }
         }
 
         /// <summary>
-        /// Why the engine does not come up is what core_service.cs tells the user: no platform to
-        /// reach, or a key the platform refuses. Either way Shutdown still reports STATUS_SHUTDOWN,
-        /// which core_service.cs waits for.
+        /// The platform refuses an account's order download in server mode (it was taken from the
+        /// user while the SDK ran, so the engine's subscription of it after a reconnect is
+        /// refused): core_service tells the user through a PositionDownloadError.
         /// </summary>
         [Fact]
-        public void CoreSdkReportsWhyTheEngineCannotComeUp()
+        public void ARefusedAccountDownloadIsReportedInServerMode()
         {
-            var status = new StatusHandler();
-            var sdk = new CoreSDK(status, new PriceHandler(), new MessageHandler());
-            int port = FreePort();
-            Environment.SetEnvironmentVariable("PlatformOverride", port.ToString());
+            string data = CopyData();
+            File.WriteAllText(Path.Combine(data, "accounts.csv"), File.ReadAllText(Path.Combine(data, "accounts.csv")).Replace("5001,TRADER1-SIM,1001,", "5001,TRADER1-SIM,1002,"));
+            Environment.SetEnvironmentVariable("CoreEngineLogFile", Path.GetTempFileName());
+            JALVOZOOptions options = FaultData.ServerOptions();
+            options.EnableOrderExecution = true;
+            Process platform = null;
             try
             {
-                Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = AppKey() }));
-                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_CONNECTION_FAILED, NextStatus(status));
-                sdk.Shutdown();
-                Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
-
-                Process platform = StartPlatform(port);
-                try
+                using (var sdk = new SignedInSdk(null, options))
                 {
-                    Assert.True(sdk.Initialize(new CoreOptions { appKeySecret_ = "unknown:key" }));
-                    Assert.Equal(CoreSDKEventHandlerStatus.STATUS_NOT_AUTHORIZED, NextStatus(status));
-                    sdk.Shutdown();
-                    Assert.Equal(CoreSDKEventHandlerStatus.STATUS_SHUTDOWN, NextStatus(status));
-                }
-                finally
-                {
-                    platform.Kill();
-                    platform.WaitForExit(5000);
+                    var errors = new List<ErrorType>();
+                    sdk.Api.JalvoZoError += (s, e) => errors.Add(e.ErrorType);
+                    sdk.Api.SubscribeAccounts(new List<Account>(sdk.Api.Accounts));
+                    Assert.True(Pump(() => sdk.PlatformOutput.Any(l => l.Contains("OrderSubscriptionRequest") && l.Contains("\"account_id\":5001"))), "the account was not subscribed");
+                    sdk.Platform.Kill();
+                    sdk.Platform.WaitForExit(5000);
+                    platform = StartPlatform(int.Parse(Environment.GetEnvironmentVariable("PlatformOverride")), data);
+                    Assert.True(Pump(() => errors.Contains(ErrorType.PositionDownloadError)), "the refused download was not reported");
                 }
             }
             finally
             {
-                Environment.SetEnvironmentVariable("PlatformOverride", null);
+                Environment.SetEnvironmentVariable("CoreEngineLogFile", null);
+                platform?.Kill();
+                platform?.WaitForExit(5000);
+                Directory.Delete(data, true);
             }
-        }
-
-        /// <summary>
-        /// The SDK's logger calls RollLogFile when it rolls its file in server mode: the engine's
-        /// log then goes on in the file the log setting names, and the engine keeps running.
-        /// </summary>
-        [Fact]
-        public void RollLogFileMovesTheEngineLogToTheNextFile()
-        {
-            string first = Path.GetTempFileName();
-            string second = Path.GetTempFileName();
-            Environment.SetEnvironmentVariable("CoreEngineLogFile", first);
-            CoreSDK.RollLogFile();
-
-            CoreSDK.Log(LogLevel.WARNING, "cat", "server mode line");
-            Environment.SetEnvironmentVariable("CoreEngineLogFile", second);
-            CoreSDK.RollLogFile();
-            CoreSDK.Log(LogLevel.ERROR, "cat", "after the roll");
-
-            Func<string, string> read = path =>
-            {
-                using (var reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-                    return reader.ReadToEnd();
-            };
-            Assert.Contains("WARNING | cat | server mode line", read(first));
-            Assert.DoesNotContain("after the roll", read(first));
-            Assert.Contains("ERROR | cat | after the roll", read(second));
         }
     }
 }

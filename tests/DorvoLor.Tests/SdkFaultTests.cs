@@ -15,16 +15,18 @@ namespace DorvoLor.Tests
 {
     internal static class FaultData
     {
-        internal const string ServerKey = "fault-test:server-secret";
+        /// <summary>
+        /// The server SDK key (type 2) the platform's data lists, for server mode.
+        /// </summary>
+        internal static readonly string ServerKey = File.ReadLines(Path.Combine(PlatformStandIn.RepoRoot(), "stubs", "Platform", "data", "appkeys.csv"))
+            .Select(l => l.Split(',')).First(f => f.Length > 1 && f[1] == "2")[0];
 
         /// <summary>
-        /// A copy of the platform's data that also lists a server SDK key (type 2), for server mode.
+        /// A copy of the platform's data (which lists the server key), for a server-mode test.
         /// </summary>
         internal static string WithServerKey()
         {
-            string data = PlatformStandIn.CopyData();
-            File.AppendAllText(Path.Combine(data, "appkeys.csv"), ServerKey + ",2,1001,trader1\n");
-            return data;
+            return PlatformStandIn.CopyData();
         }
 
         internal static JALVOZOOptions ServerOptions()
@@ -330,8 +332,9 @@ namespace DorvoLor.Tests
     public class TimeAndSalesFaultTests
     {
         /// <summary>
-        /// The feed has a block (off-exchange) trade of 50: a subscription made with shouldSkipOTC
-        /// gets the feed's trades but not that one, while a plain one gets it.
+        /// The feed has a block (off-exchange) trade of 50, bought: a subscription made with
+        /// shouldSkipOTC gets the feed's trades but not that one, while a plain one gets it, a
+        /// take (its side, not the sell trade's before it).
         /// </summary>
         [Fact]
         public void SkipOtcLeavesOffExchangeTradesOut()
@@ -350,6 +353,7 @@ namespace DorvoLor.Tests
                 plain.Start();
                 skipOtc.Start();
                 Assert.True(CoreWrapperTests.Pump(() => all.Any(t => t.IsOverTheCounter && t.TradeQuantity.ToDecimal() == 50)), "no block trade in the plain subscription");
+                Assert.Equal(TradeDirection.Take, all.First(t => t.IsOverTheCounter).Direction);
                 Assert.True(CoreWrapperTests.Pump(() => skipping.Count >= all.Count(t => !t.IsOverTheCounter)), "the skipping subscription got no trades");
                 Assert.NotEmpty(skipping);
                 Assert.DoesNotContain(skipping, t => t.IsOverTheCounter);
