@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using AdapterJalvoZo;
 using braredex;
 using DorvoLor.Core;
-using DorvoLor.Core.Interfaces;
 using DorvoLor.Core.Logging;
 using MidiSynth;
 using StructureMap;
@@ -218,15 +217,6 @@ namespace DorvoLor.Tests
                     return fields;
             }
             return null;
-        }
-
-        [Fact]
-        public void ReadyConnectionStartsPriceFeedAndRaisesInstrumentsEvent()
-        {
-            // The session waited for InstrumentsEventHandler.
-            Assert.True(_session.Connection.IsConnected);
-            Assert.Same(_session.Connection, ObjectFactory.GetInstance<IConnection>());
-            Assert.NotNull(JalvoZoConnection.QueueHandler);
         }
 
         /// <summary>

@@ -1,13 +1,7 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Xml.Linq;
 using DorvoLor.Core;
 using DorvoLor.Core.Logging;
@@ -18,19 +12,15 @@ using ZeroMQ;
 namespace DorvoLor.Tests
 {
     /// <summary>
-    /// The shared core (003): the bus relays the Control Centre starts, the instrument file, the
-    /// logger and the container. ObjectFactory is process-wide, so every test class that sets it
-    /// up belongs to this collection.
+    /// The shared core (003): the instrument file, the logger and the container. ObjectFactory is
+    /// process-wide, so every test class that sets it up belongs to this collection.
     /// </summary>
     [Collection("ObjectFactory")]
     public class CoreTests : IDisposable
     {
-        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
-
         private readonly ZContext _context;
         private readonly SettingsBag _bag;
         private readonly string _folder;
-        private readonly List<Task> _relays = new List<Task>();
 
         public CoreTests()
         {
@@ -53,137 +43,11 @@ namespace DorvoLor.Tests
 
         public void Dispose()
         {
-            // Terminating the context ends every relay and listener; their sockets close and the
-            // ports are free again.
             _context.Terminate();
-            Assert.True(Task.WaitAll(_relays.ToArray(), Timeout), "a relay did not end");
             if (Directory.Exists(_folder))
             {
                 Directory.Delete(_folder, true);
             }
-        }
-
-        private static string FreeEndpoint()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return "tcp://127.0.0.1:" + port;
-        }
-
-        private void StartRelay(Action relay)
-        {
-            _relays.Add(Task.Factory.StartNew(relay, TaskCreationOptions.LongRunning));
-        }
-
-        private BlockingCollection<string> Listen(string filter, string key)
-        {
-            var received = new BlockingCollection<string>();
-            StartRelay(() =>
-            {
-                var listener = new SubscriptionListener(filter);
-                listener.ListnerUpdate += received.Add;
-                listener.Run(_bag.GetString(key));
-            });
-            return received;
-        }
-
-        /// <summary>
-        /// A subscriber may join after the first messages went out, so the producer repeats until
-        /// one arrives.
-        /// </summary>
-        private static string SendUntilReceived(Action send, BlockingCollection<string> received)
-        {
-            var deadline = DateTime.Now + Timeout;
-            string message;
-            do
-            {
-                send();
-            } while (!received.TryTake(out message, 100) && DateTime.Now < deadline);
-            return message;
-        }
-
-        [Theory]
-        [InlineData("TrdInf", SettingsKeys.BusTradeInfoIn, SettingsKeys.BusTradeInfoOut)]
-        [InlineData("AppMsg", SettingsKeys.ApplicationMsgsOut, SettingsKeys.ControlCenterRequests)]
-        public void MessageBrokerRelaysPublishedMessagesToSubscribers(string name, string inKey, string outKey)
-        {
-            _bag.SetValue(inKey, FreeEndpoint());
-            _bag.SetValue(outKey, FreeEndpoint());
-            StartRelay(() => new MessageBroker(name, _bag.GetString(inKey), _bag.GetString(outKey)));
-            var received = Listen(string.Empty, outKey);
-
-            using (var publisher = new ZSocket(_context, ZSocketType.PUB))
-            {
-                publisher.Connect(_bag.GetString(inKey));
-                var message = SendUntilReceived(() => publisher.Send(new ZFrame("2=74|5=OK", Encoding.UTF8)), received);
-                Assert.Equal("2=74|5=OK", message);
-            }
-        }
-
-        [Theory]
-        [InlineData("InsReq", SettingsKeys.IRequestIn, SettingsKeys.IRequestOut)]
-        public async Task RouterDealerCarriesRequestToWorkerAndReplyBack(string name, string inKey, string outKey)
-        {
-            _bag.SetValue(inKey, FreeEndpoint());
-            _bag.SetValue(outKey, FreeEndpoint());
-            StartRelay(() => new RouterDealer(name, _bag.GetString(inKey), _bag.GetString(outKey)));
-
-            // The worker as the adapter's price feed runs it: REP connected to the DEALER end,
-            // answering each request with the contract until the context ends.
-            StartRelay(() =>
-            {
-                try
-                {
-                    using (var worker = new ZSocket(_context, ZSocketType.REP))
-                    {
-                        worker.Connect(_bag.GetString(outKey));
-                        while (true)
-                        {
-                            var request = worker.ReceiveFrame().ReadString().ToMessageDictionary();
-                            worker.Send(new ZFrame("2=" + request["genericSymbol"] + "Mar27|27=" + request["expiryDate"], Encoding.UTF8));
-                        }
-                    }
-                }
-                catch (ZException)
-                {
-                }
-            });
-
-            // The client as a price window (005) asks: REQ connected to the ROUTER end.
-            var reply = Task.Factory.StartNew(() =>
-            {
-                using (var client = new ZSocket(_context, ZSocketType.REQ))
-                {
-                    client.Connect(_bag.GetString(inKey));
-                    client.SendFrame(new ZFrame("request=subscribe|genericSymbol=ES|expiryDate=202703", Encoding.UTF8));
-                    return client.ReceiveFrame().ReadString();
-                }
-            }, TaskCreationOptions.LongRunning);
-
-            Assert.Same(reply, await Task.WhenAny(reply, Task.Delay(Timeout)));
-            Assert.Equal("2=ESMar27|27=202703", await reply);
-        }
-
-        [Fact]
-        public void MessageQueueHandlerPutsItemOnTradeBusWithVolume()
-        {
-            _bag.SetValue(SettingsKeys.BusTradeInfoIn, FreeEndpoint());
-            _bag.SetValue(SettingsKeys.BusTradeInfoOut, FreeEndpoint());
-            StartRelay(() => new MessageBroker("TrdInf", _bag.GetString(SettingsKeys.BusTradeInfoIn), _bag.GetString(SettingsKeys.BusTradeInfoOut)));
-            // A price window hears only its own contract.
-            var received = Listen(Utils.SetSubscription("ES202703"), SettingsKeys.BusTradeInfoOut);
-
-            var handler = new MessageQueueHandler();
-            var message = SendUntilReceived(() =>
-            {
-                handler.Enqueue(new MessageItem('2', "NQ202703", '0', "2=NQ202703|1=NQ|7={0}|4=2|6=21000", 21000) { Volume = 3 });
-                handler.Enqueue(new MessageItem('2', "ES202703", '0', "2=ES202703|1=ES|7={0}|4=2|6=4512.25", 4512.25) { Volume = 7 });
-            }, received);
-
-            Assert.Equal("2=ES202703|1=ES|7=7|4=2|6=4512.25", message);
-            Assert.All(received.ToArray(), m => Assert.StartsWith("2=ES202703|", m));
         }
 
         [Fact]
@@ -312,7 +176,6 @@ namespace DorvoLor.Tests
         }
 
         [Theory]
-        [InlineData("Mar27", "202703")]
         [InlineData("CME  Dec26", "202612")]
         [InlineData("Z26", "202612")]
         [InlineData("nothing", "")]

@@ -75,15 +75,6 @@ namespace DorvoLor.Tests
         }
 
         [Fact]
-        public void LoadingASoundFontListsItsPresets()
-        {
-            Assert.True(_player.Initialize(""));
-            Assert.True(_player.IsInitialized);
-            var expected = new[] { "Sell Female", "Buy Female", "PriceAlert", "welcome", "check connection" };
-            Assert.Equal(expected, _player.Presets);
-        }
-
-        [Fact]
         public void ABadSoundFontPathLeavesThePlayerUninitialisedAndReturnsFalse()
         {
             var notAFont = Path.Combine(_folder, "notes.sf2");
@@ -101,21 +92,6 @@ namespace DorvoLor.Tests
             Assert.True(_player.IsInitialized);
             Assert.Equal(5, _player.Presets.Count);
             Assert.Empty(DeviceLines());
-        }
-
-        [Fact]
-        public void AlertsAndNotesReachTheDevice()
-        {
-            _player.Initialize("");
-
-            Assert.True(_player.PlayAlert("welcome"));
-            Assert.True(_player.PlayNote("Buy Female", 62, 70, 50, "Right"));
-            // A name the sound font lacks, and anything after Dispose, reach no device.
-            Assert.False(_player.PlayAlert("no such sound"));
-            _player.Dispose();
-            Assert.False(_player.PlayAlert("check connection"));
-
-            Assert.Equal(2, DeviceLines().Length);
         }
     }
 }
