@@ -151,8 +151,8 @@ namespace Platform
         }
 
         /// <summary>
-        /// A row of the price feed as a session plays it: the book takes it, and working orders
-        /// whose price it reaches are filled.
+        /// A row of the price feed as a session plays it: the book takes its bid and ask rows, and
+        /// working orders whose price it reaches are filled.
         /// </summary>
         public void OnFeed(FeedRow row)
         {
@@ -170,7 +170,7 @@ namespace Platform
                         left -= qty;
                     }
                 }
-                else
+                else if (row.Kind == "bid" || row.Kind == "ask")
                 {
                     var levels = Book(row.InstrumentId)[row.Kind == "bid" ? 0 : 1];
                     if (row.Quantity == 0)

@@ -122,7 +122,11 @@ namespace DorvoLor.Tests
                 using (var orders = Started(new InstrumentTradeSubscription(sdk.Dispatcher, es), new List<Order>()))
                 {
                     fills.FillAdded += (s, e) => live.Add(e.Fill);
+                    // A fill made while the day's fills are downloaded comes with them, not live.
+                    bool booked = false;
+                    sdk.Api.HistoricalFillDownloadComplete += (s, e) => booked = true;
                     fills.Start();
+                    Assert.True(CoreWrapperTests.Pump(() => booked), "no fill download");
                     Assert.True(orders.SendOrder(sdk.Limit(es, OrderSide.Buy, 1, 5120.25m)));
                     Assert.True(CoreWrapperTests.Pump(() => live.Count == 1), "no live fill");
                 }
