@@ -70,7 +70,7 @@ namespace braredex
         /// <summary>
         /// Pending actions are still run before the loop exits. Called from the dispatch thread
         /// itself (BeginInvokeShutdown), it does not wait for that thread; called from another
-        /// thread, it returns once the loop has ended, also on an attached thread.
+        /// thread, it joins its own thread, or waits until the loop of an attached one has ended.
         /// </summary>
         public override void Shutdown()
         {
@@ -79,7 +79,7 @@ namespace braredex
 
             if (nThread_ != null && !CheckAccess())
                 nThread_.Join();
-            else if (!CheckAccess())
+            else if (useExistingThread_ && !CheckAccess())
                 stoppedEvent_.WaitOne();
 
             nThread_ = null;
