@@ -30,7 +30,10 @@ namespace msclr.interop {
         private unsafe sbyte* _ptr;
 
         private unsafe void ReleaseDisposing() {
-            NativeMethods.DeleteArray((void*)_ptr);
+            if (_ptr != null) {
+                NativeMethods.DeleteArray((void*)_ptr);
+                _ptr = null;
+            }
             // Keeps this instance reachable until DeleteArray has returned.
             GC.KeepAlive(this);
         }
