@@ -41,8 +41,10 @@ namespace DorvoLor.Core
                 using (_subscriber = new ZSocket(_context, ZSocketType.XSUB))
                 using (_publisher = new ZSocket(_context, ZSocketType.XPUB))
                     {
-                        _publisher.ReceiveHighWatermark = 1000000;
-                        _subscriber.SendHighWatermark = 1000000;
+                        _publisher.SendHighWatermark = 1000000;
+                        _subscriber.ReceiveHighWatermark = 1000000;
+                        _subscriber.Linger = new TimeSpan(0, 0,0, 0, 5);
+                        _publisher.Linger = new TimeSpan(0, 0, 0, 0, 5);
 
                         _publisher.Bind(_endpointPublisher);
                         _subscriber.Bind(_endpointSubscriber);
@@ -54,14 +56,16 @@ namespace DorvoLor.Core
             }
             catch(ZException ex)
             {
-                // ETERM means the shared context was terminated; sockets are closed with a 5 ms
-                // linger so termination is not held up by unsent messages.
+                // ETERM means the shared context was terminated; sockets carry a 5 ms linger, set
+                // before Proxy, so termination is not held up by unsent messages.
                 if(ex.ErrName == "ETERM")
                 {
-                    _subscriber.Linger = new TimeSpan(0, 0,0, 0, 5);
                     _subscriber.Close();
-                    _publisher.Linger = new TimeSpan(0, 0, 0, 0, 5);
                     _publisher.Close();
+                }
+                else
+                {
+                    _logger.AddLog(LogEntryType.Error, MethodBase.GetCurrentMethod(), ex);
                 }
             }
             catch (Exception ex)
