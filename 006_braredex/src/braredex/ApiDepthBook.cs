@@ -552,8 +552,9 @@ namespace braredex
         {
           InsertAt(existing, index, i);
         }
-        else
+        else if (index < existing.Count)
         {
+          // A change beyond the allocated slots is ignored, as inserts and deletes there are.
           // Capture the direct and implied prices before the update, so applyChange can report
           // when either one appears or disappears.
           PriceQty pq = existing[index];
@@ -637,6 +638,11 @@ namespace braredex
     /// </summary>
     void InsertAt(List<PriceQty> array, int index, MarketBookLevelUpdate newElement)
     {
+      // An insert beyond the allocated slots is ignored.
+      if (index >= array.Count)
+      {
+        return;
+      }
       var oldDirPrc = new decimal(Int64.MinValue);
       var oldImpPrc = new decimal(Int64.MinValue);
       for (int i = array.Count -1; i > index; --i)
