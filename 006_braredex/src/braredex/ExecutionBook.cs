@@ -74,15 +74,18 @@ namespace braredex
             List<Tuple<OrderProfile, OrderProfile>> timedOutOrders = new List<Tuple<OrderProfile, OrderProfile>>();
             // Entries are only collected during the loop and notified after it. Subscriber
             // callbacks therefore run outside the enumeration of inflight_.
-            foreach (KeyValuePair<string, Tuple<OrderProfile, OrderProfile>> entry in inflight_)
+            lock (inFlightLock_)
             {
-                if (entry.Value.Item1.TimeSent < now)
+                foreach (KeyValuePair<string, Tuple<OrderProfile, OrderProfile>> entry in inflight_)
                 {
-                    timedOutOrders.Add(entry.Value);
-                    Tuple<OrderProfile, OrderProfile> val;
-                    // Removal uses the sent profile's key. That is the same key AddInflightOrder
-                    // stored the tuple under.
-                    inflight_.TryRemove(entry.Value.Item1.SiteOrderKey, out val);
+                    if (entry.Value.Item1.TimeSent < now)
+                    {
+                        timedOutOrders.Add(entry.Value);
+                        Tuple<OrderProfile, OrderProfile> val;
+                        // Removal uses the sent profile's key. That is the same key AddInflightOrder
+                        // stored the tuple under.
+                        inflight_.TryRemove(entry.Value.Item1.SiteOrderKey, out val);
+                    }
                 }
             }
 
@@ -395,7 +398,7 @@ namespace braredex
                     }
                     OrderExecutionServiceEvent endEvent = new OrderExecutionServiceEvent(
                         ExecutionService.Historical, histKey, fills);
-                    SubscriptionManager<OrderExecutionServiceEvent>.Instance.HandleUpdate(endEvent);
+                    statusHandler.HandleUpdate(endEvent);
                     statusHandler.HandleUpdate(new OrderExecutionServiceEvent(
                         ExecutionService.Historical,
                         OrderExecutionServiceEvent.EventType.DownloadEnd,
@@ -1181,7 +1184,7 @@ namespace braredex
                                 cnt++;
                             }
                             else
-                                cnt = 0;
+                                cnt = 1;
                             queuedLookupOrders_[orderId] = cnt;
                         }
 
