@@ -17,7 +17,7 @@ namespace braredex {
             { FieldId.AskMarketQuantity, new FidInfo(direct: false, merge: false, hasDepth: false)
                 // Price level quantity - does not fit in either category.
             },
-            { FieldId.BestAskId, new FidInfo(direct: false, merge: true, hasDepth: false)
+            { FieldId.BestAskId, new FidInfo(direct: false, merge: true, hasDepth: true, side: MarketSide.Ask)
                 /* Best ask order id - meaningful in merged depth only. */
             },
             { FieldId.BestAskPrice, new FidInfo(direct: false, merge: true, hasDepth: true, side: MarketSide.Ask)
