@@ -140,7 +140,7 @@ namespace braredex
                             nextBatchEpoch.ToString() + "&max_ts=" + endTimeEpoch_.ToString() + querySuffix;
             }
 
-            if (!allMarkets) query += ("&market_id=" + (int)feedKey_.Id);
+            if (!allMarkets && feedKey_ != null) query += ("&market_id=" + (int)feedKey_.Id);
 
             if (acctId_ != null)
             {
@@ -201,6 +201,8 @@ namespace braredex
                 nextBatchEpoch = maxEpochTs + 1;
             }else if(fillCount > 0 && fillCount < 1000)
             {
+                if (minEpochTs == ulong.MaxValue)
+                    return 0;
                 nextBatchEpoch = maxEpochTs + 1;
             }
             return fillCount;
