@@ -197,9 +197,12 @@ namespace braredex
                //the last leg will be a call. set the ref price and delta -- the DotNet API calulates ATM price
                //based on the last leg's reference underlying
                Leg lastLeg = legs_[legs_.Count - 1];
-               refPrice_ = lastLeg.strike_.Value * lastLeg.Instrument.InstrumentDetails.displayFactor_;
-               //ratio will be negative if this is a short leg
-               delta_ = (decimal)lastLeg.QuantityRatio / lastLeg.ratioExt_.Value;
+               if (lastLeg.strike_.HasValue && lastLeg.ratioExt_.HasValue && (false == lastLeg.Instrument.IsEmpty()))
+               {
+                  refPrice_ = lastLeg.strike_.Value * lastLeg.Instrument.InstrumentDetails.displayFactor_;
+                  //ratio will be negative if this is a short leg
+                  delta_ = (decimal)lastLeg.QuantityRatio / lastLeg.ratioExt_.Value;
+               }
             }      
 #endif
             expiry_ = DateTime.MaxValue;
@@ -1010,8 +1013,9 @@ namespace braredex
          if (this == obj)
             return true;
 
-         if (obj is Price) return Equals((Price)obj);
-         if (obj is decimal) return Equals((decimal)obj);
+         if (obj is InstrumentDetails) return Equals((InstrumentDetails)obj);
+         if (obj is Price) return false;
+         if (obj is decimal) return false;
 
          return false;
       }
