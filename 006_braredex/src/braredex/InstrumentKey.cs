@@ -249,9 +249,9 @@ namespace braredex
         /// <returns>A hash code for the current instrument key.</returns>
         public override int GetHashCode()
         {
-            // The hash uses only the product key and the alias; the instrument id plays no part.
-            // The alias must be non-null here, or GetHashCode throws.
-            return productKey_.GetHashCode() ^ alias_.GetHashCode();
+            // Equality may match on the id alone or on the product key and alias alone, so no field
+            // can feed the hash without splitting keys that compare equal; all keys share one hash.
+            return 0;
         }
 
         #endregion
