@@ -157,8 +157,7 @@ namespace braredex
                 }
 
                 /// <summary>
-                /// All fields but the side are reset when absent; a missing side keeps whatever
-                /// value this object already held.
+                /// All fields are reset when absent, including the side.
                 /// </summary>
                 public void LoadFromProtobuf(galrotor.order.InstrumentLegExec protoMsg)
                 {
@@ -191,6 +190,10 @@ namespace braredex
                     if (protoMsg.HasLegSide)
                     {
                         this.leg_side = (OrderSide?)protoMsg.LegSide;
+                    }
+                    else
+                    {
+                        this.leg_side = null;
                     }
                 }
 
