@@ -117,6 +117,7 @@ namespace braredex
                     internalUpdateState_.TradeData.mergeUpdate(marketUpdate.TradeData);
                 }
                 internalUpdateState_.TimeAndSalesData = marketUpdate.TimeAndSalesData;
+                internalUpdateState_.SeqNum = marketUpdate.SeqNum;
             }
             
             lock (bookLock_)
