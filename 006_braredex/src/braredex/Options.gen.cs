@@ -385,14 +385,14 @@ namespace braredex {
           }
 
           if(instrument_id != null) {
-            writer.WritePropertyName("instrument_id");
+            writer.WritePropertyName("instrumentId");
             writer.WriteValue((string)instrument_id);
           }
 
           if(option_type.HasValue) {
-            writer.WritePropertyName("option_type");
-            // The enum is boxed so the writer picks its own representation for it.
-            writer.WriteValue((object)option_type);
+            writer.WritePropertyName("optionType");
+            // The enum is written by its name, as a string.
+            writer.WriteValue(option_type.Value.ToString());
           }
 
           if(strike != null) {
@@ -401,44 +401,44 @@ namespace braredex {
           }
 
           if(stddev != null) {
-            writer.WritePropertyName("stddev");
+            writer.WritePropertyName("stdDev");
             writer.WriteValue((decimal?)stddev);
           }
 
           if(formatted_theo_price != null) {
-            writer.WritePropertyName("formatted_theo_price");
+            writer.WritePropertyName("formattedTheoPrice");
             writer.WriteValue((string)formatted_theo_price);
           }
 
           if(autofit_theo != null) {
-            writer.WritePropertyName("autofit_theo");
+            writer.WritePropertyName("autofitTheo");
             // The nested Greek JSON is inserted as written and not parsed again, so
             // Greek.OutputAsJson must return one complete JSON object.
             writer.WriteRawValue(autofit_theo.OutputAsJson());
           }
 
           if(user_theo != null) {
-            writer.WritePropertyName("user_theo");
+            writer.WritePropertyName("userTheo");
             writer.WriteRawValue(user_theo.OutputAsJson());
           }
 
           if(bid_implied_theo != null) {
-            writer.WritePropertyName("bid_implied_theo");
+            writer.WritePropertyName("bidImpliedTheo");
             writer.WriteRawValue(bid_implied_theo.OutputAsJson());
           }
 
           if(ask_implied_theo != null) {
-            writer.WritePropertyName("ask_implied_theo");
+            writer.WritePropertyName("askImpliedTheo");
             writer.WriteRawValue(ask_implied_theo.OutputAsJson());
           }
 
           if(mid_implied_theo != null) {
-            writer.WritePropertyName("mid_implied_theo");
+            writer.WritePropertyName("midImpliedTheo");
             writer.WriteRawValue(mid_implied_theo.OutputAsJson());
           }
 
           if(settlement_theo != null) {
-            writer.WritePropertyName("settlement_theo");
+            writer.WritePropertyName("settlementTheo");
             writer.WriteRawValue(settlement_theo.OutputAsJson());
           }
 
