@@ -50,7 +50,6 @@ namespace braredex
         private readonly bool isInterestRateContract_;
         private readonly WorkerDispatcher dispatcher_;
         private object lock_ = new object();
-        private object fieldLock_ = new object();
         private PriceField pnlField_;
         private Instrument instrument_;
         private bool needsRecalc_;
@@ -466,7 +465,7 @@ namespace braredex
 
             if (pnlField != null)
             {
-                lock (fieldLock_)
+                lock (lock_)
                 {
                     // A change of source field counts as a change even at the same value.
                     if (pnlField_ == null || pnlField.Value != pnlField_.Value || pnlField.FieldId != pnlField_.FieldId)
@@ -715,9 +714,9 @@ namespace braredex
                         if (priceUnit == decimal.MinValue)
                             priceUnit = CalcPriceUnitfromIR(workingDays_, sodPrice_);
 
-                        // This multiplies by the unit and not by sodQty_, so for these contracts
-                        // sodPrice_ is used as given by the server.
-                        sodProfit = sodPrice_ * -priceUnit;
+                        // The start-of-day quantity is valued at the negated unit price, the same
+                        // way as the net quantity below.
+                        sodProfit = sodQty_ * -priceUnit;
                     }
                     else
                     {
@@ -732,7 +731,7 @@ namespace braredex
                 // minus the start-of-day value.
                 if (netQty != decimal.Zero)
                 {
-                    if (pnlField_ != null && pnlField_.HasValidValue)
+                    if (pnlField_ != null && pnlField_.HasValidValue && (!isInterestRateContract_ || workingDays_ != int.MaxValue))
                     {
                         if (isInterestRateContract_)
                         {
@@ -749,7 +748,7 @@ namespace braredex
                     }
                     else
                     {
-                        // There is an open quantity but no usable price. pl_ becomes
+                        // There is an open quantity but no usable price or day count. pl_ becomes
                         // decimal.MinValue, meaning no value, and the method returns before the
                         // final sum.
                         pl_ = decimal.MinValue;
@@ -789,8 +788,8 @@ namespace braredex
                 needsRecalc_ = true;
                 buys_ = ServiceUtils.d(position.buys, decimal.Zero) / flowConversionFactor_;
                 sells_ = ServiceUtils.d(position.sells, decimal.Zero) / flowConversionFactor_;
-                averageBuyPrice_ = ServiceUtils.d(position.average_buy_price);
-                averageSellPrice_ = ServiceUtils.d(position.average_sell_price);
+                averageBuyPrice_ = ServiceUtils.d(position.average_buy_price, decimal.MinValue);
+                averageSellPrice_ = ServiceUtils.d(position.average_sell_price, decimal.MinValue);
                 openAveragePrice_ = ServiceUtils.d(position.open_avg_price);
                 revenue_ = ServiceUtils.d(position.revenue, decimal.Zero);
                 realizedPL_ = ServiceUtils.d(position.realized_pl, decimal.Zero);
@@ -818,7 +817,7 @@ namespace braredex
                 // Unlike ApplyModification, no fallback is given here, so a snapshot without
                 // working days replaces the earlier value.
                 workingDays_ = ServiceUtils.i(position.working_days);
-                settlePriceUnit_ = ServiceUtils.d(position.settle_price_unit);
+                settlePriceUnit_ = ServiceUtils.d(position.settle_price_unit, decimal.MinValue);
             }
 
             // Before the first price callback no update is published. The first price callback
@@ -841,10 +840,12 @@ namespace braredex
                 needsRecalc_ = true;
                 decimal buyQtyDelta = ServiceUtils.d(mod.buy_filled_qty_delta, decimal.Zero) / flowConversionFactor_;
                 decimal sellQtyDelta = ServiceUtils.d(mod.sell_filled_qty_delta, decimal.Zero) / flowConversionFactor_;
-                // Quantity deltas are valued at the current averages. If an average is still
-                // decimal.MinValue, the totals built from it cannot be used.
-                totalBuyPrice_ += buyQtyDelta * averageBuyPrice_;
-                totalSellPrice_ += sellQtyDelta * averageSellPrice_;
+                // Quantity deltas are valued at the current averages. A delta is not valued while
+                // its average is still decimal.MinValue.
+                if (averageBuyPrice_ != decimal.MinValue)
+                    totalBuyPrice_ += buyQtyDelta * averageBuyPrice_;
+                if (averageSellPrice_ != decimal.MinValue)
+                    totalSellPrice_ += sellQtyDelta * averageSellPrice_;
                 buys_ += buyQtyDelta;
                 sells_ += sellQtyDelta;
                 revenue_ += ServiceUtils.d(mod.revenue_delta, decimal.Zero);
