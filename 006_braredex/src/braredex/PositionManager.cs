@@ -171,14 +171,6 @@ namespace braredex
             if (acctId != ulong.MaxValue)
             {
                 IDictionary<InstrumentKey, PositionCalculator> acctPositions = new Dictionary<InstrumentKey, PositionCalculator>();
-                lock (this.lock_)
-                {
-                    // The new empty map is published before it is filled, so readers under the
-                    // lock can briefly see an account with no positions while the snapshot loads.
-                    // A snapshot always replaces any earlier positions for the account rather than
-                    // merging with them.
-                    this.positionsByAccount_[acctId] = acctPositions;
-                }
 
                 // outrights first, since stand alone spread pl needs to be updated as the legs are updated
                 ProcessInstrumentPositions(acctId, positionsMsg.instrument_positions_no_children, ref acctPositions);
@@ -189,19 +181,27 @@ namespace braredex
 
                 lock (this.lock_)
                 {
+                    // The new map is published only after it is filled, so readers under the lock
+                    // never see a partly loaded snapshot.
+                    // A snapshot always replaces any earlier positions for the account rather than
+                    // merging with them.
                     // An account whose snapshot produced no usable instruments is not kept as an
                     // empty entry.
                     if (acctPositions.Count == 0)
                     {
                         this.positionsByAccount_.Remove(acctId);
                     }
+                    else
+                    {
+                        this.positionsByAccount_[acctId] = acctPositions;
+                    }
                 }
             }
         }
 
         /// <summary>
-        /// The calculators are written into acctPositions outside the lock, while that map is
-        /// already reachable from positionsByAccount_.
+        /// The calculators are written into acctPositions outside the lock, before that map is
+        /// published to positionsByAccount_.
         /// </summary>
         private void ProcessInstrumentPositions(ulong acctId, InstrumentPosition[] instPositionMsgs, ref IDictionary<InstrumentKey, PositionCalculator> acctPositions)
         {
