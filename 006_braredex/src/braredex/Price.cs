@@ -844,7 +844,7 @@ namespace braredex
                     TickTableRow curTickTableRow = rows[i];
                     if (price <= curTickTableRow.Price)
                     {
-                        int ticks = (int)Math.Ceiling((curTickTableRow.Price - lowerLimit) / curTickTableRow.TickSize);
+                        int ticks = (int)Math.Min(Math.Ceiling((price - lowerLimit) / curTickTableRow.TickSize), offset);
                         int useTicks = Math.Max(Math.Min(offset, ticks), 0);
                         remainingTickSize = curTickTableRow.TickSize;
                         price -= remainingTickSize * useTicks;
@@ -858,8 +858,8 @@ namespace braredex
                             TickTableRow nextHighTickTableRow = rows[j];
                             // Moving down, the band of row j starts at the Price of the row below
                             // it. The lowest row has no lower bound.
-                            lowerLimit = j == 0 ? decimal.MinValue : rows[j - 1].Price;
-                            ticks = (int)Math.Floor((price - lowerLimit) / nextHighTickTableRow.TickSize);
+                            lowerLimit = j == 0 ? long.MinValue : rows[j - 1].Price;
+                            ticks = (int)Math.Min(Math.Floor((price - lowerLimit) / nextHighTickTableRow.TickSize), offset);
                             useTicks = Math.Max(Math.Min(offset, ticks), 0);
                             remainingTickSize = nextHighTickTableRow.TickSize;
                             price -= remainingTickSize * useTicks;
