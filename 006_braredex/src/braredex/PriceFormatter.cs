@@ -415,7 +415,7 @@ namespace braredex
                                 parts = displayPrice.Split(new char[] { '.' });
                                 break;
                             default:
-                                parts = displayPrice.Split(new char[] { '\'' });
+                                parts = new string[2];
                                 separator = "";
                                 prefix = "";
 
@@ -478,7 +478,7 @@ namespace braredex
                         }
 
                         if (useDecimals)
-                            parts[1] = parts[1].Substring(0, (int)options_.numDecimals_);
+                            parts[1] = parts[1].Substring(0, Math.Min(parts[1].Length, (int)options_.numDecimals_));
 
                         string match = string.Format("{0}{1}{2}", prefix, separator, frac32nds[0]);
                         // The fraction text is found by formatting each tick from 0 to
@@ -506,7 +506,7 @@ namespace braredex
                     value = Convert.ToDecimal(displayPrice) / options_.displayFactor_;
                     decimal tsize = options_.tickSize_;
                     if (options_.tickTable_ != null)
-                        options_.tickTable_.GetTickSize(value);
+                        tsize = options_.tickTable_.GetTickSize(value);
                     value = Price.AdjustPriceToTick(value, tsize, round);
                 }
             }
