@@ -203,10 +203,9 @@ namespace braredex
     public PriceField GetDirectBidPriceField() => this.GetDirectBidPriceField(0);
 
     /// <summary>
-    /// This reads the non-indexed DirectBidQuantity rather than delegating with index 0 as the
-    /// other no-argument overloads do. The result can differ from GetDirectBidQuantityField(0).
+    /// This delegates with index 0, as the other no-argument overloads do.
     /// </summary>
-    public QuantityField GetDirectBidQuantityField() => this.cache_.GetField<QuantityField>(FieldId.DirectBidQuantity);
+    public QuantityField GetDirectBidQuantityField() => this.GetDirectBidQuantityField(0);
 
     public PriceField GetDirectBidPriceField(int idx) => this.cache_.GetField<PriceField>(FieldId.DirectBidPrice, (uint)idx);
 
