@@ -19,10 +19,13 @@ namespace braredex
     }
 
     /// <summary>
-    /// This returns one shared static instance, not a new one. Setting MarketDepthLevel or
-    /// IncludeGreeks on it changes the defaults for every later caller.
+    /// This returns a new instance copied from the shared defaults, so changing MarketDepthLevel or
+    /// IncludeGreeks on it does not affect later callers.
     /// </summary>
-    public static PriceSubscriptionSettings CreateDefaultSettings() => PriceSubscriptionSettings.DefaultSettings;
+    public static PriceSubscriptionSettings CreateDefaultSettings() => new PriceSubscriptionSettings(
+        DefaultSettings.priceData,
+        DefaultSettings.deliverTTCalculatedImpliedPrices,
+        DefaultSettings.marketDepthLevel_) { IncludeGreeks = DefaultSettings.IncludeGreeks };
 
     /// <summary>
     /// Public construction always requests calculated implied prices. Only internal code can turn
