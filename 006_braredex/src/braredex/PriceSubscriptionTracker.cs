@@ -70,9 +70,10 @@ namespace braredex
                 {
                     this.request_ = NewPriceSubscription(
                         this.instrument_.InstrumentDetails.Id, 
-                        details_.MarketDepthLevel,
+                        prevSubscriptionDetails.MarketDepthLevel,
                         details_,
                         PriceSubCount);
+                    this.details_.MarketDepthLevel = prevSubscriptionDetails.MarketDepthLevel;
                 }
                 return true;
             }
