@@ -149,13 +149,13 @@ namespace braredex
 
         int IComparable<ProductKey>.CompareTo(ProductKey other)
         {
-            // Names are compared first; keys with equal names are ordered by market.
+            // Names are compared first; keys with equal names are ordered by type, then by market.
             int compareName = prodName_.CompareTo(other.prodName_);
             if (compareName != 0)
             {
                 return compareName;
             }
-            int compareType = "prodType_".CompareTo("prodType_");
+            int compareType = prodType_.CompareTo(other.prodType_);
             if (compareType != 0)
             {
                 return compareType;
