@@ -164,15 +164,15 @@ namespace braredex
 			if (instrument == null) return eInvalidFlowValue;
 			if (ServiceUtils.IsNaN(value))
 				return eInvalidFlowValue;
-			// Only whole values convert to flow. Casting a decimal outside the Int32 range throws
-			// OverflowException rather than returning InvalidFlowValue.
-			if ((int) value != value)
+			// Only whole values within the Int32 range convert to flow.
+			if (value < int.MinValue || value > int.MaxValue || Math.Truncate(value) != value)
 				return eInvalidFlowValue;
 			var conversionFactor = instrument.FlowConversionFactor;
 			// long.MinValue here marks an instrument with no usable conversion factor.
 			if (conversionFactor == long.MinValue)
 				return eInvalidFlowValue;
-			return (int)(conversionFactor * value);
+			var flow = conversionFactor * value;
+			return flow < int.MinValue || flow > int.MaxValue ? eInvalidFlowValue : (int) flow;
 		}
 
 		/// <summary>
@@ -279,7 +279,7 @@ namespace braredex
 			if (rnd != Rounding.None)
 			{
 				var factor = instrument == null ? 1 : instrument.FlowConversionFactor;
-				var val = quantity/factor;
+				var val = Math.Floor(quantity/factor);
 				var flow = ToFlow(instrument, val);
 				if ((decimal) flow != quantity)
 				{
@@ -290,11 +290,10 @@ namespace braredex
 
 					return val;
 				}
-				return eInvalidValue;
+				return val;
 			}
-			// With Rounding.None the input comes back unchanged; no division by the conversion
-			// factor happens here.
-			return quantity;
+			// With Rounding.None the flow is divided by the conversion factor without rounding.
+			return quantity / (instrument == null ? 1 : instrument.FlowConversionFactor);
 		}
 		#endregion
 
@@ -524,7 +523,7 @@ namespace braredex
 
 		public static Quantity operator -(int tick, Quantity price)
 		{
-			return price.Subtract(tick);
+			return new Quantity(price.InstrumentDetails, -price.Value).Add(tick);
 		}
 
 		public static Quantity operator -(Quantity price, int tick)
