@@ -16,7 +16,7 @@ namespace braredex
 
         private bool cancel_;
         /// <summary>
-        /// Stored but never exposed by any member of this class or its subclasses.
+        /// The order profiles being sent, exposed through OrderProfiles.
         /// </summary>
         private System.Collections.Generic.IEnumerable<OrderProfile> orderProfiles_;
 
@@ -44,6 +44,14 @@ namespace braredex
         {
             get { return cancel_; }
             set { cancel_ = value; }
+        }
+
+        /// <summary>
+        /// The profiles of the orders being sent.
+        /// </summary>
+        public IEnumerable<OrderProfile> OrderProfiles
+        {
+            get { return orderProfiles_; }
         }
 
         #endregion
