@@ -113,7 +113,7 @@ namespace braredex
                                     leg.ratioext = ri.RatioExt;
                                 }
                             }
-                            if (legDef.SecurityPrice != long.MinValue) leg.strike = legDef.SecurityPrice;
+                            if (legDef.SecurityPrice != decimal.MinValue && legDef.SecurityPrice != long.MinValue) leg.strike = legDef.SecurityPrice;
                         }
                         upload.strategylegs[iLeg] = leg;
                         iLeg++;
