@@ -937,7 +937,7 @@ namespace braredex
                             lock ( ofLock_ )
                             {
                                 orders_.Remove(order.SiteOrderKey);
-                                UpdateWorkingOrderTotals(order.BuySell, 0, (decimal)order.WorkingQuantity);
+                                UpdateWorkingOrderTotals(pair.oldOrder.BuySell, 0, (decimal)pair.oldOrder.WorkingQuantity);
                             }
                             passedFilteredStale.Add(order);
                         }
