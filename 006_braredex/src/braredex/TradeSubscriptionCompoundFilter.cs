@@ -55,9 +55,8 @@ namespace braredex
                 if (existingFilter.IsEqual(toRemove))
                 {
                     filters_.RemoveAt(indx);
+                    --indx;
                     retVal = true;
-                    // RemoveAt shifts the next child into this index, and the loop's increment
-                    // then steps past it without a check.
                     continue;
                 }
                 else // See if we can remove the filter down below 
@@ -71,6 +70,7 @@ namespace braredex
                             if (childCompoundFilter.Filters.Count == 0)
                             {
                                 filters_.RemoveAt(indx);
+                                --indx;
                             }
                             retVal = true;
                         }
