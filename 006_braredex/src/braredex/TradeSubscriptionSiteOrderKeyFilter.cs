@@ -18,19 +18,19 @@ namespace braredex
         public string SiteOrderKey { get { return siteOrderKey_; } }
 
         /// <summary>
-        /// Unlike the other leaf filters, Negates is not compared, so a negated and a plain filter
-        /// on one key count as equal.
+        /// Like the other leaf filters, Negates is compared, so a negated and a plain filter
+        /// on one key are not equal.
         /// </summary>
         public override bool IsEqual(TradeSubscriptionFilter filter)
         {
             TradeSubscriptionSiteOrderKeyFilter otherFilter = filter as TradeSubscriptionSiteOrderKeyFilter;
             return (otherFilter != null)
+                && (this.Negates == otherFilter.Negates)
                 && (this.SiteOrderKey == otherFilter.SiteOrderKey);
         }
 
         /// <summary>
-        /// The hash includes Negates while IsEqual ignores it, so two equal filters can hash
-        /// differently.
+        /// The hash includes Negates, as IsEqual does, so two equal filters hash alike.
         /// </summary>
         public override int GetHashCode() { return String.IsNullOrEmpty(siteOrderKey_) ? base.GetHashCode() : (this.SiteOrderKey.GetHashCode() ^ base.GetHashCode()); }
 
