@@ -35,8 +35,8 @@ namespace braredex
         }
 
         /// <summary>
-        /// Moves the field to a new depth and clears its change flags, so the existing value is not
-        /// reported as new.
+        /// Moves the field to a new depth and sets its change flags, so the existing value is
+        /// reported at the new depth.
         /// </summary>
         internal void ForceUpdate(uint depthLevel, uint detailedDepthLevel)
         {
@@ -44,8 +44,8 @@ namespace braredex
             this.detailedDepthLevel = detailedDepthLevel;
             if (HasValue)
             {
-                hasValueChanged = false;
-                hasChanged = false;
+                hasValueChanged = true;
+                hasChanged = true;
             }
         }
     }
