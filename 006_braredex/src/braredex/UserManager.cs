@@ -603,10 +603,13 @@ namespace braredex
             if (userLogin.response.user_request_id.HasValue && userLogin.response.user_request_id.Value.Equals(loginRequestId_))
             {
                 // A progress message that arrives after the final response has nulled the timer
-                // would throw here.
-                loginTimer_.Stop();
-                loginTimer_.Interval = loginTimout_;
-                loginTimer_.Start();
+                // does not restart it.
+                if (loginTimer_ != null)
+                {
+                    loginTimer_.Stop();
+                    loginTimer_.Interval = loginTimout_;
+                    loginTimer_.Start();
+                }
 
                 loginProgress_ = userLogin;
 
@@ -905,13 +908,17 @@ namespace braredex
             if (responseCode == HttpStatusCode.OK)
             {
                 if (userResponseMsg.users == null ||
-                    userResponseMsg.users.Length > 1)
+                    userResponseMsg.users.Length != 1)
                 {
                     log.Error("UserManager | Invalid user data.");
+                    if (userResponseMsg.users == null || userResponseMsg.users.Length == 0)
+                    {
+                        return false;
+                    }
                 }
 
-                // users[0] is read even after the invalid-data log, so a null or empty list throws
-                // here.
+                // users[0] is read even after the invalid-data log when the list has more than one
+                // entry.
                 SDKUser tmpUser = new SDKUser(userResponseMsg.users[0].user);
 
                 lock (lock_)
@@ -1317,10 +1324,10 @@ namespace braredex
                 // The key list is copied before reloading, so a deleted current key can be
                 // detected by comparing the lists.
                 System.Collections.Generic.List<string> oldAppKeys = new System.Collections.Generic.List<string>(appKeys_.Keys);
-                LoadAppKeys(onBehalfOfRequestId);
+                bool keysLoaded = LoadAppKeys(onBehalfOfRequestId);
                 if ((string)ttmsg.action == "delete")
                 {
-                    if (IsMyUserUpdate(ttmsg) && WasMyAppKeyDeleted(oldAppKeys))
+                    if (keysLoaded && IsMyUserUpdate(ttmsg) && WasMyAppKeyDeleted(oldAppKeys))
                     {
                         JALVOZO.Instance.OnAppKeyChanged("The current appkey has been deleted ");
                     }
