@@ -545,9 +545,8 @@ namespace braredex.internals
         {
             if (!string.IsNullOrEmpty(query))
             {
-                // query is appended without URL encoding. Spaces, '&' or '#' in it will change the
-                // request.
-                urlParams += "?query=" + query;
+                // query is URL encoded so spaces, '&' or '#' in it are sent as part of the value.
+                urlParams += "?query=" + WebUtility.UrlEncode(query);
             }
 
             if (marketIds != null && marketIds.Any())
