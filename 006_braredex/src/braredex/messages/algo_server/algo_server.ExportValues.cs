@@ -55,7 +55,7 @@ namespace braredex.messages.algo_server
                                 // Non-object elements are passed over.
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         braredex.messages.algo_server.ExportValue new_val = new braredex.messages.algo_server.ExportValue();
