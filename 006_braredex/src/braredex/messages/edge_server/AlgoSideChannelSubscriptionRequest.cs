@@ -84,7 +84,7 @@ namespace braredex.messages.edge_server
                                 // Each Read moves one token forward until the closing bracket.
                                 // Only string elements are kept, so [ "a", 5 ] loads as { "a" }.
                                 while (reader.TokenType != JsonToken.EndArray){
-                                    reader.Read();
+                                    if (!reader.Read()) { break; }
                                     if (JsonToken.String == reader.TokenType){
                                         var tmp_obj = reader.Value.ToString();
                                         tmp_objs.Add(tmp_obj);
