@@ -144,7 +144,7 @@ namespace braredex.messages.edge_server
                                 // are not objects are dropped.
                                 while(reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if(!reader.Read()) break;
                                     if(reader.TokenType == JsonToken.StartObject)
                                     {
                                         var element = new MarketDetailedDepthPerTier();
@@ -282,7 +282,7 @@ namespace braredex.messages.edge_server
                             System.Collections.Generic.List<Tier> tmp = new System.Collections.Generic.List<Tier>();
                             while(reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if(!reader.Read()) break;
                                 if(reader.TokenType == JsonToken.StartObject)
                                 {
                                     var element = new Tier();
@@ -299,7 +299,7 @@ namespace braredex.messages.edge_server
                             System.Collections.Generic.List<Tier> tmp = new System.Collections.Generic.List<Tier>();
                             while(reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if(!reader.Read()) break;
                                 if(reader.TokenType == JsonToken.StartObject)
                                 {
                                     var element = new Tier();
