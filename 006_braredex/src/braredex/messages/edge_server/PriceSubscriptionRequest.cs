@@ -130,7 +130,7 @@ namespace braredex.messages.edge_server
                                 // at its own EndArray.
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == JsonToken.Integer)
                                     {
                                         var tmpVal = int.Parse(reader.Value.ToString());
@@ -146,7 +146,7 @@ namespace braredex.messages.edge_server
                                 var items = new List<uint>();
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == JsonToken.Integer)
                                     {
                                         var tmpVal = uint.Parse(reader.Value.ToString());
@@ -160,7 +160,7 @@ namespace braredex.messages.edge_server
                                 var items = new List<uint>();
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == JsonToken.Integer)
                                     {
                                         var tmpVal = uint.Parse(reader.Value.ToString());
