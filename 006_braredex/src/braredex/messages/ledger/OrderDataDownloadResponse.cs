@@ -77,6 +77,10 @@ namespace braredex.messages.ledger
             // lastSeen holds the most recent property name, so each value token is matched to its
             // field. Unknown names fall through every branch and the value is ignored.
             string lastSeen = string.Empty;
+            if (reader.TokenType == Newtonsoft.Json.JsonToken.None)
+            {
+                reader.Read();
+            }
             while (reader.Read())
             {
                 if (reader.TokenType == Newtonsoft.Json.JsonToken.PropertyName)
@@ -181,7 +185,10 @@ namespace braredex.messages.ledger
                                     // that are not objects, such as null, are dropped.
                                     while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                     {
-                                        reader.Read();
+                                        if (!reader.Read())
+                                        {
+                                            break;
+                                        }
                                         if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                         {
                                             Record new_records = new Record();
