@@ -43,6 +43,7 @@ namespace braredex.messages.order
         public override void LoadFromJson(ref JsonTextReader reader)
         {
             string name = string.Empty;
+            int depth = reader.Depth;
             while (reader.Read())
             {
                 if (reader.TokenType == JsonToken.PropertyName)
@@ -96,7 +97,8 @@ namespace braredex.messages.order
                     // Skip consumes the nested object up to its matching end, so that object's
                     // EndObject cannot be taken for the end of this one.
                     case JsonToken.StartObject:
-                        reader.Skip();
+                        if (reader.Depth > depth)
+                            reader.Skip();
                         break;
 
                     case JsonToken.StartArray:
