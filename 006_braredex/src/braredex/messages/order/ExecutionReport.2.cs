@@ -2226,7 +2226,8 @@ namespace braredex.messages.order
 												// Reading before the element check means the
 												// StartArray token itself is never taken as an
 												// element.
-												reader.Read();
+												if (!reader.Read())
+													break;
 												// Only object elements are kept. Nulls and primitive
 												// elements are passed over without adding an entry.
 												if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject){
@@ -2247,7 +2248,7 @@ namespace braredex.messages.order
 											List<FillsGrp> lis = new List<FillsGrp>();
 											while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
 												{
-												reader.Read();
+												if (!reader.Read()) break;
 												if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject){
 													FillsGrp t = new FillsGrp();
 													t.LoadFromJson(ref reader);
@@ -2261,7 +2262,7 @@ namespace braredex.messages.order
 											List<InstrumentLegExec> lis = new List<InstrumentLegExec>();
 											while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
 												{
-												reader.Read();
+												if (!reader.Read()) break;
 												if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject){
 													InstrumentLegExec t = new InstrumentLegExec();
 													t.LoadFromJson(ref reader);
@@ -2275,7 +2276,7 @@ namespace braredex.messages.order
 											List<OrderAttributes> lis = new List<OrderAttributes>();
 											while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
 												{
-												reader.Read();
+												if (!reader.Read()) break;
 												if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject){
 													OrderAttributes t = new OrderAttributes();
 													t.LoadFromJson(ref reader);
@@ -2289,7 +2290,7 @@ namespace braredex.messages.order
 											List<AutotoolOrder> lis = new List<AutotoolOrder>();
 											while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
 												{
-												reader.Read();
+												if (!reader.Read()) break;
 												if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject){
 													AutotoolOrder t = new AutotoolOrder();
 													t.LoadFromJson(ref reader);
@@ -2306,7 +2307,7 @@ namespace braredex.messages.order
 											List<string> lis = new List<string>();
 											while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
 												{
-												reader.Read();
+												if (!reader.Read()) break;
 												if (reader.TokenType == Newtonsoft.Json.JsonToken.String){
 													// The cast is safe here because the token type was
 													// checked to be String just above.
@@ -2323,7 +2324,7 @@ namespace braredex.messages.order
 											List<string> lis = new List<string>();
 											while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
 												{
-												reader.Read();
+												if (!reader.Read()) break;
 												if (reader.TokenType == Newtonsoft.Json.JsonToken.String){
 													string t = ((string)reader.Value).ToString();
 													lis.Add(t);
@@ -2336,7 +2337,7 @@ namespace braredex.messages.order
 											List<string> lis = new List<string>();
 											while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
 												{
-												reader.Read();
+												if (!reader.Read()) break;
 												if (reader.TokenType == Newtonsoft.Json.JsonToken.String){
 													string t = ((string)reader.Value).ToString();
 													lis.Add(t);
@@ -2349,7 +2350,7 @@ namespace braredex.messages.order
 											List<string> lis = new List<string>();
 											while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
 												{
-												reader.Read();
+												if (!reader.Read()) break;
 												if (reader.TokenType == Newtonsoft.Json.JsonToken.String){
 													string t = ((string)reader.Value).ToString();
 													lis.Add(t);
