@@ -2493,7 +2493,7 @@ namespace braredex.messages.order
                             // or nulls, are read and dropped without error.
                             while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 // Each element object is read by the element type's own
                                 // LoadFromJson. Elements are kept in the order they appear in the
                                 // JSON.
@@ -2514,7 +2514,7 @@ namespace braredex.messages.order
                             System.Collections.Generic.List<Parties> parties_vec = new System.Collections.Generic.List<Parties>();
                             while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                 {
                                     var support_msg = new Parties();
@@ -2530,7 +2530,7 @@ namespace braredex.messages.order
                             System.Collections.Generic.List<OrderAttributes> order_attributes_vec = new System.Collections.Generic.List<OrderAttributes>();
                             while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                 {
                                     var support_msg = new OrderAttributes();
@@ -2546,7 +2546,7 @@ namespace braredex.messages.order
                             System.Collections.Generic.List<braredex.messages.autotools.AutotoolOrder> autotool_order_infos_vec = new System.Collections.Generic.List<braredex.messages.autotools.AutotoolOrder>();
                             while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                 {
                                     var support_msg = new braredex.messages.autotools.AutotoolOrder();
