@@ -302,7 +302,7 @@ namespace braredex.messages.order
                                 // StartArray token itself is never taken as an item.
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == JsonToken.String)
                                     {
                                         String val = reader.Value.ToString();
@@ -581,9 +581,9 @@ namespace braredex.messages.order
             }
             if (protoMsg.HasVBytes)
             {
-                // Whatever ByteString.ToString returns is stored as the text. LoadToProtobuf
+                // The bytes are decoded as UTF-8 and stored as the text. LoadToProtobuf
                 // always writes v_bytes back as UTF-8 bytes of that text.
-                v_bytes = protoMsg.VBytes.ToString();
+                v_bytes = System.Text.Encoding.UTF8.GetString(protoMsg.VBytes.ToByteArray());
             }
             else
             {
