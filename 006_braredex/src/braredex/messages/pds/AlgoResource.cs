@@ -96,7 +96,7 @@ namespace braredex.messages.pds
                         List<TagUrl> list = new List<TagUrl>();
                         while (reader.TokenType != JsonToken.EndArray)
                         {
-                            reader.Read();
+                            if (!reader.Read()) { break; }
                             if (reader.TokenType == JsonToken.StartObject) { TagUrl elem = new TagUrl(); elem.LoadFromJson(ref reader); list.Add(elem); }
                         }
                         this.alllinks = list.ToArray();
