@@ -60,11 +60,11 @@ namespace braredex.messages.pds {
                         if (whatval == "records") {
                             List<CurrencyRateRecord> array = new List<CurrencyRateRecord>();
                             // Loops until the array's EndArray; elements that are not objects are
-                            // passed over. A truncated stream ends with Read returning false and
-                            // the token never changing, so the loop never exits.
+                            // passed over. A truncated stream ends the loop when Read returns
+                            // false.
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 if (reader.TokenType == JsonToken.StartObject) {
                                     CurrencyRateRecord item = new CurrencyRateRecord();
                                     item.LoadFromJson(ref reader);
