@@ -74,11 +74,11 @@ namespace braredex.messages.pds {
                         if (whatval == "deletes") {
                             List<DeleteRecord> array = new List<DeleteRecord>();
                             // Reads up to EndArray, loading each object element and dropping
-                            // scalars. On truncated input Read stays false and this loop does not
-                            // end.
+                            // scalars. On truncated input the loop stops once Read returns
+                            // false.
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 if (reader.TokenType == JsonToken.StartObject) {
                                     DeleteRecord item = new DeleteRecord();
                                     item.LoadFromJson(ref reader);
