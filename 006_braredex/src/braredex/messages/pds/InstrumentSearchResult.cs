@@ -91,7 +91,7 @@ var list = new List<InstrumentSearchAnswer>();
 // such as numbers or nulls are passed over without being added.
 while (reader.TokenType != JsonToken.EndArray)
 {
-reader.Read();
+if (!reader.Read()) { break; }
 if (reader.TokenType == JsonToken.StartObject)
 {
 InstrumentSearchAnswer r = new InstrumentSearchAnswer();
