@@ -108,7 +108,7 @@ namespace braredex.messages.pds
                         break;
                     //bools
                     case JsonToken.Boolean:
-                        if (propname == "isDatedOnly") {
+                        if (propname == "isDatedOnly" || propname == "isdatedonly") {
                             this.isdatedonly = Boolean.Parse(val);
                         }
                         break;
@@ -165,7 +165,7 @@ namespace braredex.messages.pds
                             this.price = new NullableString(null);
                         } else if (propname == "ls") {
                             this.legsymbol = new NullableString(null);
-                        } else if (propname == "isDatedOnly") {
+                        } else if (propname == "isDatedOnly" || propname == "isdatedonly") {
                             this.isdatedonly = null;
                         } else if (propname == "l") {
                             this.legid = new NullableUInt64(null);
@@ -233,7 +233,7 @@ namespace braredex.messages.pds
 							// On entry the token is StartArray, not EndArray, so the first Read
 							// always happens.
 							while (reader.TokenType != JsonToken.EndArray) {
-							    reader.Read();
+							    if (!reader.Read()) break;
 							    if (reader.TokenType == JsonToken.StartObject) {
 							        var t_val = new LegRuleRecord();
 									t_val.LoadFromJson(ref reader);
@@ -421,7 +421,7 @@ namespace braredex.messages.pds
 				     		jwriter.WritePropertyName("x");
 				     		// The strike is written as trimmed decimal text, so the output carries
 				     		// no scale padding.
-				     		var the_strike = this.strike.Value.ToString();
+				     		var the_strike = Convert.ToString(this.strike.Value, System.Globalization.CultureInfo.InvariantCulture);
 				     		// Zeros are trimmed only when there is a decimal point. Without this
 				     		// guard, 100 would become 1.
 				     		if (the_strike.Contains(".")) 
@@ -542,8 +542,7 @@ namespace braredex.messages.pds
 				     		
 				     }
 				     if (this.isdatedonly != null) {
-				     		// This key is the same in both output forms, and it matches the name
-				     		// LoadFromJson reads, apart from case.
+				     		// This key is the same in both output forms, and LoadFromJson reads it.
 				     		jwriter.WritePropertyName("isdatedonly");
 				     		jwriter.WriteValue(this.isdatedonly);
 				     		
