@@ -275,9 +275,8 @@ namespace braredex.messages.pds
                                     // element object is handed to ErrorData, which is expected to
                                     // stop on that element's own EndObject. Elements that are not
                                     // objects are stepped over.
-                                    while (reader.TokenType != JsonToken.EndArray)
+                                    while (reader.TokenType != JsonToken.EndArray && reader.Read())
                                     {
-                                        reader.Read();
                                         if (reader.TokenType == JsonToken.StartObject)
                                         {
                                             ErrorData item = new ErrorData();
