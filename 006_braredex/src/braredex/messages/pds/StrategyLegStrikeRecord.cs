@@ -71,7 +71,7 @@ namespace braredex.messages.pds
                                 var tmp_array = new List<LegStrikeRecord> { };
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) { break; }
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         var objTmp = new LegStrikeRecord();
