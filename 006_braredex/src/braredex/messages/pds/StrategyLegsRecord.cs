@@ -81,7 +81,8 @@ namespace braredex.messages.pds
                                 // not objects are stepped over.
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read())
+                                        break;
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         LegRecord leg = new LegRecord();
