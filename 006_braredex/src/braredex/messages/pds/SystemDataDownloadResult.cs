@@ -304,7 +304,8 @@ namespace braredex.messages.pds
 									// the outer loop then resumes after that token.
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new MarketRecord();
@@ -324,7 +325,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<SecurityExchangeRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new SecurityExchangeRecord();
@@ -339,7 +341,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<DatacenterRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new DatacenterRecord();
@@ -354,7 +357,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -369,7 +373,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -384,7 +389,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -399,7 +405,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -414,7 +421,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<AltGenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new AltGenericRecord();
@@ -429,7 +437,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<MarketRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new MarketRecord();
@@ -444,7 +453,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<AltGenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new AltGenericRecord();
@@ -459,7 +469,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -474,7 +485,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<MarketDataMap>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new MarketDataMap();
@@ -489,7 +501,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<CounterParty>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new CounterParty();
@@ -504,7 +517,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<SecurityExchangeRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new SecurityExchangeRecord();
@@ -519,7 +533,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1393,7 +1408,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1408,7 +1424,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1423,7 +1440,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<CurrencyRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new CurrencyRecord();
@@ -1438,7 +1456,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1453,7 +1472,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1723,7 +1743,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1738,7 +1759,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1753,7 +1775,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1768,7 +1791,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1783,7 +1807,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1798,7 +1823,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1813,7 +1839,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1828,7 +1855,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1843,7 +1871,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1858,7 +1887,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1873,7 +1903,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<TickTableRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new TickTableRecord();
@@ -1888,7 +1919,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
@@ -1903,7 +1935,8 @@ namespace braredex.messages.pds
 									var jsonobjects = new System.Collections.Generic.List<GenericRecord>();
 									while (reader.TokenType != JsonToken.EndArray)
 									{
-										reader.Read();
+										if (!reader.Read())
+											break;
 										if (reader.TokenType == JsonToken.StartObject)
 										{
 											var jsonobject = new GenericRecord();
