@@ -88,7 +88,7 @@ namespace braredex.messages.sdk
                                 // loop while we reach the end of the token's array
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) { break; }
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         var profiles = new Result();
