@@ -65,8 +65,15 @@ namespace braredex.threading
                 return;
             }
             
-            object result = action.Invoke();
-            taskCompletion.SetResult(result);
+            try
+            {
+                object result = action.Invoke();
+                taskCompletion.SetResult(result);
+            }
+            catch (Exception e)
+            {
+                taskCompletion.SetException(e);
+            }
             this.timeCompleted = DateTime.Now;
         }
 
