@@ -94,8 +94,8 @@ namespace braredex.util
 
         public void Info(string message, Dictionary<string, object> logmessage)
         {
-            // A null value in the dictionary throws here before anything is logged.
-            IEnumerable<string> list = logmessage.Select(kv => kv.Key + ": " + kv.Value.ToString());
+            // A null value in the dictionary is logged as an empty value.
+            IEnumerable<string> list = logmessage.Select(kv => kv.Key + ": " + kv.Value?.ToString());
             string dictList = string.Join(",", list);
 
             Logger.Instance.Info(category_, message + " : " + dictList);
