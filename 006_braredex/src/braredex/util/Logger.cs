@@ -112,7 +112,10 @@ namespace braredex.util
                         // which queues onto it without a null check.
                         m_instance.StartLogQueue();
 
-                        // Signal to logger to PAUSE
+                        // Signal to logger to PAUSE. Already paused (on a second set), the event
+                        // stays set, so the wait below returns at once.
+                        if (!pause_)
+                            pausedEvent.Reset();
                         pause_ = true;
                         unpauseEvent.Set();
                         logEvent.Set();
@@ -243,8 +246,8 @@ namespace braredex.util
 
         internal void Info(string category, MemoryStream logData)
         {
-            // MemoryStream.ToString() gives the type name, not the stream contents.
-            CreatePushAction(logData.ToString(), LogEntryType.Info, category);
+            // Each byte of the stream contents becomes one character of the message.
+            CreatePushAction(new string(Array.ConvertAll(logData.ToArray(), b => (char)b)), LogEntryType.Info, category);
         }
 
         internal void Debug(string category, string logMessage)
@@ -336,6 +339,8 @@ namespace braredex.util
             }
             else
             {
+                lock (syncWriteLock_)
+                {
                 if (null != m_StreamWriter)
                 {
                     m_StreamWriter.Flush();
@@ -349,6 +354,7 @@ namespace braredex.util
 
                         logEvent.Set(); // Wake up the logger for roll log functionality.
                     }
+                }
                 }
             }
 
@@ -518,22 +524,28 @@ namespace braredex.util
                 // setter, then the thread blocks until unpaused and reopens the same file name.
                 if (pause_)
                 {
-                    m_StreamWriter.Flush();
-                    m_StreamWriter.Close();
-                    m_StreamWriter.Dispose();
-                    m_FS.Close();
-                    m_FS.Dispose();
+                    lock (syncWriteLock_)
+                    {
+                        m_StreamWriter.Flush();
+                        m_StreamWriter.Close();
+                        m_StreamWriter.Dispose();
+                        m_FS.Close();
+                        m_FS.Dispose();
 
-                    m_StreamWriter = null;
-                    m_FS = null;
+                        m_StreamWriter = null;
+                        m_FS = null;
+                    }
 
                     pausedEvent.Set();
 
                     // Pause for now...
                     unpauseEvent.WaitOne();
 
-                    m_FS = File.Open(m_logFileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-                    m_StreamWriter = new StreamWriter(m_FS);
+                    lock (syncWriteLock_)
+                    {
+                        m_FS = File.Open(m_logFileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
+                        m_StreamWriter = new StreamWriter(m_FS);
+                    }
 
                     pausedEvent.Set();
                 }
@@ -579,12 +591,15 @@ namespace braredex.util
                 sb.Append(logInfo.categoryString);
                 sb.Append(" | ");
 
-                Write(sb.ToString(), logInfo.logEntryType);
+                lock (syncWriteLock_)
+                {
+                    Write(sb.ToString(), logInfo.logEntryType);
 
-                // Execute the log statement
-                logInfo.logAction();
+                    // Execute the log statement
+                    logInfo.logAction();
 
-                m_StreamWriter.Flush();
+                    m_StreamWriter.Flush();
+                }
             }
 
             StopRollTimer();
