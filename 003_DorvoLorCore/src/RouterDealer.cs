@@ -38,6 +38,8 @@ namespace DorvoLor.Core
                 using (_frontend = new ZSocket(context, ZSocketType.ROUTER))
                 using (_backend = new ZSocket(context, ZSocketType.DEALER))
                 {
+                    _frontend.Linger = new TimeSpan(0, 0, 0, 0, 5);
+                    _backend.Linger = new TimeSpan(0, 0, 0, 0, 5);
                     _frontend.Bind(_endpointFrontend);
                     _backend.Bind(_endpointBackend);
 
@@ -50,10 +52,12 @@ namespace DorvoLor.Core
             {
                 if (ex.ErrName == "ETERM")
                 {
-                    _frontend.Linger = new TimeSpan(0, 0, 0, 0, 5);
                     _frontend.Close();
-                    _backend.Linger = new TimeSpan(0, 0, 0, 0, 5);
                     _backend.Close();
+                }
+                else
+                {
+                    _logger.AddLog(LogEntryType.Error, MethodBase.GetCurrentMethod(), ex);
                 }
             }
             catch (Exception ex)
