@@ -39,6 +39,7 @@ namespace DorvoLor.Core
                 var context = ObjectFactory.GetInstance<ZContext>();
                 using (_subscriber = new ZSocket(context, ZSocketType.SUB))
                 {
+                    _subscriber.Linger = new TimeSpan(0, 0, 0, 0, 5);
                     _subscriber.Connect(endpoint);
                     _subscriber.Subscribe(_filter);
                     while (true)
@@ -63,7 +64,6 @@ namespace DorvoLor.Core
                 // ETERM: the shared context was terminated, the same ending as MessageBroker's.
                 if (ex.ErrName == "ETERM")
                 {
-                    _subscriber.Linger = new TimeSpan(0, 0, 0, 0, 5);
                     _subscriber.Close();
                 }
             }
