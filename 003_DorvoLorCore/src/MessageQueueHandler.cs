@@ -40,6 +40,7 @@ namespace DorvoLor.Core
                 var endpoint = ObjectFactory.GetInstance<SettingsBag>().GetString(SettingsKeys.BusTradeInfoIn);
                 using (_publisher = new ZSocket(context, ZSocketType.PUB))
                 {
+                    _publisher.Linger = new TimeSpan(0, 0, 0, 0, 5);
                     _publisher.Connect(endpoint);
                     while (true)
                     {
@@ -56,7 +57,6 @@ namespace DorvoLor.Core
             {
                 if (ex.ErrName == "ETERM")
                 {
-                    _publisher.Linger = new TimeSpan(0, 0, 0, 0, 5);
                     _publisher.Close();
                 }
             }
