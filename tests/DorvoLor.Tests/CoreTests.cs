@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using DorvoLor.Core;
 using DorvoLor.Core.Logging;
@@ -173,6 +175,73 @@ namespace DorvoLor.Tests
             Assert.Equal("75", dict["2"]);
             Assert.Equal("1234", dict["73"]);
             Assert.Equal("<a b=\"1\">x</a> ", dict["XML"]);
+        }
+
+        /// <summary>
+        /// A burst of trade messages, far more than ZeroMQ's default high watermark of 1000, goes
+        /// through a broker to a subscriber that is busy until the burst has passed: none is lost.
+        /// </summary>
+        [Fact]
+        public void BrokerKeepsABurstForABusySubscriber()
+        {
+            string input = "tcp://127.0.0.1:" + PlatformStandIn.FreePort();
+            string output = "tcp://127.0.0.1:" + PlatformStandIn.FreePort();
+            Task.Factory.StartNew(() => new MessageBroker("TrdInf", input, output), TaskCreationOptions.LongRunning);
+            string payload = new string('x', 10240);
+            const int count = 10000;
+            int received = 0;
+            var joined = new ManualResetEventSlim();
+            var busy = new ManualResetEventSlim();
+            var subscriber = new ZSocket(_context, ZSocketType.SUB);
+            var publisher = new ZSocket(_context, ZSocketType.PUB);
+            var reader = new Thread(() =>
+            {
+                try
+                {
+                    subscriber.ReceiveFrame();
+                    joined.Set();
+                    busy.Wait();
+                    string message;
+                    while ((message = subscriber.ReceiveFrame().ReadString()) != "end")
+                    {
+                        if (message == payload)
+                            received++;
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }) { IsBackground = true };
+            try
+            {
+                subscriber.Connect(output);
+                subscriber.Subscribe("");
+                reader.Start();
+                // The test's own publisher keeps every message, so only the broker can drop one.
+                publisher.SendHighWatermark = count * 2;
+                publisher.Connect(input);
+                while (!joined.Wait(50))
+                {
+                    publisher.SendFrame(new ZFrame("probe", System.Text.Encoding.UTF8));
+                }
+                for (int i = 0; i < count; i++)
+                {
+                    publisher.SendFrame(new ZFrame(payload, System.Text.Encoding.UTF8));
+                }
+                publisher.SendFrame(new ZFrame("end", System.Text.Encoding.UTF8));
+                Thread.Sleep(2000);
+                busy.Set();
+
+                Assert.True(reader.Join(120000), "the end of the burst did not arrive");
+                Assert.Equal(count, received);
+            }
+            finally
+            {
+                _context.Terminate();
+                reader.Join(1000);
+                subscriber.Dispose();
+                publisher.Dispose();
+            }
         }
 
         [Theory]
