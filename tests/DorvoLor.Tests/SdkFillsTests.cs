@@ -247,6 +247,42 @@ namespace DorvoLor.Tests
             }
         }
 
+        /// <summary>
+        /// An interest-rate contract (DI1 on BVMF) held from the day before at the rate
+        /// the feed still trades has no P&amp;L; its start-of-day value is its quantity, not its
+        /// rate, times the unit price.
+        /// </summary>
+        [Fact]
+        public void InterestRateStartOfDayPositionIsValuedByItsQuantity()
+        {
+            string data = PlatformStandIn.CopyData();
+            try
+            {
+                File.AppendAllText(Path.Combine(data, "markets.csv"), "90,BVMF\n");
+                File.AppendAllText(Path.Combine(data, "instruments.csv"), "100009,90,2009,34,DI1,DI1 F27,DI1 F27,0.01,1,2027-01-04,200001\n");
+                File.AppendAllText(Path.Combine(data, "positions.csv"), "5001,100009,2,10.50\n");
+                File.AppendAllText(Path.Combine(data, "feed.csv"), "100009,trade,10.50,1,buy\n");
+                using (var sdk = new SignedInSdk(data, Options()))
+                {
+                    AccountKey account = sdk.Api.DefaultAccount.Key;
+                    Instrument di1 = null;
+                    using (var lookup = new InstrumentLookupSubscription(sdk.Dispatcher, new InstrumentKey(MarketId.BVMF, ProductType.Future, "DI1", "DI1 F27")))
+                    {
+                        lookup.OnData += (s, e) => di1 = e.InstrumentLookup.Instrument;
+                        lookup.Start();
+                        Assert.True(CoreWrapperTests.Pump(() => di1 != null), "no DI1");
+                    }
+                    Func<Position> position = () => sdk.Api.GetPositionSnapshot(account, di1.Key);
+                    Assert.True(CoreWrapperTests.Pump(() => position().SodQty == 2m && position().NativeCurrencyPL != decimal.MinValue), "no start-of-day P&L");
+                    Assert.Equal(0m, position().NativeCurrencyPL);
+                }
+            }
+            finally
+            {
+                Directory.Delete(data, true);
+            }
+        }
+
         // ---- Algos ----
 
         /// <summary>
