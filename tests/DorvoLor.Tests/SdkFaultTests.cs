@@ -456,4 +456,73 @@ namespace DorvoLor.Tests
             }
         }
     }
+
+    /// <summary>
+    /// Price and Quantity: tick moves through a tick table, and quantities given in flow.
+    /// </summary>
+    [Collection("PlatformOverride")]
+    public class PriceAndQuantityFaultTests
+    {
+        /// <summary>
+        /// The platform gives each instrument a tick table of one row: a price moves down one tick.
+        /// </summary>
+        [Fact]
+        public void APriceMovesDownOneTick()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                var es = sdk.LookUp("ES", "ES Mar27");
+                Assert.Equal(5119.75m, (Price.FromDecimal(es, 5120m) - 1).ToDecimal());
+            }
+        }
+
+        /// <summary>
+        /// A move down across a row of the tick table takes the coarse ticks to the row's price
+        /// and the fine ticks below it.
+        /// </summary>
+        [Fact]
+        public void APriceMovesDownAcrossARowOfTheTickTable()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                var es = sdk.LookUp("ES", "ES Mar27");
+                es.InstrumentDetails.TickTable.AddRow(5000, 5000m, 0.05m);
+                Assert.Equal(4999.95m, (Price.FromDecimal(es, 5000.50m) - 3).ToDecimal());
+            }
+        }
+
+        /// <summary>
+        /// An instrument traded in flow, 24 flow to one quantity.
+        /// </summary>
+        private static Instrument FlowInstrument()
+        {
+            return new Instrument(new braredex.messages.pds.InstrumentDownloadRecord
+            {
+                id = 900001UL,
+                name = "Power Base",
+                marketid = (int)MarketId.CME,
+                producttypeid = (int)ProductType.Future,
+                tradesinflow = true,
+                minlotsize = 24L
+            });
+        }
+
+        [Fact]
+        public void AFlowIsDividedByTheConversionFactor()
+        {
+            Assert.Equal(2m, Quantity.Empty.FromFlow(FlowInstrument(), 48).Value);
+        }
+
+        [Fact]
+        public void AFlowThatIsAWholeQuantityConvertsWhenRounding()
+        {
+            Assert.Equal(2m, Quantity.Empty.FromFlow(FlowInstrument(), 48, Rounding.Nearest).Value);
+        }
+
+        [Fact]
+        public void APartFlowRoundsUpToTheNextWholeQuantity()
+        {
+            Assert.Equal(3m, Quantity.Empty.FromFlow(FlowInstrument(), 50, Rounding.Up).Value);
+        }
+    }
 }
