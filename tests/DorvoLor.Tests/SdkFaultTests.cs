@@ -323,6 +323,29 @@ namespace DorvoLor.Tests
                 sub.Dispose();
             }
         }
+
+        /// <summary>
+        /// A batch adds and then changes a bid one past the book's slots before it adds the best
+        /// bid: the level past the slots is left out and the best bid still lands.
+        /// </summary>
+        [Fact]
+        public void ALevelPastTheBookSlotsDoesNotAbortItsBatch()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                var es = sdk.LookUp("ES", "ES Mar27");
+                var sub = new PriceSubscription(es, sdk.Dispatcher) { Settings = new PriceSubscriptionSettings(PriceSubscriptionType.MarketDepth) };
+                var cache = new InstrumentMarketDataCache(sub, es);
+                uint past = (uint)cache.Book.BookDepth;
+                var update = new MarketDataUpdate();
+                update.Bids.Add(new MarketBookLevelUpdate(MarketDepthUpdate.Action.Add, past, 5110, 5, double.NaN, 1));
+                update.Bids.Add(new MarketBookLevelUpdate(MarketDepthUpdate.Action.Modify, past, 5110, 6, double.NaN, 1));
+                update.Bids.Add(new MarketBookLevelUpdate(MarketDepthUpdate.Action.Add, 0, 5120, 10, double.NaN, 1));
+                cache.HandleUpdate(new List<MarketDataUpdate> { update }, PriceSubscriptionType.MarketDepth);
+                Assert.Equal("5120.00", cache.Book.GetFieldAt(FieldId.BestBidPrice, 0, 0).FormattedValue);
+                sub.Dispose();
+            }
+        }
     }
 
     /// <summary>
