@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using braredex.messages;
 using braredex.messages.edge_server;
 using Xunit;
@@ -22,6 +23,19 @@ namespace DorvoLor.Tests
             Assert.IsType<Ping>(TTMessageType.DeserializeTTJsonMessage("{\"Envelope\":{\"Ping\":{}}}"));
             // A frame cut short by a partial socket read is logged and dropped, not thrown.
             Assert.Null(TTMessageType.DeserializeTTJsonMessage("{\"UserLoginResponse\":{\"user_id\":12,\"status_text\":\"lo"));
+        }
+
+        /// <summary>
+        /// A frame cut short inside an array ends the load instead of spinning for ever on the
+        /// receive thread.
+        /// </summary>
+        [Fact]
+        public void FrameCutInsideAnArrayDoesNotHangTheLoad()
+        {
+            var load = new Thread(() => TTMessageType.DeserializeTTJsonMessage(
+                "{\"ExecutionReport\":{\"order_id\":\"o1\",\"parties\":[{\"party_role\":1")) { IsBackground = true };
+            load.Start();
+            Assert.True(load.Join(TimeSpan.FromSeconds(10)), "the load never ended");
         }
     }
 }
