@@ -42,7 +42,7 @@ namespace braredex.messages.algo_server
 								// ever stops at the EndArray of content; non-object items are
 								// passed over.
 								while(reader.TokenType != JsonToken.EndArray) {
-									reader.Read();
+									if(!reader.Read()) break;
 									if(reader.TokenType == JsonToken.StartObject) {
 										{
 											Alert m = new Alert();
