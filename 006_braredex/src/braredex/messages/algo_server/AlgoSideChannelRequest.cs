@@ -64,7 +64,7 @@ namespace braredex.messages.algo_server
 								// Only string items are kept; numbers, nulls and nested values
 								// inside cmd_args are dropped silently.
 								while(reader.TokenType != JsonToken.EndArray) {
-									reader.Read();
+									if(!reader.Read()) break;
 									if(reader.TokenType == JsonToken.String) {
 										string val = reader.Value.ToString();
 										list.Add(val);
