@@ -101,7 +101,7 @@ namespace braredex.messages.ase
                                     // that element's EndObject.
                                     while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                     {
-                                        reader.Read();
+                                        if (!reader.Read()) break;
 
                                         if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                         {
@@ -123,7 +123,7 @@ namespace braredex.messages.ase
                                     // shorter than the input.
                                     while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                     {
-                                        reader.Read();
+                                        if (!reader.Read()) break;
 
                                         // Some quick primitive arrays are going to get parsed here
                                         if (reader.TokenType == Newtonsoft.Json.JsonToken.String)
