@@ -127,7 +127,7 @@ namespace braredex.messages.autotools
                                         // are skipped.
                                         while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                         {
-                                            reader.Read();
+                                            if (!reader.Read()) break;
 
                                             if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                             {
