@@ -259,7 +259,7 @@ namespace braredex.messages.autotools
                                 // array gives an empty array rather than null.
                                 while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     // Elements that are not objects, such as numbers or nulls, are
                                     // stepped over and dropped.
                                     if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
@@ -279,7 +279,7 @@ namespace braredex.messages.autotools
                                 var objects = new List<braredex.messages.order.Parties>();
                                 while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                     {
                                         var obj = new braredex.messages.order.Parties();
