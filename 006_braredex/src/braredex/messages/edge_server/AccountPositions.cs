@@ -96,7 +96,7 @@ namespace braredex.messages.edge_server
                                 // next element or the closing bracket. An empty array gives an
                                 // empty array, not null.
                                 while (reader.TokenType != JsonToken.EndArray){
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (JsonToken.StartObject == reader.TokenType){
                                         var tmp_obj = new InstrumentPosition();
                                         tmp_obj.LoadFromJson(ref reader);
@@ -108,7 +108,7 @@ namespace braredex.messages.edge_server
                             else if (last_property_name == "partial_fills"){
                                 var tmp_objs = new List<PartialFillSequence>();
                                 while (reader.TokenType != JsonToken.EndArray){
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (JsonToken.StartObject == reader.TokenType){
                                         var tmp_obj = new PartialFillSequence();
                                         tmp_obj.LoadFromJson(ref reader);
@@ -120,7 +120,7 @@ namespace braredex.messages.edge_server
                             else if (last_property_name == "instrument_positions_no_children"){
                                 var tmp_objs = new List<InstrumentPosition>();
                                 while (reader.TokenType != JsonToken.EndArray){
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (JsonToken.StartObject == reader.TokenType){
                                         var tmp_obj = new InstrumentPosition();
                                         tmp_obj.LoadFromJson(ref reader);
@@ -132,7 +132,7 @@ namespace braredex.messages.edge_server
                             else if (last_property_name == "spread_instrument_positions"){
                                 var tmp_objs = new List<InstrumentPosition>();
                                 while (reader.TokenType != JsonToken.EndArray){
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (JsonToken.StartObject == reader.TokenType){
                                         var tmp_obj = new InstrumentPosition();
                                         tmp_obj.LoadFromJson(ref reader);
@@ -144,7 +144,7 @@ namespace braredex.messages.edge_server
                             else if (last_property_name == "spread_instrument_positions_no_children"){
                                 var tmp_objs = new List<InstrumentPosition>();
                                 while (reader.TokenType != JsonToken.EndArray){
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (JsonToken.StartObject == reader.TokenType){
                                         var tmp_obj = new InstrumentPosition();
                                         tmp_obj.LoadFromJson(ref reader);
@@ -156,7 +156,7 @@ namespace braredex.messages.edge_server
                             else if (last_property_name == "pending_market_ids"){
                                 var tmp_objs = new List<UInt64>();
                                 while (reader.TokenType != JsonToken.EndArray){
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     // Elements that are not integer tokens are passed over without
                                     // being added. For example, [1, "2", 3] loads as {1, 3}.
                                     if (JsonToken.Integer == reader.TokenType){
