@@ -84,7 +84,7 @@ namespace braredex.messages.edge_server
                                 // Only string elements become order ids. An empty array gives an
                                 // empty array, not null.
                                 while (reader.TokenType != JsonToken.EndArray){
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (JsonToken.String == reader.TokenType){
                                         var tmp_obj = reader.Value.ToString();
                                         tmp_objs.Add(tmp_obj);
