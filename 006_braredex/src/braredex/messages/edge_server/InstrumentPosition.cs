@@ -179,7 +179,7 @@ namespace braredex.messages.edge_server
                                 // are not objects are passed over.
                                 while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                     {
                                         juno_up.OpenPosData item = new juno_up.OpenPosData();
