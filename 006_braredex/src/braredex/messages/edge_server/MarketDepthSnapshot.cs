@@ -112,7 +112,7 @@ namespace braredex.messages.edge_server
                                     List<MarketDetailedDepthPerTier> detailList = new List<MarketDetailedDepthPerTier>();
                                     while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                     {
-                                        reader.Read();
+                                        if (!reader.Read()) break;
                                         if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                         {
                                             MarketDetailedDepthPerTier item = new MarketDetailedDepthPerTier();
@@ -234,7 +234,7 @@ namespace braredex.messages.edge_server
                                 List<Tier> bid_listList = new List<Tier>();
                                 while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                     {
                                         Tier item = new Tier();
@@ -250,7 +250,7 @@ namespace braredex.messages.edge_server
                                 List<Tier> ask_listList = new List<Tier>();
                                 while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                     {
                                         Tier item = new Tier();
