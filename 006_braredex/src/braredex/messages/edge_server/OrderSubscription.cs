@@ -259,7 +259,7 @@ namespace braredex.messages.edge_server
                             // Non-object entries in the array are skipped over by the Read calls.
                             while(reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if(!reader.Read()) break;
                                 if(reader.TokenType == JsonToken.StartObject)
                                 {
                                     var element = new ConnectionStatus();
