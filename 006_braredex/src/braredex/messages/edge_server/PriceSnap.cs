@@ -159,7 +159,7 @@ namespace braredex.messages.edge_server
                             // early.
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 if (reader.TokenType == JsonToken.Integer)
                                 {
                                     UInt64 tmpValue = UInt64.Parse(reader.Value.ToString());
@@ -175,7 +175,7 @@ namespace braredex.messages.edge_server
                             var valueList = new List<string>();
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 // Only string items are kept; numbers or nulls in "reqs" are
                                 // dropped without error.
                                 if (reader.TokenType == JsonToken.String)
