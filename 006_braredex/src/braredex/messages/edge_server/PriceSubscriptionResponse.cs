@@ -93,7 +93,7 @@ namespace braredex.messages.edge_server
                                 // elements. Other element types are dropped without an error.
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == JsonToken.Integer)
                                     {
                                         var tmpVal = ulong.Parse(reader.Value.ToString());
