@@ -152,7 +152,7 @@ namespace braredex.messages.edge_server
                         	// are skipped by the loop.
                         	while (reader.TokenType != JsonToken.EndArray)
                         	{
-                            	reader.Read();
+                            	if (!reader.Read()) break;
                                 
                             	if (reader.TokenType == JsonToken.StartObject)
                             	{
@@ -173,7 +173,7 @@ namespace braredex.messages.edge_server
                         	
                         	while (reader.TokenType != JsonToken.EndArray)
                         	{
-                           		reader.Read();
+                           		if (!reader.Read()) break;
 
 		                        // Only Integer elements are kept, so a string or float in "iids"
 		                        // is dropped.
