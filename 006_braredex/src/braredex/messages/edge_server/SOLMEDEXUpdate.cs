@@ -117,7 +117,7 @@ namespace braredex.messages.edge_server
                             // array's EndArray; the outer loop then continues after it.
                             while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                 {
                                     var obj_from_array = new SOLMEDEXUpdateTopic();
