@@ -80,7 +80,7 @@ namespace braredex.messages.edge_server
                             var arr = new System.Collections.Generic.List<ulong>();
                             while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 if (reader.TokenType == Newtonsoft.Json.JsonToken.Integer)
                                 {
                                     // A negative integer element makes ulong.Parse throw.
@@ -97,7 +97,7 @@ namespace braredex.messages.edge_server
                             // moves on to the next element and ends on EndArray.
                             while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                 {
                                     var obj_from_array = new SOLMEDEXUpdateItem();
