@@ -79,7 +79,7 @@ namespace braredex.messages.edge_server
                                 // Elements that are not objects are passed over.
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         braredex.messages.juno_up.InstrumentModification new_val = new braredex.messages.juno_up.InstrumentModification();
