@@ -175,7 +175,7 @@ namespace braredex.messages.juno_up
                             // moves past it.
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) break;
                                 // Elements that are not objects, such as nulls or numbers, are
                                 // passed over without adding an entry.
                                 if (reader.TokenType == JsonToken.StartObject)
