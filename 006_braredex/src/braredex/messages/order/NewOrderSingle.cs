@@ -1526,7 +1526,7 @@ namespace braredex.messages.order
 							// that are not objects are passed over, and an empty array gives an
 							// empty, non-null array.
 							while (reader.TokenType != JsonToken.EndArray) {
-								reader.Read();
+								if (!reader.Read()) break;
 								if (reader.TokenType == JsonToken.StartObject) {
 									Parties o = new Parties();
 									o.LoadFromJson(ref reader);
@@ -1540,7 +1540,7 @@ namespace braredex.messages.order
 						{
 							List<InstrumentLeg> arr = new List<InstrumentLeg>();
 							while (reader.TokenType != JsonToken.EndArray) {
-								reader.Read();
+								if (!reader.Read()) break;
 								if (reader.TokenType == JsonToken.StartObject) {
 									InstrumentLeg o = new InstrumentLeg();
 									o.LoadFromJson(ref reader);
@@ -1554,7 +1554,7 @@ namespace braredex.messages.order
 						{
 							List<OrderAttributes> arr = new List<OrderAttributes>();
 							while (reader.TokenType != JsonToken.EndArray) {
-								reader.Read();
+								if (!reader.Read()) break;
 								if (reader.TokenType == JsonToken.StartObject) {
 									OrderAttributes o = new OrderAttributes();
 									o.LoadFromJson(ref reader);
@@ -1568,7 +1568,7 @@ namespace braredex.messages.order
 						{
 							List<braredex.messages.autotools.AutotoolOrder> arr = new List<braredex.messages.autotools.AutotoolOrder>();
 							while (reader.TokenType != JsonToken.EndArray) {
-								reader.Read();
+								if (!reader.Read()) break;
 								if (reader.TokenType == JsonToken.StartObject) {
 									braredex.messages.autotools.AutotoolOrder o = new braredex.messages.autotools.AutotoolOrder();
 									o.LoadFromJson(ref reader);
