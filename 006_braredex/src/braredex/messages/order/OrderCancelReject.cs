@@ -1343,7 +1343,7 @@ namespace braredex.messages.order
               // array rather than null.
               while (reader.TokenType != JsonToken.EndArray)
               {
-                reader.Read();
+                if (!reader.Read()) break;
 
                 if (reader.TokenType == JsonToken.StartObject)
                 {
@@ -1368,7 +1368,7 @@ namespace braredex.messages.order
               // and an empty array gives an empty array.
               while (reader.TokenType != JsonToken.EndArray)
               {
-                reader.Read();
+                if (!reader.Read()) break;
 
                 if (reader.TokenType == JsonToken.StartObject)
                 {
