@@ -1149,7 +1149,7 @@ namespace braredex.messages.order
                             // element or the EndArray.
                             while(reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if(!reader.Read()) break;
                                 if (reader.TokenType == JsonToken.StartObject)
                                 {
                                     var Parties_x=new Parties();
@@ -1167,7 +1167,7 @@ namespace braredex.messages.order
                             List<OrderAttributes> loc_order_attributes=new List<OrderAttributes>();
                             while(reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if(!reader.Read()) break;
                                 if (reader.TokenType == JsonToken.StartObject)
                                 {
                                     var OrderAttributes_x=new OrderAttributes();
@@ -1183,7 +1183,7 @@ namespace braredex.messages.order
                             List<braredex.messages.autotools.AutotoolOrder> loc_autotool_order_infos=new List<braredex.messages.autotools.AutotoolOrder>();
                             while(reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if(!reader.Read()) break;
                                 if (reader.TokenType == JsonToken.StartObject)
                                 {
                                     var AutotoolOrder_x=new braredex.messages.autotools.AutotoolOrder();
