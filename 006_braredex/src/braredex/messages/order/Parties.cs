@@ -112,7 +112,7 @@ namespace braredex.messages.order
 							// PtysSubGrp, which consumes through its own EndObject.
 							while (reader.TokenType != JsonToken.EndArray)
 							{
-								reader.Read();
+								if (!reader.Read()) break;
 								if (reader.TokenType == JsonToken.StartObject)
 								{
 									PtysSubGrp value_of_ptys_sub_grp = new PtysSubGrp();
