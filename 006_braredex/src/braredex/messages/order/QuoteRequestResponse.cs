@@ -213,7 +213,7 @@ namespace braredex.messages.order
                      // next Read moves to the next element or the closing bracket.
                      while (reader.TokenType != JsonToken.EndArray)
                      {
-                         reader.Read();
+                         if (!reader.Read()) break;
                          if (reader.TokenType == JsonToken.StartObject)
                          {
                              var newObj = new Parties();
