@@ -167,7 +167,7 @@ namespace braredex.messages.order
                                 // are passed over.
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         var item = new SecurityDefinitionRequestLeg();
