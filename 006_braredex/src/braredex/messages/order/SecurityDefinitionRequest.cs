@@ -126,7 +126,7 @@ namespace braredex.messages.order
                                 // its own object. Elements that are not objects are passed over.
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) break;
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         var item = new SecurityDefinitionRequestLeg();
