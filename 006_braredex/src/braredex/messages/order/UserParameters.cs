@@ -104,7 +104,7 @@ namespace braredex.messages.order
                                     // being kept.
                                     while (reader.TokenType != Newtonsoft.Json.JsonToken.EndArray)
                                     {
-                                        reader.Read();
+                                        if (!reader.Read()) break;
 
                                         if (reader.TokenType == Newtonsoft.Json.JsonToken.StartObject)
                                         {
