@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using braredex.messages;
 using braredex.messages.edge_server;
+using braredex.messages.order;
 using Xunit;
 
 namespace DorvoLor.Tests
@@ -36,6 +37,20 @@ namespace DorvoLor.Tests
                 "{\"ExecutionReport\":{\"order_id\":\"o1\",\"parties\":[{\"party_role\":1")) { IsBackground = true };
             load.Start();
             Assert.True(load.Join(TimeSpan.FromSeconds(10)), "the load never ended");
+        }
+
+        /// <summary>
+        /// A bytes user parameter of a protobuf order message keeps its bytes when it is loaded and
+        /// written back.
+        /// </summary>
+        [Fact]
+        public void ProtobufBytesUserParameterKeepsItsBytes()
+        {
+            var loaded = new UserParameters();
+            loaded.LoadFromProtobuf(galrotor.order.UserParameters.CreateBuilder().AddUserParameterList(
+                galrotor.order.UserParameter.CreateBuilder().SetName("Tag").SetVBytes(Google.ProtocolBuffers.ByteString.CopyFromUtf8("abc"))).Build());
+            var sent = loaded.user_parameter_list[0].LoadToProtobuf(galrotor.order.UserParameter.CreateBuilder());
+            Assert.Equal(new byte[] { (byte)'a', (byte)'b', (byte)'c' }, sent.VBytes.ToByteArray());
         }
     }
 }
