@@ -90,7 +90,7 @@ namespace braredex.messages.pds
                         List<AlgoRecord> list = new List<AlgoRecord>();
                         while (reader.TokenType != JsonToken.EndArray)
                         {
-                            reader.Read();
+                            if (!reader.Read()) { break; }
                             if (reader.TokenType == JsonToken.StartObject) { AlgoRecord elem = new AlgoRecord(); elem.LoadFromJson(ref reader); list.Add(elem); }
                         }
                         this.records = list.ToArray();
