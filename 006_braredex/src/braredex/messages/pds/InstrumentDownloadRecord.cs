@@ -1321,7 +1321,8 @@ namespace braredex.messages.pds
                                 // steps into the array.
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read())
+                                        break;
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         LegRecord item = new LegRecord();
@@ -1340,7 +1341,8 @@ namespace braredex.messages.pds
                                 List<InstrumentDownloadRecord> temp = new List<InstrumentDownloadRecord>();
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read())
+                                        break;
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         InstrumentDownloadRecord item = new InstrumentDownloadRecord();
@@ -1355,7 +1357,8 @@ namespace braredex.messages.pds
                                 List<SyntheticRuleRecord> temp = new List<SyntheticRuleRecord>();
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read())
+                                        break;
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         SyntheticRuleRecord item = new SyntheticRuleRecord();
@@ -1372,7 +1375,8 @@ namespace braredex.messages.pds
                                 List<LegRecord> temp = new List<LegRecord>();
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read())
+                                        break;
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         LegRecord item = new LegRecord();
