@@ -206,7 +206,8 @@ namespace braredex.messages.pds
                             // numbers are passed over silently.
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read())
+                                    break;
                                 if (reader.TokenType == JsonToken.StartObject)
                                 {
                                     LegUploadRecord value3 = new LegUploadRecord();
