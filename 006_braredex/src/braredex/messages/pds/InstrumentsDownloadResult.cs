@@ -226,7 +226,8 @@ namespace braredex.messages.pds
 							// Elements that are not objects, such as null or numbers, are dropped.
 							while (reader.TokenType != JsonToken.EndArray)
 							{
-								reader.Read();
+								if (!reader.Read())
+									break;
 								if (reader.TokenType == JsonToken.StartObject)
 								{
 									var value10 = new InstrumentDownloadRecord();
@@ -243,7 +244,8 @@ namespace braredex.messages.pds
 
 							while (reader.TokenType != JsonToken.EndArray)
 							{
-								reader.Read();
+								if (!reader.Read())
+									break;
 								if (reader.TokenType == JsonToken.StartObject)
 								{
 									var value11 = new InstrumentsDownloadResult.InstrumentDownloadDeleteRecord();
@@ -259,7 +261,8 @@ namespace braredex.messages.pds
 
 							while (reader.TokenType != JsonToken.EndArray)
 							{
-								reader.Read();
+								if (!reader.Read())
+									break;
 								if (reader.TokenType == JsonToken.StartObject)
 								{
 									var value12 = new FetchErrorRecord();
