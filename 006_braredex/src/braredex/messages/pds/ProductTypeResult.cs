@@ -88,7 +88,7 @@ namespace braredex.messages.pds
                         // Entries that are not objects are ignored.
                         while (reader.TokenType != JsonToken.EndArray)
                         {
-                            reader.Read();
+                            if (!reader.Read()) { break; }
                             if (reader.TokenType == JsonToken.StartObject)
                             {
                                 GenericRecord tmpItem = new GenericRecord();
