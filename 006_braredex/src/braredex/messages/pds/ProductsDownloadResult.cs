@@ -112,7 +112,7 @@ namespace braredex.messages.pds
                         // objects are passed over.
                         while (reader.TokenType != JsonToken.EndArray)
                         {
-                            reader.Read();
+                            if (!reader.Read()) { break; }
                             if (reader.TokenType == JsonToken.StartObject)
                             {
                                 ProductDownloadRecord tmpItem = new ProductDownloadRecord();
@@ -129,7 +129,7 @@ namespace braredex.messages.pds
                         List<ProductsDownloadResult.ProductDownloadDeleteRecord> tmpArray = new List<ProductsDownloadResult.ProductDownloadDeleteRecord>();
                         while (reader.TokenType != JsonToken.EndArray)
                         {
-                            reader.Read();
+                            if (!reader.Read()) { break; }
                             if (reader.TokenType == JsonToken.StartObject)
                             {
                                 ProductsDownloadResult.ProductDownloadDeleteRecord tmpItem = new ProductsDownloadResult.ProductDownloadDeleteRecord();
@@ -144,7 +144,7 @@ namespace braredex.messages.pds
                         List<FetchErrorRecord> tmpArray = new List<FetchErrorRecord>();
                         while (reader.TokenType != JsonToken.EndArray)
                         {
-                            reader.Read();
+                            if (!reader.Read()) { break; }
                             if (reader.TokenType == JsonToken.StartObject)
                             {
                                 FetchErrorRecord tmpItem = new FetchErrorRecord();
