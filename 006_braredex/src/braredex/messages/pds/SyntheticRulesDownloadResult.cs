@@ -70,7 +70,8 @@ namespace braredex.messages.pds
                                 var tmp_array = new List<SyntheticRuleRecord> { };
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read())
+                                        break;
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         var objTmp = new SyntheticRuleRecord();
