@@ -115,7 +115,8 @@ internal class AccountsResponse : TTMessageType.ITTMessage
                             // an empty, non-null accounts array.
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read())
+                                    break;
                                 if (reader.TokenType == JsonToken.StartObject)
                                 {
                                     Result ref_asResult = new Result();
@@ -273,7 +274,8 @@ internal class Result : TTMessageType.ITTMessage
                             // an empty, non-null array.
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read())
+                                    break;
                                 if (reader.TokenType == JsonToken.StartObject)
                                 {
                                     messages.solmedex.User ref_asResult = new messages.solmedex.User();
@@ -288,7 +290,8 @@ internal class Result : TTMessageType.ITTMessage
                             List<messages.solmedex.AccountCompany> new_array = new List<messages.solmedex.AccountCompany>();
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read())
+                                    break;
                                 if (reader.TokenType == JsonToken.StartObject)
                                 {
                                     messages.solmedex.AccountCompany ref_asResult = new messages.solmedex.AccountCompany();
@@ -303,7 +306,8 @@ internal class Result : TTMessageType.ITTMessage
                             List<messages.solmedex.ConnectionMarket> new_array = new List<messages.solmedex.ConnectionMarket>();
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read())
+                                    break;
                                 if (reader.TokenType == JsonToken.StartObject)
                                 {
                                     messages.solmedex.ConnectionMarket ref_asResult = new messages.solmedex.ConnectionMarket();
