@@ -110,7 +110,8 @@ namespace braredex.messages.sdk
                                     // returns on its own EndObject, never inside the array.
                                     while (reader.TokenType != JsonToken.EndArray)
                                     {
-                                        reader.Read();
+                                        if (!reader.Read())
+                                            break;
                                         if (reader.TokenType == JsonToken.StartObject)
                                         {
                                             var Company = new braredex.messages.sdk.CompanyResponse.Company();
