@@ -109,7 +109,8 @@ namespace braredex.messages.sdk
 										// EndObject, so the next Read lands on the next element or
 										// on EndArray. Non-object elements are stepped over
 										// silently.
-										reader.Read();
+										if (!reader.Read())
+											break;
 										//if current .
 										if (reader.TokenType == JsonToken.StartObject)
 										{
@@ -283,7 +284,8 @@ namespace braredex.messages.sdk
 									// A non-object element such as a bare string is read past and
 									// dropped, so result can end up shorter than the array on the
 									// wire.
-									reader.Read();
+									if (!reader.Read())
+										break;
 									//if current .
 									if (reader.TokenType == JsonToken.StartObject)
 									{
