@@ -76,7 +76,7 @@ namespace braredex.messages.sdk
                             // elements such as nulls or numbers are read past and dropped.
                             while (reader.TokenType != JsonToken.EndArray)
                             {
-                                reader.Read();
+                                if (!reader.Read()) { break; }
                                 if (reader.TokenType == JsonToken.StartObject)
                                 {
                                     ConnectionsResponse.Result _result = new ConnectionsResponse.Result();
@@ -287,7 +287,7 @@ namespace braredex.messages.sdk
                                     // dropped.
                                     while (reader.TokenType != JsonToken.EndArray)
                                     {
-                                        reader.Read();
+                                        if (!reader.Read()) { break; }
                                         if (reader.TokenType == JsonToken.StartObject)
                                         {
                                             ConnectionsResponse.Result.ConnectionInfo.ConnectionField _fields = new ConnectionsResponse.Result.ConnectionInfo.ConnectionField();
