@@ -94,7 +94,8 @@ namespace braredex.messages.sdk
 									// Each ExecutionReport consumes its object up to and including
 									// its EndObject; after the last element this Read reaches
 									// EndArray and the loop stops.
-									reader.Read();
+									if (!reader.Read())
+										break;
 									//if current .
 									if (reader.TokenType == JsonToken.StartObject)
 									{
