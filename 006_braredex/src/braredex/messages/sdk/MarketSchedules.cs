@@ -156,7 +156,8 @@ namespace braredex.messages.sdk
 									{
 										// ScheduleEvent reads to its own EndObject, leaving the
 										// reader on the token this loop checks against EndArray.
-										reader.Read();
+										if (!reader.Read())
+											break;
 										//if current .
 										if (reader.TokenType == JsonToken.StartObject)
 										{
@@ -473,7 +474,8 @@ namespace braredex.messages.sdk
 								{
 									// Each Schedule in turn loads its events, so one misplaced
 									// EndObject at any depth would cut off the rest of the list.
-									reader.Read();
+									if (!reader.Read())
+										break;
 									//if current .
 									if (reader.TokenType == JsonToken.StartObject)
 									{
