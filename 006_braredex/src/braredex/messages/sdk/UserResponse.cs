@@ -94,7 +94,7 @@ namespace braredex.messages.sdk
                                 // loop while we reach the end of the token's array
                                 while (reader.TokenType != JsonToken.EndArray)
                                 {
-                                    reader.Read();
+                                    if (!reader.Read()) { break; }
                                     if (reader.TokenType == JsonToken.StartObject)
                                     {
                                         var user_info = new Results();
@@ -257,7 +257,7 @@ namespace braredex.messages.sdk
                                     // loop while we reach the end of the token's array
                                     while (reader.TokenType != JsonToken.EndArray)
                                     {
-                                        reader.Read();
+                                        if (!reader.Read()) { break; }
                                         if (reader.TokenType == JsonToken.StartObject)
                                         {
                                             var app_keys = new AppKey();
@@ -273,7 +273,7 @@ namespace braredex.messages.sdk
                                     // loop while we reach the end of the token's array
                                     while (reader.TokenType != JsonToken.EndArray)
                                     {
-                                        reader.Read();
+                                        if (!reader.Read()) { break; }
                                         if (reader.TokenType == JsonToken.StartObject)
                                         {
                                             var custom_fields = new CustomField();
