@@ -548,4 +548,29 @@ namespace DorvoLor.Tests
             Assert.Equal(3m, Quantity.Empty.FromFlow(FlowInstrument(), 50, Rounding.Up).Value);
         }
     }
+
+    /// <summary>
+    /// Edge frames cut off inside a list (a partial socket read), read the way EdgeService's
+    /// receive path reads them: the loader returns instead of spinning forever.
+    /// </summary>
+    public class TruncatedReplyFaultTests
+    {
+        /// <summary>
+        /// An OrderTagDefaults frame and an ExecutionReportBatch frame, each ending after the
+        /// first element of their list, are both read to an end.
+        /// </summary>
+        [Fact]
+        public void AFrameCutInsideAListIsReadToAnEnd()
+        {
+            foreach (var frame in new[]
+            {
+                "{\"OrderTagDefaults\":{\"aResult\":[{\"oInfo\":{\"iCustomerId\":4003,\"sCustomerName\":\"Night Desk\"}},",
+                "{\"ExecutionReportBatch\":[{\"order_id\":\"1\"},",
+            })
+            {
+                var read = System.Threading.Tasks.Task.Run(() => braredex.messages.TTMessageType.DeserializeTTJsonMessage(frame));
+                Assert.True(read.Wait(TimeSpan.FromSeconds(10)), "reading the cut frame hangs: " + frame);
+            }
+        }
+    }
 }
