@@ -181,7 +181,7 @@ internal unsafe partial class Module1
 	[DebuggerStepThrough]
 	internal static ModuleHandle GetThisModuleHandle()
 	{
-		return typeof (b.ThisModule).Module.ModuleHandle;
+		return typeof (CrtImplementationDetails.ThisModule).Module.ModuleHandle;
 	}
 
 	[DebuggerStepThrough]

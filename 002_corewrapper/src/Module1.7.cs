@@ -9,22 +9,22 @@ internal unsafe partial class Module1
 {
 	internal static void ThrowNestedLoadException(Exception innerException, Exception nestedException)
 	{
-		throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+		throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
 	}
 
 	internal static void ThrowLoadException(string errorMessage)
 	{
-		throw new b.ModuleLoadException(errorMessage);
+		throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
 	}
 
 	internal static void ThrowLoadException(string errorMessage, Exception innerException)
 	{
-		throw new b.ModuleLoadException(errorMessage, innerException);
+		throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
 	}
 
 	internal static void RegisterUnloadHandler(EventHandler handler)
 	{
-		b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+		CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
 	}
 
 	internal static bool __scrt_is_safe_for_managed_code()
@@ -72,26 +72,26 @@ internal unsafe partial class Module1
 
 	internal static void ResetLastProgress()
 	{
-		LastProgress = default(b.Progress);
+		LastProgress = default(CrtImplementationDetails.Progress);
 	}
 
 	internal static void ResetPendingProgress()
 	{
-		PendingProgress = default(b.Progress);
+		PendingProgress = default(CrtImplementationDetails.Progress);
 	}
 
 	internal static void ResetExitProgress()
 	{
-		ExitProgress = default(b.Progress);
+		ExitProgress = default(CrtImplementationDetails.Progress);
 	}
 
 	internal static void ResetCurrentProgress()
 	{
-		CurrentProgress = default(b.Progress);
+		CurrentProgress = default(CrtImplementationDetails.Progress);
 	}
 
 	[SecuritySafeCritical]
-	internal static void InitializeAppDomainLoad(b.LanguageSupport* languageSupport)
+	internal static void InitializeAppDomainLoad(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
 		// The message is set before each step, so a failure there reports the step that was in
 		// progress.
@@ -101,7 +101,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void RegisterUnloadEvents(b.LanguageSupport* languageSupport)
+	internal static void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
 		SetLoadErrorMessage((NativeBlock08*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
 		RegisterUnloadHandler(new EventHandler(OnDomainUnload));
@@ -156,7 +156,7 @@ internal unsafe partial class Module1
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal static void HandleUnloadException(b.LanguageSupport* languageSupport, Exception innerException)
+	internal static void HandleUnloadException(CrtImplementationDetails.LanguageSupport* languageSupport, Exception innerException)
 	{
 		// Undoes the domain count taken during load; an error here is wrapped together with the
 		// original load failure.
@@ -176,7 +176,7 @@ internal unsafe partial class Module1
 	}
 
 	[SecurityCritical]
-	internal static b.LanguageSupport* CreateLanguageSupport(b.LanguageSupport* languageSupport)
+	internal static CrtImplementationDetails.LanguageSupport* CreateLanguageSupport(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
 		// The error-message handle must exist before any SetLoadErrorMessage call, because they
 		// all dereference it.
@@ -185,7 +185,7 @@ internal unsafe partial class Module1
 	}
 
 	[SecurityCritical]
-	internal static void DisposeLanguageSupport(b.LanguageSupport* languageSupport)
+	internal static void DisposeLanguageSupport(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
 		FreeLoadErrorHandle((NativeBlock08*)languageSupport);
 	}
@@ -193,7 +193,7 @@ internal unsafe partial class Module1
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal static void LoadNativeModule(b.LanguageSupport* languageSupport)
+	internal static void LoadNativeModule(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
 		bool counted = false;
 		RuntimeHelpers.PrepareConstrainedRegions();

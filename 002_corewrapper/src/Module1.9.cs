@@ -13,10 +13,10 @@ internal unsafe partial class Module1
 	internal static int ShutdownStarted;
 
 	[FixedAddressValueType]
-	internal static b.Progress PendingProgress;
+	internal static CrtImplementationDetails.Progress PendingProgress;
 
 	[FixedAddressValueType]
-	internal static b.Progress CurrentProgress;
+	internal static CrtImplementationDetails.Progress CurrentProgress;
 
 	[FixedAddressValueType]
 	internal static int ExitRequested;
@@ -25,10 +25,10 @@ internal unsafe partial class Module1
 	internal static bool IsRegistered;
 
 	[FixedAddressValueType]
-	internal static b.Progress LastProgress;
+	internal static CrtImplementationDetails.Progress LastProgress;
 
 	[FixedAddressValueType]
-	internal static b.Progress ExitProgress;
+	internal static CrtImplementationDetails.Progress ExitProgress;
 
 	[FixedAddressValueType]
 	internal static delegate*<void>* __onexitend_app_domain;

@@ -74,7 +74,7 @@ internal unsafe partial class Module1
 		PerProcessInitialized = true;
 	}
 
-	internal static void InitializeLanguageSupport(b.LanguageSupport* languageSupport)
+	internal static void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
 		InitializeAppDomainLoad(languageSupport);
 		_initatexit_app_domain();

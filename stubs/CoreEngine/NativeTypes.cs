@@ -139,7 +139,7 @@ internal struct __std_exception_data { internal IntPtr what; internal byte doFre
 internal struct _EXCEPTION_POINTERS { internal IntPtr ExceptionRecord; internal IntPtr ContextRecord; }
 internal enum __scrt_native_startup_state { uninitialized, initializing, initialized }
 
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>Holds the load error message slot while the module loads.</summary>
     internal struct LanguageSupport { internal NativeBlock08 errorMessage; }

@@ -6,11 +6,11 @@ using System.Runtime.Serialization;
 using System.Security;
 using System.Threading;
 
-namespace b
+namespace CrtImplementationDetails
 {
 
 	//------------------------------------------------------------------------------     
-	// Managed Types:	class b::Exception
+	// Managed Types:	class CrtImplementationDetails::Exception
 	//------------------------------------------------------------------------------ 
 	[Serializable]
 	internal class Exception : System.Exception
@@ -35,7 +35,7 @@ namespace b
 	}
 
 	//------------------------------------------------------------------------------     
-	// Managed Types:	class b::ModuleLoadException
+	// Managed Types:	class CrtImplementationDetails::ModuleLoadException
 	//------------------------------------------------------------------------------ 
 	[Serializable]
 	internal class ModuleLoadException : System.Exception
@@ -63,7 +63,7 @@ namespace b
 	}
 
 	//------------------------------------------------------------------------------     
-	// Managed Types:	class b::ModuleLoadExceptionHandlerException
+	// Managed Types:	class CrtImplementationDetails::ModuleLoadExceptionHandlerException
 	//------------------------------------------------------------------------------ 
 	[Serializable]
 	internal class ModuleLoadExceptionHandlerException : ModuleLoadException
@@ -130,7 +130,7 @@ namespace b
 	}
 
 	//------------------------------------------------------------------------------     
-	// Managed Types:	class b::ModuleUninitializer
+	// Managed Types:	class CrtImplementationDetails::ModuleUninitializer
 	//------------------------------------------------------------------------------ 
 	internal class ModuleUninitializer : Stack
 	{
@@ -219,7 +219,7 @@ namespace b
 	}
 
 	//------------------------------------------------------------------------------     
-	// Managed Types:	class b::OpenMPWithMultipleAppdomainsException
+	// Managed Types:	class CrtImplementationDetails::OpenMPWithMultipleAppdomainsException
 	//------------------------------------------------------------------------------ 
 	[Serializable]
 	internal class OpenMPWithMultipleAppdomainsException : System.Exception
