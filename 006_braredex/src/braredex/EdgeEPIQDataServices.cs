@@ -12,7 +12,7 @@ namespace braredex
     /// Tracks the estimated-position-in-queue subscription and fans out updates. Message handling
     /// runs on its own worker dispatcher, off the native callback thread.
     /// </summary>
-    internal class EdgeEPIQDataServices : IxroTro.IxroTroListener
+    internal class EdgeEPIQDataServices : EdgeServiceBase.IConnectionListener
     {
         private static readonly CatLogger log = new CatLogger("EPIQMgr");
         private WorkerDispatcher dispatcher_;
@@ -55,7 +55,7 @@ namespace braredex
 
         }
 
-        void IxroTro.IxroTroListener.ConnectionUp()
+        void EdgeServiceBase.IConnectionListener.ConnectionUp()
         {
             // After reconnecting, the subscription is only restarted when the option is on and
             // someone is still listening.
@@ -69,18 +69,18 @@ namespace braredex
             }
         }
 
-        void IxroTro.IxroTroListener.ConnectionDown()
+        void EdgeServiceBase.IConnectionListener.ConnectionDown()
         {
             // Marking the subscription stopped lets the next subscriber or reconnect send a new
             // Start.
             isStarted_ = false;
         }
 
-        void IxroTro.IxroTroListener.TokenRefreshed()
+        void EdgeServiceBase.IConnectionListener.TokenRefreshed()
         {
         }
 
-        void IxroTro.IxroTroListener.TokenRelinquished(string msg)
+        void EdgeServiceBase.IConnectionListener.TokenRelinquished(string msg)
         {
         }
 

@@ -19,7 +19,7 @@ namespace braredex
     /// order (the execution book queues the next). With the ledger enabled it downloads the fills
     /// of the day. Order and fill events reach the subscribers through the execution book.
     /// </summary>
-    internal class EdgeExecutionService : IxroTro.IxroTroListener
+    internal class EdgeExecutionService : EdgeServiceBase.IConnectionListener
     {
         private static readonly CatLogger log = new CatLogger("EdgeES");
 
@@ -483,7 +483,7 @@ namespace braredex
             executionBook_.Shutdown();
         }
 
-        void IxroTro.IxroTroListener.ConnectionUp()
+        void EdgeServiceBase.IConnectionListener.ConnectionUp()
         {
             connected_ = true;
             if (orderExecutionEnabled_)
@@ -497,7 +497,7 @@ namespace braredex
             }
         }
 
-        void IxroTro.IxroTroListener.ConnectionDown()
+        void EdgeServiceBase.IConnectionListener.ConnectionDown()
         {
             connected_ = false;
             connectionDownTimestamp_ = DateUtils.ToEpochNanos(DateTime.UtcNow);
@@ -509,11 +509,11 @@ namespace braredex
             }
         }
 
-        void IxroTro.IxroTroListener.TokenRefreshed()
+        void EdgeServiceBase.IConnectionListener.TokenRefreshed()
         {
         }
 
-        void IxroTro.IxroTroListener.TokenRelinquished(string msg)
+        void EdgeServiceBase.IConnectionListener.TokenRelinquished(string msg)
         {
         }
     }

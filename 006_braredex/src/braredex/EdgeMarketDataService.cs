@@ -15,7 +15,7 @@ namespace braredex
     /// reconnect. The price messages themselves are handled by the MarketDataSubcriptionManager,
     /// which hands them to the subscribers registered here.
     /// </summary>
-    internal class EdgeMarketDataService : IxroTro.IxroTroListener
+    internal class EdgeMarketDataService : EdgeServiceBase.IConnectionListener
     {
         private static readonly CatLogger log = new CatLogger("EdgeMDS");
 
@@ -276,7 +276,7 @@ namespace braredex
             manager_.SendSnapshot(requestId, instrumentId);
         }
 
-        void IxroTro.IxroTroListener.ConnectionUp()
+        void EdgeServiceBase.IConnectionListener.ConnectionUp()
         {
             List<InstrumentSubscription> subs;
             List<ulong> products;
@@ -295,7 +295,7 @@ namespace braredex
             }
         }
 
-        void IxroTro.IxroTroListener.ConnectionDown()
+        void EdgeServiceBase.IConnectionListener.ConnectionDown()
         {
             lock (lock_)
             {
@@ -306,11 +306,11 @@ namespace braredex
             }
         }
 
-        void IxroTro.IxroTroListener.TokenRefreshed()
+        void EdgeServiceBase.IConnectionListener.TokenRefreshed()
         {
         }
 
-        void IxroTro.IxroTroListener.TokenRelinquished(string msg)
+        void EdgeServiceBase.IConnectionListener.TokenRelinquished(string msg)
         {
         }
     }

@@ -19,7 +19,7 @@ namespace braredex
     /// Keeps one websocket link to an edge server: picks an access line, connects and logs in on a
     /// background retry thread, answers heartbeats and passes decoded messages to their handlers.
     /// </summary>
-    class EdgeService : IxroTro, braredex.web_connectivity.WebSocketWrapper.IWebSocketStatusHandler, WebSocketWrapper.IWebSocketMessageHandler
+    class EdgeService : EdgeServiceBase, braredex.web_connectivity.WebSocketWrapper.IWebSocketStatusHandler, WebSocketWrapper.IWebSocketMessageHandler
     {
         const string EdgeWebsocketPrefix = "wss://";
 

@@ -10,9 +10,9 @@ namespace braredex
     /// Base for the platform connection. It fans out connection and token events to registered
     /// listeners and throttles RFQ sends.
     /// </summary>
-    internal abstract class IxroTro
+    internal abstract class EdgeServiceBase
     {
-        public interface IxroTroListener
+        public interface IConnectionListener
         {
             void ConnectionUp();
             void ConnectionDown();
@@ -20,7 +20,7 @@ namespace braredex
             void TokenRelinquished(string msg);
         }
 
-        internal IxroTro(PositionManager posMgr, OrderSource orderSource)
+        internal EdgeServiceBase(PositionManager posMgr, OrderSource orderSource)
         {
             // The throttle limit is read once at construction, so later changes to
             // JALVOZO.Instance.RFQThrottle do not apply to this service.
@@ -42,7 +42,7 @@ namespace braredex
         /// The backing store is a HashSet, so adding the same listener twice still calls it only
         /// once per event.
         /// </summary>
-        internal void AddServiceProvider(IxroTroListener listener)
+        internal void AddServiceProvider(IConnectionListener listener)
         {
             lock (listenerLock_)
             {
@@ -65,13 +65,13 @@ namespace braredex
         /// Listeners run on a snapshot taken under the lock. The lock is not held during callbacks,
         /// so a listener may register others without deadlocking.
         /// </summary>
-        protected List<IxroTroListener> getListenerListCopy()
+        protected List<IConnectionListener> getListenerListCopy()
         {
             // The capacity is read outside the lock and is only a sizing hint.
-            List<IxroTroListener> retList = new List<IxroTroListener>(serviceListeners_.Count);
+            List<IConnectionListener> retList = new List<IConnectionListener>(serviceListeners_.Count);
             lock (listenerLock_)
             {
-                foreach (IxroTroListener listener in serviceListeners_)
+                foreach (IConnectionListener listener in serviceListeners_)
                 {
                     retList.Add(listener);
                 }
@@ -141,7 +141,7 @@ namespace braredex
         protected readonly EdgeEPIQDataServices edgeEPIQDataServices_ = new EdgeEPIQDataServices();
         protected static readonly CatLogger log = new CatLogger("EdgeSv");
         private object listenerLock_ = new object();
-        private HashSet<IxroTroListener> serviceListeners_ = new HashSet<IxroTroListener>();
+        private HashSet<IConnectionListener> serviceListeners_ = new HashSet<IConnectionListener>();
         private OrderSource orderSource_ = OrderSource.DotnetApiClt;
         private RejectThrottle rfqThrottle_ = new RejectThrottle();
 

@@ -254,7 +254,7 @@ namespace braredex
         private TokenFetcher tokenFetcher_;
         private ProductDataService pdsService_;
         private AutospreaderManager autospreaderMgr_;
-        private IxroTro edgeService_;
+        private EdgeServiceBase edgeService_;
         private UserManager userManager_;
         private PositionManager posManager_;
         private readonly JALVOZOOptions apiOptions_;
@@ -870,7 +870,7 @@ namespace braredex
             return userManager_.IsTTUncoveredKey(Options.AppKey, out msg);
         }
 
-        internal static IxroTro EdgeService
+        internal static EdgeServiceBase EdgeService
         {
             get
             {
@@ -1641,26 +1641,26 @@ namespace braredex
         /// <summary>
         /// Listeners for asynchronous calls on the JALVOZO
         /// </summary>
-        private class EdgeListener : IxroTro.IxroTroListener
+        private class EdgeListener : EdgeServiceBase.IConnectionListener
         {
             internal EdgeListener() { }
 
-            void IxroTro.IxroTroListener.ConnectionDown()
+            void EdgeServiceBase.IConnectionListener.ConnectionDown()
             {
                 JALVOZO.Instance.OnConnectionDown();
             }
 
-            void IxroTro.IxroTroListener.ConnectionUp()
+            void EdgeServiceBase.IConnectionListener.ConnectionUp()
             {
                 JALVOZO.Instance.OnConnectionUp();
             }
 
-            void IxroTro.IxroTroListener.TokenRefreshed()
+            void EdgeServiceBase.IConnectionListener.TokenRefreshed()
             {
 
             }
 
-            void IxroTro.IxroTroListener.TokenRelinquished(string msg)
+            void EdgeServiceBase.IConnectionListener.TokenRelinquished(string msg)
             {
                 // A null message becomes the empty string, so the shutdown text can always be
                 // built.

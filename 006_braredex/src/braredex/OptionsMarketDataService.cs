@@ -64,7 +64,7 @@ namespace braredex
     }
     #endregion
 
-    internal class OptionsMarketDataService : IxroTro.IxroTroListener
+    internal class OptionsMarketDataService : EdgeServiceBase.IConnectionListener
     {
         private readonly static CatLogger log = new CatLogger("OPTMDS");
 
@@ -86,7 +86,7 @@ namespace braredex
         /// Re-sends every open request after login so subscriptions survive a reconnect; the same
         /// request objects, with their original subscription ids, are sent again.
         /// </summary>
-        void IxroTro.IxroTroListener.ConnectionUp()
+        void EdgeServiceBase.IConnectionListener.ConnectionUp()
         {
             foreach(var v in subscribedInstruments_)
             {
@@ -104,12 +104,12 @@ namespace braredex
          
         }
    
-        void IxroTro.IxroTroListener.ConnectionDown()
+        void EdgeServiceBase.IConnectionListener.ConnectionDown()
         {
         }
 
-        void IxroTro.IxroTroListener.TokenRefreshed() { }
-        void IxroTro.IxroTroListener.TokenRelinquished(string msg) { }
+        void EdgeServiceBase.IConnectionListener.TokenRefreshed() { }
+        void EdgeServiceBase.IConnectionListener.TokenRelinquished(string msg) { }
 
         // instrument
 

@@ -12,7 +12,7 @@ using braredex.util;
 
 namespace braredex
 {
-    internal class ProductDataService : IxroTro.IxroTroListener
+    internal class ProductDataService : EdgeServiceBase.IConnectionListener
     {
         private readonly CatLogger log = new CatLogger("PDS");
 
@@ -2698,7 +2698,7 @@ namespace braredex
             }
         }
 
-        void IxroTro.IxroTroListener.ConnectionUp()
+        void EdgeServiceBase.IConnectionListener.ConnectionUp()
         {
             JALVOZO.Instance.IdleQueue.QueueTask(() => { this.HandleConnectionUp(); });
         }
@@ -2719,11 +2719,11 @@ namespace braredex
             }
         }
 
-        void IxroTro.IxroTroListener.ConnectionDown()
+        void EdgeServiceBase.IConnectionListener.ConnectionDown()
         {
             canSendNotifyRequests_ = false;
         }
-        void IxroTro.IxroTroListener.TokenRefreshed()
+        void EdgeServiceBase.IConnectionListener.TokenRefreshed()
         {
             ReturnCode retc;
             var rules = JALVOZO.PDSService.LoadAllSpreadRules(out retc);
@@ -2774,7 +2774,7 @@ namespace braredex
                 }
             }
         }
-        void IxroTro.IxroTroListener.TokenRelinquished(string msg)
+        void EdgeServiceBase.IConnectionListener.TokenRelinquished(string msg)
         {
         }
     }

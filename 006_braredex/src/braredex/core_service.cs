@@ -18,7 +18,7 @@ namespace braredex
   /// callbacks come in through the three callback objects built in the constructor, and outgoing
   /// orders and subscriptions are routed by concrete message type.
   /// </summary>
-  internal class CoreService : IxroTro
+  internal class CoreService : EdgeServiceBase
   {
     private CoreSDKEventHandlerCallback coreSDKEventHandler_;
     private PriceEventHandlerCallback priceEventHandler_;
