@@ -28,7 +28,7 @@ namespace braredex
 		/// process and not each instance.
 		/// </summary>
 		static private TenSecondThrottle throttle_ = new TenSecondThrottle(1);
-        private string fillUrl_ = LorveBex.RawFillDownloadUrl();
+        private string fillUrl_ = ServiceUrls.RawFillDownloadUrl();
 
         internal FillFetcher(
            ulong? acctId,

@@ -283,7 +283,7 @@ namespace braredex
 
             // The environment and the simulation and live flags are static and are only ever set
             // to true here. They describe the last environment used in the process.
-            LorveBex.SetEnvironment(configuration.Environment);
+            ServiceUrls.SetEnvironment(configuration.Environment);
             if (configuration.Environment == ServiceEnvironment.ProdSim ||
                 configuration.Environment == ServiceEnvironment.StageSim ||
                 configuration.Environment == ServiceEnvironment.DevSim)
@@ -584,7 +584,7 @@ namespace braredex
 
             try
             {
-                ConfigureWebProxy(LorveBex.ValidationUrl(), false);
+                ConfigureWebProxy(ServiceUrls.ValidationUrl(), false);
 
                 // tryValidateVersion either returns true or throws, so the block below is skipped
                 // only by an exception. The catches then force a shutdown.
@@ -698,7 +698,7 @@ namespace braredex
 
         protected void DownloadDefaults()
         {
-            var url = LorveBex.ValidationUrl();
+            var url = ServiceUrls.ValidationUrl();
 
             var requestUri = "defaults?request_id=" + util.ApiUtils.GenerateRequestIdForRestCalls();
 
@@ -724,7 +724,7 @@ namespace braredex
 
         protected bool ValidateVersion()
         {
-            var url = LorveBex.ValidationUrl() + "version/";
+            var url = ServiceUrls.ValidationUrl() + "version/";
 
             HttpStatusCode statusCode;
             APIVersionRequest apiVersionmsg = new APIVersionRequest();
@@ -762,7 +762,7 @@ namespace braredex
             }
             else if (statusCode == HttpStatusCode.ProxyAuthenticationRequired)
             {
-                ConfigureWebProxy(LorveBex.ValidationUrl(), true);
+                ConfigureWebProxy(ServiceUrls.ValidationUrl(), true);
                 return false;
             }
             else if (statusCode == HttpStatusCode.BadRequest)

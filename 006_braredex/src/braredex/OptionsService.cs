@@ -230,7 +230,7 @@ namespace braredex
         {
             if (IsConnectionAvailable) return OptionsStatusCode.Connected;
 
-            String wsUrl = LorveBex.OptionsWebSocketUrl() + "/theos/";
+            String wsUrl = ServiceUrls.OptionsWebSocketUrl() + "/theos/";
             log.Info("Connecting options websocket to " + wsUrl);
 
             try

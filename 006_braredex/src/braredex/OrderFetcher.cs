@@ -22,7 +22,7 @@ namespace braredex
         private const int MaxRepeatCount = 5;
         private static readonly CatLogger log = new CatLogger("OrdFch");
 
-        private string orderUrl_ = LorveBex.RawOrderDownloadUrl();
+        private string orderUrl_ = ServiceUrls.RawOrderDownloadUrl();
         private System.Timers.Timer inflightCheckTimer_;
         private ExecutionBook executionBook_;
         private ConcurrentDictionary<string, ErUnit> inflight_ =

@@ -74,7 +74,7 @@ namespace braredex
         internal bool FetchNewToken()
         {
             HttpStatusCode status;
-            string reply = RestRetriever.MakeTokenRequest(appSecretKey_, LorveBex.LoginUrl(), out status);
+            string reply = RestRetriever.MakeTokenRequest(appSecretKey_, ServiceUrls.LoginUrl(), out status);
             if (status != HttpStatusCode.OK || string.IsNullOrEmpty(reply))
             {
                 // The reason is the refusal's error_description, not its whole body.

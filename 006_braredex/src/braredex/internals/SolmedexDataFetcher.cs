@@ -9,7 +9,7 @@ namespace braredex.internals
 {
     /// <summary>
     /// Downloads the user, account, connection and company records from the platform's user and
-    /// risk service (LorveBex.SOLMEDEXValidationUrl) for the UserManager. Each call sends the app
+    /// risk service (ServiceUrls.SOLMEDEXValidationUrl) for the UserManager. Each call sends the app
     /// key and the bearer token; a reply that is not OK is logged and its parsed body (if any)
     /// returned with the status code. onBehalfOfRequestId, when given, is sent as the request id so
     /// a download triggered by a notification can be matched to it.
@@ -22,7 +22,7 @@ namespace braredex.internals
 
         internal SolmedexDataFetcher()
         {
-            url_ = LorveBex.SOLMEDEXValidationUrl();
+            url_ = ServiceUrls.SOLMEDEXValidationUrl();
         }
 
         private static string RequestId(string onBehalfOfRequestId)

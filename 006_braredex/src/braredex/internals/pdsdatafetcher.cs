@@ -19,9 +19,9 @@ namespace braredex.internals
 
         internal PdsDataFetcher()
         {
-            this.gatewayUrl_ = LorveBex.GetRawUrl(GatewayRestService.Pds);
-            this.schedulesUrl_ = LorveBex.GetRawUrl(GatewayRestService.Schedules);
-            this.algoUrl_ = LorveBex.GetRawUrl(GatewayRestService.AlgoStore);
+            this.gatewayUrl_ = ServiceUrls.GetRawUrl(GatewayRestService.Pds);
+            this.schedulesUrl_ = ServiceUrls.GetRawUrl(GatewayRestService.Schedules);
+            this.algoUrl_ = ServiceUrls.GetRawUrl(GatewayRestService.AlgoStore);
         }
 
         /// <summary>

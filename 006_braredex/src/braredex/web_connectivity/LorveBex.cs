@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace braredex.web_connectivity
 {
-    internal class LorveBex
+    internal class ServiceUrls
     {
         private static ServiceEnvironment serviceEnv_ = ServiceEnvironment.NotSet;
         private static string envStr_ = "";

@@ -12,7 +12,7 @@ namespace braredex.web_connectivity
         /// </summary>
         public static string PublishFill(FillProfile fillProfile, out HttpStatusCode responseCode)
         {
-            string loginURL = LorveBex.GetRawUrl(GatewayRestService.Roe);
+            string loginURL = ServiceUrls.GetRawUrl(GatewayRestService.Roe);
             string urlParms = "fill?request_id=" + ApiUtils.GenerateRequestIdForRestCalls();
             string postData = "{";
             if (fillProfile.User != null)
@@ -34,7 +34,7 @@ namespace braredex.web_connectivity
 
         public static string CancelOrder(OrderProfile profile, out HttpStatusCode responseCode)
         {
-            string loginURL = LorveBex.GetRawUrl(GatewayRestService.Roe);
+            string loginURL = ServiceUrls.GetRawUrl(GatewayRestService.Roe);
             string urlParms = "cancel?request_id=" + ApiUtils.GenerateRequestIdForRestCalls();
             // The order key is put in quotes without escaping, so it must not contain quote
             // characters.
