@@ -202,7 +202,7 @@ namespace braredex
             // requested here decide which greeks come back.
             o.query = "query { instrument(instrumentId: \"" + instrumentId + "\", " +
                 " curveId: \"-1\", curveType: \"Individual\", userId: \""+props.user_id+"\"," +
-                " applyFormatting: \"true\", curveEnvironment: \""+ ServiceUrls.EnvirontmentUrlBaseName +"\", signDeltas: \"true\", subscriptionId: \"" + o.subscription_id + "\")" +
+                " applyFormatting: \"true\", curveEnvironment: \""+ ServiceUrls.EnvironmentUrlBaseName +"\", signDeltas: \"true\", subscriptionId: \"" + o.subscription_id + "\")" +
                 " { instrumentId, optionType, strike, underlyingPx,atmVol,stdDev," +
                 " autofitTheo { vol, tv, delta, gamma, theta, vega, rho, vomma, vanna, deltaDecay, oev, pctGamma, color, zomma, formattedTheoPrice,}," +
                 " userTheo { vol, tv, delta, gamma, theta, vega, rho, vomma, vanna, deltaDecay, oev, pctGamma, color, zomma, formattedTheoPrice,}," +
@@ -316,7 +316,7 @@ namespace braredex
             // user curve only.
             o.query = "query { instrumentList(exchange: \"" + chain.mrkId + "\", " +
                 " curveId: \"-1\", curveType: \"Individual\", userId: \"" + JALVOZO.Instance.UserManager.CurrentUserId + "\"," +
-                " applyFormatting: \"true\", curveEnvironment: \"" + ServiceUrls.EnvirontmentUrlBaseName + "\", signDeltas: \"true\", subscriptionId: \"" + o.subscription_id + "\"," +
+                " applyFormatting: \"true\", curveEnvironment: \"" + ServiceUrls.EnvironmentUrlBaseName + "\", signDeltas: \"true\", subscriptionId: \"" + o.subscription_id + "\"," +
                 " symbol: \"" + chain.product + "\", contract: \"" + chain.term + "\", lowStrike: \"" + chain.startStrike + "\", highStrike: \"" + chain.endStrike + "\")" +
                 " { instrumentId, optionType, strike, underlyingPx,atmVol,stdDev," +
                 " autofitTheo { vol }," +

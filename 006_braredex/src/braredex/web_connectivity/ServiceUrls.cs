@@ -68,17 +68,17 @@ namespace braredex.web_connectivity
             return (uri.Scheme == "wss" ? "ws" : "http") + "://127.0.0.1:" + localOverride + "/" + uri.Host.Split('.')[0] + uri.PathAndQuery;
         }
 
-        public static string GetEnvirontmentName()
+        public static string GetEnvironmentName()
         {
             return serviceEnv_.ToString();
         }
 
-        public static string EnvirontmentUrlBaseName
+        public static string EnvironmentUrlBaseName
         {
             get { return baseUrlStr_; }
         }
 
-        public static string EnvirontmentName
+        public static string EnvironmentName
         {
             get { return envStr_; }
         }
