@@ -8,17 +8,17 @@ using core_wrapper.messages;
 internal unsafe partial class Module1
 {
 	[SecuritySafeCritical]
-	internal static ITalraVanHandler GetMessageHandler(NativeBlock14* block)
+	internal static ITTMessageEventHandler GetMessageHandler(NativeBlock14* block)
 	{
 		// Each block's first pointer-sized field holds a GCHandle made with GCHandle.Alloc; it
 		// must be allocated before any Get, Set or Free call.
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
-		return (ITalraVanHandler)handle.Target;
+		return (ITTMessageEventHandler)handle.Target;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static NativeBlock14* SetMessageHandler(NativeBlock14* block, ITalraVanHandler value)
+	internal static NativeBlock14* SetMessageHandler(NativeBlock14* block, ITTMessageEventHandler value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		// The handle is reused and only its target is replaced, so no new handle is allocated

@@ -35,7 +35,7 @@ internal unsafe partial class Module1
 		GetCoreSdkEventHandler(&handler->handler).OnAccountStatus(status);
 	}
 
-	internal static ITalraVanHandler GetMessageHandler(TTMessageEventHandlerCPP* handler)
+	internal static ITTMessageEventHandler GetMessageHandler(TTMessageEventHandlerCPP* handler)
 	{
 		return GetMessageHandler(&handler->handler);
 	}
@@ -63,7 +63,7 @@ internal unsafe partial class Module1
 		GetPriceHandlerObject(&handler->handler).OnUnsubscribed(NewSubscriptionResponse(handler, SubscriptionStatus.Closed), handler->tas != 0);
 	}
 
-	internal static TTMessageEventHandlerCPP* NewMessageEventHandler(ITalraVanHandler value)
+	internal static TTMessageEventHandlerCPP* NewMessageEventHandler(ITTMessageEventHandler value)
 	{
 		TTMessageEventHandlerCPP* handler = (TTMessageEventHandlerCPP*)Marshal.AllocHGlobal(sizeof(TTMessageEventHandlerCPP));
 		SetMessageHandler(AllocMessageHandle(&handler->handler), value);

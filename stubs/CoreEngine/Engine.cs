@@ -148,7 +148,7 @@ namespace ttsdk
             Post(() => Module1.HandleStatus((CoreSDKEventHandlerCPP*)events, status));
         }
 
-        internal static void PostMessage(Action<ITalraVanHandler> deliver)
+        internal static void PostMessage(Action<ITTMessageEventHandler> deliver)
         {
             ISDKMessageEventHandler* messages = messages_;
             Post(() => deliver(Module1.GetMessageHandler((TTMessageEventHandlerCPP*)messages)));

@@ -10,7 +10,7 @@ namespace core_wrapper
         /// The engine reports status through the event handler's native side, messages through
         /// a native handler made here, and prices through the price handler per subscription.
         /// </summary>
-        public unsafe CoreSDK(CoreSDKEventHandler eventHandler, IPriceHandler priceHandler, ITalraVanHandler messageHandler)
+        public unsafe CoreSDK(CoreSDKEventHandler eventHandler, IPriceHandler priceHandler, ITTMessageEventHandler messageHandler)
         {
             handler_ = (ttsdk.IEventHandler*)eventHandler.NativeHandler;
             ttMessageHandler_ = (ttsdk.ISDKMessageEventHandler*)Module1.NewMessageEventHandler(messageHandler);

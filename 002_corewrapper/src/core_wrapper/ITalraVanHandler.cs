@@ -4,7 +4,7 @@ namespace core_wrapper
     /// Receives the engine's order and message callbacks: protobuf execution reports as bytes,
     /// other messages as JSON.
     /// </summary>
-    internal interface ITalraVanHandler
+    internal interface ITTMessageEventHandler
     {
         void OnConfigured(string exchAssocId);
         void OnOrderCancelReject(string orderCancelRejJson);

@@ -147,9 +147,9 @@ namespace braredex
 
     /// <summary>
     /// The native interop CoreWrapper expects all callbacks to implement 
-    /// ITalraVanHandler
+    /// ITTMessageEventHandler
     /// </summary>
-    internal class TalraVanHandlerCallback : core_wrapper.ITalraVanHandler
+    internal class TalraVanHandlerCallback : core_wrapper.ITTMessageEventHandler
     {
         private CoreService server_;
 
