@@ -302,7 +302,7 @@ namespace ttsdk
                         Engine.PostMessage(handler => handler.OnExecutionReport(report));
                         break;
                     default:
-                        Engine.PostMessage(handler => handler.OnTalraVan(json));
+                        Engine.PostMessage(handler => handler.OnTTMessage(json));
                         break;
                 }
             }

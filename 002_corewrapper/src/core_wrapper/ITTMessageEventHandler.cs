@@ -12,7 +12,7 @@ namespace core_wrapper
         void OnRiskUp(byte[] data);
         void OnAccountDownloadEnd(ulong accountId);
         void OnAccountDownloadFailed(ulong accountId);
-        void OnTalraVan(string jsonMsg);
+        void OnTTMessage(string jsonMsg);
         void OnUnsubscribed();
         void OnEpiqUpdate(string jsonMsg);
     }

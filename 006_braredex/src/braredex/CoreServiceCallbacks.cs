@@ -282,7 +282,7 @@ namespace braredex
             }
         }
 
-        public void OnTalraVan(string jsonMsg)
+        public void OnTTMessage(string jsonMsg)
         {
             try
             {
