@@ -149,11 +149,11 @@ namespace braredex
     /// The native interop CoreWrapper expects all callbacks to implement 
     /// ITTMessageEventHandler
     /// </summary>
-    internal class TalraVanHandlerCallback : core_wrapper.ITTMessageEventHandler
+    internal class TTMessageEventHandlerCallback : core_wrapper.ITTMessageEventHandler
     {
         private CoreService server_;
 
-        public TalraVanHandlerCallback(CoreService server)
+        public TTMessageEventHandlerCallback(CoreService server)
         {
             this.server_ = server;
         }
@@ -266,7 +266,7 @@ namespace braredex
             catch (Exception e)
             {
                 // The log label names PriceEventHandlerCallback although this is
-                // TalraVanHandlerCallback.
+                // TTMessageEventHandlerCallback.
                 server_.Logger.LogException("PriceEventHandlerCallback::OnAccountDownloadEnd", e);
             }
         }

@@ -22,7 +22,7 @@ namespace braredex
   {
     private CoreSDKEventHandlerCallback coreSDKEventHandler_;
     private PriceEventHandlerCallback priceEventHandler_;
-    private TalraVanHandlerCallback messageEventHandler_;
+    private TTMessageEventHandlerCallback messageEventHandler_;
     private CoreSDK coreSDK_;
     private ManualResetEventSlim eventShutdown = new ManualResetEventSlim();
     /// <summary>
@@ -50,7 +50,7 @@ namespace braredex
     {
       coreSDKEventHandler_ = new CoreSDKEventHandlerCallback(this);
       priceEventHandler_ = new PriceEventHandlerCallback(this);
-      messageEventHandler_ = new TalraVanHandlerCallback(this);
+      messageEventHandler_ = new TTMessageEventHandlerCallback(this);
 
       // The engine takes its callbacks at construction, so all three handlers must exist before
       // this line.
