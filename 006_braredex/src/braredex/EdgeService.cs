@@ -671,9 +671,9 @@ namespace braredex
         /// </summary>
         bool WebSocketWrapper.IWebSocketMessageHandler.IsHeartbeat(WebSocketWrapper sender, MemoryStream memoryBuffer)
         {
-            const int POING_LENGTH = 11;
+            const int PING_LENGTH = 11;
 
-            if (memoryBuffer.Length == POING_LENGTH)
+            if (memoryBuffer.Length == PING_LENGTH)
             {
                 // GetBuffer returns the underlying array without copying. Bytes past Length are
                 // not read, because indexes 2 to 6 are inside the checked 11 bytes.
