@@ -682,12 +682,12 @@ namespace braredex
                 const byte i = (byte)'i';
                 const byte n = (byte)'n';
                 const byte g = (byte)'g';
-                const byte eol = (byte)0x22; // "
+                const byte quote = (byte)0x22; // "
                 if (bytes[2] == P &&
                     bytes[3] == i &&
                     bytes[4] == n &&
                     bytes[5] == g &&
-                    bytes[6] == eol)
+                    bytes[6] == quote)
                 {
                     // The pong is queued, and true is returned so the caller treats the frame as
                     // handled.
