@@ -162,7 +162,7 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// Fault 32: a subscription the platform fails (UnknownFail, here for the synthetic Autospreader product it does not
+        /// A subscription the platform fails (UnknownFail, here for the synthetic Autospreader product it does not
         /// hold) reaches the handlers with the status and an error.
         /// </summary>
         [Fact]
@@ -181,7 +181,7 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// Fault 31: the first reload value a signed-in user gives a new spread turns its reload
+        /// The first reload value a signed-in user gives a new spread turns its reload
         /// flag on.
         /// </summary>
         [Fact]

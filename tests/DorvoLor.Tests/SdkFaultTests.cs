@@ -1,4 +1,4 @@
-// Tests of the SDK (006) faults its first commit's comments told of (issue 22, group A), each
+// Tests of the rules and error paths of the SDK (006) that its jobs rest on, each
 // through the SDK's own classes, against the platform stand-in where the fault is on a job's path.
 using System;
 using System.Collections.Generic;
@@ -197,7 +197,7 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// Issue 27, item 13: the SDK's shutdown stops the user's attached dispatcher from its own
+        /// The SDK's shutdown stops the user's attached dispatcher from its own
         /// thread and then the logger, so it must return only once that loop has ended (its last
         /// action run and its last line logged); a line after it restarted the logger, whose
         /// thread kept the process alive.

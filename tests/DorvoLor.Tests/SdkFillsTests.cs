@@ -12,7 +12,7 @@ namespace DorvoLor.Tests
     /// <summary>
     /// 006 braredex, the trading jobs after the orders: accounts with their broker and company,
     /// order tag defaults, fills, positions and algos, each through the SDK's public classes
-    /// against the platform stand-in; then the mended faults they rest on.
+    /// against the platform stand-in; then the rules they rest on.
     /// </summary>
     [Collection("PlatformOverride")]
     public class SdkFillsTests
@@ -85,7 +85,7 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// Fault 3: a platform that answers no order tag defaults makes the start fail with that
+        /// A platform that answers no order tag defaults makes the start fail with that
         /// reason, instead of reporting a good start.
         /// </summary>
         [Fact]
@@ -152,8 +152,8 @@ namespace DorvoLor.Tests
 
         /// <summary>
         /// FillDownload of a market over a window in Unix seconds (an hour ago to a minute ahead)
-        /// returns the fills made; one from an hour ahead up to now (end 0) is refused. Fault 24:
-        /// the end stays "now", so the same download asked again later still reaches the present.
+        /// returns the fills made; one from an hour ahead up to now (end 0) is refused.
+        /// The end stays "now", so the same download asked again later still reaches the present.
         /// </summary>
         [Fact]
         public void FillDownloadReturnsTheFillsOfItsWindow()
@@ -336,7 +336,7 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// Fault 27: a disposed algo trade subscription raises no more events; orders for the
+        /// A disposed algo trade subscription raises no more events; orders for the
         /// algo reach only the one still open.
         /// </summary>
         [Fact]

@@ -60,7 +60,7 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// Issue 27, item 11: a disposed chain ends its greeks subscription at the platform (which
+        /// A disposed chain ends its greeks subscription at the platform (which
         /// stops streaming it), rather than subscribing again.
         /// </summary>
         [Fact]
@@ -126,7 +126,7 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// Fault 13: greek updates that arrive while the dispatcher is busy are all applied, in
+        /// Greek updates that arrive while the dispatcher is busy are all applied, in
         /// order, so the newest is published (the call priced at 5150 after 4000), not the oldest.
         /// </summary>
         [Fact]
@@ -146,7 +146,7 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// Fault 29: chain greek responses that arrive while the dispatcher is busy are merged, so
+        /// Chain greek responses that arrive while the dispatcher is busy are merged, so
         /// the newest values are published, not the oldest.
         /// </summary>
         [Fact]

@@ -200,7 +200,7 @@ namespace DorvoLor.Tests
             }
         }
 
-        // Faults of the first commit that these jobs rest on, by class.
+        // The rules and error paths that these jobs rest on, by class.
 
         /// <summary>
         /// Order: a hold the platform answers with an ErrorResponse is rejected, and the working
