@@ -54,7 +54,7 @@ namespace DorvoLor.Tests
                 {
                     JALVOZO api = null;
                     ApiCreationException error = null;
-                    JALVOZO.CreateJALVOZO(disp, FaultData.ServerOptions(), (a, e) => { api = a; error = e; }, null);
+                    JALVOZO.CreateJALVOZO(disp, ServerModeData.ServerOptions(), (a, e) => { api = a; error = e; }, null);
                     Assert.True(Pump(() => api != null || error != null), "no answer to CreateJALVOZO");
                     Assert.Null(error);
 
@@ -121,7 +121,7 @@ namespace DorvoLor.Tests
             string data = CopyData();
             File.WriteAllText(Path.Combine(data, "accounts.csv"), File.ReadAllText(Path.Combine(data, "accounts.csv")).Replace("5001,TRADER1-SIM,1001,", "5001,TRADER1-SIM,1002,"));
             Environment.SetEnvironmentVariable("CoreEngineLogFile", Path.GetTempFileName());
-            JALVOZOOptions options = FaultData.ServerOptions();
+            JALVOZOOptions options = ServerModeData.ServerOptions();
             options.EnableOrderExecution = true;
             Process platform = null;
             try

@@ -13,7 +13,7 @@ using Environment = System.Environment;
 
 namespace DorvoLor.Tests
 {
-    internal static class FaultData
+    internal static class ServerModeData
     {
         /// <summary>
         /// The server SDK key (type 2) the platform's data lists, for server mode.
@@ -71,7 +71,7 @@ namespace DorvoLor.Tests
         [Fact]
         public void AFailedStartIsReportedAndStartCanBeTriedAgain()
         {
-            string data = FaultData.WithServerKey();
+            string data = ServerModeData.WithServerKey();
             int port = PlatformStandIn.FreePort();
             var platform = PlatformStandIn.StartPlatform(port, data);
             string log = Path.GetTempFileName();
@@ -82,7 +82,7 @@ namespace DorvoLor.Tests
                 using (Dispatcher disp = Dispatcher.AttachUIDispatcher())
                 {
                     JALVOZO api = null;
-                    JALVOZO.CreateJALVOZO(disp, FaultData.ServerOptions(), (a, e) => api = a, null);
+                    JALVOZO.CreateJALVOZO(disp, ServerModeData.ServerOptions(), (a, e) => api = a, null);
                     Assert.True(CoreWrapperTests.Pump(() => api != null), "no SDK");
 
                     var statuses = new List<JALVOZOStatusUpdateEventArgs>();
@@ -423,7 +423,7 @@ namespace DorvoLor.Tests
             Environment.SetEnvironmentVariable("CoreEngineLogFile", log);
             try
             {
-                using (var sdk = new SignedInSdk(FaultData.WithServerKey(), FaultData.ServerOptions()))
+                using (var sdk = new SignedInSdk(ServerModeData.WithServerKey(), ServerModeData.ServerOptions()))
                 {
                     var es = sdk.LookUp("ES", "ES Mar27");
                     var trades = new List<TimeAndSalesData>();
@@ -453,7 +453,7 @@ namespace DorvoLor.Tests
             Environment.SetEnvironmentVariable("CoreEngineLogFile", log);
             try
             {
-                using (var sdk = new SignedInSdk(FaultData.WithServerKey(), FaultData.ServerOptions()))
+                using (var sdk = new SignedInSdk(ServerModeData.WithServerKey(), ServerModeData.ServerOptions()))
                 {
                     var es = sdk.LookUp("ES", "ES Mar27");
                     bool prices = false;

@@ -295,10 +295,10 @@ namespace DorvoLor.Tests
         [InlineData(true)]
         public void AlgoOrderIsAddedAndCancelled(bool server)
         {
-            string data = server ? FaultData.WithServerKey() : null;
+            string data = server ? ServerModeData.WithServerKey() : null;
             try
             {
-                using (var sdk = new SignedInSdk(data, server ? FaultData.ServerOptions() : null))
+                using (var sdk = new SignedInSdk(data, server ? ServerModeData.ServerOptions() : null))
                 {
                     Instrument es = sdk.LookUp("ES", "ES Mar27");
                     Algo algo = sdk.Api.GetAlgoByName("SliceTwap");

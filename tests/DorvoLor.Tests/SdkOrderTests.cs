@@ -139,10 +139,10 @@ namespace DorvoLor.Tests
         [Fact]
         public void OrdersInServerMode()
         {
-            string data = FaultData.WithServerKey();
+            string data = ServerModeData.WithServerKey();
             try
             {
-                using (var sdk = new SignedInSdk(data, FaultData.ServerOptions()))
+                using (var sdk = new SignedInSdk(data, ServerModeData.ServerOptions()))
                 {
                     Instrument es = sdk.LookUp("ES", "ES Mar27");
                     using (var prices = sdk.Prices(es))
