@@ -216,7 +216,7 @@ namespace braredex
             }
          }
 
-         ulong underlyingInstrumentId = ServiceUtils.ul(instrument.underlyinginstrumentid, (ulong)0);
+         ulong underlyingInstrumentId = ServiceUtils.ul(instrument.underlyinginstrumentid, 0);
          if (underlyingInstrumentId != 0)
             underlyingInstrument_ = JALVOZO.PDSService.GetInstrumentById(underlyingInstrumentId);
       }

@@ -937,7 +937,7 @@ namespace braredex
                     {
                         currentUser_ = tmpUser;
 
-                        riskRequestVersion_ = ServiceUtils.ul(userResponseMsg.request_version, (ulong)0);
+                        riskRequestVersion_ = ServiceUtils.ul(userResponseMsg.request_version, 0);
 
                         if (userResponseMsg.users[0].permissions != null)
                         {
@@ -1349,7 +1349,7 @@ namespace braredex
 
                 // The update's version is used as the minimum for the account re-download. A
                 // missing version means 0.
-                ulong versionNum = ServiceUtils.ul(ttmsg.risk_request_version, (ulong)0);
+                ulong versionNum = ServiceUtils.ul(ttmsg.risk_request_version, 0);
                 RedownloadAccounts(versionNum, onBehalfOfRequestId);
             }
         }
