@@ -916,7 +916,7 @@ namespace DorvoLor.UI
             return null;
         }
 
-        private void ListBox1MouseDoubleClick(object sender, MouseEventArgs e)
+        private void ListBoxWorkspacesMouseDoubleClick(object sender, MouseEventArgs e)
         {
             ButtonOpenClick(null, null);
         }
@@ -989,7 +989,7 @@ namespace DorvoLor.UI
             }
         }
 
-        private void ToolStripButton1Click(object sender, EventArgs e)
+        private void ToolStripButtonMarkersClick(object sender, EventArgs e)
         {
             var path = Path.Combine(ConfigurationManager.AppSettings["LogPath"], "Markers.txt");
             if (File.Exists(path))
@@ -1602,7 +1602,7 @@ namespace DorvoLor.UI
             this.listBox1.Name = "listBox1";
             this.listBox1.Size = new System.Drawing.Size(490, 116);
             this.listBox1.TabIndex = 1;
-            this.listBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.ListBox1MouseDoubleClick);
+            this.listBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.ListBoxWorkspacesMouseDoubleClick);
             // 
             // buttonOpen
             // 
@@ -1859,7 +1859,7 @@ namespace DorvoLor.UI
             this.toolStripButton1.Size = new System.Drawing.Size(29, 24);
             this.toolStripButton1.Text = "Markers";
             this.toolStripButton1.Visible = false;
-            this.toolStripButton1.Click += new System.EventHandler(this.ToolStripButton1Click);
+            this.toolStripButton1.Click += new System.EventHandler(this.ToolStripButtonMarkersClick);
             // 
             // toolStripButtonSoundFont
             // 
