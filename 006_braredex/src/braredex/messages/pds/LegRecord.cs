@@ -1,12 +1,12 @@
 using System;
 using Newtonsoft.Json;
-using ITalraVan = braredex.messages.TTMessageType.ITTMessage;
+using static braredex.messages.TTMessageType;
 using System.Linq;
 
 namespace braredex.messages.pds
 {
     // Generated from LegRecord
-    internal class LegRecord: ITalraVan
+    internal class LegRecord: ITTMessage
     {
         [JsonProperty("l")]
         public NullableUInt64 legid { get; set; }
@@ -553,7 +553,7 @@ namespace braredex.messages.pds
 				return writer.ToString();
         }
         // Generated from LegRuleRecord
-        internal class LegRuleRecord: ITalraVan
+        internal class LegRuleRecord: ITTMessage
         {
             [JsonProperty("ri")]
             public NullableUInt64 ruleid { get; set; }

@@ -1,12 +1,12 @@
 using System;
 using Newtonsoft.Json;
-using ITalraVan = braredex.messages.TTMessageType.ITTMessage;
+using static braredex.messages.TTMessageType;
 using System.Linq;
 
 namespace braredex.messages.pds
 {
     // Generated from LegStrikeRecord
-    internal class LegStrikeRecord: ITalraVan
+    internal class LegStrikeRecord: ITTMessage
     {
         /// <summary>
         /// Here the strike is carried only as text under "x". This differs from LegRecord, where

@@ -1,10 +1,10 @@
 using Newtonsoft.Json;
 using System;
-using ITalraVan = braredex.messages.TTMessageType.ITTMessage;
+using static braredex.messages.TTMessageType;
 
 namespace braredex.messages.pds
 {
-    internal class ProductDownloadRecord : ITalraVan
+    internal class ProductDownloadRecord : ITTMessage
     {
         [JsonProperty("m")]
         public NullableInt32 marketid { get; set; }
@@ -212,7 +212,7 @@ namespace braredex.messages.pds
             Stale = 1
         }
 
-        #region ITalraVan implementation
+        #region ITTMessage implementation
 
         /// <summary>
         /// Gives the same text as AsJson, so logging a record shows its full JSON.

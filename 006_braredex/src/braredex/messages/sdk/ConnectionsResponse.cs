@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using TelteFen = braredex.messages.TTMessageType.ITTMessage;
+using static braredex.messages.TTMessageType;
 
 namespace braredex.messages.sdk
 {
@@ -12,7 +12,7 @@ namespace braredex.messages.sdk
     /// ("aResult", "bLastPage"), while OutputAsJson writes the snake_case property names instead,
     /// so its output cannot be fed back into LoadFromJson.
     /// </summary>
-    internal class ConnectionsResponse : TelteFen
+    internal class ConnectionsResponse : ITTMessage
     {
         [JsonProperty("aResult")]
         public ConnectionsResponse.Result[] result { get; set; }
@@ -138,7 +138,7 @@ namespace braredex.messages.sdk
         /// One entry of the result array; its only content is the connection description under
         /// "oInfo".
         /// </summary>
-        internal class Result : TelteFen
+        internal class Result : ITTMessage
         {
             [JsonProperty("oInfo")]
             public ConnectionsResponse.Result.ConnectionInfo connectioninfo { get; set; }
@@ -205,7 +205,7 @@ namespace braredex.messages.sdk
             /// Integer ids are parsed as unsigned, so a negative number in the reply makes
             /// ulong.Parse or uint.Parse throw.
             /// </summary>
-            internal class ConnectionInfo : TelteFen
+            internal class ConnectionInfo : ITTMessage
             {
                 [JsonProperty("iConnectionId")]
                 public NullableUInt64 id { get; set; }
@@ -377,7 +377,7 @@ namespace braredex.messages.sdk
                 /// as a number despite its string-style prefix, so a string value under that key is
                 /// silently ignored by the String branch.
                 /// </summary>
-                internal class ConnectionField : TelteFen
+                internal class ConnectionField : ITTMessage
                 {
                     [JsonProperty("sValue")]
                     public NullableString value { get; set; }

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.IO;
 using System.Linq;
-using ITalraVan = braredex.messages.TTMessageType.ITTMessage;
+using static braredex.messages.TTMessageType;
 
 namespace braredex.messages.solmedex
 {
@@ -11,7 +11,7 @@ namespace braredex.messages.solmedex
     /// and OutputAsJson writes the property names instead (such as "id"). Text from OutputAsJson
     /// therefore cannot be read back through LoadFromJson.
     /// </summary>
-    class User : ITalraVan
+    class User : ITTMessage
     {
         [JsonProperty("iUserId")]
         public NullableUInt64 id {
