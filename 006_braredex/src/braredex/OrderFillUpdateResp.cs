@@ -278,71 +278,71 @@ namespace braredex
                             case JsonToken.Null:
                                 if (marker == "order_id")
                                 {
-                                    this.order_id = new NullableString((string)null);
+                                    this.order_id = new NullableString(null);
                                 }
                                 else if (marker == "appl_id")
                                 {
-                                    this.appl_id = new NullableString((string)null);
+                                    this.appl_id = new NullableString(null);
                                 }
                                 else if (marker == "request_id")
                                 {
-                                    this.request_id = new NullableString((string)null);
+                                    this.request_id = new NullableString(null);
                                 }
                                 else if (marker == "text")
                                 {
-                                    this.text = new NullableString((string)null);
+                                    this.text = new NullableString(null);
                                 }
                                 else if (marker == "text_tt")
                                 {
-                                    this.text_tt = new NullableString((string)null);
+                                    this.text_tt = new NullableString(null);
                                 }
                                 else if (marker == "staged_order_id")
                                 {
-                                    this.staged_order_id = new NullableString((string)null);
+                                    this.staged_order_id = new NullableString(null);
                                 }
                                 else if (marker == "display_text")
                                 {
-                                    this.display_text = new NullableString((string)null);
+                                    this.display_text = new NullableString(null);
                                 }
                                 else if (marker == "text_c")
                                 {
-                                    this.text_c = new NullableString((string)null);
+                                    this.text_c = new NullableString(null);
                                 }
                                 else if (marker == "exec_id")
                                 {
-                                    this.exec_id = new NullableString((string)null);
+                                    this.exec_id = new NullableString(null);
                                 }
                                 else if (marker == "unique_exec_id")
                                 {
-                                    this.unique_exec_id = new NullableString((string)null);
+                                    this.unique_exec_id = new NullableString(null);
                                 }
                                 else if (marker == "prev_exec_id")
                                 {
-                                    this.prev_exec_id = new NullableString((string)null);
+                                    this.prev_exec_id = new NullableString(null);
                                 }
                                 else if (marker == "prev_unique_exec_id")
                                 {
-                                    this.prev_unique_exec_id = new NullableString((string)null);
+                                    this.prev_unique_exec_id = new NullableString(null);
                                 }
                                 else if (marker == "trading_venue_trade_id_code")
                                 {
-                                    this.trading_venue_trade_id_code = new NullableString((string)null);
+                                    this.trading_venue_trade_id_code = new NullableString(null);
                                 }
                                 else if (marker == "clearing_account")
                                 {
-                                    this.clearing_account = new NullableString((string)null);
+                                    this.clearing_account = new NullableString(null);
                                 }
                                 else if (marker == "text_a")
                                 {
-                                    this.text_a = new NullableString((string)null);
+                                    this.text_a = new NullableString(null);
                                 }
                                 else if (marker == "text_b")
                                 {
-                                    this.text_b = new NullableString((string)null);
+                                    this.text_b = new NullableString(null);
                                 }
                                 else if (marker == "fixadapter_comp_id")
                                 {
-                                    this.fixadapter_comp_id = new NullableString((string)null);
+                                    this.fixadapter_comp_id = new NullableString(null);
                                 }
 
                                 else if (marker == "confirmed")

@@ -78,10 +78,10 @@ namespace braredex.messages.algo_server
                     // from a property that never appeared.
                     case JsonToken.Null:
                         {
-                            if (curr_name == "order_id") { order_id = new NullableString((string)null); }
-                            else if (curr_name == "server_id") { server_id = new NullableString((string)null); }
-                            else if (curr_name == "exch_order_assoc") { exch_order_assoc = new NullableString((string)null); }
-                            else if (curr_name == "response") { response = new NullableString((string)null); }
+                            if (curr_name == "order_id") { order_id = new NullableString(null); }
+                            else if (curr_name == "server_id") { server_id = new NullableString(null); }
+                            else if (curr_name == "exch_order_assoc") { exch_order_assoc = new NullableString(null); }
+                            else if (curr_name == "response") { response = new NullableString(null); }
                             else if (curr_name == "cl_ord_id") { cl_ord_id = new NullableUInt64((UInt64?)null); }
                             else if (curr_name == "user_id") { user_id = new NullableUInt64((UInt64?)null); }
                             else if (curr_name == "account_id") { account_id = new NullableUInt64((UInt64?)null); }

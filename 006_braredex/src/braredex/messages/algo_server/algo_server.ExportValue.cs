@@ -70,8 +70,8 @@ namespace braredex.messages.algo_server
                         {
                             // An explicit null clears the value to a null wrapper. An absent
                             // property leaves whatever was set before.
-                            if (curr_name == "id") { id = new NullableString((string)null); }
-                            else if (curr_name == "v_string") { v_string = new NullableString((string)null); }
+                            if (curr_name == "id") { id = new NullableString(null); }
+                            else if (curr_name == "v_string") { v_string = new NullableString(null); }
                             else if (curr_name == "v_bool") { v_bool = (bool?)null; }
                             else if (curr_name == "v_timestamp") { v_timestamp = new NullableUInt64((UInt64?)null); }
                             else if (curr_name == "v_int32") { v_int32 = new NullableInt32((int?)null); }

@@ -54,7 +54,7 @@ namespace braredex.messages.ase
                                 // An explicit JSON null becomes a NullableString holding null, not
                                 // a null reference. OutputAsJson still writes this key because the
                                 // wrapper is non-null.
-                                case "leave_child_order_id": { leave_child_order_id = new NullableString((string)null); break; } 
+                                case "leave_child_order_id": { leave_child_order_id = new NullableString(null); break; } 
                                 case "leave_child_order_type": { leave_child_order_type = null; break; } 
 							}
                         }

@@ -56,7 +56,7 @@ namespace braredex.messages.ase
                         {
                             switch (fieldName)
                             {
-                                case "account_override": { account_override = new NullableString((string)null); break; } 
+                                case "account_override": { account_override = new NullableString(null); break; } 
                                 // JSON null keeps an empty wrapper, not a null reference.
                                 // OutputAsJson therefore still writes the key, passing a
                                 // Nullable<UInt64> with no value.

@@ -68,8 +68,8 @@ namespace braredex.messages.autotools
                                 // JSON null gives an empty NullableString rather than a null
                                 // reference. It is written back as a JSON null but left out of
                                 // protobuf.
-                                case "account_override": { account_override = new NullableString((string)null); break; }
-                                case "leave_child_order_id": { leave_child_order_id = new NullableString((string)null); break; }
+                                case "account_override": { account_override = new NullableString(null); break; }
+                                case "leave_child_order_id": { leave_child_order_id = new NullableString(null); break; }
                                 case "queue_holder_flag": { queue_holder_flag = null; break; }
                                 case "sniper_flag": { sniper_flag = null; break; }
                                 case "leave_child_order_type": { leave_child_order_type = null; break; }
@@ -237,7 +237,7 @@ namespace braredex.messages.autotools
             if (protoMsg.HasAccountOverride)
                 this.account_override = new NullableString(protoMsg.AccountOverride);
             else
-                this.account_override = new NullableString((string)null);
+                this.account_override = new NullableString(null);
 
             // leave_child_order_type message
             if (protoMsg.HasLeaveChildOrderType)
@@ -247,7 +247,7 @@ namespace braredex.messages.autotools
             if (protoMsg.HasLeaveChildOrderId)
                 this.leave_child_order_id = new NullableString(util.ApiUtils.GetGuid(protoMsg.LeaveChildOrderId.Hi, protoMsg.LeaveChildOrderId.Lo).ToString());
             else
-                this.leave_child_order_id = new NullableString((string)null);
+                this.leave_child_order_id = new NullableString(null);
 
         }
 

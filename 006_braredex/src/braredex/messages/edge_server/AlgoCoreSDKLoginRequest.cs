@@ -80,16 +80,16 @@ namespace braredex.messages.edge_server
                             // An explicit JSON null stores a wrapper that holds null, which is
                             // different from leaving the property null. OutputAsJson tests only
                             // whether the property itself is null.
-                            case "request_id": request_id = new NullableString((string)null);break;
-                            case "auth_token": auth_token = new NullableString((string)null);break;
-                            case "client_internal_ips": client_internal_ips = new NullableString((string)null);break;
-                            case "client_public_ip": client_public_ip = new NullableString((string)null);break;
+                            case "request_id": request_id = new NullableString(null);break;
+                            case "auth_token": auth_token = new NullableString(null);break;
+                            case "client_internal_ips": client_internal_ips = new NullableString(null);break;
+                            case "client_public_ip": client_public_ip = new NullableString(null);break;
                             case "client_source_port": client_source_port = new NullableUInt32((UInt32?)null);break;
-                            case "client_version": client_version = new NullableString((string)null);break;
-                            case "instance_id": instance_id = new NullableString((string)null);break;
-                            case "markets": markets = new NullableString((string)null);break;
-                            case "sdk_instance_id": sdk_instance_id = new NullableString((string)null);break;
-                            case "sdk_hostname": sdk_hostname = new NullableString((string)null);break;
+                            case "client_version": client_version = new NullableString(null);break;
+                            case "instance_id": instance_id = new NullableString(null);break;
+                            case "markets": markets = new NullableString(null);break;
+                            case "sdk_instance_id": sdk_instance_id = new NullableString(null);break;
+                            case "sdk_hostname": sdk_hostname = new NullableString(null);break;
                             default: break;
                         }
                         break;

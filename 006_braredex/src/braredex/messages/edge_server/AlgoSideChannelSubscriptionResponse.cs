@@ -66,8 +66,8 @@ namespace braredex.messages.edge_server
                     case JsonToken.Null:
                     {
                         switch (last_property_name){
-                            case "request_id": request_id = new NullableString((string)null);break;
-                            case "server_id": server_id = new NullableString((string)null);break;
+                            case "request_id": request_id = new NullableString(null);break;
+                            case "server_id": server_id = new NullableString(null);break;
                             case "account_id": account_id = new NullableUInt64((UInt64?)null);break;
                             case "status": status = null;break;
                             default: break;

@@ -96,8 +96,8 @@ namespace braredex.messages.edge_server
                     // reference. OutputAsJson only checks for a null reference, so such a wrapper
                     // is still written.
                     case JsonToken.Null:
-                        if (currentProperty == "request_id") request_id = new NullableString((string)null);
-                        else if (currentProperty == "proxy_session_id") proxy_session_id = new NullableString((string)null);
+                        if (currentProperty == "request_id") request_id = new NullableString(null);
+                        else if (currentProperty == "proxy_session_id") proxy_session_id = new NullableString(null);
                         else if (currentProperty == "include_detailed_depth") include_detailed_depth = null;
                         else if (currentProperty == "unconflated_time_sales_data") unconflated_time_sales_data = null;
                         else if (currentProperty == "force_sub") force_sub = null;

@@ -70,7 +70,7 @@ namespace braredex.messages.edge_server
                     // A JSON null becomes a wrapper with no value, and that wrapper is still
                     // written out by OutputAsJson.
                     case JsonToken.Null:
-                        if (currentProperty == "request_id") request_id = new NullableString((string)null);
+                        if (currentProperty == "request_id") request_id = new NullableString(null);
                         else if (currentProperty == "mock") mock = null;
                         else if (currentProperty == "instrument_id") instrument_id = new NullableUInt64(default(ulong?));
                         else if (currentProperty == "other_instrument_id") other_instrument_id = new NullableUInt64(default(ulong?));

@@ -141,9 +141,9 @@ namespace braredex.messages.edge_server
                     // wrapper holding no value rather than leaving the property as it was.
                     case JsonToken.Null:
                         if (saved_property == "tn")
-                            trade_id = new NullableString((string)null);
+                            trade_id = new NullableString(null);
                         else if (saved_property == "in")
-                            instrument_name = new NullableString((string)null);
+                            instrument_name = new NullableString(null);
                         else if (saved_property == "it")
                             isimpliedtrade = null;
                         else if (saved_property == "lt")

@@ -176,21 +176,21 @@ namespace braredex.messages.edge_server
                     // properties go back to null, the same as unset.
                     case JsonToken.Null:
                         if (propertyName == "user_request_id")
-                            this.user_request_id = new NullableString((string)null);
+                            this.user_request_id = new NullableString(null);
                         else if (propertyName == "auth_token")
-                            this.auth_token = new NullableString((string)null);
+                            this.auth_token = new NullableString(null);
                         else if (propertyName == "client_internal_ips")
-                            this.client_internal_ips = new NullableString((string)null);
+                            this.client_internal_ips = new NullableString(null);
                         else if (propertyName == "client_public_ip")
-                            this.client_public_ip = new NullableString((string)null);
+                            this.client_public_ip = new NullableString(null);
                         else if (propertyName == "proxy_source_ip")
-                            this.proxy_source_ip = new NullableString((string)null);
+                            this.proxy_source_ip = new NullableString(null);
                         else if (propertyName == "client_version")
-                            this.client_version = new NullableString((string)null);
+                            this.client_version = new NullableString(null);
                         else if (propertyName == "previous_session_id")
-                            this.previous_session_id = new NullableString((string)null);
+                            this.previous_session_id = new NullableString(null);
                         else if (propertyName == "client_branch")
-                            this.client_branch = new NullableString((string)null);
+                            this.client_branch = new NullableString(null);
                         else if (propertyName == "supports_sim_party_id_price_sub")
                             this.supports_sim_party_id_price_sub = null;
                         else if (propertyName == "enable_admin_order_conflation")

@@ -132,17 +132,17 @@ namespace braredex.messages.edge_server
                     // property. A null status or bool goes back to null, the same as unset.
                     case JsonToken.Null:
                         if (propertyName == "user_request_id")
-                            this.user_request_id = new NullableString((string)null);
+                            this.user_request_id = new NullableString(null);
                         else if (propertyName == "status_text")
-                            this.status_text = new NullableString((string)null);
+                            this.status_text = new NullableString(null);
                         else if (propertyName == "client_connection_id")
-                            this.client_connection_id = new NullableString((string)null);
+                            this.client_connection_id = new NullableString(null);
                         else if (propertyName == "es_hostname")
-                            this.es_hostname = new NullableString((string)null);
+                            this.es_hostname = new NullableString(null);
                         else if (propertyName == "client_real_ip")
-                            this.client_real_ip = new NullableString((string)null);
+                            this.client_real_ip = new NullableString(null);
                         else if (propertyName == "server_id")
-                            this.server_id = new NullableString((string)null);
+                            this.server_id = new NullableString(null);
                         else if (propertyName == "supports_silent_init_price_ok")
                             this.supports_silent_init_price_ok = null;
                         else if (propertyName == "supports_single_move_subscriptions")

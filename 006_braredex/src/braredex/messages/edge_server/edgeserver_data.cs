@@ -365,7 +365,7 @@ namespace braredex.messages.edge_server
 						// of the output.
 						if (key == "tn")
 						{
-							trade_id = new NullableString((string)null);
+							trade_id = new NullableString(null);
 						}
 						else if (key == "it")
 						{
@@ -801,11 +801,11 @@ namespace braredex.messages.edge_server
 						{
 							// JSON null keeps the property present with a null payload, so the
 							// output writes "topic": null rather than leaving the property out.
-							topic = new NullableString((string)null);
+							topic = new NullableString(null);
 						}
 						else if (key == "message")
 						{
-							message = new NullableString((string)null);
+							message = new NullableString(null);
 						}
 						else if (key == "is_private")
 						{

@@ -150,10 +150,10 @@ namespace braredex.messages.options
                                     // An explicit JSON null sets a wrapper holding null rather
                                     // than leaving the property itself null, so the output check
                                     // of "!= null" still sees it and writes the field.
-                                    this.curve_group_type = new NullableString((string)null);
+                                    this.curve_group_type = new NullableString(null);
                                     break;
                                 case "subscriptionId":
-                                    this.subscription_id = new NullableString((string)null);
+                                    this.subscription_id = new NullableString(null);
                                     break;
                                 case "signDeltas":
                                     this.sign_deltas = null;

@@ -114,10 +114,10 @@ namespace braredex.messages.options
                             switch (currentKey)
                             {
                                 case "subscriptionId":
-                                    this.subscription_id = new NullableString((string)null);
+                                    this.subscription_id = new NullableString(null);
                                     break;
                                 case "query":
-                                    this.query = new NullableString((string)null);
+                                    this.query = new NullableString(null);
                                     break;
                                 case "userId":
                                     this.user_id = new NullableUInt64((ulong?)null);

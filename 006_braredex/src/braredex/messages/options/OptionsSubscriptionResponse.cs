@@ -84,10 +84,10 @@ namespace braredex.messages.options
                             switch (currentKey)
                             {
                                 case "subscriptionId":
-                                    this.subscription_id = new NullableString((string)null);
+                                    this.subscription_id = new NullableString(null);
                                     break;
                                 case "queryData":
-                                    this.query_data = new NullableString((string)null);
+                                    this.query_data = new NullableString(null);
                                     break;
                                 default:
                                     break;

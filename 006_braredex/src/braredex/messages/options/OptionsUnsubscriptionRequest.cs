@@ -71,7 +71,7 @@ namespace braredex.messages.options
                             switch (currentKey)
                             {
                                 case "subscriptionId":
-                                    this.subscription_id = new NullableString((string)null);
+                                    this.subscription_id = new NullableString(null);
                                     break;
                                 default:
                                     break;

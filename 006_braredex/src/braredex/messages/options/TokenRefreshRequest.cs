@@ -102,10 +102,10 @@ namespace braredex.messages.options
                             switch (currentKey)
                             {
                                 case "requestId":
-                                    this.request_id = new NullableString((string)null);
+                                    this.request_id = new NullableString(null);
                                     break;
                                 case "authToken":
-                                    this.auth_token = new NullableString((string)null);
+                                    this.auth_token = new NullableString(null);
                                     break;
                                 case "userId":
                                     this.user_id = new NullableUInt64((ulong?)null);

@@ -70,7 +70,7 @@ namespace braredex.messages.options
                             switch (currentKey)
                             {
                                 case "requestId":
-                                    this.request_id = new NullableString((string)null);
+                                    this.request_id = new NullableString(null);
                                     break;
                                 default:
                                     break;

@@ -915,211 +915,211 @@ namespace braredex.messages.order
 
                         if (propertyName == "sender_sub_id")
                         {
-                            sender_sub_id = new NullableString((string)null);
+                            sender_sub_id = new NullableString(null);
                         }
                         else if (propertyName == "sender_location_id")
                         {
-                            sender_location_id = new NullableString((string)null);
+                            sender_location_id = new NullableString(null);
                         }
                         else if (propertyName == "order_id")
                         {
-                            order_id = new NullableString((string)null);
+                            order_id = new NullableString(null);
                         }
                         else if (propertyName == "parent_order_id")
                         {
-                            parent_order_id = new NullableString((string)null);
+                            parent_order_id = new NullableString(null);
                         }
                         else if (propertyName == "appl_id")
                         {
-                            appl_id = new NullableString((string)null);
+                            appl_id = new NullableString(null);
                         }
                         else if (propertyName == "account")
                         {
-                            account = new NullableString((string)null);
+                            account = new NullableString(null);
                         }
                         else if (propertyName == "auth_token")
                         {
-                            auth_token = new NullableString((string)null);
+                            auth_token = new NullableString(null);
                         }
                         else if (propertyName == "security_desc")
                         {
-                            security_desc = new NullableString((string)null);
+                            security_desc = new NullableString(null);
                         }
                         else if (propertyName == "preferred_server")
                         {
-                            preferred_server = new NullableString((string)null);
+                            preferred_server = new NullableString(null);
                         }
                         else if (propertyName == "cross_id")
                         {
-                            cross_id = new NullableString((string)null);
+                            cross_id = new NullableString(null);
                         }
                         else if (propertyName == "staged_order_id")
                         {
-                            staged_order_id = new NullableString((string)null);
+                            staged_order_id = new NullableString(null);
                         }
                         else if (propertyName == "text")
                         {
-                            text = new NullableString((string)null);
+                            text = new NullableString(null);
                         }
                         else if (propertyName == "text_tt")
                         {
-                            text_tt = new NullableString((string)null);
+                            text_tt = new NullableString(null);
                         }
                         else if (propertyName == "fix_cl_ord_id")
                         {
-                            fix_cl_ord_id = new NullableString((string)null);
+                            fix_cl_ord_id = new NullableString(null);
                         }
                         else if (propertyName == "fix_orig_cl_ord_id")
                         {
-                            fix_orig_cl_ord_id = new NullableString((string)null);
+                            fix_orig_cl_ord_id = new NullableString(null);
                         }
                         else if (propertyName == "account_override")
                         {
-                            account_override = new NullableString((string)null);
+                            account_override = new NullableString(null);
                         }
                         else if (propertyName == "cancel_replace_prev_order_id")
                         {
-                            cancel_replace_prev_order_id = new NullableString((string)null);
+                            cancel_replace_prev_order_id = new NullableString(null);
                         }
                         else if (propertyName == "giveup")
                         {
-                            giveup = new NullableString((string)null);
+                            giveup = new NullableString(null);
                         }
                         else if (propertyName == "fixadapter_comp_id")
                         {
-                            fixadapter_comp_id = new NullableString((string)null);
+                            fixadapter_comp_id = new NullableString(null);
                         }
                         else if (propertyName == "text_a")
                         {
-                            text_a = new NullableString((string)null);
+                            text_a = new NullableString(null);
                         }
                         else if (propertyName == "text_b")
                         {
-                            text_b = new NullableString((string)null);
+                            text_b = new NullableString(null);
                         }
                         else if (propertyName == "text_c")
                         {
-                            text_c = new NullableString((string)null);
+                            text_c = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_1")
                         {
-                            echo_dc_1 = new NullableString((string)null);
+                            echo_dc_1 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_2")
                         {
-                            echo_dc_2 = new NullableString((string)null);
+                            echo_dc_2 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_3")
                         {
-                            echo_dc_3 = new NullableString((string)null);
+                            echo_dc_3 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_4")
                         {
-                            echo_dc_4 = new NullableString((string)null);
+                            echo_dc_4 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_5")
                         {
-                            echo_dc_5 = new NullableString((string)null);
+                            echo_dc_5 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_6")
                         {
-                            echo_dc_6 = new NullableString((string)null);
+                            echo_dc_6 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_7")
                         {
-                            echo_dc_7 = new NullableString((string)null);
+                            echo_dc_7 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_8")
                         {
-                            echo_dc_8 = new NullableString((string)null);
+                            echo_dc_8 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_9")
                         {
-                            echo_dc_9 = new NullableString((string)null);
+                            echo_dc_9 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_10")
                         {
-                            echo_dc_10 = new NullableString((string)null);
+                            echo_dc_10 = new NullableString(null);
                         }
                         else if (propertyName == "self_match_prevention_id")
                         {
-                            self_match_prevention_id = new NullableString((string)null);
+                            self_match_prevention_id = new NullableString(null);
                         }
                         else if (propertyName == "deprecated_smp_instruction")
                         {
-                            deprecated_smp_instruction = new NullableString((string)null);
+                            deprecated_smp_instruction = new NullableString(null);
                         }
                         else if (propertyName == "linked_order_id")
                         {
-                            linked_order_id = new NullableString((string)null);
+                            linked_order_id = new NullableString(null);
                         }
                         else if (propertyName == "vendor_defined_field_1")
                         {
-                            vendor_defined_field_1 = new NullableString((string)null);
+                            vendor_defined_field_1 = new NullableString(null);
                         }
                         else if (propertyName == "vendor_defined_field_2")
                         {
-                            vendor_defined_field_2 = new NullableString((string)null);
+                            vendor_defined_field_2 = new NullableString(null);
                         }
                         else if (propertyName == "vendor_defined_field_3")
                         {
-                            vendor_defined_field_3 = new NullableString((string)null);
+                            vendor_defined_field_3 = new NullableString(null);
                         }
                         else if (propertyName == "vendor_defined_field_4")
                         {
-                            vendor_defined_field_4 = new NullableString((string)null);
+                            vendor_defined_field_4 = new NullableString(null);
                         }
                         else if (propertyName == "vendor_defined_field_5")
                         {
-                            vendor_defined_field_5 = new NullableString((string)null);
+                            vendor_defined_field_5 = new NullableString(null);
                         }
                         else if (propertyName == "organization")
                         {
-                            organization = new NullableString((string)null);
+                            organization = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_11")
                         {
-                            echo_dc_11 = new NullableString((string)null);
+                            echo_dc_11 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_12")
                         {
-                            echo_dc_12 = new NullableString((string)null);
+                            echo_dc_12 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_13")
                         {
-                            echo_dc_13 = new NullableString((string)null);
+                            echo_dc_13 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_14")
                         {
-                            echo_dc_14 = new NullableString((string)null);
+                            echo_dc_14 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_15")
                         {
-                            echo_dc_15 = new NullableString((string)null);
+                            echo_dc_15 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_16")
                         {
-                            echo_dc_16 = new NullableString((string)null);
+                            echo_dc_16 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_17")
                         {
-                            echo_dc_17 = new NullableString((string)null);
+                            echo_dc_17 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_18")
                         {
-                            echo_dc_18 = new NullableString((string)null);
+                            echo_dc_18 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_19")
                         {
-                            echo_dc_19 = new NullableString((string)null);
+                            echo_dc_19 = new NullableString(null);
                         }
                         else if (propertyName == "echo_dc_20")
                         {
-                            echo_dc_20 = new NullableString((string)null);
+                            echo_dc_20 = new NullableString(null);
                         }
                         else if (propertyName == "compliance_text")
                         {
-                            compliance_text = new NullableString((string)null);
+                            compliance_text = new NullableString(null);
                         }
                         else if (propertyName == "manual_order_indicator")
                         {

@@ -769,211 +769,211 @@ namespace braredex.messages.order
           case JsonToken.Null:
             if ( token == "sender_sub_id" )
             {
-              sender_sub_id = new NullableString((string)null);
+              sender_sub_id = new NullableString(null);
             }
             else if ( token == "order_id" )
             {
-              order_id = new NullableString((string)null);
+              order_id = new NullableString(null);
             }
             else if ( token == "parent_order_id" )
             {
-              parent_order_id = new NullableString((string)null);
+              parent_order_id = new NullableString(null);
             }
             else if ( token == "secondary_order_id" )
             {
-              secondary_order_id = new NullableString((string)null);
+              secondary_order_id = new NullableString(null);
             }
             else if ( token == "secondary_cl_ord_id" )
             {
-              secondary_cl_ord_id = new NullableString((string)null);
+              secondary_cl_ord_id = new NullableString(null);
             }
             else if ( token == "appl_id" )
             {
-              appl_id = new NullableString((string)null);
+              appl_id = new NullableString(null);
             }
             else if ( token == "cl_ord_link_id" )
             {
-              cl_ord_link_id = new NullableString((string)null);
+              cl_ord_link_id = new NullableString(null);
             }
             else if ( token == "security_id" )
             {
-              security_id = new NullableString((string)null);
+              security_id = new NullableString(null);
             }
             else if ( token == "list_id" )
             {
-              list_id = new NullableString((string)null);
+              list_id = new NullableString(null);
             }
             else if ( token == "account" )
             {
-              account = new NullableString((string)null);
+              account = new NullableString(null);
             }
             else if ( token == "text" )
             {
-              text = new NullableString((string)null);
+              text = new NullableString(null);
             }
             else if ( token == "encoded_text" )
             {
-              encoded_text = new NullableString((string)null);
+              encoded_text = new NullableString(null);
             }
             else if ( token == "security_desc" )
             {
-              security_desc = new NullableString((string)null);
+              security_desc = new NullableString(null);
             }
             else if ( token == "exch_order_assoc" )
             {
-              exch_order_assoc = new NullableString((string)null);
+              exch_order_assoc = new NullableString(null);
             }
             else if ( token == "oma_parent_order_id" )
             {
-              oma_parent_order_id = new NullableString((string)null);
+              oma_parent_order_id = new NullableString(null);
             }
             else if ( token == "sender_location_id" )
             {
-              sender_location_id = new NullableString((string)null);
+              sender_location_id = new NullableString(null);
             }
             else if ( token == "staged_order_msg" )
             {
-              staged_order_msg = new NullableString((string)null);
+              staged_order_msg = new NullableString(null);
             }
             else if ( token == "staged_order_id" )
             {
-              staged_order_id = new NullableString((string)null);
+              staged_order_id = new NullableString(null);
             }
             else if ( token == "text_tt" )
             {
-              text_tt = new NullableString((string)null);
+              text_tt = new NullableString(null);
             }
             else if ( token == "fix_cl_ord_id" )
             {
-              fix_cl_ord_id = new NullableString((string)null);
+              fix_cl_ord_id = new NullableString(null);
             }
             else if ( token == "fix_orig_cl_ord_id" )
             {
-              fix_orig_cl_ord_id = new NullableString((string)null);
+              fix_orig_cl_ord_id = new NullableString(null);
             }
             else if ( token == "account_override" )
             {
-              account_override = new NullableString((string)null);
+              account_override = new NullableString(null);
             }
             else if ( token == "fixadapter_comp_id" )
             {
-              fixadapter_comp_id = new NullableString((string)null);
+              fixadapter_comp_id = new NullableString(null);
             }
             else if ( token == "text_a" )
             {
-              text_a = new NullableString((string)null);
+              text_a = new NullableString(null);
             }
             else if ( token == "text_b" )
             {
-              text_b = new NullableString((string)null);
+              text_b = new NullableString(null);
             }
             else if ( token == "text_c" )
             {
-              text_c = new NullableString((string)null);
+              text_c = new NullableString(null);
             }
             else if ( token == "echo_dc_1" )
             {
-              echo_dc_1 = new NullableString((string)null);
+              echo_dc_1 = new NullableString(null);
             }
             else if ( token == "echo_dc_2" )
             {
-              echo_dc_2 = new NullableString((string)null);
+              echo_dc_2 = new NullableString(null);
             }
             else if ( token == "echo_dc_3" )
             {
-              echo_dc_3 = new NullableString((string)null);
+              echo_dc_3 = new NullableString(null);
             }
             else if ( token == "echo_dc_4" )
             {
-              echo_dc_4 = new NullableString((string)null);
+              echo_dc_4 = new NullableString(null);
             }
             else if ( token == "echo_dc_5" )
             {
-              echo_dc_5 = new NullableString((string)null);
+              echo_dc_5 = new NullableString(null);
             }
             else if ( token == "echo_dc_6" )
             {
-              echo_dc_6 = new NullableString((string)null);
+              echo_dc_6 = new NullableString(null);
             }
             else if ( token == "echo_dc_7" )
             {
-              echo_dc_7 = new NullableString((string)null);
+              echo_dc_7 = new NullableString(null);
             }
             else if ( token == "echo_dc_8" )
             {
-              echo_dc_8 = new NullableString((string)null);
+              echo_dc_8 = new NullableString(null);
             }
             else if ( token == "echo_dc_9" )
             {
-              echo_dc_9 = new NullableString((string)null);
+              echo_dc_9 = new NullableString(null);
             }
             else if ( token == "echo_dc_10" )
             {
-              echo_dc_10 = new NullableString((string)null);
+              echo_dc_10 = new NullableString(null);
             }
             else if ( token == "exch_seq_key" )
             {
-              exch_seq_key = new NullableString((string)null);
+              exch_seq_key = new NullableString(null);
             }
             else if ( token == "exchange_order_id" )
             {
-              exchange_order_id = new NullableString((string)null);
+              exchange_order_id = new NullableString(null);
             }
             else if ( token == "organization" )
             {
-              organization = new NullableString((string)null);
+              organization = new NullableString(null);
             }
             else if ( token == "echo_dc_11" )
             {
-              echo_dc_11 = new NullableString((string)null);
+              echo_dc_11 = new NullableString(null);
             }
             else if ( token == "echo_dc_12" )
             {
-              echo_dc_12 = new NullableString((string)null);
+              echo_dc_12 = new NullableString(null);
             }
             else if ( token == "echo_dc_13" )
             {
-              echo_dc_13 = new NullableString((string)null);
+              echo_dc_13 = new NullableString(null);
             }
             else if ( token == "echo_dc_14" )
             {
-              echo_dc_14 = new NullableString((string)null);
+              echo_dc_14 = new NullableString(null);
             }
             else if ( token == "echo_dc_15" )
             {
-              echo_dc_15 = new NullableString((string)null);
+              echo_dc_15 = new NullableString(null);
             }
             else if ( token == "echo_dc_16" )
             {
-              echo_dc_16 = new NullableString((string)null);
+              echo_dc_16 = new NullableString(null);
             }
             else if ( token == "echo_dc_17" )
             {
-              echo_dc_17 = new NullableString((string)null);
+              echo_dc_17 = new NullableString(null);
             }
             else if ( token == "echo_dc_18" )
             {
-              echo_dc_18 = new NullableString((string)null);
+              echo_dc_18 = new NullableString(null);
             }
             else if ( token == "echo_dc_19" )
             {
-              echo_dc_19 = new NullableString((string)null);
+              echo_dc_19 = new NullableString(null);
             }
             else if ( token == "echo_dc_20" )
             {
-              echo_dc_20 = new NullableString((string)null);
+              echo_dc_20 = new NullableString(null);
             }
             else if ( token == "compliance_text" )
             {
-              compliance_text = new NullableString((string)null);
+              compliance_text = new NullableString(null);
             }
             else if ( token == "root_algo_order_id" )
             {
-              root_algo_order_id = new NullableString((string)null);
+              root_algo_order_id = new NullableString(null);
             }
             else if ( token == "tt_smp_id" )
             {
-              tt_smp_id = new NullableString((string)null);
+              tt_smp_id = new NullableString(null);
             }
             else if ( token == "manual_order_indicator" )
             {

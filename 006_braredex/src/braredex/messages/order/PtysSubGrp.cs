@@ -124,7 +124,7 @@ namespace braredex.messages.order {
                 }
                 else
                 {
-                    this.party_sub_id = new NullableString((string)null);
+                    this.party_sub_id = new NullableString(null);
                 }
             }
             {

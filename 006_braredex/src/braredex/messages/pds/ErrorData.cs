@@ -81,11 +81,11 @@ namespace braredex.messages.pds
                     case JsonToken.Null:
                         if (next_token == "m")
                         {
-                            message = new NullableString((string)null);
+                            message = new NullableString(null);
                         }
                         else if (next_token == "un")
                         {
-                            universalname = new NullableString((string)null);
+                            universalname = new NullableString(null);
                         }
                         else if (next_token == "c")
                         {

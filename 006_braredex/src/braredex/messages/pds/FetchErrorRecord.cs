@@ -86,7 +86,7 @@ namespace braredex.messages.pds
                     case JsonToken.Null:
                         if (next_token == "uuid")
                         {
-                            uuid = new NullableString((string)null);
+                            uuid = new NullableString(null);
                         }
                         else if (next_token == "id")
                         {

@@ -89,11 +89,11 @@ namespace braredex.messages.pds
                     case JsonToken.Null:
                         if (next_token == "n")
                         {
-                            name = new NullableString((string)null);
+                            name = new NullableString(null);
                         }
                         else if (next_token == "d")
                         {
-                            description = new NullableString((string)null);
+                            description = new NullableString(null);
                         }
                         else if (next_token == "i")
                         {

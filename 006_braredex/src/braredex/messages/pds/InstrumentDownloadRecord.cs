@@ -699,155 +699,155 @@ namespace braredex.messages.pds
                         {
                             // The cast picks the string constructor, which would otherwise be
                             // ambiguous with a null literal.
-                            name = new NullableString((string)null);
+                            name = new NullableString(null);
                         }
                         else if (lastProp == "a")
                         {
-                            alias = new NullableString((string)null);
+                            alias = new NullableString(null);
                         }
                         else if (lastProp == "sk")
                         {
-                            serieskey = new NullableString((string)null);
+                            serieskey = new NullableString(null);
                         }
                         else if (lastProp == "isn")
                         {
-                            isin = new NullableString((string)null);
+                            isin = new NullableString(null);
                         }
                         else if (lastProp == "s")
                         {
-                            symbol = new NullableString((string)null);
+                            symbol = new NullableString(null);
                         }
                         else if (lastProp == "d")
                         {
-                            securityid = new NullableString((string)null);
+                            securityid = new NullableString(null);
                         }
                         else if (lastProp == "ss")
                         {
-                            symbolsfx = new NullableString((string)null);
+                            symbolsfx = new NullableString(null);
                         }
                         else if (lastProp == "msi")
                         {
-                            marketsegmentid = new NullableString((string)null);
+                            marketsegmentid = new NullableString(null);
                         }
                         else if (lastProp == "ric")
                         {
-                            riccode = new NullableString((string)null);
+                            riccode = new NullableString(null);
                         }
                         else if (lastProp == "ps")
                         {
-                            productsymbol = new NullableString((string)null);
+                            productsymbol = new NullableString(null);
                         }
                         else if (lastProp == "ptop")
                         {
-                            pricetopic = new NullableString((string)null);
+                            pricetopic = new NullableString(null);
                         }
                         else if (lastProp == "lckStr")
                         {
-                            lockmaskstring = new NullableString((string)null);
+                            lockmaskstring = new NullableString(null);
                         }
                         else if (lastProp == "cin")
                         {
-                            contractinfo = new NullableString((string)null);
+                            contractinfo = new NullableString(null);
                         }
                         else if (lastProp == "term")
                         {
-                            term = new NullableString((string)null);
+                            term = new NullableString(null);
                         }
                         else if (lastProp == "excid")
                         {
-                            exchannelid = new NullableString((string)null);
+                            exchannelid = new NullableString(null);
                         }
                         else if (lastProp == "ra")
                         {
-                            rollingalias = new NullableString((string)null);
+                            rollingalias = new NullableString(null);
                         }
                         else if (lastProp == "pir")
                         {
-                            prodimpliedrules = new NullableString((string)null);
+                            prodimpliedrules = new NullableString(null);
                         }
                         else if (lastProp == "excht")
                         {
-                            exchangeticker = new NullableString((string)null);
+                            exchangeticker = new NullableString(null);
                         }
                         else if (lastProp == "cfi")
                         {
-                            cficode = new NullableString((string)null);
+                            cficode = new NullableString(null);
                         }
                         else if (lastProp == "lun")
                         {
-                            linkeduniversalname = new NullableString((string)null);
+                            linkeduniversalname = new NullableString(null);
                         }
                         else if (lastProp == "fs")
                         {
-                            displayfactorstr = new NullableString((string)null);
+                            displayfactorstr = new NullableString(null);
                         }
                         else if (lastProp == "usi")
                         {
-                            underlyingsecurityid = new NullableString((string)null);
+                            underlyingsecurityid = new NullableString(null);
                         }
                         else if (lastProp == "pf")
                         {
-                            syntheticpriceformula = new NullableString((string)null);
+                            syntheticpriceformula = new NullableString(null);
                         }
                         else if (lastProp == "od")
                         {
-                            opaquedata = new NullableString((string)null);
+                            opaquedata = new NullableString(null);
                         }
                         else if (lastProp == "un")
                         {
-                            universalname = new NullableString((string)null);
+                            universalname = new NullableString(null);
                         }
                         else if (lastProp == "data")
                         {
-                            metadata = new NullableString((string)null);
+                            metadata = new NullableString(null);
                         }
                         else if (lastProp == "instrument_external_code")
                         {
-                            instrumentexternalcode = new NullableString((string)null);
+                            instrumentexternalcode = new NullableString(null);
                         }
                         else if (lastProp == "mat_day")
                         {
-                            maturityday = new NullableString((string)null);
+                            maturityday = new NullableString(null);
                         }
                         else if (lastProp == "mat_week")
                         {
-                            maturityweek = new NullableString((string)null);
+                            maturityweek = new NullableString(null);
                         }
                         else if (lastProp == "mat_month")
                         {
-                            maturitymonth = new NullableString((string)null);
+                            maturitymonth = new NullableString(null);
                         }
                         else if (lastProp == "mat_year")
                         {
-                            maturityyear = new NullableString((string)null);
+                            maturityyear = new NullableString(null);
                         }
                         else if (lastProp == "expiry_timestamp")
                         {
-                            expirytimestamp = new NullableString((string)null);
+                            expirytimestamp = new NullableString(null);
                         }
                         else if (lastProp == "strike_str")
                         {
-                            strikestr = new NullableString((string)null);
+                            strikestr = new NullableString(null);
                         }
                         else if (lastProp == "bbc")
                         {
-                            bloombergcode = new NullableString((string)null);
+                            bloombergcode = new NullableString(null);
                         }
                         else if (lastProp == "bec")
                         {
-                            bloombergexchangecode = new NullableString((string)null);
+                            bloombergexchangecode = new NullableString(null);
                         }
                         else if (lastProp == "ofc")
                         {
-                            openfigicode = new NullableString((string)null);
+                            openfigicode = new NullableString(null);
                         }
                         else if (lastProp == "lds")
                         {
-                            legdealssuppressed = new NullableString((string)null);
+                            legdealssuppressed = new NullableString(null);
                         }
                         else if (lastProp == "option_version")
                         {
-                            optionversion = new NullableString((string)null);
+                            optionversion = new NullableString(null);
                         }
                         else if (lastProp == "ud")
                         {

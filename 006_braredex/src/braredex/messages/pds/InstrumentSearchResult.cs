@@ -262,16 +262,16 @@ break;
 case JsonToken.Null:
 // A JSON null stores a wrapper holding null rather than a null reference. OutputAsJson writes such
 // a field, while a key missing from the input is omitted.
-if (property == "n") { this.name = new NullableString((string)null); }
-else if (property == "pn") { this.productname = new NullableString((string)null); }
-else if (property == "ps") { this.productsymbol = new NullableString((string)null); }
-else if (property == "sk") { this.serieskey = new NullableString((string)null); }
-else if (property == "a") { this.alias = new NullableString((string)null); }
-else if (property == "ra") { this.rollingalias = new NullableString((string)null); }
-else if (property == "sma") { this.secondarymarketalias = new NullableString((string)null); }
-else if (property == "spc") { this.secondaryproductcode = new NullableString((string)null); }
-else if (property == "bba") { this.bloombergalias = new NullableString((string)null); }
-else if (property == "bbc") { this.bloombergcode = new NullableString((string)null); }
+if (property == "n") { this.name = new NullableString(null); }
+else if (property == "pn") { this.productname = new NullableString(null); }
+else if (property == "ps") { this.productsymbol = new NullableString(null); }
+else if (property == "sk") { this.serieskey = new NullableString(null); }
+else if (property == "a") { this.alias = new NullableString(null); }
+else if (property == "ra") { this.rollingalias = new NullableString(null); }
+else if (property == "sma") { this.secondarymarketalias = new NullableString(null); }
+else if (property == "spc") { this.secondaryproductcode = new NullableString(null); }
+else if (property == "bba") { this.bloombergalias = new NullableString(null); }
+else if (property == "bbc") { this.bloombergcode = new NullableString(null); }
 else if (property == "i") { this.id = new NullableUInt64((ulong?)null); }
 else if (property == "p") { this.productid = new NullableUInt64((ulong?)null); }
 else if (property == "e") { this.maturitydate = new NullableUInt64((ulong?)null); }

@@ -144,15 +144,15 @@ namespace braredex.messages.pds
                     case JsonToken.Null:
                         if (fieldName == "usi")
                         {
-                            this.underlyingsecurityid = new NullableString((string)null); 
+                            this.underlyingsecurityid = new NullableString(null); 
                         }
                         else if (fieldName == "sma")
                         {
-                            this.secmarketalias = new NullableString((string)null); 
+                            this.secmarketalias = new NullableString(null); 
                         }
                         else if (fieldName == "spc")
                         {
-                            this.secproductcode = new NullableString((string)null); 
+                            this.secproductcode = new NullableString(null); 
                         }
                         else if (fieldName == "x")
                         {
@@ -403,11 +403,11 @@ namespace braredex.messages.pds
                     case JsonToken.Null:
                         if (fieldName == "ls")
                         {
-                            this.symbol = new NullableString((string)null); 
+                            this.symbol = new NullableString(null); 
                         }
                         else if (fieldName == "lun")
                         {
-                            this.universalname = new NullableString((string)null); 
+                            this.universalname = new NullableString(null); 
                         }
                         else if (fieldName == "ld")
                         {

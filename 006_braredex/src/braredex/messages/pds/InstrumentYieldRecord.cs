@@ -246,27 +246,27 @@ namespace braredex.messages.pds
                     case JsonToken.Null:
                         if (fieldName == "n")
                         {
-                            this.name = new NullableString((string)null); 
+                            this.name = new NullableString(null); 
                         }
                         else if (fieldName == "cp")
                         {
-                            this.couponpercent = new NullableString((string)null); 
+                            this.couponpercent = new NullableString(null); 
                         }
                         else if (fieldName == "bv")
                         {
-                            this.basisvalue = new NullableString((string)null); 
+                            this.basisvalue = new NullableString(null); 
                         }
                         else if (fieldName == "org")
                         {
-                            this.origin = new NullableString((string)null); 
+                            this.origin = new NullableString(null); 
                         }
                         else if (fieldName == "cfa")
                         {
-                            this.conversionfactor = new NullableString((string)null); 
+                            this.conversionfactor = new NullableString(null); 
                         }
                         else if (fieldName == "fcft")
                         {
-                            this.futconversionfactortype = new NullableString((string)null); 
+                            this.futconversionfactortype = new NullableString(null); 
                         }
                         else if (fieldName == "i")
                         {

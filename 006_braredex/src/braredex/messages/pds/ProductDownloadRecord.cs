@@ -389,29 +389,29 @@ namespace braredex.messages.pds
                         // An explicit JSON null gives the property a wrapper built from null. That
                         // differs from a key that is absent, which leaves the property untouched.
                         if (currentProperty == "s")
-                            symbol = new NullableString((string)null);
+                            symbol = new NullableString(null);
                         else if (currentProperty == "n")
-                            name = new NullableString((string)null);
+                            name = new NullableString(null);
                         else if (currentProperty == "a")
-                            alias = new NullableString((string)null);
+                            alias = new NullableString(null);
                         else if (currentProperty == "mc")
-                            miccode = new NullableString((string)null);
+                            miccode = new NullableString(null);
                         else if (currentProperty == "ptop")
-                            pricetopic = new NullableString((string)null);
+                            pricetopic = new NullableString(null);
                         else if (currentProperty == "as")
-                            alternatesymbol = new NullableString((string)null);
+                            alternatesymbol = new NullableString(null);
                         else if (currentProperty == "lckStr")
-                            lockmaskstring = new NullableString((string)null);
+                            lockmaskstring = new NullableString(null);
                         else if (currentProperty == "ir")
-                            impliedrules = new NullableString((string)null);
+                            impliedrules = new NullableString(null);
                         else if (currentProperty == "excid")
-                            exchannelid = new NullableString((string)null);
+                            exchannelid = new NullableString(null);
                         else if (currentProperty == "data")
-                            metadata = new NullableString((string)null);
+                            metadata = new NullableString(null);
                         else if (currentProperty == "bbc")
-                            bloombergcode = new NullableString((string)null);
+                            bloombergcode = new NullableString(null);
                         else if (currentProperty == "bec")
-                            bloombergexchangecode = new NullableString((string)null);
+                            bloombergexchangecode = new NullableString(null);
                         else if (currentProperty == "tf")
                             tradesinflow = null;
                         else if (currentProperty == "ip")

@@ -247,11 +247,11 @@ namespace braredex.messages.pds
                             // rather than a null reference, so OutputAsJson still writes the
                             // property with a null value.
                             if (propertyName == "msg")
-                                errormessage = new NullableString((string)null);
+                                errormessage = new NullableString(null);
                             else if (propertyName == "tid")
-                                transactionid = new NullableString((string)null);
+                                transactionid = new NullableString(null);
                             else if (propertyName == "cid")
-                                clientid = new NullableString((string)null);
+                                clientid = new NullableString(null);
                             else if (propertyName == "code")
                                 errorcode = new NullableInt32(null);
                             else if (propertyName == "stat")
@@ -594,7 +594,7 @@ namespace braredex.messages.pds
                             break;
                         case JsonToken.Null:
                             if (propertyName == "pi")
-                                paginginfo = new NullableString((string)null);
+                                paginginfo = new NullableString(null);
                             else if (propertyName == "t")
                                 fetchts = new NullableUInt64(null);
                             else if (propertyName == "lp")

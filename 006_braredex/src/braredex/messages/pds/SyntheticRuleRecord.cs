@@ -82,9 +82,9 @@ namespace braredex.messages.pds
                             // Null is stored as a wrapper holding null, not as a null property.
                             // OutputAsJson checks only for a null wrapper, so such a field is
                             // still written, with a null value.
-                            if (currentProperty == "n") { name = new NullableString((string)null); }
-                            else if (currentProperty == "od") { opaquedata = new NullableString((string)null); }
-                            else if (currentProperty == "d") { description = new NullableString((string)null); }
+                            if (currentProperty == "n") { name = new NullableString(null); }
+                            else if (currentProperty == "od") { opaquedata = new NullableString(null); }
+                            else if (currentProperty == "d") { description = new NullableString(null); }
                             else if (currentProperty == "i") { id = new NullableUInt64((ulong?)null); }
                             else if (currentProperty == "v") { versionid = new NullableUInt64((ulong?)null); }
                             else if (currentProperty == "ui") { userid = new NullableUInt64((ulong?)null); }

@@ -60,7 +60,7 @@ internal class AccountsResponse : TTMessageType.ITTMessage
                     // as a null reference. OutputAsJson only checks the reference for null, so the
                     // property is still written, for example "paging_info": null.
                     if (current_prop_name == "oPagingInfo")
-                        this.paging_info = new NullableString((string)null);
+                        this.paging_info = new NullableString(null);
                     else if (current_prop_name == "bLastPage")
                         this.last_page = null;
                     else if (current_prop_name == "iRequestVersion")
@@ -460,7 +460,7 @@ internal class AccountInfo : TTMessageType.ITTMessage
                     // left out of the output. Wrapped strings and integers become empty wrappers,
                     // which are still written out as JSON null.
                     if (current_prop_name == "sAccountName")
-                        this.name = new NullableString((string)null);
+                        this.name = new NullableString(null);
                     else if (current_prop_name == "bTradingAllowed")
                         this.trading_allowed = null;
                     else if (current_prop_name == "bDisabledByAutoliquidate")

@@ -253,7 +253,7 @@ namespace braredex.messages.sdk
 							// leaving the field null, so the output check below still writes
 							// paging_info.
 							case "oPagingInfo":
-								this.paging_info = new NullableString((string)null);
+								this.paging_info = new NullableString(null);
 								break;
 							// bLastPage null resets last_page, so a missing and a null flag look
 							// the same after loading.

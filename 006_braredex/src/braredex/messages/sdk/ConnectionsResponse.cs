@@ -52,7 +52,7 @@ namespace braredex.messages.sdk
                         if (__name == "bLastPage") { last_page = bool.Parse(value); }
                         break;
                     case JsonToken.Null:
-                        if (__name == "oPagingInfo") { paging_info = new NullableString((string)null); }
+                        if (__name == "oPagingInfo") { paging_info = new NullableString(null); }
                         if (__name == "bLastPage") { last_page = null; }
                         break;
                     // The EndObject of this reply ends the load; the caller's reader is left
@@ -264,7 +264,7 @@ namespace braredex.messages.sdk
                                 // A JSON null stores a wrapper holding null rather than clearing
                                 // the property, so OutputAsJson still writes the key for these
                                 // wrapped fields.
-                                if (__name == "sConnectionName") { name = new NullableString((string)null); }
+                                if (__name == "sConnectionName") { name = new NullableString(null); }
                                 else if (__name == "bConnectionEnabled") { enabled = null; }
                                 else if (__name == "bDeleted") { deleted = null; }
                                 else if (__name == "iConnectionId") { id = new NullableUInt64((ulong?)null); }
@@ -446,10 +446,10 @@ namespace braredex.messages.sdk
                                 // Null handling mirrors the value branches key for key, so each
                                 // property can be reset to a null state by the server.
                                 case JsonToken.Null:
-                                    if (__name == "sValue") { this.value = new NullableString((string)null); }
-                                    else if (__name == "sExchangeName") { exchange_name = new NullableString((string)null); }
-                                    else if (__name == "sName") { name = new NullableString((string)null); }
-                                    else if (__name == "sValueSeparator") { value_separator = new NullableString((string)null); }
+                                    if (__name == "sValue") { this.value = new NullableString(null); }
+                                    else if (__name == "sExchangeName") { exchange_name = new NullableString(null); }
+                                    else if (__name == "sName") { name = new NullableString(null); }
+                                    else if (__name == "sValueSeparator") { value_separator = new NullableString(null); }
                                     else if (__name == "bRequired") { required = null; }
                                     else if (__name == "bDevOnly") { dev_only = null; }
                                     else if (__name == "bDeleted") { deleted = null; }

@@ -126,7 +126,7 @@ namespace braredex.messages.sdk
 								// A null from the server becomes a wrapper holding null, which
 								// OutputAsJson still writes, since it tests only the wrapper.
 								case "timezone":
-									this.timezone = new NullableString((string)null);
+									this.timezone = new NullableString(null);
 									break;
 								case "marketId":
 									this.market_id = new NullableInt32((int?)null);
@@ -333,13 +333,13 @@ namespace braredex.messages.sdk
 								switch (current_prop_name)
 								{
 									case "repeat":
-										this.repeat = new NullableString((string)null);
+										this.repeat = new NullableString(null);
 										break;
 									case "startTime":
-										this.start_time = new NullableString((string)null);
+										this.start_time = new NullableString(null);
 										break;
 									case "endTime":
-										this.end_time = new NullableString((string)null);
+										this.end_time = new NullableString(null);
 										break;
 									case "startDayOffset":
 										this.start_day_offset = new NullableInt32((int?)null);

@@ -695,8 +695,8 @@ namespace braredex.messages.solmedex
 
                         case JsonToken.Null:
                             // sCountryCode, sCountryName, iCountryId                            
-                            if (property_name == "sCountryCode") this.code = new NullableString((string)null);
-                            else if (property_name == "sCountryName") this.name = new NullableString((string)null);
+                            if (property_name == "sCountryCode") this.code = new NullableString(null);
+                            else if (property_name == "sCountryName") this.name = new NullableString(null);
                             else if (property_name == "iCountryId") this.id = new NullableUInt64((ulong?)null);
                             break;
 
@@ -856,8 +856,8 @@ namespace braredex.messages.solmedex
 
                         case JsonToken.Null:
                             // sStateCode, sStateName, iStateId, iCountryId
-                            if (property_name == "sStateCode") this.code = new NullableString((string)null);
-                            else if (property_name == "sStateName") this.name = new NullableString((string)null);
+                            if (property_name == "sStateCode") this.code = new NullableString(null);
+                            else if (property_name == "sStateName") this.name = new NullableString(null);
                             else if (property_name == "iStateId") this.id = new NullableUInt64((ulong?)null);
                             else if (property_name == "iCountryId") this.country_id = new NullableUInt64((ulong?)null);
                             break;
@@ -1072,9 +1072,9 @@ namespace braredex.messages.solmedex
                         // get a wrapper holding null.
                         case JsonToken.Null:                           
                             // sName, sDisplayName, sThirdPartyApiName, bDeleted, bNonDMA, iTypeId, iMarketId, iRev 
-                            if (property_name == "sName") this.name = new NullableString((string)null);
-                            else if (property_name == "sDisplayName") this.display_name = new NullableString((string)null);
-                            else if (property_name == "sThirdPartyApiName") this.third_party_api_name = new NullableString((string)null);
+                            if (property_name == "sName") this.name = new NullableString(null);
+                            else if (property_name == "sDisplayName") this.display_name = new NullableString(null);
+                            else if (property_name == "sThirdPartyApiName") this.third_party_api_name = new NullableString(null);
                             else if (property_name == "bDeleted") this.deleted = null;
                             else if (property_name == "bNonDMA") this.non_dma = null;
                             else if (property_name == "iTypeId") this.id = new NullableUInt64((ulong?)null);
@@ -1242,7 +1242,7 @@ namespace braredex.messages.solmedex
 
                         case JsonToken.Null:
                             // sName, iId
-                            if (property_name == "sName") this.name = new NullableString((string)null);
+                            if (property_name == "sName") this.name = new NullableString(null);
                             else if (property_name == "iId") this.id = new NullableUInt64((ulong?)null);
                             break;
 
@@ -1367,7 +1367,7 @@ namespace braredex.messages.solmedex
 
                         case JsonToken.Null:
                             // sName, iId
-                            if (property_name == "sName") this.name = new NullableString((string)null);
+                            if (property_name == "sName") this.name = new NullableString(null);
                             else if (property_name == "iId") this.id = new NullableUInt64((ulong?)null);
                             break;
 
@@ -1644,8 +1644,8 @@ namespace braredex.messages.solmedex
 
                         case JsonToken.Null:
                             // sName, sAbbrev, iId
-                            if (property_name == "sName") this.name = new NullableString((string)null);
-                            else if (property_name == "sAbbrev") this.type = new NullableString((string)null);
+                            if (property_name == "sName") this.name = new NullableString(null);
+                            else if (property_name == "sAbbrev") this.type = new NullableString(null);
                             else if (property_name == "iId") this.id = new NullableUInt64((ulong?)null);
                             break;
 
@@ -1776,7 +1776,7 @@ namespace braredex.messages.solmedex
 
                         case JsonToken.Null:
                             // sName, iDataCenterId
-                            if (property_name == "sName") this.name = new NullableString((string)null);
+                            if (property_name == "sName") this.name = new NullableString(null);
                             else if (property_name == "iDataCenterId") this.id = new NullableUInt64((ulong?)null);
                             break;
 

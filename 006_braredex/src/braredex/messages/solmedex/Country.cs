@@ -73,11 +73,11 @@ namespace braredex.messages.solmedex
 						{
 							// Explicit null stores an empty wrapper, as distinct from a field that
 							// never appeared, which stays a null reference.
-							country_code = new NullableString((string)null);
+							country_code = new NullableString(null);
 						}
 						else if(pname == "sCountryName")
 						{
-							country_name = new NullableString((string)null);
+							country_name = new NullableString(null);
 						}
 						else if(pname == "iCountryId")
 						{

@@ -96,11 +96,11 @@ namespace braredex.messages.solmedex
 						// the field being absent, which leaves a null reference.
 						if(pname == "sValue")
 						{
-							value = new NullableString((string)null);
+							value = new NullableString(null);
 						}
 						else if(pname == "sName")
 						{
-							name = new NullableString((string)null);
+							name = new NullableString(null);
 						}
 						else if(pname == "bDeleted")
 						{

@@ -78,7 +78,7 @@ namespace braredex.messages.solmedex
 					case JsonToken.Null:
 						if(pname == "sCustomerName")
 						{
-							name = new NullableString((string)null);
+							name = new NullableString(null);
 						}
 						else if(pname == "bDeleted")
 						{

@@ -72,11 +72,11 @@ namespace braredex.messages.solmedex
 						{
 							// Null keeps an empty wrapper. Absence keeps a null reference, and
 							// only that case is left out of the output.
-							state_code = new NullableString((string)null);
+							state_code = new NullableString(null);
 						}
 						else if(pname == "sStateName")
 						{
-							state_name = new NullableString((string)null);
+							state_name = new NullableString(null);
 						}
 						else if(pname == "iStateId")
 						{
