@@ -15,8 +15,7 @@ namespace braredex.web_connectivity
             // Every ServiceEnvironment member used here needs a Description attribute; without
             // one, indexing [0] throws.
             var attribute = typeof(ServiceEnvironment).GetMember(value.ToString())[0].GetCustomAttributes(typeof(DescriptionAttribute), false);
-            var description = ((DescriptionAttribute)attribute[0]).Description;
-            return description;
+            return ((DescriptionAttribute)attribute[0]).Description;
         }
 
         public static void SetEnvironment(ServiceEnvironment environment)
