@@ -515,11 +515,14 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// An instrument traded in flow, 24 flow to one quantity.
+        /// For an instrument traded in flow, 24 flow to one quantity: a flow is divided by the
+        /// factor, a flow that is a whole quantity converts when rounding, and a part flow rounds
+        /// up to the next whole quantity.
         /// </summary>
-        private static Instrument FlowInstrument()
+        [Fact]
+        public void AFlowConvertsToQuantityByTheConversionFactor()
         {
-            return new Instrument(new braredex.messages.pds.InstrumentDownloadRecord
+            var instrument = new Instrument(new braredex.messages.pds.InstrumentDownloadRecord
             {
                 id = 900001UL,
                 name = "Power Base",
@@ -528,49 +531,9 @@ namespace DorvoLor.Tests
                 tradesinflow = true,
                 minlotsize = 24L
             });
-        }
-
-        [Fact]
-        public void AFlowIsDividedByTheConversionFactor()
-        {
-            Assert.Equal(2m, Quantity.Empty.FromFlow(FlowInstrument(), 48).Value);
-        }
-
-        [Fact]
-        public void AFlowThatIsAWholeQuantityConvertsWhenRounding()
-        {
-            Assert.Equal(2m, Quantity.Empty.FromFlow(FlowInstrument(), 48, Rounding.Nearest).Value);
-        }
-
-        [Fact]
-        public void APartFlowRoundsUpToTheNextWholeQuantity()
-        {
-            Assert.Equal(3m, Quantity.Empty.FromFlow(FlowInstrument(), 50, Rounding.Up).Value);
-        }
-    }
-
-    /// <summary>
-    /// Edge frames cut off inside a list (a partial socket read), read the way EdgeService's
-    /// receive path reads them: the loader returns instead of spinning forever.
-    /// </summary>
-    public class TruncatedReplyFaultTests
-    {
-        /// <summary>
-        /// An OrderTagDefaults frame and an ExecutionReportBatch frame, each ending after the
-        /// first element of their list, are both read to an end.
-        /// </summary>
-        [Fact]
-        public void AFrameCutInsideAListIsReadToAnEnd()
-        {
-            foreach (var frame in new[]
-            {
-                "{\"OrderTagDefaults\":{\"aResult\":[{\"oInfo\":{\"iCustomerId\":4003,\"sCustomerName\":\"Night Desk\"}},",
-                "{\"ExecutionReportBatch\":[{\"order_id\":\"1\"},",
-            })
-            {
-                var read = System.Threading.Tasks.Task.Run(() => braredex.messages.TTMessageType.DeserializeTTJsonMessage(frame));
-                Assert.True(read.Wait(TimeSpan.FromSeconds(10)), "reading the cut frame hangs: " + frame);
-            }
+            Assert.Equal(2m, Quantity.Empty.FromFlow(instrument, 48).Value);
+            Assert.Equal(2m, Quantity.Empty.FromFlow(instrument, 48, Rounding.Nearest).Value);
+            Assert.Equal(3m, Quantity.Empty.FromFlow(instrument, 50, Rounding.Up).Value);
         }
     }
 }

@@ -27,16 +27,23 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
-        /// A frame cut short inside an array ends the load instead of spinning for ever on the
-        /// receive thread.
+        /// A frame cut short inside an array (a partial socket read) ends the load instead of
+        /// spinning for ever on the receive thread.
         /// </summary>
         [Fact]
         public void FrameCutInsideAnArrayDoesNotHangTheLoad()
         {
-            var load = new Thread(() => TTMessageType.DeserializeTTJsonMessage(
-                "{\"ExecutionReport\":{\"order_id\":\"o1\",\"parties\":[{\"party_role\":1")) { IsBackground = true };
-            load.Start();
-            Assert.True(load.Join(TimeSpan.FromSeconds(10)), "the load never ended");
+            foreach (var frame in new[]
+            {
+                "{\"ExecutionReport\":{\"order_id\":\"o1\",\"parties\":[{\"party_role\":1",
+                "{\"OrderTagDefaults\":{\"aResult\":[{\"oInfo\":{\"iCustomerId\":4003,\"sCustomerName\":\"Night Desk\"}},",
+                "{\"ExecutionReportBatch\":[{\"order_id\":\"1\"},",
+            })
+            {
+                var load = new Thread(() => TTMessageType.DeserializeTTJsonMessage(frame)) { IsBackground = true };
+                load.Start();
+                Assert.True(load.Join(TimeSpan.FromSeconds(10)), "the load never ended: " + frame);
+            }
         }
 
         /// <summary>
