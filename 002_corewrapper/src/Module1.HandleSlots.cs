@@ -8,7 +8,7 @@ using core_wrapper.messages;
 internal unsafe partial class Module1
 {
 	[SecuritySafeCritical]
-	internal static ITTMessageEventHandler GetMessageHandler(NativeBlock14* block)
+	internal static ITTMessageEventHandler GetMessageHandler(MessageHandlerSlot* block)
 	{
 		// Each block's first pointer-sized field holds a GCHandle made with GCHandle.Alloc; it
 		// must be allocated before any Get, Set or Free call.
@@ -18,7 +18,7 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static NativeBlock14* SetMessageHandler(NativeBlock14* block, ITTMessageEventHandler value)
+	internal static MessageHandlerSlot* SetMessageHandler(MessageHandlerSlot* block, ITTMessageEventHandler value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		// The handle is reused and only its target is replaced, so no new handle is allocated
@@ -29,7 +29,7 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void FreeMessageHandle(NativeBlock14* block)
+	internal static void FreeMessageHandle(MessageHandlerSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		// The field is zeroed after freeing so the freed handle value is not left behind in native
@@ -40,14 +40,14 @@ internal unsafe partial class Module1
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static NativeBlock14* AllocMessageHandle(NativeBlock14* block)
+	internal static MessageHandlerSlot* AllocMessageHandle(MessageHandlerSlot* block)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return block;
 	}
 
 	[SecuritySafeCritical]
-	internal static MarketDepthLevel[] GetMarketDepthLevels(NativeBlock10* block)
+	internal static MarketDepthLevel[] GetMarketDepthLevels(MarketDepthLevelsSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (MarketDepthLevel[])handle.Target;
@@ -55,7 +55,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static NativeBlock10* SetMarketDepthLevels(NativeBlock10* block, MarketDepthLevel[] value)
+	internal static MarketDepthLevelsSlot* SetMarketDepthLevels(MarketDepthLevelsSlot* block, MarketDepthLevel[] value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Target = value;
@@ -64,7 +64,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void FreeMarketDepthLevels(NativeBlock10* block)
+	internal static void FreeMarketDepthLevels(MarketDepthLevelsSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
@@ -73,21 +73,21 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static NativeBlock10* AllocMarketDepthLevels(NativeBlock10* block)
+	internal static MarketDepthLevelsSlot* AllocMarketDepthLevels(MarketDepthLevelsSlot* block)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return block;
 	}
 
 	[SecuritySafeCritical]
-	internal static PriceSnap GetPriceSnap(NativeBlock16* block)
+	internal static PriceSnap GetPriceSnap(PriceSnapSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (PriceSnap)handle.Target;
 	}
 
 	[SecuritySafeCritical]
-	internal static PriceSnap ReadPriceSnap(NativeBlock16* block)
+	internal static PriceSnap ReadPriceSnap(PriceSnapSlot* block)
 	{
 		// Identical to GetPriceSnap.
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
@@ -96,7 +96,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static NativeBlock16* SetPriceSnap(NativeBlock16* block, PriceSnap value)
+	internal static PriceSnapSlot* SetPriceSnap(PriceSnapSlot* block, PriceSnap value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Target = value;
@@ -105,7 +105,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void FreePriceSnap(NativeBlock16* block)
+	internal static void FreePriceSnap(PriceSnapSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
@@ -114,14 +114,14 @@ internal unsafe partial class Module1
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static NativeBlock16* AllocPriceSnap(NativeBlock16* block)
+	internal static PriceSnapSlot* AllocPriceSnap(PriceSnapSlot* block)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return block;
 	}
 
 	[SecuritySafeCritical]
-	internal static Trade[] GetTrades(NativeBlock11* block)
+	internal static Trade[] GetTrades(TradesSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (Trade[])handle.Target;
@@ -129,7 +129,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static NativeBlock11* SetTrades(NativeBlock11* block, Trade[] value)
+	internal static TradesSlot* SetTrades(TradesSlot* block, Trade[] value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Target = value;
@@ -138,7 +138,7 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void FreeTrades(NativeBlock11* block)
+	internal static void FreeTrades(TradesSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
@@ -147,21 +147,21 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static NativeBlock11* AllocTrades(NativeBlock11* block)
+	internal static TradesSlot* AllocTrades(TradesSlot* block)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return block;
 	}
 
 	[SecuritySafeCritical]
-	internal static TimeAndSales GetTimeAndSales(NativeBlock18* block)
+	internal static TimeAndSales GetTimeAndSales(TimeAndSalesSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (TimeAndSales)handle.Target;
 	}
 
 	[SecuritySafeCritical]
-	internal static TimeAndSales ReadTimeAndSales(NativeBlock18* block)
+	internal static TimeAndSales ReadTimeAndSales(TimeAndSalesSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (TimeAndSales)handle.Target;
@@ -169,7 +169,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static NativeBlock18* SetTimeAndSales(NativeBlock18* block, TimeAndSales value)
+	internal static TimeAndSalesSlot* SetTimeAndSales(TimeAndSalesSlot* block, TimeAndSales value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Target = value;
@@ -178,7 +178,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void FreeTimeAndSales(NativeBlock18* block)
+	internal static void FreeTimeAndSales(TimeAndSalesSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
@@ -187,7 +187,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static NativeBlock18* AllocTimeAndSales(NativeBlock18* block)
+	internal static TimeAndSalesSlot* AllocTimeAndSales(TimeAndSalesSlot* block)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return block;
@@ -195,7 +195,7 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static NativeBlock8* SetHandleTarget(NativeBlock8* block, object value)
+	internal static ObjectSlot* SetHandleTarget(ObjectSlot* block, object value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Target = value;
@@ -204,14 +204,14 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void FreeHandleTarget(NativeBlock8* block)
+	internal static void FreeHandleTarget(ObjectSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
 		*(IntPtr*)block = IntPtr.Zero;
 	}
 
-	internal static NativeBlock8* CopyHandleTarget(NativeBlock8* block, NativeBlock8* source)
+	internal static ObjectSlot* CopyHandleTarget(ObjectSlot* block, ObjectSlot* source)
 	{
 		// Makes a new, separate handle to the same target, so each block must be freed on its own.
 		GCHandle sourceHandle = GCHandle.FromIntPtr(*(IntPtr*)source);
@@ -221,28 +221,28 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static NativeBlock8* AllocHandleTarget(NativeBlock8* block)
+	internal static ObjectSlot* AllocHandleTarget(ObjectSlot* block)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return block;
 	}
 
 	[SecuritySafeCritical]
-	internal static object GetHandleTarget(NativeBlock8* block)
+	internal static object GetHandleTarget(ObjectSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return handle.Target;
 	}
 
 	[SecuritySafeCritical]
-	internal static PriceSubscriptionResponse GetPriceSubscriptionResponse(NativeBlock17* block)
+	internal static PriceSubscriptionResponse GetPriceSubscriptionResponse(PriceSubscriptionResponseSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (PriceSubscriptionResponse)handle.Target;
 	}
 
 	[SecuritySafeCritical]
-	internal static PriceSubscriptionResponse ReadPriceSubscriptionResponse(NativeBlock17* block)
+	internal static PriceSubscriptionResponse ReadPriceSubscriptionResponse(PriceSubscriptionResponseSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (PriceSubscriptionResponse)handle.Target;
@@ -250,7 +250,7 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static NativeBlock17* SetPriceSubscriptionResponse(NativeBlock17* block, PriceSubscriptionResponse value)
+	internal static PriceSubscriptionResponseSlot* SetPriceSubscriptionResponse(PriceSubscriptionResponseSlot* block, PriceSubscriptionResponse value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Target = value;
@@ -259,7 +259,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void FreePriceSubscriptionResponse(NativeBlock17* block)
+	internal static void FreePriceSubscriptionResponse(PriceSubscriptionResponseSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
@@ -268,14 +268,14 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static NativeBlock17* AllocPriceSubscriptionResponse(NativeBlock17* block)
+	internal static PriceSubscriptionResponseSlot* AllocPriceSubscriptionResponse(PriceSubscriptionResponseSlot* block)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return block;
 	}
 
 	[SecuritySafeCritical]
-	internal static IPriceHandler GetPriceHandlerObject(NativeBlock13* block)
+	internal static IPriceHandler GetPriceHandlerObject(PriceHandlerSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (IPriceHandler)handle.Target;
@@ -283,7 +283,7 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static NativeBlock13* SetPriceHandlerObject(NativeBlock13* block, IPriceHandler value)
+	internal static PriceHandlerSlot* SetPriceHandlerObject(PriceHandlerSlot* block, IPriceHandler value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Target = value;
@@ -292,7 +292,7 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void FreePriceHandlerObject(NativeBlock13* block)
+	internal static void FreePriceHandlerObject(PriceHandlerSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
@@ -301,14 +301,14 @@ internal unsafe partial class Module1
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static NativeBlock13* AllocPriceHandlerObject(NativeBlock13* block)
+	internal static PriceHandlerSlot* AllocPriceHandlerObject(PriceHandlerSlot* block)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return block;
 	}
 
 	[SecuritySafeCritical]
-	internal static Connection[] GetConnections(NativeBlock09* block)
+	internal static Connection[] GetConnections(ConnectionsSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (Connection[])handle.Target;
@@ -316,28 +316,28 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void FreeConnections(NativeBlock09* block)
+	internal static void FreeConnections(ConnectionsSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
 		*(IntPtr*)block = IntPtr.Zero;
 	}
 
-	internal static NativeBlock09* SetConnections(NativeBlock09* block, Connection[] value)
+	internal static ConnectionsSlot* SetConnections(ConnectionsSlot* block, Connection[] value)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(value));
 		return block;
 	}
 
 	[SecuritySafeCritical]
-	internal static AccountConnectionStatus GetAccountConnectionStatus(NativeBlock15* block)
+	internal static AccountConnectionStatus GetAccountConnectionStatus(AccountConnectionStatusSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (AccountConnectionStatus)handle.Target;
 	}
 
 	[SecuritySafeCritical]
-	internal static AccountConnectionStatus ReadAccountConnectionStatus(NativeBlock15* block)
+	internal static AccountConnectionStatus ReadAccountConnectionStatus(AccountConnectionStatusSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (AccountConnectionStatus)handle.Target;
@@ -345,21 +345,21 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void FreeAccountConnectionStatus(NativeBlock15* block)
+	internal static void FreeAccountConnectionStatus(AccountConnectionStatusSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
 		*(IntPtr*)block = IntPtr.Zero;
 	}
 
-	internal static NativeBlock15* SetAccountConnectionStatus(NativeBlock15* block, AccountConnectionStatus value)
+	internal static AccountConnectionStatusSlot* SetAccountConnectionStatus(AccountConnectionStatusSlot* block, AccountConnectionStatus value)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(value));
 		return block;
 	}
 
 	[SecuritySafeCritical]
-	internal static ICoreSDKEventHandler GetCoreSdkEventHandler(NativeBlock12* block)
+	internal static ICoreSDKEventHandler GetCoreSdkEventHandler(CoreSdkEventHandlerSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (ICoreSDKEventHandler)handle.Target;
@@ -367,7 +367,7 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static NativeBlock12* SetCoreSdkEventHandler(NativeBlock12* block, ICoreSDKEventHandler value)
+	internal static CoreSdkEventHandlerSlot* SetCoreSdkEventHandler(CoreSdkEventHandlerSlot* block, ICoreSDKEventHandler value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Target = value;
@@ -376,7 +376,7 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void FreeCoreSdkEventHandler(NativeBlock12* block)
+	internal static void FreeCoreSdkEventHandler(CoreSdkEventHandlerSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
@@ -385,14 +385,14 @@ internal unsafe partial class Module1
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static NativeBlock12* AllocCoreSdkEventHandler(NativeBlock12* block)
+	internal static CoreSdkEventHandlerSlot* AllocCoreSdkEventHandler(CoreSdkEventHandlerSlot* block)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return block;
 	}
 
 	[SecuritySafeCritical]
-	internal static string GetLoadErrorMessage(NativeBlock08* block)
+	internal static string GetLoadErrorMessage(LoadErrorMessageSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		return (string)handle.Target;
@@ -400,7 +400,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static NativeBlock08* SetLoadErrorMessage(NativeBlock08* block, string value)
+	internal static LoadErrorMessageSlot* SetLoadErrorMessage(LoadErrorMessageSlot* block, string value)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Target = value;
@@ -409,7 +409,7 @@ internal unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static void FreeLoadErrorHandle(NativeBlock08* block)
+	internal static void FreeLoadErrorHandle(LoadErrorMessageSlot* block)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)block);
 		handle.Free();
@@ -418,7 +418,7 @@ internal unsafe partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static NativeBlock08* AllocLoadErrorHandle(NativeBlock08* block)
+	internal static LoadErrorMessageSlot* AllocLoadErrorHandle(LoadErrorMessageSlot* block)
 	{
 		*(IntPtr*)block = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return block;

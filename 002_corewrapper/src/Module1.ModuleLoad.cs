@@ -95,7 +95,7 @@ internal unsafe partial class Module1
 	{
 		// The message is set before each step, so a failure there reports the step that was in
 		// progress.
-		SetLoadErrorMessage((NativeBlock08*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		SetLoadErrorMessage((LoadErrorMessageSlot*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		InitializeDefaultDomain();
 	}
 
@@ -103,7 +103,7 @@ internal unsafe partial class Module1
 	[SecurityCritical]
 	internal static void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
-		SetLoadErrorMessage((NativeBlock08*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
+		SetLoadErrorMessage((LoadErrorMessageSlot*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
 		RegisterUnloadHandler(new EventHandler(OnDomainUnload));
 	}
 
@@ -180,14 +180,14 @@ internal unsafe partial class Module1
 	{
 		// The error-message handle must exist before any SetLoadErrorMessage call, because they
 		// all dereference it.
-		AllocLoadErrorHandle((NativeBlock08*)languageSupport);
+		AllocLoadErrorHandle((LoadErrorMessageSlot*)languageSupport);
 		return languageSupport;
 	}
 
 	[SecurityCritical]
 	internal static void DisposeLanguageSupport(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
-		FreeLoadErrorHandle((NativeBlock08*)languageSupport);
+		FreeLoadErrorHandle((LoadErrorMessageSlot*)languageSupport);
 	}
 
 	[SecurityCritical]
@@ -199,7 +199,7 @@ internal unsafe partial class Module1
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			SetLoadErrorMessage((NativeBlock08*)languageSupport, "The C++ module failed to load.\n");
+			SetLoadErrorMessage((LoadErrorMessageSlot*)languageSupport, "The C++ module failed to load.\n");
 			// The increment sits in a finally block so a thread abort cannot separate it from
 			// setting the flag; the flag tells the catch whether the count must be undone.
 			RuntimeHelpers.PrepareConstrainedRegions();
@@ -225,7 +225,7 @@ internal unsafe partial class Module1
 
 			// The thrown message is the last step description that was stored, so it names the
 			// step that failed.
-			ThrowLoadException(GetLoadErrorMessage((NativeBlock08*)languageSupport), exception);
+			ThrowLoadException(GetLoadErrorMessage((LoadErrorMessageSlot*)languageSupport), exception);
 		}
 	}
 

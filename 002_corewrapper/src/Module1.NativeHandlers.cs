@@ -90,14 +90,14 @@ internal unsafe partial class Module1
 		Marshal.FreeHGlobal((IntPtr)handler);
 	}
 
-	internal static NativeBlock8* NewSubscriptionList()
+	internal static ObjectSlot* NewSubscriptionList()
 	{
-		NativeBlock8* list = (NativeBlock8*)Marshal.AllocHGlobal(sizeof(NativeBlock8));
+		ObjectSlot* list = (ObjectSlot*)Marshal.AllocHGlobal(sizeof(ObjectSlot));
 		SetHandleTarget(AllocHandleTarget(list), new List<IntPtr>());
 		return list;
 	}
 
-	internal static List<IntPtr> GetSubscriptionList(NativeBlock8* list)
+	internal static List<IntPtr> GetSubscriptionList(ObjectSlot* list)
 	{
 		return (List<IntPtr>)GetHandleTarget(list);
 	}
@@ -105,7 +105,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// The handler in the list for this request and instrument, or null.
 	/// </summary>
-	internal static BasePriceHandlerCPP* FindPriceHandler(NativeBlock8* list, string requestId, ulong instrumentId)
+	internal static BasePriceHandlerCPP* FindPriceHandler(ObjectSlot* list, string requestId, ulong instrumentId)
 	{
 		foreach (IntPtr entry in GetSubscriptionList(list))
 		{
@@ -123,7 +123,7 @@ internal unsafe partial class Module1
 	/// Frees the handlers in the list for this instrument, whose subscriptions the engine has
 	/// already closed.
 	/// </summary>
-	internal static void FreeUnsubscribedHandlers(NativeBlock8* list, ulong instrumentId)
+	internal static void FreeUnsubscribedHandlers(ObjectSlot* list, ulong instrumentId)
 	{
 		List<IntPtr> handlers = GetSubscriptionList(list);
 		foreach (IntPtr entry in handlers.FindAll(h => ((BasePriceHandlerCPP*)h)->instrumentId == instrumentId))
@@ -146,7 +146,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Releases every subscription still open in the list and frees its handler.
 	/// </summary>
-	internal static void ClearSubscriptionList(NativeBlock8* list)
+	internal static void ClearSubscriptionList(ObjectSlot* list)
 	{
 		List<IntPtr> handlers = GetSubscriptionList(list);
 		foreach (IntPtr entry in handlers)

@@ -10,10 +10,10 @@ namespace ttsdk
     // The handler interfaces the engine calls back. The wrapper's handler structs
     // (CoreSDKEventHandlerCPP, TTMessageEventHandlerCPP, BasePriceHandlerCPP) start with the same
     // layout, so a pointer to one is handed to the engine as a pointer to the other.
-    internal struct IEventHandler { internal NativeBlock12 handler; }
-    internal struct ISDKMessageEventHandler { internal NativeBlock14 handler; }
-    internal struct IPriceEventHandler { internal NativeBlock13 handler; }
-    internal struct ITimeSalesEventHandler { internal NativeBlock13 handler; }
+    internal struct IEventHandler { internal CoreSdkEventHandlerSlot handler; }
+    internal struct ISDKMessageEventHandler { internal MessageHandlerSlot handler; }
+    internal struct IPriceEventHandler { internal PriceHandlerSlot handler; }
+    internal struct ITimeSalesEventHandler { internal PriceHandlerSlot handler; }
 
     internal struct IOrderEventHandler
     {
@@ -94,29 +94,29 @@ namespace std
     internal struct exception_ptr { internal IntPtr data; internal IntPtr counter; }
 
     // The wrapper's subscription lists; each holds a GCHandle to a list of handler pointers.
-    internal struct PriceHandlerMap { internal NativeBlock8 list; }
-    internal struct TasHandlerMap { internal NativeBlock8 list; }
-    internal struct PriceSubscriptionList { internal NativeBlock8 list; }
-    internal struct TasSubscriptionList { internal NativeBlock8 list; }
+    internal struct PriceHandlerMap { internal ObjectSlot list; }
+    internal struct TasHandlerMap { internal ObjectSlot list; }
+    internal struct PriceSubscriptionList { internal ObjectSlot list; }
+    internal struct TasSubscriptionList { internal ObjectSlot list; }
 }
 
 // gcroot slots: the first (only) field holds a GCHandle as a pointer-sized value.
-internal struct NativeBlock8 { internal IntPtr handle; }
-internal struct NativeBlock08 { internal IntPtr handle; }
-internal struct NativeBlock09 { internal IntPtr handle; }
-internal struct NativeBlock10 { internal IntPtr handle; }
-internal struct NativeBlock11 { internal IntPtr handle; }
-internal struct NativeBlock12 { internal IntPtr handle; }
-internal struct NativeBlock13 { internal IntPtr handle; }
-internal struct NativeBlock14 { internal IntPtr handle; }
-internal struct NativeBlock15 { internal IntPtr handle; }
-internal struct NativeBlock16 { internal IntPtr handle; }
-internal struct NativeBlock17 { internal IntPtr handle; }
-internal struct NativeBlock18 { internal IntPtr handle; }
+internal struct ObjectSlot { internal IntPtr handle; }
+internal struct LoadErrorMessageSlot { internal IntPtr handle; }
+internal struct ConnectionsSlot { internal IntPtr handle; }
+internal struct MarketDepthLevelsSlot { internal IntPtr handle; }
+internal struct TradesSlot { internal IntPtr handle; }
+internal struct CoreSdkEventHandlerSlot { internal IntPtr handle; }
+internal struct PriceHandlerSlot { internal IntPtr handle; }
+internal struct MessageHandlerSlot { internal IntPtr handle; }
+internal struct AccountConnectionStatusSlot { internal IntPtr handle; }
+internal struct PriceSnapSlot { internal IntPtr handle; }
+internal struct PriceSubscriptionResponseSlot { internal IntPtr handle; }
+internal struct TimeAndSalesSlot { internal IntPtr handle; }
 
 // The wrapper's native handler classes, each holding its managed target in a gcroot.
-internal struct CoreSDKEventHandlerCPP { internal NativeBlock12 handler; }
-internal struct TTMessageEventHandlerCPP { internal NativeBlock14 handler; }
+internal struct CoreSDKEventHandlerCPP { internal CoreSdkEventHandlerSlot handler; }
+internal struct TTMessageEventHandlerCPP { internal MessageHandlerSlot handler; }
 
 /// <summary>
 /// One price or time-and-sales subscription: the managed price handler, the request id, and what
@@ -124,8 +124,8 @@ internal struct TTMessageEventHandlerCPP { internal NativeBlock14 handler; }
 /// </summary>
 internal struct BasePriceHandlerCPP
 {
-    internal NativeBlock13 handler;
-    internal NativeBlock8 requestId;
+    internal PriceHandlerSlot handler;
+    internal ObjectSlot requestId;
     internal ulong instrumentId;
     internal ulong subId;
     internal byte tas;
@@ -142,7 +142,7 @@ internal enum __scrt_native_startup_state { uninitialized, initializing, initial
 namespace CrtImplementationDetails
 {
     /// <summary>Holds the load error message slot while the module loads.</summary>
-    internal struct LanguageSupport { internal NativeBlock08 errorMessage; }
+    internal struct LanguageSupport { internal LoadErrorMessageSlot errorMessage; }
 
     internal enum Progress { NotStarted, Started, Finished }
 

@@ -55,7 +55,7 @@ namespace core_wrapper
         {
             lock (priceLock_)
             {
-                BasePriceHandlerCPP* handler = Module1.FindPriceHandler((NativeBlock8*)priceSubs_, requestId, instrumentId);
+                BasePriceHandlerCPP* handler = Module1.FindPriceHandler((ObjectSlot*)priceSubs_, requestId, instrumentId);
                 if (handler != null)
                 {
                     sendSnap = true;
@@ -65,14 +65,14 @@ namespace core_wrapper
                 sendSnap = false;
                 handler = Module1.NewPriceHandler(priceHandler_, requestId, instrumentId, false);
                 handler->subId = Module1.SubscribePrices(instrumentId, depth, includeImplieds, conflate, includeTrades, (ttsdk.IPriceEventHandler*)handler);
-                return Keep((NativeBlock8*)priceSubs_, handler);
+                return Keep((ObjectSlot*)priceSubs_, handler);
             }
         }
 
         /// <summary>
         /// Lists the handler of a subscription the engine opened; frees it when it refused.
         /// </summary>
-        private static unsafe ulong Keep(NativeBlock8* subs, BasePriceHandlerCPP* handler)
+        private static unsafe ulong Keep(ObjectSlot* subs, BasePriceHandlerCPP* handler)
         {
             if (handler->subId == 0)
             {
@@ -87,7 +87,7 @@ namespace core_wrapper
         {
             lock (priceLock_)
             {
-                Release((NativeBlock8*)priceSubs_, (NativeBlock8*)unsubscribedPriceHandlers_, requestId, instrumentId);
+                Release((ObjectSlot*)priceSubs_, (ObjectSlot*)unsubscribedPriceHandlers_, requestId, instrumentId);
             }
         }
 
@@ -95,7 +95,7 @@ namespace core_wrapper
         {
             lock (tasLock_)
             {
-                BasePriceHandlerCPP* handler = Module1.FindPriceHandler((NativeBlock8*)tasSubs_, requestId, instrumentId);
+                BasePriceHandlerCPP* handler = Module1.FindPriceHandler((ObjectSlot*)tasSubs_, requestId, instrumentId);
                 if (handler != null)
                 {
                     return handler->subId;
@@ -103,7 +103,7 @@ namespace core_wrapper
 
                 handler = Module1.NewPriceHandler(priceHandler_, requestId, instrumentId, true);
                 handler->subId = Module1.SubscribeTimeAndSales(instrumentId, unconflated, (ttsdk.ITimeSalesEventHandler*)handler);
-                return Keep((NativeBlock8*)tasSubs_, handler);
+                return Keep((ObjectSlot*)tasSubs_, handler);
             }
         }
 
@@ -111,7 +111,7 @@ namespace core_wrapper
         {
             lock (tasLock_)
             {
-                Release((NativeBlock8*)tasSubs_, (NativeBlock8*)unsubscribedTasHandlers_, requestId, instrumentId);
+                Release((ObjectSlot*)tasSubs_, (ObjectSlot*)unsubscribedTasHandlers_, requestId, instrumentId);
             }
         }
 
@@ -119,7 +119,7 @@ namespace core_wrapper
         /// Moves the request's handler to the unsubscribed list and releases its subscription;
         /// the handler is freed when the engine reports it unsubscribed.
         /// </summary>
-        private unsafe void Release(NativeBlock8* subs, NativeBlock8* unsubscribed, string requestId, ulong instrumentId)
+        private unsafe void Release(ObjectSlot* subs, ObjectSlot* unsubscribed, string requestId, ulong instrumentId)
         {
             BasePriceHandlerCPP* handler = Module1.FindPriceHandler(subs, requestId, instrumentId);
             if (handler == null)
@@ -137,7 +137,7 @@ namespace core_wrapper
         {
             lock (priceLock_)
             {
-                Module1.FreeUnsubscribedHandlers((NativeBlock8*)unsubscribedPriceHandlers_, instrumentId);
+                Module1.FreeUnsubscribedHandlers((ObjectSlot*)unsubscribedPriceHandlers_, instrumentId);
             }
         }
 
@@ -145,7 +145,7 @@ namespace core_wrapper
         {
             lock (tasLock_)
             {
-                Module1.FreeUnsubscribedHandlers((NativeBlock8*)unsubscribedTasHandlers_, instrumentId);
+                Module1.FreeUnsubscribedHandlers((ObjectSlot*)unsubscribedTasHandlers_, instrumentId);
             }
         }
 
