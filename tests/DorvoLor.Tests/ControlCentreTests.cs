@@ -152,7 +152,7 @@ namespace DorvoLor.Tests
         /// </summary>
         private void WriteAppSettings(int basePort)
         {
-            var shipped = XDocument.Load(Path.Combine(PlatformStandIn.RepoRoot(), "004_DorvoLorUI", "App.config"));
+            var shipped = XDocument.Load(Path.Combine(PlatformStandIn.RepoRoot(), "DorvoLor.UI", "App.config"));
             var settings = LoadedAppSettings();
             foreach (var add in shipped.Descendants("appSettings").Elements("add"))
             {
