@@ -115,7 +115,7 @@ internal unsafe partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial void NativeStartup();
+	internal static partial void NativeRollLog();
 
 	/// <summary>
 	/// Returns false when SDK initialization fails; the options and both handlers are passed to

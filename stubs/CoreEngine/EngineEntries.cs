@@ -9,7 +9,7 @@ internal unsafe partial class Module1
 	/// Rolls the engine's log: the current file is closed and the log starts again in the file
 	/// the log setting names.
 	/// </summary>
-	internal static partial void NativeStartup()
+	internal static partial void NativeRollLog()
 	{
 		ttsdk.Engine.RollLog();
 	}

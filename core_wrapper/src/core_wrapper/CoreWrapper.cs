@@ -454,7 +454,7 @@ namespace core_wrapper
         /// </summary>
         public static void RollLogFile()
         {
-            Module1.NativeStartup();
+            Module1.NativeRollLog();
         }
 
 
