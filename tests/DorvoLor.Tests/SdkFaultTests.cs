@@ -536,4 +536,22 @@ namespace DorvoLor.Tests
             Assert.Equal(3m, Quantity.Empty.FromFlow(instrument, 50, Rounding.Up).Value);
         }
     }
+
+    /// <summary>
+    /// ProductKey and InstrumentKey as keys, and an order made from an error reply.
+    /// </summary>
+    public class KeyAndOrderFaultTests
+    {
+        /// <summary>
+        /// An error reply to a new order has no original order: the order is still made, rejected
+        /// with the reply's text.
+        /// </summary>
+        [Fact]
+        public void AnErrorReplyWithoutAnOriginalOrderMakesARejectedOrder()
+        {
+            var order = new Order(new ErrorResponse { status_text = "not supported" });
+            Assert.Equal(OrdStatus.Rejected, order.OrdStatus);
+            Assert.Equal("not supported", order.Text);
+        }
+    }
 }

@@ -111,9 +111,12 @@ namespace braredex
       orderRpt_ = new OrderReport(rejReport, orgOrder?.orderRpt_);
     }
 
+    /// <summary>
+    /// orgOrder is optional; when it is absent, the reject lands on a new report with no instrument.
+    /// </summary>
     internal Order(braredex.messages.edge_server.ErrorResponse errorResponse, Order orgOrder = null)
     {
-      orderRpt_ = new OrderReport(orgOrder.orderRpt_, false);
+      orderRpt_ = orgOrder == null ? new OrderReport(Instrument.Empty) : new OrderReport(orgOrder.orderRpt_, false);
       orderRpt_.ordRejReason_ = OrderRejectReason.Other;
       orderRpt_.rejSource_ = braredex.RejectSource.Edge;
       orderRpt_.isRejected_ = true;
