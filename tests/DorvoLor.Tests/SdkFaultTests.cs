@@ -543,6 +543,17 @@ namespace DorvoLor.Tests
     public class KeyAndOrderFaultTests
     {
         /// <summary>
+        /// Two product keys with one id are equal whatever their names, so a set holding one
+        /// finds the other.
+        /// </summary>
+        [Fact]
+        public void ProductKeysEqualByIdShareAnEntry()
+        {
+            var set = new HashSet<ProductKey> { new ProductKey(MarketId.CME, ProductType.Future, "ES", 2001) };
+            Assert.Contains(new ProductKey(MarketId.CME, ProductType.Future, "ES mini", 2001), set);
+        }
+
+        /// <summary>
         /// An error reply to a new order has no original order: the order is still made, rejected
         /// with the reply's text.
         /// </summary>

@@ -133,8 +133,9 @@ namespace braredex
         ///</summary>
         public override int GetHashCode()
         {
-            // The hash uses only market, type and name, never the id.
-            return (marketId_.GetHashCode() ^ prodType_.GetHashCode() ^ prodName_.GetHashCode());
+            // Equality may match on the id alone or on market, type and name alone, so no field
+            // can feed the hash without splitting keys that compare equal; all keys share one hash.
+            return 0;
         }
         #endregion
 
