@@ -553,6 +553,13 @@ namespace DorvoLor.Tests
             Assert.Contains(new ProductKey(MarketId.CME, ProductType.Future, "ES mini", 2001), set);
         }
 
+        [Fact]
+        public void AKeyOfOnlyAnInstrumentIdIsNotEmpty()
+        {
+            Assert.False(InstrumentKey.IsEmpty(new InstrumentKey(100001UL)));
+            Assert.True(InstrumentKey.IsEmpty(InstrumentKey.Empty));
+        }
+
         /// <summary>
         /// An error reply to a new order has no original order: the order is still made, rejected
         /// with the reply's text.

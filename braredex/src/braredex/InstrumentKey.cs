@@ -159,10 +159,9 @@ namespace braredex
         /// <returns>True if the instrument key is empty, false otherwise.</returns>
         public static bool IsEmpty(InstrumentKey key)
         {
-            // This goes through the same equality rule, and Empty has id zero, so product key and
-            // alias decide. An id-only key such as new InstrumentKey(5) has an empty product key
-            // and an empty alias, so it counts as empty here.
-            return key.Equals(InstrumentKey.Empty);
+            // A key with an instrument id is never empty; otherwise, as Empty has id zero, product
+            // key and alias decide.
+            return !key.IsIdValid && key.Equals(InstrumentKey.Empty);
         }
 
         #endregion
