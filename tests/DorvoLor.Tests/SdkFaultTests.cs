@@ -55,6 +55,40 @@ namespace DorvoLor.Tests
                 Assert.Equal(gets.Count, gets.Distinct().Count());
             }
         }
+
+        /// <summary>
+        /// A delete answered 204 with no content type gives its status and an empty body; it does
+        /// not throw.
+        /// </summary>
+        [Fact]
+        public void AReplyWithNoContentTypeIsNotThrown()
+        {
+            var server = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            server.Start();
+            try
+            {
+                new Thread(() =>
+                {
+                    using (var client = server.AcceptTcpClient())
+                    using (var stream = client.GetStream())
+                    {
+                        var reader = new StreamReader(stream);
+                        while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                        byte[] reply = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 204 No Content\r\nConnection: close\r\n\r\n");
+                        stream.Write(reply, 0, reply.Length);
+                    }
+                }) { IsBackground = true }.Start();
+                System.Net.HttpStatusCode code;
+                string body = braredex.web_connectivity.RestRetriever.MakeApiGatewayDeleteRequest(
+                    "http://127.0.0.1:" + ((System.Net.IPEndPoint)server.LocalEndpoint).Port + "/", "instruments/1", "token", out code);
+                Assert.Equal(System.Net.HttpStatusCode.NoContent, code);
+                Assert.Equal("", body);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
     }
 
     /// <summary>

@@ -402,7 +402,7 @@ namespace braredex.web_connectivity
 
             // An HTML body in place of JSON turns a 200 into bad request, so callers do not treat
             // it as data.
-            if (response.Content.Headers.ContentType.MediaType == "text/html")
+            if (response.Content.Headers.ContentType?.MediaType == "text/html")
             {
                 if (responseCode == HttpStatusCode.OK)
                     responseCode = HttpStatusCode.BadRequest;
@@ -496,7 +496,7 @@ namespace braredex.web_connectivity
                 return null;
             }
 
-            if (response.Content.Headers.ContentType.MediaType == "text/html")
+            if (response.Content.Headers.ContentType?.MediaType == "text/html")
             {
                 if (responseCode == HttpStatusCode.OK)
                     responseCode = HttpStatusCode.BadRequest;
@@ -541,7 +541,7 @@ namespace braredex.web_connectivity
                 return null;
             }
 
-            if (response.Content.Headers.ContentType.MediaType == "text/html")
+            if (response.Content.Headers.ContentType?.MediaType == "text/html")
             {
                 if (responseCode == HttpStatusCode.OK)
                     responseCode = HttpStatusCode.BadRequest;
