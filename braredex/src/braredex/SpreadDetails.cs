@@ -666,6 +666,7 @@ namespace braredex
             clone.syntheticPriceFormula_ = (string)this.syntheticPriceFormula_.Clone();
             clone.spreadInfo_ = this.spreadInfo_.Clone();
             clone.legs_ = CloneLegs();
+            clone.rules_ = new List<SpreadRule>(this.rules_);
 
             return clone;
         }
