@@ -194,5 +194,25 @@ namespace DorvoLor.Tests
                 Assert.Equal(5, spread.DefaultReloadQty);
             }
         }
+
+        /// <summary>
+        /// A copy of a spread keeps its business rules; a spread on a user tick size with neither
+        /// half given fails validation with the override tick code instead of throwing.
+        /// </summary>
+        [Fact]
+        public void SpreadCopyKeepsItsRulesAndAnEmptyUserTickIsRefused()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                var spread = new SpreadDetails("ES-NQ");
+                spread.AppendLeg(new SpreadLegDetails(sdk.LookUp("ES", "ES Mar27")) { ActiveQuoting = true });
+                spread.AppendLeg(new SpreadLegDetails(sdk.LookUp("NQ", "NQ Mar27"), -1, -1));
+                spread.AppendRule(new SpreadRule(new braredex.messages.pds.SyntheticRuleRecord { id = 1, versionid = 1, name = "Hedge" }));
+                Assert.Equal(1, spread.Clone().RuleCount());
+
+                spread.UsingUserDefinedTickSize = true;
+                Assert.Equal(ASReturnCodes.InvalideOverrideTickSize, spread.BuildUploadMsgAndValidate());
+            }
+        }
     }
 }

@@ -891,6 +891,11 @@ namespace braredex
                             return ASReturnCodes.InvalideOverrideTickSize;
                         }
                     }
+                    else
+                    {
+                        // Neither half was given, so there is no user tick to calculate from.
+                        return ASReturnCodes.InvalideOverrideTickSize;
+                    }
                     // User tick values are written into the opaque data only when the override is
                     // on. Otherwise they are nulled so an earlier override does not persist.
                     spreadInfo_.overrideTickDenominator = overrideTickDenominator_;
