@@ -214,5 +214,17 @@ namespace DorvoLor.Tests
                 Assert.Equal(ASReturnCodes.InvalideOverrideTickSize, spread.BuildUploadMsgAndValidate());
             }
         }
+
+        /// <summary>
+        /// An order tag defaults profile is found by its name and its company.
+        /// </summary>
+        [Fact]
+        public void OrderTagDefaultsAreFoundByNameAndCompany()
+        {
+            using (var sdk = new SignedInSdk())
+            {
+                Assert.Equal(4002UL, sdk.Api.UserManager.GetOrderTagDefaultsByNameAndCompany("Give-Up Desk", 3002).Id);
+            }
+        }
     }
 }

@@ -396,7 +396,7 @@ namespace braredex
             {
                 foreach (OrderTagDefaults defaults in orderTagDefaultsByName_)
                 {
-                    if (defaults.Name.ToUpper() == name_normalized && defaults.Id == companyId)
+                    if (defaults.Name.ToUpper() == name_normalized && defaults.CompanyId == companyId)
                     {
                         return defaults;
                     }
