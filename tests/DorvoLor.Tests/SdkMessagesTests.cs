@@ -59,5 +59,22 @@ namespace DorvoLor.Tests
             var sent = loaded.user_parameter_list[0].LoadToProtobuf(galrotor.order.UserParameter.CreateBuilder());
             Assert.Equal(new byte[] { (byte)'a', (byte)'b', (byte)'c' }, sent.VBytes.ToByteArray());
         }
+
+        /// <summary>
+        /// A connection field's display name, text under its "s" key, is read by the JSON reader
+        /// the user service's replies go through and by the message's own loader.
+        /// </summary>
+        [Fact]
+        public void ConnectionFieldDisplayNameIsReadAsText()
+        {
+            string json = "{\"aResult\":[{\"oInfo\":{\"iConnectionId\":7,\"aFields\":[{\"sName\":\"boundMarkets\",\"sDisplayName\":\"Bound markets\"}]}}]}";
+            var read = braredex.util.ApiUtils.DeserializeJson<braredex.messages.sdk.ConnectionsResponse>(json);
+            Assert.Equal("Bound markets", read.result[0].connectioninfo.fields[0].display_name?.ToString());
+            var loaded = new braredex.messages.sdk.ConnectionsResponse();
+            var reader = new Newtonsoft.Json.JsonTextReader(new System.IO.StringReader(json));
+            reader.Read();
+            loaded.LoadFromJson(ref reader);
+            Assert.Equal("Bound markets", loaded.result[0].connectioninfo.fields[0].display_name?.ToString());
+        }
     }
 }

@@ -373,9 +373,8 @@ namespace braredex.messages.sdk
                     return strwriter.ToString();
                 }
                 /// <summary>
-                /// One configuration field of a connection. "sDisplayName" is declared and parsed
-                /// as a number despite its string-style prefix, so a string value under that key is
-                /// silently ignored by the String branch.
+                /// One configuration field of a connection. "sDisplayName" is text, as its prefix
+                /// says; a number under that key is kept as its text.
                 /// </summary>
                 internal class ConnectionField : ITTMessage
                 {
@@ -384,7 +383,7 @@ namespace braredex.messages.sdk
                     [JsonProperty("bRequired")]
                     public bool? required { get; set; }
                     [JsonProperty("sDisplayName")]
-                    public NullableUInt32 display_name { get; set; }
+                    public NullableString display_name { get; set; }
                     [JsonProperty("iDisplayOrder")]
                     public NullableUInt32 display_order { get; set; }
                     [JsonProperty("sExchangeName")]
@@ -422,9 +421,7 @@ namespace braredex.messages.sdk
                             {
                                 case JsonToken.Integer:
                                 case JsonToken.Float:
-                                    // A string token for "sDisplayName" never reaches here, so
-                                    // display_name stays unset in that case.
-                                    if (__name == "sDisplayName") { display_name = new NullableUInt32(uint.Parse(value)); }
+                                    if (__name == "sDisplayName") { display_name = new NullableString(value); }
                                     else if (__name == "iDisplayOrder") { display_order = new NullableUInt32(uint.Parse(value)); }
                                     else if (__name == "iExchangeId") { exchange_id = new NullableUInt32(uint.Parse(value)); }
                                     else if (__name == "iId") { id = new NullableUInt32(uint.Parse(value)); }
@@ -434,6 +431,7 @@ namespace braredex.messages.sdk
                                     // "this." is needed because the local string named value
                                     // shadows the property of the same name.
                                     if (__name == "sValue") { this.value = new NullableString(value); }
+                                    else if (__name == "sDisplayName") { display_name = new NullableString(value); }
                                     else if (__name == "sExchangeName") { exchange_name = new NullableString(value); }
                                     else if (__name == "sName") { name = new NullableString(value); }
                                     else if (__name == "sValueSeparator") { value_separator = new NullableString(value); }
@@ -453,7 +451,7 @@ namespace braredex.messages.sdk
                                     else if (__name == "bRequired") { required = null; }
                                     else if (__name == "bDevOnly") { dev_only = null; }
                                     else if (__name == "bDeleted") { deleted = null; }
-                                    else if (__name == "sDisplayName") { display_name = new NullableUInt32((uint?)null); }
+                                    else if (__name == "sDisplayName") { display_name = new NullableString(null); }
                                     else if (__name == "iDisplayOrder") { display_order = new NullableUInt32((uint?)null); }
                                     else if (__name == "iExchangeId") { exchange_id = new NullableUInt32((uint?)null); }
                                     else if (__name == "iId") { id = new NullableUInt32((uint?)null); }
@@ -493,7 +491,7 @@ namespace braredex.messages.sdk
                         if (display_name != null)
                         {
                             writer.WritePropertyName("display_name");
-                            writer.WriteValue((uint?)display_name);
+                            writer.WriteValue((string)display_name);
                         }
                         if (display_order != null)
                         {
