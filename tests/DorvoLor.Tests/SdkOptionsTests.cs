@@ -40,8 +40,8 @@ namespace DorvoLor.Tests
 
         /// <summary>
         /// The chain of ES options for Mar27 between the strikes 5100 and 5150: its instruments
-        /// are the four options of the stand-in's data in that range, and their user deltas
-        /// arrive.
+        /// are the four options of the stand-in's data in that range, and their user deltas and
+        /// option types (call or put) arrive.
         /// </summary>
         [Fact]
         public void OptionsChainOfATermDeliversItsStrikesAndGreeks()
@@ -56,6 +56,8 @@ namespace DorvoLor.Tests
                 Assert.True(CoreWrapperTests.Pump(() => greeks != null), "no greeks for the chain");
                 Assert.Equal(new ulong[] { 300003, 300004, 300005, 300006 }, greeks.GetChangedInstrumentIds().OrderBy(i => i));
                 Assert.InRange(greeks.GetUserDeltaField(300003).Value, 0m, 1m);
+                Assert.Equal(PutOrCall.Call, greeks.GetOptionType(300003).Value);
+                Assert.Equal(PutOrCall.Put, greeks.GetOptionType(300004).Value);
             }
         }
 

@@ -682,7 +682,7 @@ namespace braredex
             InstrumentGreekDataCache greekData;
             if (greeksCache_.TryGetValue(instrumentId, out greekData))
             {
-                return greekData.GetField<EnumField<PutOrCall>>(FieldId.WorkupState);
+                return greekData.GetField<EnumField<PutOrCall>>(FieldId.OptionType);
             }
 
             return EnumField<PutOrCall>.Empty;
