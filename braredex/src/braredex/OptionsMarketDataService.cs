@@ -243,19 +243,17 @@ namespace braredex
                     return;
 
                 subKey = sub.subscription_id;
-            }
 
-            // The server request is ended only when the manager reports a removal.
-            if (!GreekDataSubcriptionManager.UnsubscribeFromUpdates(subKey, subscriber))
-                return; // nothing to unsubscribe
+                // The server request is ended only when the manager reports a removal; the chain
+                // is dropped in the same step, so a subscribe from now on opens a new request.
+                if (!GreekDataSubcriptionManager.UnsubscribeFromUpdates(subKey, subscriber))
+                    return; // nothing to unsubscribe
+
+                subscribedChains_.Remove(chain);
+            }
 
             if (!JALVOZO.OptionsService.SendMessage(EndOptionsSubscription(subKey)))
                 log.Error("Error UnsubscribeFromOptionsUpdates chain=" + mrkId + " " + product + " " + term + " "+ startStrike + " " + endStrike);
-
-            lock (subscribedInstrumentsLock_)
-            {
-                subscribedChains_.Remove(chain);
-            }
         }
 
         public void SubscribeToGreeks(MarketId mrkId, String product, String term, String startStrike, String endStrike, ISubscriber<QueryDataResponse> subscriber)
@@ -284,10 +282,10 @@ namespace braredex
                     opts = NewOptionsSubscription(chain);
                     subscribedChains_[chain] = opts;
                 }
-            }
 
-            // ok to add multiple subscribers for same chain
-            GreekDataSubcriptionManager.SubscribeToUpdates(opts.subscription_id, subscriber);
+                // ok to add multiple subscribers for same chain
+                GreekDataSubcriptionManager.SubscribeToUpdates(opts.subscription_id, subscriber);
+            }
 
             if (newSub)
                 return; // no need to send another subscribe
