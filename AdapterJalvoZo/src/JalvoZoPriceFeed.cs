@@ -90,9 +90,9 @@ namespace AdapterJalvoZo
 							item.Clients++;
 							SendInstrument(item, _socketIn);
 						}
-						else if (_symbols != null)
+						else
 						{
-							var requestedInstrument = _symbols.FirstOrDefault(s =>
+							var requestedInstrument = _symbols?.FirstOrDefault(s =>
 								string.Equals(s.GenericSymbol, symbol, StringComparison.OrdinalIgnoreCase)
 								&& s.ExpiryDate == content[@"expiryDate"]);
 							if (requestedInstrument != null)

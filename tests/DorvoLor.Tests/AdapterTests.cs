@@ -174,7 +174,7 @@ namespace DorvoLor.Tests
         /// <summary>
         /// A price window's instrument request (Host.RequestQuotes) through the InsReq router.
         /// </summary>
-        private IDictionary<string, string> RequestInstrument(string symbol = "ES")
+        private IDictionary<string, string> RequestInstrument(string symbol = "ES", string boundEndpoint = null)
         {
             // ReceiveFrame waits until the reply comes or the session terminates the context.
             var reply = new TaskCompletionSource<string>();
@@ -182,7 +182,10 @@ namespace DorvoLor.Tests
             {
                 using (var socket = new ZSocket(_session.Context, ZSocketType.REQ))
                 {
-                    socket.Connect(_session.Bag.GetString(SettingsKeys.IRequestIn));
+                    if (boundEndpoint == null)
+                        socket.Connect(_session.Bag.GetString(SettingsKeys.IRequestIn));
+                    else
+                        socket.Bind(boundEndpoint);
                     socket.SendFrame(new ZFrame("request=subscribe|genericSymbol=" + symbol + "|expiryDate=202703", Encoding.UTF8));
                     reply.SetResult(socket.ReceiveFrame().ReadString());
                 }
@@ -273,6 +276,24 @@ namespace DorvoLor.Tests
         {
             Assert.Empty(RequestInstrument("XX"));
             Assert.Equal("ESMar27", RequestInstrument()["2"]);
+        }
+
+        [Fact]
+        public void FeedWithoutASymbolListAnswersAnUnknownSymbol()
+        {
+            // A feed of its own, on an endpoint of its own, from a connection given no symbols.
+            var shared = _session.Bag.GetString(SettingsKeys.IRequestOut);
+            var endpoint = "tcp://127.0.0.1:" + FreePort();
+            _session.Bag.SetValue(SettingsKeys.IRequestOut, endpoint);
+            try
+            {
+                new JalvoZoConnection(symbols: null).StartPriceFeeds();
+                Assert.Empty(RequestInstrument("XX", endpoint));
+            }
+            finally
+            {
+                _session.Bag.SetValue(SettingsKeys.IRequestOut, shared);
+            }
         }
 
         [Fact]
