@@ -264,10 +264,10 @@ namespace AdapterJalvoZo
 					{
 						var quote = RawQueue.Take();
 
-						// Only the first five levels are compared. ElementAt throws when the
-						// current side has fewer than five levels, which ends the whole loop; a
-						// missing previous level defaults to price 0 and volume 0. Level 0 is
-						// tagged position "0" and every deeper level "1".
+						// Only the first five levels are compared. A missing current or previous
+						// level defaults to price 0 and volume 0, so a level that is gone sends a
+						// delete of its old price. Level 0 is tagged position "0" and every deeper
+						// level "1".
 						for (var i = 0; i < 5; i++)
 						{
 							// Side "0" is bids and "1" is asks, both in field 4 and in the message
@@ -275,12 +275,12 @@ namespace AdapterJalvoZo
 							var pos = i == 0 ? "0" : "1";
 
 							ProcessItem(
-								quote.CurrentBids.ElementAt(i),
+								quote.CurrentBids.ElementAtOrDefault(i),
 								quote.PrevBids.ElementAtOrDefault(i),
 								quote.Symbol, quote.MessageKey, "0", pos, quote.Time
 							);
 							ProcessItem(
-								quote.CurrentAsks.ElementAt(i),
+								quote.CurrentAsks.ElementAtOrDefault(i),
 								quote.PrevAsks.ElementAtOrDefault(i),
 								quote.Symbol, quote.MessageKey, "1", pos, quote.Time
 							);
