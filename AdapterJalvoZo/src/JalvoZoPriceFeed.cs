@@ -123,13 +123,15 @@ namespace AdapterJalvoZo
 			}
 			catch (ZException zex)
 			{
-				// ETERM means the context is being terminated. A short linger keeps Close from
-				// blocking on unsent frames during shutdown.
-				if (zex.ErrName == "ETERM")
+				// ETERM means the context is being terminated; any other error is logged. Either
+				// way the socket is closed, and a short linger keeps Close from blocking on unsent
+				// frames.
+				if (zex.ErrName != "ETERM")
 				{
-					_socketIn.Linger = new TimeSpan(0, 0, 0, 0, 5);
-					_socketIn.Close();
+					_logger.AddLog(LogEntryType.Error, MethodBase.GetCurrentMethod(), zex);
 				}
+				_socketIn.Linger = new TimeSpan(0, 0, 0, 0, 5);
+				_socketIn.Close();
 			}
 			catch (Exception ex)
 			{
