@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Contexts;
@@ -201,8 +202,8 @@ namespace AdapterJalvoZo
 				str = AddValuePair(str, item.Contract.Local, "1");
 				str = AddValuePair(str, item.Contract.ExpiryCode, "26");
 				str = AddValuePair(str, item.Contract.ExpiryDate, "27");
-				str = AddValuePair(str, item.Contract.Increment.ToString(), "22");
-				str = AddValuePair(str, item.Contract.Multiplier.ToString(), "23");
+				str = AddValuePair(str, item.Contract.Increment.ToString(CultureInfo.InvariantCulture), "22");
+				str = AddValuePair(str, item.Contract.Multiplier.ToString(CultureInfo.InvariantCulture), "23");
 				str = AddValuePair(str, item.Contract.PriceCorrection.ToString(), "24");
 				str = AddValuePair(str, item.Contract.Digits.ToString(), "25");
 				str = AddValuePair(str, item.Contract.GenericSymbol, "44");
@@ -309,14 +310,14 @@ namespace AdapterJalvoZo
 					{
 						var msgString = CreateDeleteMessage(
 							messageKey,
-							symbol, side, prev.Key.ToString(), pos
+							symbol, side, prev.Key.ToString(CultureInfo.InvariantCulture), pos
 						);
 						var item = new MessageItem(Convert.ToChar(side), messageKey,
 							Convert.ToChar("2"), msgString, prev.Key);
 						QueueHandler.Enqueue(item);
 
 						msgString = CreateUpdateMessage(messageKey, symbol, side,
-							current.Key.ToString(), time, pos, current.Value.ToString(), "0");
+							current.Key.ToString(CultureInfo.InvariantCulture), time, pos, current.Value.ToString(), "0");
 						item = new MessageItem(Convert.ToChar(side), messageKey,
 							Convert.ToChar("0"), msgString, current.Key);
 						QueueHandler.Enqueue(item);
@@ -324,7 +325,7 @@ namespace AdapterJalvoZo
 					else if (prev.Value != current.Value)
 					{
 						var msgString = CreateUpdateMessage(messageKey, symbol, side,
-							current.Key.ToString(), time, pos, current.Value.ToString(), "1");
+							current.Key.ToString(CultureInfo.InvariantCulture), time, pos, current.Value.ToString(), "1");
 						var item = new MessageItem(Convert.ToChar(side), messageKey,
 							Convert.ToChar("1"), msgString, current.Key);
 						QueueHandler.Enqueue(item);

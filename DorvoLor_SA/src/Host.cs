@@ -542,8 +542,8 @@ namespace DorvoLor.UI
                     instrument.Local = msgDictionary["1"]; // This is the local market symbol tied to a particular month - it is what is communicated in market data messages.
                     instrument.ExpiryCode = msgDictionary["26"];
                     instrument.ExpiryDate = msgDictionary["27"];
-                    instrument.Increment = Convert.ToDecimal(msgDictionary["22"]);
-                    instrument.Multiplier = Convert.ToDecimal(msgDictionary["23"]);
+                    instrument.Increment = Convert.ToDecimal(msgDictionary["22"], System.Globalization.CultureInfo.InvariantCulture);
+                    instrument.Multiplier = Convert.ToDecimal(msgDictionary["23"], System.Globalization.CultureInfo.InvariantCulture);
                     instrument.PriceCorrection = Convert.ToInt32(msgDictionary["24"]);
                     instrument.RequestId = requestId;
                     instrument.Digits = msgDictionary["25"].ToInt();

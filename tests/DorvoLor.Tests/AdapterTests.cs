@@ -195,6 +195,26 @@ namespace DorvoLor.Tests
         }
 
         /// <summary>
+        /// A request to a feed of its own, on an endpoint of its own, from a connection given
+        /// these symbols; the feed runs in the caller's culture.
+        /// </summary>
+        private IDictionary<string, string> RequestFromOwnFeed(string symbol, IEnumerable<IContract> symbols)
+        {
+            var shared = _session.Bag.GetString(SettingsKeys.IRequestOut);
+            var endpoint = "tcp://127.0.0.1:" + FreePort();
+            _session.Bag.SetValue(SettingsKeys.IRequestOut, endpoint);
+            try
+            {
+                new JalvoZoConnection(symbols).StartPriceFeeds();
+                return RequestInstrument(symbol, endpoint);
+            }
+            finally
+            {
+                _session.Bag.SetValue(SettingsKeys.IRequestOut, shared);
+            }
+        }
+
+        /// <summary>
         /// What a price window hears on the trade bus (Host.RegisterZmqSubscriptionsCallbacks).
         /// </summary>
         private BlockingCollection<string> ListenToTrades()
@@ -279,24 +299,6 @@ namespace DorvoLor.Tests
         }
 
         [Fact]
-        public void FeedWithoutASymbolListAnswersAnUnknownSymbol()
-        {
-            // A feed of its own, on an endpoint of its own, from a connection given no symbols.
-            var shared = _session.Bag.GetString(SettingsKeys.IRequestOut);
-            var endpoint = "tcp://127.0.0.1:" + FreePort();
-            _session.Bag.SetValue(SettingsKeys.IRequestOut, endpoint);
-            try
-            {
-                new JalvoZoConnection(symbols: null).StartPriceFeeds();
-                Assert.Empty(RequestInstrument("XX", endpoint));
-            }
-            finally
-            {
-                _session.Bag.SetValue(SettingsKeys.IRequestOut, shared);
-            }
-        }
-
-        [Fact]
         public void ConnectionReadyAgainStartsNoSecondPriceFeed()
         {
             RequestInstrument();
@@ -316,6 +318,31 @@ namespace DorvoLor.Tests
             RequestInstrument();
             RequestInstrument();
             Assert.Equal(before, handlers());
+        }
+
+        [Fact]
+        public void FeedWithoutASymbolListAnswersAnUnknownSymbol()
+        {
+            Assert.Empty(RequestFromOwnFeed("XX", null));
+        }
+
+        [Fact]
+        public void OnACommaDecimalLocaleTheIncrementIsSentWithAPoint()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                // Source "XT" is answered without a platform subscription.
+                var contract = new Future { GenericSymbol = "XT", ExpiryDate = "202703", Source = "XT", Increment = 0.25m, Multiplier = 12.5m };
+                var reply = RequestFromOwnFeed("XT", new[] { contract });
+                Assert.Equal("0.25", reply["22"]);
+                Assert.Equal("12.5", reply["23"]);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

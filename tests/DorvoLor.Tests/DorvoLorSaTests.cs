@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -302,6 +303,26 @@ namespace DorvoLor.Tests
                 "Note: preset 0:1 'Buy Female' of 'Default' pitch 61 volume 40 duration 50ms speaker Right",
                 "Note: preset 0:0 'Sell Female' of 'Default' pitch 60 volume 127 duration 50ms speaker Left"
             }, Notes());
+        }
+
+        [Fact]
+        public void OnACommaDecimalLocaleTheLadderStepsByTheIncrementSent()
+        {
+            // The culture flows with the call to the UI thread, where Host asks for its instrument.
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var host = StartHost();
+                FirstPrice(host);
+                var form = host.Instance;
+                Assert.Equal("4512", CentrePrice(form));
+                Assert.Equal("4512.25", OnUi(form, () => (string)Ladder(form).Rows[Ladder(form).Rows.Count / 2 - 1].Cells[1].Value));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
