@@ -444,12 +444,11 @@ namespace DorvoLor.UI
                 // Supplied local signature
                 msg = AddValuePair(msg, $"{Process.GetCurrentProcess().Id}", "73");
 
-                // Serialises the settings and keeps only the inner XML of the root. The result is
-                // rewrapped under a fixed ApplicationSettingCollection tag, so any attributes on
-                // the serialised root, including SettingsName, are dropped.
-                var reader = XElement.Parse(Utils.SerializeXml(s)).CreateReader();
-                reader.MoveToContent();
-                string decoratedMsg = "<ApplicationSettingCollection>" + reader.ReadInnerXml() + "</ApplicationSettingCollection>";
+                // Serialises the settings without the serializer's namespace declarations on the
+                // root; its other attributes, such as SettingsName, are kept.
+                var root = XElement.Parse(Utils.SerializeXml(s));
+                root.Attributes().Where(a => a.IsNamespaceDeclaration).Remove();
+                string decoratedMsg = root.ToString(SaveOptions.DisableFormatting);
 
                 msg = msg.Trim().Replace(" ", "|");
                 // The XML pair is appended after the pipe join so spaces inside the XML are kept.

@@ -332,7 +332,7 @@ namespace DorvoLor.Tests
             FirstPrice(host);
 
             var reply = SettingsReply();
-            Assert.StartsWith($"2=75|73={Process.GetCurrentProcess().Id}|XML=<ApplicationSettingCollection>", reply);
+            Assert.StartsWith($"2=75|73={Process.GetCurrentProcess().Id}|XML=<ApplicationSettingCollection SettingsName=\"W1\">", reply);
             var xml = XElement.Parse(reply.Substring(reply.IndexOf("XML=", StringComparison.Ordinal) + 4));
             Assert.Equal("ES", xml.Element("Symbol").Value);
             Assert.Equal("20270319", xml.Element("ExpiryDate").Value);
